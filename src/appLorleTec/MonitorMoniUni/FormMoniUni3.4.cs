@@ -1,0 +1,799 @@
+#region Using directives
+
+using System;
+using System.Windows.Forms;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Drawing.Imaging;
+using Microsoft.Reporting.WinForms;
+using appLorleTecSettings;
+using Newtonsoft.Json;
+
+#endregion
+
+namespace appLorleTec.MonitorMoniUni
+{
+    public partial class FormMoniUni3 : Form
+    {
+        /// <summary>
+        /// Each change re-runs the cascade first. The cascade can itself check rdbOffAL32E3 when
+        /// pair 2E3 is off, which fires this handler again. The enable state below is read after
+        /// that, so it matches the final radio state.
+        /// </summary>
+        private void rdbOffAL32E3_CheckedChanged(object sender, EventArgs e)
+        {
+            doActiveDifferential();
+            // Turning this alarm off greys out its setpoint, hysteresis and both difference
+            // fields. Turning it on gives them back. Both branches test the same radio, so exactly
+            // one of them runs.
+            if (rdbOffAL32E3.Checked)
+            {
+                lblSPAAL32E3.Enabled = false;
+                lblSPATagAL32E3.Enabled = false;
+                nudSPAAL32E3.Enabled = false;
+                lblHRAAL32E3.Enabled = false;
+                lblHRATagAL32E3.Enabled = false;
+                nudHRAAL32E3.Enabled = false;
+                lblDIFPlusAL32E3.Enabled = false;
+                lblDIFPlusTagAL32E3.Enabled = false;
+                nudDIFPlusAL32E3.Enabled = false;
+                lblDIFLessAL32E3.Enabled = false;
+                lblDIFLessTagAL32E3.Enabled = false;
+                nudDIFLessAL32E3.Enabled = false;
+            }
+            if (!rdbOffAL32E3.Checked)
+            {
+                lblSPAAL32E3.Enabled = true;
+                lblSPATagAL32E3.Enabled = true;
+                nudSPAAL32E3.Enabled = true;
+                lblHRAAL32E3.Enabled = true;
+                lblHRATagAL32E3.Enabled = true;
+                nudHRAAL32E3.Enabled = true;
+                lblDIFPlusAL32E3.Enabled = true;
+                lblDIFPlusTagAL32E3.Enabled = true;
+                nudDIFPlusAL32E3.Enabled = true;
+                lblDIFLessAL32E3.Enabled = true;
+                lblDIFLessTagAL32E3.Enabled = true;
+                nudDIFLessAL32E3.Enabled = true;
+            }
+        }
+        /// <summary>
+        /// This handler keeps alarm setpoint 1 of sensor 1 at or below the FLS maximum. For
+        /// example, with a maximum of 50 a setpoint of 60 becomes 50. A value equal to the maximum
+        /// is kept.
+        /// </summary>
+        private void nudALAAL1SEN1_ValueChanged(object sender, EventArgs e)
+        {
+            // While the form is loading, stored values are left exactly as loaded. Otherwise one
+            // field could be clamped against a maximum that has not been loaded yet.
+            if (isLoading) return;
+            if (nudSPAAL1SEN1.Value > nudFLSMaxSEN1.Value)
+                nudSPAAL1SEN1.Value = nudFLSMaxSEN1.Value;
+        }
+        private void nudALAAL1SEN2_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL1SEN2.Value > nudFLSMaxSEN2.Value)
+                nudSPAAL1SEN2.Value = nudFLSMaxSEN2.Value;
+        }
+        private void nudALAAL1SEN3_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL1SEN3.Value > nudFLSMaxSEN3.Value)
+                nudSPAAL1SEN3.Value = nudFLSMaxSEN3.Value;
+        }
+        private void nudALAAL2SEN1_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL2SEN1.Value > nudFLSMaxSEN1.Value)
+                nudSPAAL2SEN1.Value = nudFLSMaxSEN1.Value;
+        }
+        private void nudALAAL2SEN2_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL2SEN2.Value > nudFLSMaxSEN2.Value)
+                nudSPAAL2SEN2.Value = nudFLSMaxSEN2.Value;
+        }
+        private void nudALAAL2SEN3_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL2SEN3.Value > nudFLSMaxSEN3.Value)
+                nudSPAAL2SEN3.Value = nudFLSMaxSEN3.Value;
+        }
+        private void nudALAAL3SEN1_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL3SEN1.Value > nudFLSMaxSEN1.Value)
+                nudSPAAL3SEN1.Value = nudFLSMaxSEN1.Value;
+        }
+        private void nudALAAL3SEN2_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL3SEN2.Value > nudFLSMaxSEN2.Value)
+                nudSPAAL3SEN2.Value = nudFLSMaxSEN2.Value;
+        }
+        private void nudALAAL3SEN3_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudSPAAL3SEN3.Value > nudFLSMaxSEN3.Value)
+                nudSPAAL3SEN3.Value = nudFLSMaxSEN3.Value;
+        }
+        /// <summary>
+        /// FLS minimum must stay below FLS maximum. When it reaches or passes the maximum, the
+        /// maximum goes up by one step of the selected decimal setting. For example, with a step of
+        /// 0.1, a maximum of 10.0 and the minimum set to 10.0, the maximum becomes 10.1.
+        /// </summary>
+        private void nudFLSMinSEN1_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            // The step is looked up by the decimal combo's selected index, so that index must be a
+            // valid key in dicCasasDecimais. NumericUpDown throws ArgumentOutOfRangeException if
+            // the raised maximum goes past the control's own Maximum.
+            if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
+                nudFLSMaxSEN1.Value = nudFLSMaxSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
+        }
+        private void nudFLSMinSEN2_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
+                nudFLSMaxSEN2.Value = nudFLSMaxSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
+        }
+        private void nudFLSMinSEN3_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+            if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
+                nudFLSMaxSEN3.Value = nudFLSMaxSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
+        }
+        private void rdbOffSEN1_CheckedChanged(object sender, EventArgs e)
+        {
+            // A radio group raises CheckedChanged on both the button being cleared and the one
+            // being set. Returning unless this sender is now checked makes the update run once per
+            // switch.
+            if (!((RadioButton)sender).Checked) return;
+            updateSEN1_OnOff();
+        }
+        private void rdbOffSEN2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!((RadioButton)sender).Checked) return;
+            updateSEN2_OnOff();
+        }
+        private void rdbOffSEN3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!((RadioButton)sender).Checked) return;
+            updateSEN3_OnOff();
+        }
+        private void rdbOnSEN1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!((RadioButton)sender).Checked) return;
+            updateSEN1_OnOff();
+        }
+        private void rdbOnSEN2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!((RadioButton)sender).Checked) return;
+            updateSEN2_OnOff();
+        }
+        private void rdbOnSEN3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!((RadioButton)sender).Checked) return;
+            updateSEN3_OnOff();
+        }
+        /// <summary>
+        /// Brings sensor 1's fields into line with its on/off radios and records the state in
+        /// lstOUTC. The cascade runs first, so a forced change is in place before the enable states
+        /// are chosen.
+        /// </summary>
+        private void updateSEN1_OnOff()
+        {
+            doActiveDifferential();
+            if (rdbOnSEN1.Checked)
+            {
+                // On hardware level 1, type indexes below 4 use the fixed decimals and no FLS
+                // limits. Type index 4 takes FLS limits and a fixed decimal index. Any other type
+                // index leaves these fields as they were.
+                if (iNivelHardwareSEN1 == 1)
+                {
+                    if (cmbTSEN1.SelectedIndex < 4)
+                    {
+                        lblFLSSEN1.Enabled = false;
+                        lblFLSTagSEN1.Enabled = false;
+                        nudFLSMinSEN1.Enabled = false;
+                        lblFLSMinSEN1.Enabled = false;
+                        nudFLSMaxSEN1.Enabled = false;
+                        lblFLSMaxSEN1.Enabled = false;
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = true;
+                        lblPDECSEN1.Enabled = true;
+                        lblPDECTagSEN1.Enabled = true;
+                    }
+                    if (cmbTSEN1.SelectedIndex == 4)
+                    {
+                        lblFLSSEN1.Enabled = true;
+                        lblFLSTagSEN1.Enabled = true;
+                        nudFLSMinSEN1.Enabled = true;
+                        lblFLSMinSEN1.Enabled = true;
+                        nudFLSMaxSEN1.Enabled = true;
+                        lblFLSMaxSEN1.Enabled = true;
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = false;
+                        lblPDECSEN1.Enabled = false;
+                        lblPDECTagSEN1.Enabled = false;
+                        // Type index 4 pins the decimal combo to index 1 and locks it. The
+                        // dicCasasDecimais step used by the FLS handlers then always comes from
+                        // that entry.
+                        cmbPDECSEN1.SelectedIndex = 1;
+                    }
+                }
+                // On hardware level 2, only type index 5 changes these fields. All other indexes
+                // keep their current enable state.
+                if (iNivelHardwareSEN1 == 2)
+                {
+                    if (cmbTSEN1.SelectedIndex == 5)
+                    {
+                        lblFLSSEN1.Enabled = true;
+                        lblFLSTagSEN1.Enabled = true;
+                        nudFLSMinSEN1.Enabled = true;
+                        lblFLSMinSEN1.Enabled = true;
+                        nudFLSMaxSEN1.Enabled = true;
+                        lblFLSMaxSEN1.Enabled = true;
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = true;
+                        lblPDECSEN1.Enabled = true;
+                        lblPDECTagSEN1.Enabled = true;
+                    }
+                }
+                lblOF7SSEN1.Enabled = true;
+                lblOF7STagSEN1.Enabled = true;
+                nudOF7SSEN1.Enabled = true;
+                lblRANGSEN1.Enabled = true;
+                lblRANGTagSEN1.Enabled = true;
+                nudRANGMinSEN1.Enabled = true;
+                lblRANGMinSEN1.Enabled = true;
+                nudRANGMaxSEN1.Enabled = true;
+                lblRANGMaxSEN1.Enabled = true;
+                gpbOnOffAL1SEN1.Enabled = true;
+                lblAL1SEN1.Enabled = true;
+                lblAL1TagSEN1.Enabled = true;
+                gpbOnOffAL2SEN1.Enabled = true;
+                lblAL2SEN1.Enabled = true;
+                lblAL2TagSEN1.Enabled = true;
+                gpbOnOffAL3SEN1.Enabled = true;
+                lblAL3SEN1.Enabled = true;
+                lblAL3TagSEN1.Enabled = true;
+                // A pair's enable controls come back only when both of its sensors are on. The off
+                // branch of either sensor greys them out again.
+                if (rdbOnSEN1.Checked && rdbOnSEN2.Checked)
+                {
+                    lblHAB1E2.Enabled = true;
+                    lblHABTag1E2.Enabled = true;
+                    pnlOnOff1E2.Enabled = true;
+                }
+                if (rdbOnSEN1.Checked && rdbOnSEN3.Checked)
+                {
+                    lblHAB1E3.Enabled = true;
+                    lblHABTag1E3.Enabled = true;
+                    pnlOnOff1E3.Enabled = true;
+                }
+            }
+            if (rdbOffSEN1.Checked)
+            {
+                // Turning sensor 1 off while the other two are off hands the last active slot to
+                // sensor 2, so one sensor stays on.
+                if (rdbOffSEN2.Checked && rdbOffSEN3.Checked) rdbOnSEN2.Checked = true;
+                lblTSENSEN1.Enabled = false;
+                lblTSENTagSEN1.Enabled = false;
+                cmbTSEN1.Enabled = false;
+                lblFLSSEN1.Enabled = false;
+                lblFLSTagSEN1.Enabled = false;
+                nudFLSMinSEN1.Enabled = false;
+                lblFLSMinSEN1.Enabled = false;
+                nudFLSMaxSEN1.Enabled = false;
+                lblFLSMaxSEN1.Enabled = false;
+                lblPDECSEN1.Enabled = false;
+                lblPDECTagSEN1.Enabled = false;
+                cmbPDECSEN1.Enabled = false;
+                lblOF7SSEN1.Enabled = false;
+                lblOF7STagSEN1.Enabled = false;
+                nudOF7SSEN1.Enabled = false;
+                lblRANGSEN1.Enabled = false;
+                lblRANGTagSEN1.Enabled = false;
+                nudRANGMinSEN1.Enabled = false;
+                lblRANGMinSEN1.Enabled = false;
+                nudRANGMaxSEN1.Enabled = false;
+                lblRANGMaxSEN1.Enabled = false;
+                lblHAB1E2.Enabled = false;
+                lblHABTag1E2.Enabled = false;
+                pnlOnOff1E2.Enabled = false;
+                lblHAB1E3.Enabled = false;
+                lblHABTag1E3.Enabled = false;
+                pnlOnOff1E3.Enabled = false;
+            }
+            // Slots 1 to 3 of lstOUTC hold the on state of sensors 1 to 3 as 1 or 0. Slots 4 to 6
+            // hold pairs 1E2, 1E3 and 2E3. doUpdateOUTC is called after every write so its result
+            // follows the list.
+            lstOUTC[1] = rdbOnSEN1.Checked ? 1 : 0;
+            doUpdateOUTC();
+        }
+        private void updateSEN2_OnOff()
+        {
+            doActiveDifferential();
+            if (rdbOnSEN2.Checked)
+            {
+                if (iNivelHardwareSEN2 == 1)
+                {
+                    if (cmbTSEN2.SelectedIndex < 4)
+                    {
+                        lblFLSSEN2.Enabled = false;
+                        lblFLSTagSEN2.Enabled = false;
+                        nudFLSMinSEN2.Enabled = false;
+                        lblFLSMinSEN2.Enabled = false;
+                        nudFLSMaxSEN2.Enabled = false;
+                        lblFLSMaxSEN2.Enabled = false;
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = true;
+                        lblPDECSEN2.Enabled = true;
+                        lblPDECTagSEN2.Enabled = true;
+                    }
+                    if (cmbTSEN2.SelectedIndex == 4)
+                    {
+                        lblFLSSEN2.Enabled = true;
+                        lblFLSTagSEN2.Enabled = true;
+                        nudFLSMinSEN2.Enabled = true;
+                        lblFLSMinSEN2.Enabled = true;
+                        nudFLSMaxSEN2.Enabled = true;
+                        lblFLSMaxSEN2.Enabled = true;
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = false;
+                        lblPDECSEN2.Enabled = false;
+                        lblPDECTagSEN2.Enabled = false;
+                        cmbPDECSEN2.SelectedIndex = 1;
+                    }
+                }
+                if (iNivelHardwareSEN2 == 2)
+                {
+                    if (cmbTSEN2.SelectedIndex == 5)
+                    {
+                        lblFLSSEN2.Enabled = true;
+                        lblFLSTagSEN2.Enabled = true;
+                        nudFLSMinSEN2.Enabled = true;
+                        lblFLSMinSEN2.Enabled = true;
+                        nudFLSMaxSEN2.Enabled = true;
+                        lblFLSMaxSEN2.Enabled = true;
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = true;
+                        lblPDECSEN2.Enabled = true;
+                        lblPDECTagSEN2.Enabled = true;
+                    }
+                }
+                lblOF7SSEN2.Enabled = true;
+                lblOF7STagSEN2.Enabled = true;
+                nudOF7SSEN2.Enabled = true;
+                lblRANGSEN2.Enabled = true;
+                lblRANGTagSEN2.Enabled = true;
+                nudRANGMinSEN2.Enabled = true;
+                lblRANGMinSEN2.Enabled = true;
+                nudRANGMaxSEN2.Enabled = true;
+                lblRANGMaxSEN2.Enabled = true;
+                gpbOnOffAL1SEN2.Enabled = true;
+                lblAL1SEN2.Enabled = true;
+                lblAL1TagSEN2.Enabled = true;
+                gpbOnOffAL2SEN2.Enabled = true;
+                lblAL2SEN2.Enabled = true;
+                lblAL2TagSEN2.Enabled = true;
+                gpbOnOffAL3SEN2.Enabled = true;
+                lblAL3SEN2.Enabled = true;
+                lblAL3TagSEN2.Enabled = true;
+                if (rdbOnSEN1.Checked && rdbOnSEN2.Checked)
+                {
+                    lblHAB1E2.Enabled = true;
+                    lblHABTag1E2.Enabled = true;
+                    pnlOnOff1E2.Enabled = true;
+                }
+                if (rdbOnSEN2.Checked && rdbOnSEN3.Checked)
+                {
+                    lblHAB2E3.Enabled = true;
+                    lblHABTag2E3.Enabled = true;
+                    pnlOnOff2E3.Enabled = true;
+                }
+            }
+            if (rdbOffSEN2.Checked)
+            {
+                lblTSENSEN2.Enabled = false;
+                lblTSENTagSEN2.Enabled = false;
+                cmbTSEN2.Enabled = false;
+                lblFLSSEN2.Enabled = false;
+                lblFLSTagSEN2.Enabled = false;
+                nudFLSMinSEN2.Enabled = false;
+                lblFLSMinSEN2.Enabled = false;
+                nudFLSMaxSEN2.Enabled = false;
+                lblFLSMaxSEN2.Enabled = false;
+                lblPDECSEN2.Enabled = false;
+                lblPDECTagSEN2.Enabled = false;
+                cmbPDECSEN2.Enabled = false;
+                lblOF7SSEN2.Enabled = false;
+                lblOF7STagSEN2.Enabled = false;
+                nudOF7SSEN2.Enabled = false;
+                lblRANGSEN2.Enabled = false;
+                lblRANGTagSEN2.Enabled = false;
+                nudRANGMinSEN2.Enabled = false;
+                lblRANGMinSEN2.Enabled = false;
+                nudRANGMaxSEN2.Enabled = false;
+                lblRANGMaxSEN2.Enabled = false;
+                lblHAB1E2.Enabled = false;
+                lblHABTag1E2.Enabled = false;
+                pnlOnOff1E2.Enabled = false;
+                lblHAB2E3.Enabled = false;
+                lblHABTag2E3.Enabled = false;
+                pnlOnOff2E3.Enabled = false;
+            }
+            lstOUTC[2] = rdbOnSEN2.Checked ? 1 : 0;
+            doUpdateOUTC();
+        }
+        private void updateSEN3_OnOff()
+        {
+            doActiveDifferential();
+            if (rdbOnSEN3.Checked)
+            {
+                if (iNivelHardwareSEN3 == 1)
+                {
+                    if (cmbTSEN3.SelectedIndex < 4)
+                    {
+                        lblFLSSEN3.Enabled = false;
+                        lblFLSTagSEN3.Enabled = false;
+                        nudFLSMinSEN3.Enabled = false;
+                        lblFLSMinSEN3.Enabled = false;
+                        nudFLSMaxSEN3.Enabled = false;
+                        lblFLSMaxSEN3.Enabled = false;
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = true;
+                        lblPDECSEN3.Enabled = true;
+                        lblPDECTagSEN3.Enabled = true;
+                    }
+                    if (cmbTSEN3.SelectedIndex == 4)
+                    {
+                        lblFLSSEN3.Enabled = true;
+                        lblFLSTagSEN3.Enabled = true;
+                        nudFLSMinSEN3.Enabled = true;
+                        lblFLSMinSEN3.Enabled = true;
+                        nudFLSMaxSEN3.Enabled = true;
+                        lblFLSMaxSEN3.Enabled = true;
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = false;
+                        lblPDECSEN3.Enabled = false;
+                        lblPDECTagSEN3.Enabled = false;
+                        cmbPDECSEN3.SelectedIndex = 1;
+                    }
+                }
+                if (iNivelHardwareSEN3 == 2)
+                {
+                    if (cmbTSEN3.SelectedIndex == 5)
+                    {
+                        lblFLSSEN3.Enabled = true;
+                        lblFLSTagSEN3.Enabled = true;
+                        nudFLSMinSEN3.Enabled = true;
+                        lblFLSMinSEN3.Enabled = true;
+                        nudFLSMaxSEN3.Enabled = true;
+                        lblFLSMaxSEN3.Enabled = true;
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = true;
+                        lblPDECSEN3.Enabled = true;
+                        lblPDECTagSEN3.Enabled = true;
+                    }
+                }
+                lblOF7SSEN3.Enabled = true;
+                lblOF7STagSEN3.Enabled = true;
+                nudOF7SSEN3.Enabled = true;
+                lblRANGSEN3.Enabled = true;
+                lblRANGTagSEN3.Enabled = true;
+                nudRANGMinSEN3.Enabled = true;
+                lblRANGMinSEN3.Enabled = true;
+                nudRANGMaxSEN3.Enabled = true;
+                lblRANGMaxSEN3.Enabled = true;
+                gpbOnOffAL1SEN3.Enabled = true;
+                lblAL1SEN3.Enabled = true;
+                lblAL1TagSEN3.Enabled = true;
+                gpbOnOffAL2SEN3.Enabled = true;
+                lblAL2SEN3.Enabled = true;
+                lblAL2TagSEN3.Enabled = true;
+                gpbOnOffAL3SEN3.Enabled = true;
+                lblAL3SEN3.Enabled = true;
+                lblAL3TagSEN3.Enabled = true;
+                if (rdbOnSEN1.Checked && rdbOnSEN3.Checked)
+                {
+                    lblHAB1E3.Enabled = true;
+                    lblHABTag1E3.Enabled = true;
+                    pnlOnOff1E3.Enabled = true;
+                }
+                if (rdbOnSEN2.Checked && rdbOnSEN3.Checked)
+                {
+                    lblHAB2E3.Enabled = true;
+                    lblHABTag2E3.Enabled = true;
+                    pnlOnOff2E3.Enabled = true;
+                }
+            }
+            if (rdbOffSEN3.Checked)
+            {
+                lblTSENSEN3.Enabled = false;
+                lblTSENTagSEN3.Enabled = false;
+                cmbTSEN3.Enabled = false;
+                lblFLSSEN3.Enabled = false;
+                lblFLSTagSEN3.Enabled = false;
+                nudFLSMinSEN3.Enabled = false;
+                lblFLSMinSEN3.Enabled = false;
+                nudFLSMaxSEN3.Enabled = false;
+                lblFLSMaxSEN3.Enabled = false;
+                lblPDECSEN3.Enabled = false;
+                lblPDECTagSEN3.Enabled = false;
+                cmbPDECSEN3.Enabled = false;
+                lblOF7SSEN3.Enabled = false;
+                lblOF7STagSEN3.Enabled = false;
+                nudOF7SSEN3.Enabled = false;
+                lblRANGSEN3.Enabled = false;
+                lblRANGTagSEN3.Enabled = false;
+                nudRANGMinSEN3.Enabled = false;
+                lblRANGMinSEN3.Enabled = false;
+                nudRANGMaxSEN3.Enabled = false;
+                lblRANGMaxSEN3.Enabled = false;
+                lblHAB1E3.Enabled = false;
+                lblHABTag1E3.Enabled = false;
+                pnlOnOff1E3.Enabled = false;
+                lblHAB2E3.Enabled = false;
+                lblHABTag2E3.Enabled = false;
+                pnlOnOff2E3.Enabled = false;
+            }
+            lstOUTC[3] = rdbOnSEN3.Checked ? 1 : 0;
+            doUpdateOUTC();
+        }
+        private void doActiveDifferential()
+        {
+            // At least one sensor must stay on. If all three are off, sensor 1 is forced on.
+            // Checking it raises its CheckedChanged, so updateSEN1_OnOff runs again from inside
+            // this call.
+            if (rdbOffSEN1.Checked && rdbOffSEN2.Checked && rdbOffSEN3.Checked) rdbOnSEN1.Checked = true;
+            // The cascade goes from sensors to pairs to pair alarms. A sensor that is off forces
+            // off both pairs it belongs to and its own three alarms. The pair blocks further down
+            // therefore see the pairs already off in the same pass, so these blocks must stay
+            // above them.
+            if (rdbOffSEN1.Checked)
+            {
+                rdbOff1E2.Checked = true;
+                rdbOff1E3.Checked = true;
+                rdbOffAL1SEN1.Checked = true;
+                rdbOffAL2SEN1.Checked = true;
+                rdbOffAL3SEN1.Checked = true;
+                gpbOnOffAL1SEN1.Enabled = false;
+                lblAL1SEN1.Enabled = false;
+                lblAL1TagSEN1.Enabled = false;
+                gpbOnOffAL2SEN1.Enabled = false;
+                lblAL2SEN1.Enabled = false;
+                lblAL2TagSEN1.Enabled = false;
+                gpbOnOffAL3SEN1.Enabled = false;
+                lblAL3SEN1.Enabled = false;
+                lblAL3TagSEN1.Enabled = false;
+            }
+            if (rdbOffSEN2.Checked)
+            {
+                rdbOff1E2.Checked = true;
+                rdbOff2E3.Checked = true;
+                rdbOffAL1SEN2.Checked = true;
+                rdbOffAL2SEN2.Checked = true;
+                rdbOffAL3SEN2.Checked = true;
+                gpbOnOffAL1SEN2.Enabled = false;
+                lblAL1SEN2.Enabled = false;
+                lblAL1TagSEN2.Enabled = false;
+                gpbOnOffAL2SEN2.Enabled = false;
+                lblAL2SEN2.Enabled = false;
+                lblAL2TagSEN2.Enabled = false;
+                gpbOnOffAL3SEN2.Enabled = false;
+                lblAL3SEN2.Enabled = false;
+                lblAL3TagSEN2.Enabled = false;
+            }
+            if (rdbOffSEN3.Checked)
+            {
+                rdbOff1E3.Checked = true;
+                rdbOff2E3.Checked = true;
+                rdbOffAL1SEN3.Checked = true;
+                rdbOffAL2SEN3.Checked = true;
+                rdbOffAL3SEN3.Checked = true;
+                gpbOnOffAL1SEN3.Enabled = false;
+                lblAL1SEN3.Enabled = false;
+                lblAL1TagSEN3.Enabled = false;
+                gpbOnOffAL2SEN3.Enabled = false;
+                lblAL2SEN3.Enabled = false;
+                lblAL2TagSEN3.Enabled = false;
+                gpbOnOffAL3SEN3.Enabled = false;
+                lblAL3SEN3.Enabled = false;
+                lblAL3TagSEN3.Enabled = false;
+            }
+            // A pair that is off drops all three of its alarms and greys out its alarm groups and
+            // its range fields.
+            if (rdbOff1E2.Checked)
+            {
+                rdbOffAL11E2.Checked = true;
+                rdbOffAL21E2.Checked = true;
+                rdbOffAL31E2.Checked = true;
+                gpbOnOffAL11E2.Enabled = false;
+                lblAL11E2.Enabled = false;
+                lblAL1Tag1E2.Enabled = false;
+                gpbOnOffAL21E2.Enabled = false;
+                lblAL21E2.Enabled = false;
+                lblAL2Tag1E2.Enabled = false;
+                gpbOnOffAL31E2.Enabled = false;
+                lblAL31E2.Enabled = false;
+                lblAL3Tag1E2.Enabled = false;
+                lblRANG1E2.Enabled = false;
+                lblRANGTag1E2.Enabled = false;
+                nudRANGMin1E2.Enabled = false;
+                lblRANGMin1E2.Enabled = false;
+                nudRANGMax1E2.Enabled = false;
+                lblRANGMax1E2.Enabled = false;
+            }
+            if (rdbOff1E3.Checked)
+            {
+                rdbOffAL11E3.Checked = true;
+                rdbOffAL21E3.Checked = true;
+                rdbOffAL31E3.Checked = true;
+                gpbOnOffAL11E3.Enabled = false;
+                lblAL11E3.Enabled = false;
+                lblAL1Tag1E3.Enabled = false;
+                gpbOnOffAL21E3.Enabled = false;
+                lblAL21E3.Enabled = false;
+                lblAL2Tag1E3.Enabled = false;
+                gpbOnOffAL31E3.Enabled = false;
+                lblAL31E3.Enabled = false;
+                lblAL3Tag1E3.Enabled = false;
+                lblRANG1E3.Enabled = false;
+                lblRANGTag1E3.Enabled = false;
+                nudRANGMin1E3.Enabled = false;
+                lblRANGMin1E3.Enabled = false;
+                nudRANGMax1E3.Enabled = false;
+                lblRANGMax1E3.Enabled = false;
+            }
+            if (rdbOff2E3.Checked)
+            {
+                rdbOffAL12E3.Checked = true;
+                rdbOffAL22E3.Checked = true;
+                rdbOffAL32E3.Checked = true;
+                gpbOnOffAL12E3.Enabled = false;
+                lblAL12E3.Enabled = false;
+                lblAL1Tag2E3.Enabled = false;
+                gpbOnOffAL22E3.Enabled = false;
+                lblAL22E3.Enabled = false;
+                lblAL2Tag2E3.Enabled = false;
+                gpbOnOffAL32E3.Enabled = false;
+                lblAL32E3.Enabled = false;
+                lblAL3Tag2E3.Enabled = false;
+                lblRANG2E3.Enabled = false;
+                lblRANGTag2E3.Enabled = false;
+                nudRANGMin2E3.Enabled = false;
+                lblRANGMin2E3.Enabled = false;
+                nudRANGMax2E3.Enabled = false;
+                lblRANGMax2E3.Enabled = false;
+            }
+            // Only the range fields come back here when a pair is on. The pair's alarm groups are
+            // re-enabled in rdbOn1E2_CheckedChanged and rdbOn1E3_CheckedChanged, which can refuse
+            // the pair first.
+            if (rdbOn1E2.Checked)
+            {
+                lblRANG1E2.Enabled = true;
+                lblRANGTag1E2.Enabled = true;
+                nudRANGMin1E2.Enabled = true;
+                lblRANGMin1E2.Enabled = true;
+                nudRANGMax1E2.Enabled = true;
+                lblRANGMax1E2.Enabled = true;
+            }
+            if (rdbOn1E3.Checked)
+            {
+                lblRANG1E3.Enabled = true;
+                lblRANGTag1E3.Enabled = true;
+                nudRANGMin1E3.Enabled = true;
+                lblRANGMin1E3.Enabled = true;
+                nudRANGMax1E3.Enabled = true;
+                lblRANGMax1E3.Enabled = true;
+            }
+            if (rdbOn2E3.Checked)
+            {
+                lblRANG2E3.Enabled = true;
+                lblRANGTag2E3.Enabled = true;
+                nudRANGMin2E3.Enabled = true;
+                lblRANGMin2E3.Enabled = true;
+                nudRANGMax2E3.Enabled = true;
+                lblRANGMax2E3.Enabled = true;
+            }
+        }
+        /// <summary>
+        /// Off and On of a pair share one group, so this fires on every switch. Reading rdbOn1E2
+        /// gives the new state either way. The state is recorded first, and then the cascade drops
+        /// the pair's alarms if it went off.
+        /// </summary>
+        private void rdbOff1E2_CheckedChanged(object sender, EventArgs e)
+        {
+            lstOUTC[4] = rdbOn1E2.Checked ? 1 : 0;
+            doUpdateOUTC();
+            doActiveDifferential();
+        }
+        private void rdbOff1E3_CheckedChanged(object sender, EventArgs e)
+        {
+            lstOUTC[5] = rdbOn1E3.Checked ? 1 : 0;
+            doUpdateOUTC();
+            doActiveDifferential();
+        }
+        private void rdbOff2E3_CheckedChanged(object sender, EventArgs e)
+        {
+            lstOUTC[6] = rdbOn2E3.Checked ? 1 : 0;
+            doUpdateOUTC();
+            doActiveDifferential();
+        }
+        /// <summary>
+        /// Runs only when pair 1E2 is switched on.
+        /// </summary>
+        private void rdbOn1E2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdbOn1E2.Checked)
+            {
+                // A pair is refused when one sensor has a type index below 4 and the other has
+                // type index 4. Setting the Off radio re-enters the pair handlers, so the pair is
+                // recorded as 0 again, and the method returns before any alarm group is enabled.
+                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4) ||
+                    (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4))
+                {
+                    rdbOff1E2.Checked = true;
+                    return;
+                }
+                gpbOnOffAL11E2.Enabled = true;
+                lblAL11E2.Enabled = true;
+                lblAL1Tag1E2.Enabled = true;
+                gpbOnOffAL21E2.Enabled = true;
+                lblAL21E2.Enabled = true;
+                lblAL2Tag1E2.Enabled = true;
+                gpbOnOffAL31E2.Enabled = true;
+                lblAL31E2.Enabled = true;
+                lblAL3Tag1E2.Enabled = true;
+                // Both sensors of an active pair are given the same decimal index, taken from
+                // sensor 1.
+                cmbPDECSEN2.SelectedIndex = cmbPDECSEN1.SelectedIndex;
+            }
+        }
+        private void rdbOn1E3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdbOn1E3.Checked)
+            {
+                // Pair 1E3 is refused on the same mixed-type rule and falls back to off.
+                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+                    (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4))
+                {
+                    rdbOff1E3.Checked = true;
+                    return;
+                }
+                gpbOnOffAL11E3.Enabled = true;
+                lblAL11E3.Enabled = true;
+                lblAL1Tag1E3.Enabled = true;
+                gpbOnOffAL21E3.Enabled = true;
+                lblAL21E3.Enabled = true;
+                lblAL2Tag1E3.Enabled = true;
+                gpbOnOffAL31E3.Enabled = true;
+                lblAL31E3.Enabled = true;
+                lblAL3Tag1E3.Enabled = true;
+                // Sensor 3 takes the decimal index of sensor 1, so both sensors of the pair match.
+                cmbPDECSEN3.SelectedIndex = cmbPDECSEN1.SelectedIndex;
+            }
+        }
+    }
+}

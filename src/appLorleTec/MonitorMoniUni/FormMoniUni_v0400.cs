@@ -1,0 +1,880 @@
+using System;
+using System.Drawing.Drawing2D;
+using System.IO.Ports;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace appLorleTec.MonitorMoniUni
+{
+    public partial class FormMoniUni_v0400 : Form
+    {
+        /// <summary>
+        /// Runs whenever input 1's upper scale limit changes. It keeps the limit within the
+        /// hardware cap, keeps the lower limit strictly below it, and pulls every alarm set-point
+        /// and hysteresis value down to it. The order matters: the cap is applied before anything
+        /// is compared against the upper limit.
+        /// </summary>
+        private void nudFLSMaxSEN1_ValueChanged(object sender, EventArgs e)
+        {
+            // Skipped while the form is loading, so stored values are not clamped against a
+            // half-filled form.
+            if (isLoading) return;
+
+            // The 850 cap applies only when the hardware level is 1 and one of the first four
+            // entries (indexes 0 to 3) of the type list is selected. Other combinations keep the
+            // control's own Maximum.
+            if (this.iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3)
+            {
+                // Setting Value here raises ValueChanged again. The nested call finishes the rest
+                // of the method with 850, and then this call carries on with the same value, so
+                // the later steps run twice but give the same result.
+                if (nudFLSMaxSEN1.Value > 850) nudFLSMaxSEN1.Value = 850;
+            }
+
+            // When the upper limit meets or drops below the lower limit, the lower limit is moved
+            // one step below it. The step comes from dicCasasDecimais for the selected decimal
+            // setting: with a step of 0.1 and an upper limit of 50.0, the lower limit becomes
+            // 49.9. The lookup throws if the selected index has no entry, and NumericUpDown throws
+            // if the result falls below nudFLSMinSEN1.Minimum.
+            if (nudFLSMaxSEN1.Value <= nudFLSMinSEN1.Value) nudFLSMinSEN1.Value = nudFLSMaxSEN1.Value - this.dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
+
+            // A set-point is clamped only when its DecimalPlaces matches the limit's. If the two
+            // controls show different precision, a set-point above the limit is left unchanged.
+            if (nudSPAAL1SEN1.Value > nudFLSMaxSEN1.Value && nudSPAAL1SEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces) nudSPAAL1SEN1.Value = nudFLSMaxSEN1.Value;
+            if (nudSPAAL2SEN1.Value > nudFLSMaxSEN1.Value && nudSPAAL2SEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces) nudSPAAL2SEN1.Value = nudFLSMaxSEN1.Value;
+            if (nudSPAAL3SEN1.Value > nudFLSMaxSEN1.Value && nudSPAAL3SEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces) nudSPAAL3SEN1.Value = nudFLSMaxSEN1.Value;
+            // Hysteresis values get the same clamp as the set-points, so none of them can exceed
+            // the upper scale limit.
+            if (nudHRAAL1SEN1.Value > nudFLSMaxSEN1.Value && nudHRAAL1SEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces) nudHRAAL1SEN1.Value = nudFLSMaxSEN1.Value;
+            if (nudHRAAL2SEN1.Value > nudFLSMaxSEN1.Value && nudHRAAL2SEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces) nudHRAAL2SEN1.Value = nudFLSMaxSEN1.Value;
+            if (nudHRAAL3SEN1.Value > nudFLSMaxSEN1.Value && nudHRAAL3SEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces) nudHRAAL3SEN1.Value = nudFLSMaxSEN1.Value;
+
+        }
+
+        /// <summary>
+        /// Same rules as for input 1, applied to input 2's controls, hardware level and decimal
+        /// setting.
+        /// </summary>
+        private void nudFLSMaxSEN2_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+
+            // The 850 cap applies only for hardware level 1 with one of the first four type
+            // entries (indexes 0 to 3).
+            if (this.iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3)
+            {
+                if (nudFLSMaxSEN2.Value > 850) nudFLSMaxSEN2.Value = 850;
+            }
+
+            // The lower limit is kept one decimal step below the upper limit. For example, a step
+            // of 1 and an upper limit of 20 give a lower limit of 19.
+            if (nudFLSMaxSEN2.Value <= nudFLSMinSEN2.Value) nudFLSMinSEN2.Value = nudFLSMaxSEN2.Value - this.dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
+
+            // Clamped only when the decimal places match the limit's.
+            if (nudSPAAL1SEN2.Value > nudFLSMaxSEN2.Value && nudSPAAL1SEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces) nudSPAAL1SEN2.Value = nudFLSMaxSEN2.Value;
+            if (nudSPAAL2SEN2.Value > nudFLSMaxSEN2.Value && nudSPAAL2SEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces) nudSPAAL2SEN2.Value = nudFLSMaxSEN2.Value;
+            if (nudSPAAL3SEN2.Value > nudFLSMaxSEN2.Value && nudSPAAL3SEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces) nudSPAAL3SEN2.Value = nudFLSMaxSEN2.Value;
+            if (nudHRAAL1SEN2.Value > nudFLSMaxSEN2.Value && nudHRAAL1SEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces) nudHRAAL1SEN2.Value = nudFLSMaxSEN2.Value;
+            if (nudHRAAL2SEN2.Value > nudFLSMaxSEN2.Value && nudHRAAL2SEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces) nudHRAAL2SEN2.Value = nudFLSMaxSEN2.Value;
+            if (nudHRAAL3SEN2.Value > nudFLSMaxSEN2.Value && nudHRAAL3SEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces) nudHRAAL3SEN2.Value = nudFLSMaxSEN2.Value;
+
+        }
+
+        /// <summary>
+        /// Same rules as for input 1, applied to input 3's controls, hardware level and decimal
+        /// setting.
+        /// </summary>
+        private void nudFLSMaxSEN3_ValueChanged(object sender, EventArgs e)
+        {
+            if (isLoading) return;
+
+            // The 850 cap applies only for hardware level 1 with one of the first four type
+            // entries (indexes 0 to 3).
+            if (this.iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3)
+            {
+                if (nudFLSMaxSEN3.Value > 850) nudFLSMaxSEN3.Value = 850;
+            }
+
+            // The lower limit is kept one decimal step below the upper limit, using input 3's own
+            // decimal setting.
+            if (nudFLSMaxSEN3.Value <= nudFLSMinSEN3.Value) nudFLSMinSEN3.Value = nudFLSMaxSEN3.Value - this.dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
+
+            // Clamped only when the decimal places match the limit's.
+            if (nudSPAAL1SEN3.Value > nudFLSMaxSEN3.Value && nudSPAAL1SEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces) nudSPAAL1SEN3.Value = nudFLSMaxSEN3.Value;
+            if (nudSPAAL2SEN3.Value > nudFLSMaxSEN3.Value && nudSPAAL2SEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces) nudSPAAL2SEN3.Value = nudFLSMaxSEN3.Value;
+            if (nudSPAAL3SEN3.Value > nudFLSMaxSEN3.Value && nudSPAAL3SEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces) nudSPAAL3SEN3.Value = nudFLSMaxSEN3.Value;
+            if (nudHRAAL1SEN3.Value > nudFLSMaxSEN3.Value && nudHRAAL1SEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces) nudHRAAL1SEN3.Value = nudFLSMaxSEN3.Value;
+            if (nudHRAAL2SEN3.Value > nudFLSMaxSEN3.Value && nudHRAAL2SEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces) nudHRAAL2SEN3.Value = nudFLSMaxSEN3.Value;
+            if (nudHRAAL3SEN3.Value > nudFLSMaxSEN3.Value && nudHRAAL3SEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces) nudHRAAL3SEN3.Value = nudFLSMaxSEN3.Value;
+
+        }
+
+        /// <summary>
+        /// CheckedChanged fires on both the check and the uncheck of the Off button. Each branch
+        /// therefore sets every field explicitly, so the enabled state always follows the current
+        /// Checked value. doActiveDifferential runs before these fields change, so it sees their
+        /// previous Enabled states.
+        /// </summary>
+        private void rdbOffAL1SEN1_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            // When alarm 1 of input 1 is switched off, its set-point, hysteresis and both
+            // differential fields are disabled along with their labels and tags.
+            if (rdbOffAL1SEN1.Checked)
+            {
+                lblSPAAL1SEN1.Enabled = false;
+                lblSPATagAL1SEN1.Enabled = false;
+                nudSPAAL1SEN1.Enabled = false;
+
+                lblHRAAL1SEN1.Enabled = false;
+                lblHRATagAL1SEN1.Enabled = false;
+                nudHRAAL1SEN1.Enabled = false;
+
+                lblDIFPlusAL1SEN1.Enabled = false;
+                lblDIFPlusTagAL1SEN1.Enabled = false;
+                nudDIFPlusAL1SEN1.Enabled = false;
+
+                lblDIFLessAL1SEN1.Enabled = false;
+                lblDIFLessTagAL1SEN1.Enabled = false;
+                nudDIFLessAL1SEN1.Enabled = false;
+
+            }
+            // Any other choice re-enables all four field groups, whatever their state was before
+            // the alarm was switched off.
+            if (!rdbOffAL1SEN1.Checked)
+            {
+                lblSPAAL1SEN1.Enabled = true;
+                lblSPATagAL1SEN1.Enabled = true;
+                nudSPAAL1SEN1.Enabled = true;
+
+                lblHRAAL1SEN1.Enabled = true;
+                lblHRATagAL1SEN1.Enabled = true;
+                nudHRAAL1SEN1.Enabled = true;
+
+                lblDIFPlusAL1SEN1.Enabled = true;
+                lblDIFPlusTagAL1SEN1.Enabled = true;
+                nudDIFPlusAL1SEN1.Enabled = true;
+
+                lblDIFLessAL1SEN1.Enabled = true;
+                lblDIFLessTagAL1SEN1.Enabled = true;
+                nudDIFLessAL1SEN1.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 1 of input 2. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL1SEN2_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL1SEN2.Checked)
+            {
+                lblSPAAL1SEN2.Enabled = false;
+                lblSPATagAL1SEN2.Enabled = false;
+                nudSPAAL1SEN2.Enabled = false;
+
+                lblHRAAL1SEN2.Enabled = false;
+                lblHRATagAL1SEN2.Enabled = false;
+                nudHRAAL1SEN2.Enabled = false;
+
+                lblDIFPlusAL1SEN2.Enabled = false;
+                lblDIFPlusTagAL1SEN2.Enabled = false;
+                nudDIFPlusAL1SEN2.Enabled = false;
+
+                lblDIFLessAL1SEN2.Enabled = false;
+                lblDIFLessTagAL1SEN2.Enabled = false;
+                nudDIFLessAL1SEN2.Enabled = false;
+
+            }
+            if (!rdbOffAL1SEN2.Checked)
+            {
+                lblSPAAL1SEN2.Enabled = true;
+                lblSPATagAL1SEN2.Enabled = true;
+                nudSPAAL1SEN2.Enabled = true;
+
+                lblHRAAL1SEN2.Enabled = true;
+                lblHRATagAL1SEN2.Enabled = true;
+                nudHRAAL1SEN2.Enabled = true;
+
+                lblDIFPlusAL1SEN2.Enabled = true;
+                lblDIFPlusTagAL1SEN2.Enabled = true;
+                nudDIFPlusAL1SEN2.Enabled = true;
+
+                lblDIFLessAL1SEN2.Enabled = true;
+                lblDIFLessTagAL1SEN2.Enabled = true;
+                nudDIFLessAL1SEN2.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 1 of input 3. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL1SEN3_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL1SEN3.Checked)
+            {
+                lblSPAAL1SEN3.Enabled = false;
+                lblSPATagAL1SEN3.Enabled = false;
+                nudSPAAL1SEN3.Enabled = false;
+
+                lblHRAAL1SEN3.Enabled = false;
+                lblHRATagAL1SEN3.Enabled = false;
+                nudHRAAL1SEN3.Enabled = false;
+
+                lblDIFPlusAL1SEN3.Enabled = false;
+                lblDIFPlusTagAL1SEN3.Enabled = false;
+                nudDIFPlusAL1SEN3.Enabled = false;
+
+                lblDIFLessAL1SEN3.Enabled = false;
+                lblDIFLessTagAL1SEN3.Enabled = false;
+                nudDIFLessAL1SEN3.Enabled = false;
+
+            }
+            if (!rdbOffAL1SEN3.Checked)
+            {
+                lblSPAAL1SEN3.Enabled = true;
+                lblSPATagAL1SEN3.Enabled = true;
+                nudSPAAL1SEN3.Enabled = true;
+
+                lblHRAAL1SEN3.Enabled = true;
+                lblHRATagAL1SEN3.Enabled = true;
+                nudHRAAL1SEN3.Enabled = true;
+
+                lblDIFPlusAL1SEN3.Enabled = true;
+                lblDIFPlusTagAL1SEN3.Enabled = true;
+                nudDIFPlusAL1SEN3.Enabled = true;
+
+                lblDIFLessAL1SEN3.Enabled = true;
+                lblDIFLessTagAL1SEN3.Enabled = true;
+                nudDIFLessAL1SEN3.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 2 of input 1. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL2SEN1_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL2SEN1.Checked)
+            {
+                lblSPAAL2SEN1.Enabled = false;
+                lblSPATagAL2SEN1.Enabled = false;
+                nudSPAAL2SEN1.Enabled = false;
+
+                lblHRAAL2SEN1.Enabled = false;
+                lblHRATagAL2SEN1.Enabled = false;
+                nudHRAAL2SEN1.Enabled = false;
+
+                lblDIFPlusAL2SEN1.Enabled = false;
+                lblDIFPlusTagAL2SEN1.Enabled = false;
+                nudDIFPlusAL2SEN1.Enabled = false;
+
+                lblDIFLessAL2SEN1.Enabled = false;
+                lblDIFLessTagAL2SEN1.Enabled = false;
+                nudDIFLessAL2SEN1.Enabled = false;
+
+            }
+            if (!rdbOffAL2SEN1.Checked)
+            {
+                lblSPAAL2SEN1.Enabled = true;
+                lblSPATagAL2SEN1.Enabled = true;
+                nudSPAAL2SEN1.Enabled = true;
+
+                lblHRAAL2SEN1.Enabled = true;
+                lblHRATagAL2SEN1.Enabled = true;
+                nudHRAAL2SEN1.Enabled = true;
+
+                lblDIFPlusAL2SEN1.Enabled = true;
+                lblDIFPlusTagAL2SEN1.Enabled = true;
+                nudDIFPlusAL2SEN1.Enabled = true;
+
+                lblDIFLessAL2SEN1.Enabled = true;
+                lblDIFLessTagAL2SEN1.Enabled = true;
+                nudDIFLessAL2SEN1.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 2 of input 2. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL2SEN2_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL2SEN2.Checked)
+            {
+                lblSPAAL2SEN2.Enabled = false;
+                lblSPATagAL2SEN2.Enabled = false;
+                nudSPAAL2SEN2.Enabled = false;
+
+                lblHRAAL2SEN2.Enabled = false;
+                lblHRATagAL2SEN2.Enabled = false;
+                nudHRAAL2SEN2.Enabled = false;
+
+                lblDIFPlusAL2SEN2.Enabled = false;
+                lblDIFPlusTagAL2SEN2.Enabled = false;
+                nudDIFPlusAL2SEN2.Enabled = false;
+
+                lblDIFLessAL2SEN2.Enabled = false;
+                lblDIFLessTagAL2SEN2.Enabled = false;
+                nudDIFLessAL2SEN2.Enabled = false;
+
+            }
+            if (!rdbOffAL2SEN2.Checked)
+            {
+                lblSPAAL2SEN2.Enabled = true;
+                lblSPATagAL2SEN2.Enabled = true;
+                nudSPAAL2SEN2.Enabled = true;
+
+                lblHRAAL2SEN2.Enabled = true;
+                lblHRATagAL2SEN2.Enabled = true;
+                nudHRAAL2SEN2.Enabled = true;
+
+                lblDIFPlusAL2SEN2.Enabled = true;
+                lblDIFPlusTagAL2SEN2.Enabled = true;
+                nudDIFPlusAL2SEN2.Enabled = true;
+
+                lblDIFLessAL2SEN2.Enabled = true;
+                lblDIFLessTagAL2SEN2.Enabled = true;
+                nudDIFLessAL2SEN2.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 2 of input 3. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL2SEN3_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL2SEN3.Checked)
+            {
+                lblSPAAL2SEN3.Enabled = false;
+                lblSPATagAL2SEN3.Enabled = false;
+                nudSPAAL2SEN3.Enabled = false;
+
+                lblHRAAL2SEN3.Enabled = false;
+                lblHRATagAL2SEN3.Enabled = false;
+                nudHRAAL2SEN3.Enabled = false;
+
+                lblDIFPlusAL2SEN3.Enabled = false;
+                lblDIFPlusTagAL2SEN3.Enabled = false;
+                nudDIFPlusAL2SEN3.Enabled = false;
+
+                lblDIFLessAL2SEN3.Enabled = false;
+                lblDIFLessTagAL2SEN3.Enabled = false;
+                nudDIFLessAL2SEN3.Enabled = false;
+
+            }
+            if (!rdbOffAL2SEN3.Checked)
+            {
+                lblSPAAL2SEN3.Enabled = true;
+                lblSPATagAL2SEN3.Enabled = true;
+                nudSPAAL2SEN3.Enabled = true;
+
+                lblHRAAL2SEN3.Enabled = true;
+                lblHRATagAL2SEN3.Enabled = true;
+                nudHRAAL2SEN3.Enabled = true;
+
+                lblDIFPlusAL2SEN3.Enabled = true;
+                lblDIFPlusTagAL2SEN3.Enabled = true;
+                nudDIFPlusAL2SEN3.Enabled = true;
+
+                lblDIFLessAL2SEN3.Enabled = true;
+                lblDIFLessTagAL2SEN3.Enabled = true;
+                nudDIFLessAL2SEN3.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 3 of input 1. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL3SEN1_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL3SEN1.Checked)
+            {
+                lblSPAAL3SEN1.Enabled = false;
+                lblSPATagAL3SEN1.Enabled = false;
+                nudSPAAL3SEN1.Enabled = false;
+
+                lblHRAAL3SEN1.Enabled = false;
+                lblHRATagAL3SEN1.Enabled = false;
+                nudHRAAL3SEN1.Enabled = false;
+
+                lblDIFPlusAL3SEN1.Enabled = false;
+                lblDIFPlusTagAL3SEN1.Enabled = false;
+                nudDIFPlusAL3SEN1.Enabled = false;
+
+                lblDIFLessAL3SEN1.Enabled = false;
+                lblDIFLessTagAL3SEN1.Enabled = false;
+                nudDIFLessAL3SEN1.Enabled = false;
+
+            }
+            if (!rdbOffAL3SEN1.Checked)
+            {
+                lblSPAAL3SEN1.Enabled = true;
+                lblSPATagAL3SEN1.Enabled = true;
+                nudSPAAL3SEN1.Enabled = true;
+
+                lblHRAAL3SEN1.Enabled = true;
+                lblHRATagAL3SEN1.Enabled = true;
+                nudHRAAL3SEN1.Enabled = true;
+
+                lblDIFPlusAL3SEN1.Enabled = true;
+                lblDIFPlusTagAL3SEN1.Enabled = true;
+                nudDIFPlusAL3SEN1.Enabled = true;
+
+                lblDIFLessAL3SEN1.Enabled = true;
+                lblDIFLessTagAL3SEN1.Enabled = true;
+                nudDIFLessAL3SEN1.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 3 of input 2. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL3SEN2_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL3SEN2.Checked)
+            {
+                lblSPAAL3SEN2.Enabled = false;
+                lblSPATagAL3SEN2.Enabled = false;
+                nudSPAAL3SEN2.Enabled = false;
+
+                lblHRAAL3SEN2.Enabled = false;
+                lblHRATagAL3SEN2.Enabled = false;
+                nudHRAAL3SEN2.Enabled = false;
+
+                lblDIFPlusAL3SEN2.Enabled = false;
+                lblDIFPlusTagAL3SEN2.Enabled = false;
+                nudDIFPlusAL3SEN2.Enabled = false;
+
+                lblDIFLessAL3SEN2.Enabled = false;
+                lblDIFLessTagAL3SEN2.Enabled = false;
+                nudDIFLessAL3SEN2.Enabled = false;
+
+            }
+            if (!rdbOffAL3SEN2.Checked)
+            {
+                lblSPAAL3SEN2.Enabled = true;
+                lblSPATagAL3SEN2.Enabled = true;
+                nudSPAAL3SEN2.Enabled = true;
+
+                lblHRAAL3SEN2.Enabled = true;
+                lblHRATagAL3SEN2.Enabled = true;
+                nudHRAAL3SEN2.Enabled = true;
+
+                lblDIFPlusAL3SEN2.Enabled = true;
+                lblDIFPlusTagAL3SEN2.Enabled = true;
+                nudDIFPlusAL3SEN2.Enabled = true;
+
+                lblDIFLessAL3SEN2.Enabled = true;
+                lblDIFLessTagAL3SEN2.Enabled = true;
+                nudDIFLessAL3SEN2.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for alarm 3 of input 3. doActiveDifferential runs before the fields are
+        /// toggled.
+        /// </summary>
+        private void rdbOffAL3SEN3_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL3SEN3.Checked)
+            {
+                lblSPAAL3SEN3.Enabled = false;
+                lblSPATagAL3SEN3.Enabled = false;
+                nudSPAAL3SEN3.Enabled = false;
+
+                lblHRAAL3SEN3.Enabled = false;
+                lblHRATagAL3SEN3.Enabled = false;
+                nudHRAAL3SEN3.Enabled = false;
+
+                lblDIFPlusAL3SEN3.Enabled = false;
+                lblDIFPlusTagAL3SEN3.Enabled = false;
+                nudDIFPlusAL3SEN3.Enabled = false;
+
+                lblDIFLessAL3SEN3.Enabled = false;
+                lblDIFLessTagAL3SEN3.Enabled = false;
+                nudDIFLessAL3SEN3.Enabled = false;
+
+            }
+            if (!rdbOffAL3SEN3.Checked)
+            {
+                lblSPAAL3SEN3.Enabled = true;
+                lblSPATagAL3SEN3.Enabled = true;
+                nudSPAAL3SEN3.Enabled = true;
+
+                lblHRAAL3SEN3.Enabled = true;
+                lblHRATagAL3SEN3.Enabled = true;
+                nudHRAAL3SEN3.Enabled = true;
+
+                lblDIFPlusAL3SEN3.Enabled = true;
+                lblDIFPlusTagAL3SEN3.Enabled = true;
+                nudDIFPlusAL3SEN3.Enabled = true;
+
+                lblDIFLessAL3SEN3.Enabled = true;
+                lblDIFLessTagAL3SEN3.Enabled = true;
+                nudDIFLessAL3SEN3.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same enable and disable pattern for the AL11E2 group of controls. doActiveDifferential
+        /// runs before the fields are toggled.
+        /// </summary>
+        private void rdbOffAL11E2_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL11E2.Checked)
+            {
+                lblSPAAL11E2.Enabled = false;
+                lblSPATagAL11E2.Enabled = false;
+                nudSPAAL11E2.Enabled = false;
+
+                lblHRAAL11E2.Enabled = false;
+                lblHRATagAL11E2.Enabled = false;
+                nudHRAAL11E2.Enabled = false;
+
+                lblDIFPlusAL11E2.Enabled = false;
+                lblDIFPlusTagAL11E2.Enabled = false;
+                nudDIFPlusAL11E2.Enabled = false;
+
+                lblDIFLessAL11E2.Enabled = false;
+                lblDIFLessTagAL11E2.Enabled = false;
+                nudDIFLessAL11E2.Enabled = false;
+
+            }
+            if (!rdbOffAL11E2.Checked)
+            {
+                lblSPAAL11E2.Enabled = true;
+                lblSPATagAL11E2.Enabled = true;
+                nudSPAAL11E2.Enabled = true;
+
+                lblHRAAL11E2.Enabled = true;
+                lblHRATagAL11E2.Enabled = true;
+                nudHRAAL11E2.Enabled = true;
+
+                lblDIFPlusAL11E2.Enabled = true;
+                lblDIFPlusTagAL11E2.Enabled = true;
+                nudDIFPlusAL11E2.Enabled = true;
+
+                lblDIFLessAL11E2.Enabled = true;
+                lblDIFLessTagAL11E2.Enabled = true;
+                nudDIFLessAL11E2.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for the AL11E3 group of controls.
+        /// </summary>
+        private void rdbOffAL11E3_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL11E3.Checked)
+            {
+                lblSPAAL11E3.Enabled = false;
+                lblSPATagAL11E3.Enabled = false;
+                nudSPAAL11E3.Enabled = false;
+
+                lblHRAAL11E3.Enabled = false;
+                lblHRATagAL11E3.Enabled = false;
+                nudHRAAL11E3.Enabled = false;
+
+                lblDIFPlusAL11E3.Enabled = false;
+                lblDIFPlusTagAL11E3.Enabled = false;
+                nudDIFPlusAL11E3.Enabled = false;
+
+                lblDIFLessAL11E3.Enabled = false;
+                lblDIFLessTagAL11E3.Enabled = false;
+                nudDIFLessAL11E3.Enabled = false;
+
+            }
+            if (!rdbOffAL11E3.Checked)
+            {
+                lblSPAAL11E3.Enabled = true;
+                lblSPATagAL11E3.Enabled = true;
+                nudSPAAL11E3.Enabled = true;
+
+                lblHRAAL11E3.Enabled = true;
+                lblHRATagAL11E3.Enabled = true;
+                nudHRAAL11E3.Enabled = true;
+
+                lblDIFPlusAL11E3.Enabled = true;
+                lblDIFPlusTagAL11E3.Enabled = true;
+                nudDIFPlusAL11E3.Enabled = true;
+
+                lblDIFLessAL11E3.Enabled = true;
+                lblDIFLessTagAL11E3.Enabled = true;
+                nudDIFLessAL11E3.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for the AL12E3 group of controls.
+        /// </summary>
+        private void rdbOffAL12E3_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL12E3.Checked)
+            {
+                lblSPAAL12E3.Enabled = false;
+                lblSPATagAL12E3.Enabled = false;
+                nudSPAAL12E3.Enabled = false;
+
+                lblHRAAL12E3.Enabled = false;
+                lblHRATagAL12E3.Enabled = false;
+                nudHRAAL12E3.Enabled = false;
+
+                lblDIFPlusAL12E3.Enabled = false;
+                lblDIFPlusTagAL12E3.Enabled = false;
+                nudDIFPlusAL12E3.Enabled = false;
+
+                lblDIFLessAL12E3.Enabled = false;
+                lblDIFLessTagAL12E3.Enabled = false;
+                nudDIFLessAL12E3.Enabled = false;
+
+            }
+            if (!rdbOffAL12E3.Checked)
+            {
+                lblSPAAL12E3.Enabled = true;
+                lblSPATagAL12E3.Enabled = true;
+                nudSPAAL12E3.Enabled = true;
+
+                lblHRAAL12E3.Enabled = true;
+                lblHRATagAL12E3.Enabled = true;
+                nudHRAAL12E3.Enabled = true;
+
+                lblDIFPlusAL12E3.Enabled = true;
+                lblDIFPlusTagAL12E3.Enabled = true;
+                nudDIFPlusAL12E3.Enabled = true;
+
+                lblDIFLessAL12E3.Enabled = true;
+                lblDIFLessTagAL12E3.Enabled = true;
+                nudDIFLessAL12E3.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for the AL21E2 group of controls.
+        /// </summary>
+        private void rdbOffAL21E2_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL21E2.Checked)
+            {
+                lblSPAAL21E2.Enabled = false;
+                lblSPATagAL21E2.Enabled = false;
+                nudSPAAL21E2.Enabled = false;
+
+                lblHRAAL21E2.Enabled = false;
+                lblHRATagAL21E2.Enabled = false;
+                nudHRAAL21E2.Enabled = false;
+
+                lblDIFPlusAL21E2.Enabled = false;
+                lblDIFPlusTagAL21E2.Enabled = false;
+                nudDIFPlusAL21E2.Enabled = false;
+
+                lblDIFLessAL21E2.Enabled = false;
+                lblDIFLessTagAL21E2.Enabled = false;
+                nudDIFLessAL21E2.Enabled = false;
+
+            }
+            if (!rdbOffAL21E2.Checked)
+            {
+                lblSPAAL21E2.Enabled = true;
+                lblSPATagAL21E2.Enabled = true;
+                nudSPAAL21E2.Enabled = true;
+
+                lblHRAAL21E2.Enabled = true;
+                lblHRATagAL21E2.Enabled = true;
+                nudHRAAL21E2.Enabled = true;
+
+                lblDIFPlusAL21E2.Enabled = true;
+                lblDIFPlusTagAL21E2.Enabled = true;
+                nudDIFPlusAL21E2.Enabled = true;
+
+                lblDIFLessAL21E2.Enabled = true;
+                lblDIFLessTagAL21E2.Enabled = true;
+                nudDIFLessAL21E2.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for the AL21E3 group of controls.
+        /// </summary>
+        private void rdbOffAL21E3_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL21E3.Checked)
+            {
+                lblSPAAL21E3.Enabled = false;
+                lblSPATagAL21E3.Enabled = false;
+                nudSPAAL21E3.Enabled = false;
+
+                lblHRAAL21E3.Enabled = false;
+                lblHRATagAL21E3.Enabled = false;
+                nudHRAAL21E3.Enabled = false;
+
+                lblDIFPlusAL21E3.Enabled = false;
+                lblDIFPlusTagAL21E3.Enabled = false;
+                nudDIFPlusAL21E3.Enabled = false;
+
+                lblDIFLessAL21E3.Enabled = false;
+                lblDIFLessTagAL21E3.Enabled = false;
+                nudDIFLessAL21E3.Enabled = false;
+
+            }
+            if (!rdbOffAL21E3.Checked)
+            {
+                lblSPAAL21E3.Enabled = true;
+                lblSPATagAL21E3.Enabled = true;
+                nudSPAAL21E3.Enabled = true;
+
+                lblHRAAL21E3.Enabled = true;
+                lblHRATagAL21E3.Enabled = true;
+                nudHRAAL21E3.Enabled = true;
+
+                lblDIFPlusAL21E3.Enabled = true;
+                lblDIFPlusTagAL21E3.Enabled = true;
+                nudDIFPlusAL21E3.Enabled = true;
+
+                lblDIFLessAL21E3.Enabled = true;
+                lblDIFLessTagAL21E3.Enabled = true;
+                nudDIFLessAL21E3.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for the AL22E3 group of controls.
+        /// </summary>
+        private void rdbOffAL22E3_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL22E3.Checked)
+            {
+                lblSPAAL22E3.Enabled = false;
+                lblSPATagAL22E3.Enabled = false;
+                nudSPAAL22E3.Enabled = false;
+
+                lblHRAAL22E3.Enabled = false;
+                lblHRATagAL22E3.Enabled = false;
+                nudHRAAL22E3.Enabled = false;
+
+                lblDIFPlusAL22E3.Enabled = false;
+                lblDIFPlusTagAL22E3.Enabled = false;
+                nudDIFPlusAL22E3.Enabled = false;
+
+                lblDIFLessAL22E3.Enabled = false;
+                lblDIFLessTagAL22E3.Enabled = false;
+                nudDIFLessAL22E3.Enabled = false;
+
+            }
+            if (!rdbOffAL22E3.Checked)
+            {
+                lblSPAAL22E3.Enabled = true;
+                lblSPATagAL22E3.Enabled = true;
+                nudSPAAL22E3.Enabled = true;
+
+                lblHRAAL22E3.Enabled = true;
+                lblHRATagAL22E3.Enabled = true;
+                nudHRAAL22E3.Enabled = true;
+
+                lblDIFPlusAL22E3.Enabled = true;
+                lblDIFPlusTagAL22E3.Enabled = true;
+                nudDIFPlusAL22E3.Enabled = true;
+
+                lblDIFLessAL22E3.Enabled = true;
+                lblDIFLessTagAL22E3.Enabled = true;
+                nudDIFLessAL22E3.Enabled = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same pattern for the AL31E2 group of controls.
+        /// </summary>
+        private void rdbOffAL31E2_CheckedChanged(object sender, EventArgs e)
+        {
+            this.doActiveDifferential();
+
+            if (rdbOffAL31E2.Checked)
+            {
+                lblSPAAL31E2.Enabled = false;
+                lblSPATagAL31E2.Enabled = false;
+                nudSPAAL31E2.Enabled = false;
+
+                lblHRAAL31E2.Enabled = false;
+                lblHRATagAL31E2.Enabled = false;
+                nudHRAAL31E2.Enabled = false;
+
+                lblDIFPlusAL31E2.Enabled = false;
+                lblDIFPlusTagAL31E2.Enabled = false;
+                nudDIFPlusAL31E2.Enabled = false;
+
+                lblDIFLessAL31E2.Enabled = false;
+                lblDIFLessTagAL31E2.Enabled = false;
+                nudDIFLessAL31E2.Enabled = false;
+
+            }
+            if (!rdbOffAL31E2.Checked)
+            {
+                lblSPAAL31E2.Enabled = true;
+                lblSPATagAL31E2.Enabled = true;
+                nudSPAAL31E2.Enabled = true;
+
+                lblHRAAL31E2.Enabled = true;
+                lblHRATagAL31E2.Enabled = true;
+                nudHRAAL31E2.Enabled = true;
+
+                lblDIFPlusAL31E2.Enabled = true;
+                lblDIFPlusTagAL31E2.Enabled = true;
+                nudDIFPlusAL31E2.Enabled = true;
+
+                lblDIFLessAL31E2.Enabled = true;
+                lblDIFLessTagAL31E2.Enabled = true;
+                nudDIFLessAL31E2.Enabled = true;
+
+            }
+        }
+    }
+}
