@@ -1,15 +1,12 @@
 using System;
 using System.ComponentModel;
-using System.Deployment.Application;
 using System.IO;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using appUseEasy;
-using Repository;
 using appUseEasySettings;
-using InTheHand.Net.Sockets;
 namespace appUseEasy
 {
     static class Program

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorDVR {
+namespace appUseEasy.MonitorDVR {
     public partial class FormReguladorTensao : Form {
         #region Cmb e Panels de Relais
         // Cmb e Panels dos relay 02, 03, 04 e 05

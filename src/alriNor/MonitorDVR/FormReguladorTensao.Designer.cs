@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {

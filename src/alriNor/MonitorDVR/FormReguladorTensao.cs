@@ -3,7 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {

@@ -1,4 +1,4 @@
-namespace alriNor.MonitorEP
+namespace appUseEasy.MonitorEP
 {
     partial class FormReportParametrizacaoEP_01
     {
@@ -37,7 +37,7 @@ namespace alriNor.MonitorEP
             reportDataSource1.Name = "dsReportDataTable_Columns_EP_01";
             reportDataSource1.Value = this.ClassReportDataTable_EP_01BindingSource;
             this.rvParameters.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "alriNor.MonitorEP.ReportParametrizacaoEP_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorEP.ReportParametrizacaoEP_01.rdlc";
             this.rvParameters.Name = "rvParameters";
             this.rvParameters.ServerReport.BearerToken = null;
             // 

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using alriNorSettings.MonitorEP;
+using appUseEasySettings.MonitorEP;
 
-namespace alriNor.MonitorEP
+namespace appUseEasy.MonitorEP
 {
     public partial class FormReportParametrizacaoEP_01 : Form
     {

@@ -1,16 +1,14 @@
-using alriNor.Functions;
-using alriNor.Properties;
-using alriNorSettings.Functions;
-using alriNor.UserControls;
-using alriNorSettings.CustomColors;
-using alriNorSettings.Helpers.Json;
-using alriNorSettings.MemoryRegister.Generated;
+using appUseEasy.Properties;
+using appUseEasySettings.Functions;
+using appUseEasySettings.CustomColors;
+using appUseEasySettings.Helpers.Json;
+using appUseEasySettings.MemoryRegister.Generated;
 using System;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFullWith2Pages : Form
     {

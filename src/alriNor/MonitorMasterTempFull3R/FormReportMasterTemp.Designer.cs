@@ -1,4 +1,4 @@
-namespace alriNor.MonitorMasterTempFull3R
+namespace appUseEasy.MonitorMasterTempFull3R
 {
     partial class FormReportMasterTemp
     {
@@ -34,7 +34,7 @@ namespace alriNor.MonitorMasterTempFull3R
             // rvParameters
             // 
             this.rvParameters.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "alriNor.MonitorMasterTempFull3R.ReportParametrizacaoDVR_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMasterTempFull3R.ReportParametrizacaoDVR_01.rdlc";
             this.rvParameters.Location = new System.Drawing.Point(0, 0);
             this.rvParameters.Name = "rvParameters";
             this.rvParameters.ServerReport.BearerToken = null;

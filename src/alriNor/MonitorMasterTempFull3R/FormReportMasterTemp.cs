@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 
 
-namespace alriNor.MonitorMasterTempFull3R
+namespace appUseEasy.MonitorMasterTempFull3R
 {
     public partial class FormReportMasterTemp : Form
     {

@@ -1,4 +1,4 @@
-namespace alriNor.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     partial class FormReportParametrizacaoMasterTempFullLCD_01
     {
@@ -31,7 +31,7 @@ namespace alriNor.MonitorMasterTempFullLCD
             reportDataSource1.Name = "dsReportDataTable_Columns_MasterTempFullLCD";
             reportDataSource1.Value = this.ClassReportDataTable_Columns_MasterTempFullLCD_01BindingSource;
             this.rvParameters.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "alriNor.MonitorMasterTempFullLCD.ReportParametrizacaoMasterTempFullLCD_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMasterTempFullLCD.ReportParametrizacaoMasterTempFullLCD_01.rdlc";
             this.rvParameters.Name = "rvParameters";
             this.rvParameters.ServerReport.BearerToken = null;
             // 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     public partial class FormReportParametrizacaoMasterTempFullLCD_01 : Form
     {

@@ -1,4 +1,4 @@
-namespace alriNor.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     partial class FormReportRegistradoresMasterTempFullLCD
     {
@@ -46,7 +46,7 @@ namespace alriNor.MonitorMasterTempFullLCD
             reportDataSource1.Name = "dsResgistradores";
             reportDataSource1.Value = this.ClassReportRegistradoresBindingSource;
             this.rvRegistradores.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvRegistradores.LocalReport.ReportEmbeddedResource = "alriNor.MonitorMasterTempFullLCD.ReportRegistradoresMasterTempFullLCD_01.rdlc" +
+            this.rvRegistradores.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMasterTempFullLCD.ReportRegistradoresMasterTempFullLCD_01.rdlc" +
     "";
             this.rvRegistradores.Name = "rvRegistradores";
             // 

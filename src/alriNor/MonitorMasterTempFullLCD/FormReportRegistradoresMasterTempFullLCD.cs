@@ -5,7 +5,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     public partial class FormReportRegistradoresMasterTempFullLCD : Form
     {

@@ -1,6 +1,6 @@
-using alriNor.Classes;
-using alriNor.ExtraApps;
-using alriNorSettings;
+using appUseEasy.Classes;
+using appUseEasy.ExtraApps;
+using appUseEasySettings;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -10,7 +10,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorMoniTemp
+namespace appUseEasy.MonitorMoniTemp
 {
     public partial class FormMoniTemp : Form
     {

@@ -1,9 +1,8 @@
-using alriNor.Module.Equipamentos;
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni2 : Form
     {

@@ -9,22 +9,10 @@ using System.Windows.Forms;
 using System.Windows.Interop;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Windows.Forms;
-using InTheHand.Windows.Forms.Threading;
-using InTheHand.Net.Ports;
 using Microsoft.Win32;
-using alriNorResources;
-using alriNor.Convertions;
-using alriNor.HttpsClients;
-using alriNor.TempDir;
-using alriNor.MathsClasses;
-using alriNor.ConexaoLocal;
-using alriNor.ConexaoDB;
 #endregion
 
-namespace alriNor.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni4 : Form
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace alriNor.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni_v0400 : Form
     {

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO.Ports;
-using alriNor.Settings;
 using System.Linq;
 
-namespace alriNor.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni_v0400 : Form
     {

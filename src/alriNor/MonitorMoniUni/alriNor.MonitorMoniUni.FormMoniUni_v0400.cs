@@ -3,12 +3,10 @@ using System.Diagnostics;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using simpleLib;
 using System.Resources;
-using System.Data.SqlClient;
-using alriNorSettings;
+using appUseEasySettings;
 
-namespace alriNor.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni_v0400 : Form
     {

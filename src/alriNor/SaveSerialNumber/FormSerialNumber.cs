@@ -6,7 +6,7 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace alriNor.SaveSerialNumber
+namespace appUseEasy.SaveSerialNumber
 {
 	/// <summary>
 	/// Dialog that sends the selected model's code, serial, calibration date and firmware version

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Media;
 using ExtraUpdateFirmware;
 
-namespace appLorleTec.ExtraUpdateFirmware
+namespace appUseEasy.ExtraUpdateFirmware
 {
     /// <summary>
     /// Finds the device on a serial port and reads its identification packet into fields. After the

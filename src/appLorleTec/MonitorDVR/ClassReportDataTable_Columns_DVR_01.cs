@@ -3,7 +3,7 @@ using System.ComponentModel;
 using Microsoft.Reporting.WinForms;
 using System.Resources;
 
-namespace appLorleTec.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     /// <summary>
     /// Row shape for the DVR parameter report. DataObjectField(true) marks ID as its key.

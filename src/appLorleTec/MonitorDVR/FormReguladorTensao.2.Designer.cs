@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System;
 
-namespace appLorleTec.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {

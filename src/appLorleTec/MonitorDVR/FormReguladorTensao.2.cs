@@ -5,7 +5,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {

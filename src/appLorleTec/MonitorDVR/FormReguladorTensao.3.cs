@@ -1,13 +1,7 @@
-using appLorleTec.Class;
-using appLorleTecSettings;
-using appLorleTec.Functions;
-using ClassReport;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Ber;
-using InTheHand.Net.Sockets;
+using appUseEasy.Class;
+using appUseEasySettings;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,7 +12,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-namespace appLorleTec.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {

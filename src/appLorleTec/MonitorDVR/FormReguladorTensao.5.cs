@@ -1,11 +1,10 @@
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json.Linq;
-using Renci.SshNet;
 using System;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {

@@ -8,20 +8,14 @@ using System.DirectoryServices;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using appLorleTec.Reports;
-using System.Data.SqlClient;
-using appLorleTecSettings;
+using appUseEasySettings;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Net.Sockets;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
-using Renci.SshNet;
 using System.Drawing.Drawing2D;
 
-namespace appLorleTec.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {
@@ -930,7 +924,7 @@ namespace appLorleTec.MonitorDVR
             // pictureBox20
             // 
             this.pictureBox20.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox20.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pictureBox20.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pictureBox20, "pictureBox20");
             this.pictureBox20.Name = "pictureBox20";
             this.pictureBox20.TabStop = false;

@@ -5,11 +5,9 @@ using Newtonsoft.Json;
 
 using Microsoft.Reporting.WinForms;
 
-using appLorleTec.Classes;
-using appLorleTec.ControleNVR.Classes;
-using appLorleTec.Expandir;
+using appUseEasy.Classes;
 
-namespace appLorleTec.MonitorDVR
+namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace appLorleTec.MonitorDVRFull
+namespace appUseEasy.MonitorDVRFull
 {
     public partial class FormDVRFull : Form
     {

@@ -1,24 +1,14 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using appLorleTec.Classes;
-using appLorleTec.Entities;
-using appLorleTec.MonitorDVR;
-using appLorleTec.MonitorFalls;
-using appLorleTec.Resources;
-using appLorleTec.Settings;
-using appLorleTec.Utils;
-using appLorleTecSettings.LicensesPluginToAppWeb;
+using appUseEasy.Classes;
+using appUseEasy.MonitorDVR;
+using appUseEasySettings.LicensesPluginToAppWeb;
 using Microsoft.Reporting.WinForms;
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 using Newtonsoft.Json;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
-using appLorleTec.Json;
-using appLorleTec.MonitorDVRFull;
+using appUseEasy.MonitorDVRFull;
 
-namespace appLorleTec.MonitorDVRFull
+namespace appUseEasy.MonitorDVRFull
 {
     public partial class FormDVRFull : Form
     {

@@ -10,16 +10,11 @@ using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Windows.Forms;
-using appLorleTec.DataBase.DataBaseUE;
-using appLorleTec.DataBase.DataBaseUE.Entities;
-using appLorleTec.MonitorDVRFull;
+using appUseEasy.MonitorDVRFull;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using Renci.SshNet;
-using Renci.SshNet.Common;
-using Renci.SshNet.Sftp;
 
-namespace appLorleTec.MonitorDVRFull
+namespace appUseEasy.MonitorDVRFull
 {
 public partial class FormDVRFull : System.Windows.Forms.Form
 {

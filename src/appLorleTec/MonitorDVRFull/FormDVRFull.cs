@@ -1,6 +1,6 @@
-using appLorleTec.MonitorDVRFull;
+using appUseEasy.MonitorDVRFull;
 
-namespace appLorleTec.MonitorDVRFull
+namespace appUseEasy.MonitorDVRFull
 {
     public partial class FormDVRFull
     {

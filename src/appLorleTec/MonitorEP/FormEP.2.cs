@@ -1,9 +1,9 @@
-using appLorleTec;
+using appUseEasy;
 using System;
 using System.Windows.Forms;
 using System.Globalization;
 
-namespace appLorleTec.MonitorEP 
+namespace appUseEasy.MonitorEP 
 
 {
     public partial class FormEP : Form

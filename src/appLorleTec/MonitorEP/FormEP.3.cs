@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Net.Mail;
 
-namespace appLorleTec.MonitorEP
+namespace appUseEasy.MonitorEP
 {
     public partial class FormEP : Form
     {

@@ -1,9 +1,5 @@
-using InTheHand.Net.Bluetooth.Widcomm;
-using InTheHand.Net.Sockets;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,7 +16,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using Font = System.Drawing.Font;
 
-namespace appLorleTec.MonitorEP
+namespace appUseEasy.MonitorEP
 {
     public partial class FormEP : Form
     {
@@ -54,7 +50,7 @@ namespace appLorleTec.MonitorEP
 
         ClassModulo cm = new ClassModulo();
         ClassModule2 cm2 = new ClassModule2();
-        appLorleTecSettings.ClassModule cm3 = new appLorleTecSettings.ClassModule();
+        appUseEasySettings.ClassModule cm3 = new appUseEasySettings.ClassModule();
         System.Windows.Forms.Control ctl = new System.Windows.Forms.Control();
 
         DataTable dtDisplay = new DataTable();

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace appLorleTec.MonitorEP3
+namespace appUseEasy.MonitorEP3
 {
     class ClassReportDataTable_EP3_01
     {

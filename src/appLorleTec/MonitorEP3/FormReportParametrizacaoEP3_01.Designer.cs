@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorEP3
+namespace appUseEasy.MonitorEP3
 {
     partial class FormReportParametrizacaoEP3_01
     {
@@ -33,7 +33,7 @@ namespace appLorleTec.MonitorEP3
             reportDataSource1.Name = "dsReportDataTable_Columns_MasterTempFull_01";
             reportDataSource1.Value = this.classReportDataTableEP301BindingSource;
             this.rvParameters.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorEP3.ReportParametrizacaoEP3_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorEP3.ReportParametrizacaoEP3_01.rdlc";
             this.rvParameters.Name = "rvParameters";
             // 
             // FormReportParametrizacaoEP3_01

@@ -1,12 +1,12 @@
 using Microsoft.Reporting.WinForms;
-using appLorleTec;
-using appLorleTec.MonitorEP3;
+using appUseEasy;
+using appUseEasy.MonitorEP3;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorEP3
+namespace appUseEasy.MonitorEP3
 {
     public partial class FormReportParametrizacaoEP3_01 : Form
     {

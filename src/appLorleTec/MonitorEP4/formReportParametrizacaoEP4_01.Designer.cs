@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorEP4
+namespace appUseEasy.MonitorEP4
 {
     partial class FormReportParametrizacaoEP4_01
     {
@@ -37,7 +37,7 @@ namespace appLorleTec.MonitorEP4
             // 
             // ClassReportDataTable_EP4_01BindingSource
             // 
-            this.ClassReportDataTable_EP4_01BindingSource.DataSource = typeof(appLorleTec.MonitorEP4.ClassReportDataTable_EP4_01);
+            this.ClassReportDataTable_EP4_01BindingSource.DataSource = typeof(appUseEasy.MonitorEP4.ClassReportDataTable_EP4_01);
             // 
             // rvParameters
             // 
@@ -45,7 +45,7 @@ namespace appLorleTec.MonitorEP4
             reportDataSource1.Name = "dsReportDataTable_Columns_MasterTempFull_01";
             reportDataSource1.Value = this.ClassReportDataTable_EP4_01BindingSource;
             this.rvParameters.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorEP4.ReportParametrizacaoEP4_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorEP4.ReportParametrizacaoEP4_01.rdlc";
             this.rvParameters.Name = "rvParameters";
             // 
             // FormReportParametrizacaoEP4_01

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Resources;
 
-namespace appLorleTec.MonitorEP4
+namespace appUseEasy.MonitorEP4
 {
     public partial class FormReportParametrizacaoEP4_01 : Form
     {

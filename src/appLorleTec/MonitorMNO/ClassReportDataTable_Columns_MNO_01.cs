@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace appLorleTec.MonitorMNO
+namespace appUseEasy.MonitorMNO
 {
     class ClassReportDataTable_Columns_MNO_01
     {

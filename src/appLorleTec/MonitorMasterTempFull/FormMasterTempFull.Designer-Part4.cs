@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFull : Form
     {

@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFullWith2Pages
     {

@@ -1,15 +1,15 @@
-using appLorleTec.Classes;
-using appLorleTecSettings;
+using appUseEasy.Classes;
+using appUseEasySettings;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data;
 using System.Windows.Forms;
 using CheckBox = System.Windows.Forms.CheckBox;
-using FormControl = appLorleTecSettings.FormControl;
-using SearchEventArgs = appLorleTecSettings.SearchEventArgs;
+using FormControl = appUseEasySettings.FormControl;
+using SearchEventArgs = appUseEasySettings.SearchEventArgs;
 
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFullWith2Pages : Form
     {

@@ -1,5 +1,5 @@
-using appLorleTec.Properties;
-using appLorleTecSettings;
+using appUseEasy.Properties;
+using appUseEasySettings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,7 +12,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFulle_Abas : Form
     {

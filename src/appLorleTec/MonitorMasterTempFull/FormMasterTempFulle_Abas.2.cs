@@ -1,4 +1,4 @@
-using appLorleTec.ExtraApps;
+using appUseEasy.ExtraApps;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -7,9 +7,9 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using static appLorleTec.Classes.ClassModulo;
+using static appUseEasy.Classes.ClassModulo;
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFulle_Abas : Form
     {

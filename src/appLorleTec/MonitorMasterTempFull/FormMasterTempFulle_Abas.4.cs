@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Security.Permissions;
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFulle_Abas : System.Windows.Forms.Form
     {

@@ -1,24 +1,19 @@
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq;
-using appLorleTec;
-using appLorleTecSettings;
-using appLorleTec.TempMonitorMasterTempFull;
+using appUseEasy;
+using appUseEasySettings;
 using Microsoft.Reporting.WinForms;
 using System.IO.Ports;
-using Renci.SshNet;
 using System.Security.Cryptography;
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFulle_Abas : Form
     {

@@ -5,23 +5,14 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using appLorleTec.Classes;
-using appLorleTec.Pdf;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
+using appUseEasy.Classes;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using Microsoft.Win32;
-using InTheHand.Net.Bluetooth;
-using appLorleTec.Classes.MyBluetooth;
-using appLorleTec.TestBench;
-using appLorleTec.TestBench.MonitorMaster;
-using appLorleTec.Classes.ArquivosMonitorMaster;
 using Microsoft.Win32.SafeHandles;
-using appLorleTec.Comunicacao;
 using System.Resources;
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFulle_Abas : Form
     {
@@ -419,7 +410,7 @@ namespace appLorleTec.MonitorMasterTempFull
             resources.ApplyResources(this.btnEnviarConfig, "btnEnviarConfig");
             this.btnEnviarConfig.BackColor = System.Drawing.Color.White;
             this.btnEnviarConfig.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnEnviarConfig.Image = global::appLorleTec.Properties.Resources.EnviarConfiguracao150x50;
+            this.btnEnviarConfig.Image = global::appUseEasy.Properties.Resources.EnviarConfiguracao150x50;
             this.btnEnviarConfig.Name = "btnEnviarConfig";
             this.btnEnviarConfig.Click += new System.EventHandler(this.btnEnviarConfig_Click);
             resources.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
@@ -427,7 +418,7 @@ namespace appLorleTec.MonitorMasterTempFull
             resources.ApplyResources(this.btnReceberConfig, "btnReceberConfig");
             this.btnReceberConfig.BackColor = System.Drawing.Color.White;
             this.btnReceberConfig.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnReceberConfig.Image = global::appLorleTec.Properties.Resources.ReceberConfiguracao150x50;
+            this.btnReceberConfig.Image = global::appUseEasy.Properties.Resources.ReceberConfiguracao150x50;
             this.btnReceberConfig.Name = "btnReceberConfig";
             this.btnReceberConfig.Click += new System.EventHandler(this.btnReceberConfig_Click);
             resources.ApplyResources(this.toolStripSeparator8, "toolStripSeparator8");
@@ -436,7 +427,7 @@ namespace appLorleTec.MonitorMasterTempFull
             this.btnCalculadora.BackColor = System.Drawing.Color.White;
             this.btnCalculadora.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.btnCalculadora.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnCalculadora.Image = global::appLorleTec.Properties.Resources.calculadora2;
+            this.btnCalculadora.Image = global::appUseEasy.Properties.Resources.calculadora2;
             this.btnCalculadora.Name = "btnCalculadora";
             this.btnCalculadora.Click += new System.EventHandler(this.btnCalculadora_Click);
             resources.ApplyResources(this.toolStripSeparator6, "toolStripSeparator6");
@@ -444,7 +435,7 @@ namespace appLorleTec.MonitorMasterTempFull
             resources.ApplyResources(this.btnCalendario, "btnCalendario");
             this.btnCalendario.BackColor = System.Drawing.Color.White;
             this.btnCalendario.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnCalendario.Image = global::appLorleTec.Properties.Resources.datetime50x50;
+            this.btnCalendario.Image = global::appUseEasy.Properties.Resources.datetime50x50;
             this.btnCalendario.Name = "btnCalendario";
             this.btnCalendario.Click += new System.EventHandler(this.btnCalendario_Click);
             resources.ApplyResources(this.toolStripSeparator2, "toolStripSeparator2");
@@ -517,7 +508,7 @@ namespace appLorleTec.MonitorMasterTempFull
             resources.ApplyResources(this.btnEnviarRegistradores, "btnEnviarRegistradores");
             this.btnEnviarRegistradores.BackColor = System.Drawing.Color.White;
             this.btnEnviarRegistradores.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnEnviarRegistradores.Image = global::appLorleTec.Properties.Resources.EnviarRealocacao150x50;
+            this.btnEnviarRegistradores.Image = global::appUseEasy.Properties.Resources.EnviarRealocacao150x50;
             this.btnEnviarRegistradores.Name = "btnEnviarRegistradores";
             this.btnEnviarRegistradores.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
             this.btnEnviarRegistradores.Click += new System.EventHandler(this.btnEnviarRegistradores_Click);
@@ -526,7 +517,7 @@ namespace appLorleTec.MonitorMasterTempFull
             resources.ApplyResources(this.btnReceberRegistradores, "btnReceberRegistradores");
             this.btnReceberRegistradores.BackColor = System.Drawing.Color.White;
             this.btnReceberRegistradores.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnReceberRegistradores.Image = global::appLorleTec.Properties.Resources.ReceberRealocacao150x50;
+            this.btnReceberRegistradores.Image = global::appUseEasy.Properties.Resources.ReceberRealocacao150x50;
             this.btnReceberRegistradores.Name = "btnReceberRegistradores";
             this.btnReceberRegistradores.Click += new System.EventHandler(this.btnReceberRegistradores_Click);
             resources.ApplyResources(this.toolStripSeparator10, "toolStripSeparator10");
@@ -534,7 +525,7 @@ namespace appLorleTec.MonitorMasterTempFull
             resources.ApplyResources(this.btnRegistradoresOriginais, "btnRegistradoresOriginais");
             this.btnRegistradoresOriginais.BackColor = System.Drawing.Color.White;
             this.btnRegistradoresOriginais.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnRegistradoresOriginais.Image = global::appLorleTec.Properties.Resources.EnviarRegistradoresDeFabrica154x50;
+            this.btnRegistradoresOriginais.Image = global::appUseEasy.Properties.Resources.EnviarRegistradoresDeFabrica154x50;
             this.btnRegistradoresOriginais.Name = "btnRegistradoresOriginais";
             this.btnRegistradoresOriginais.Click += new System.EventHandler(this.btnRegistradoresOriginais_Click);
             resources.ApplyResources(this.toolStripSeparator11, "toolStripSeparator11");
@@ -542,7 +533,7 @@ namespace appLorleTec.MonitorMasterTempFull
             resources.ApplyResources(this.btnCalculadora1, "btnCalculadora1");
             this.btnCalculadora1.BackColor = System.Drawing.Color.White;
             this.btnCalculadora1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnCalculadora1.Image = global::appLorleTec.Properties.Resources.calculadora2;
+            this.btnCalculadora1.Image = global::appUseEasy.Properties.Resources.calculadora2;
             this.btnCalculadora1.Name = "btnCalculadora1";
             this.btnCalculadora1.Click += new System.EventHandler(this.btnCalculadora1_Click);
             resources.ApplyResources(this.toolStripSeparator12, "toolStripSeparator12");

@@ -8,20 +8,13 @@ using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using mdlSqlConexoes;
-using mdlFuncoes;
 using Microsoft.Reporting.WinForms;
-using mdlComboBox;
 using System.ServiceProcess;
 using System.Net.Sockets;
 using Newtonsoft.Json;
 using Microsoft.Reporting.WebForms;
-using System.Deployment;
-using System.Deployment.Application;
-using DPUruNetAux;
-using mdlNotificacao;
 
-namespace appLorleTec.MonitorMasterTempFull
+namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFulle_Abas : Form
     {

@@ -5,7 +5,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMasterTempFull3G
+namespace appUseEasy.MonitorMasterTempFull3G
 {
     public partial class FormMasterTempFull3G : global::System.Windows.Forms.Form
     {
@@ -200,7 +200,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             resources.ApplyResources(this.btnParametersSend, "btnParametersSend");
             this.btnParametersSend.BackColor = System.Drawing.Color.White;
             this.btnParametersSend.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnParametersSend.Image = global::appLorleTec.Properties.Resources.SendParameters150x60_MTTP;
+            this.btnParametersSend.Image = global::appUseEasy.Properties.Resources.SendParameters150x60_MTTP;
             this.btnParametersSend.Name = "btnParametersSend";
             this.btnParametersSend.Click += new System.EventHandler(this.btnParametersSend_Click);
             // 
@@ -214,7 +214,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             resources.ApplyResources(this.btnParametersReceive, "btnParametersReceive");
             this.btnParametersReceive.BackColor = System.Drawing.Color.White;
             this.btnParametersReceive.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnParametersReceive.Image = global::appLorleTec.Properties.Resources.ReceiveParameters150x60_MTTP;
+            this.btnParametersReceive.Image = global::appUseEasy.Properties.Resources.ReceiveParameters150x60_MTTP;
             this.btnParametersReceive.Name = "btnParametersReceive";
             this.btnParametersReceive.Click += new System.EventHandler(this.btnParametersReceive_Click);
             // 
@@ -229,7 +229,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             this.btnCalculator.BackColor = System.Drawing.Color.White;
             this.btnCalculator.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.btnCalculator.ForeColor = System.Drawing.Color.DarkRed;
-            this.btnCalculator.Image = global::appLorleTec.Properties.Resources.ico3_transp;
+            this.btnCalculator.Image = global::appUseEasy.Properties.Resources.ico3_transp;
             this.btnCalculator.Name = "btnCalculator";
             this.btnCalculator.Click += new System.EventHandler(this.btnCalculator_Click);
             // 
@@ -243,7 +243,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             resources.ApplyResources(this.btnCalendar, "btnCalendar");
             this.btnCalendar.BackColor = System.Drawing.Color.White;
             this.btnCalendar.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnCalendar.Image = global::appLorleTec.Properties.Resources.iconCalendario;
+            this.btnCalendar.Image = global::appUseEasy.Properties.Resources.iconCalendario;
             this.btnCalendar.Name = "btnCalendar";
             this.btnCalendar.Click += new System.EventHandler(this.btnCalendar_Click);
             // 
@@ -255,7 +255,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // btnPassword
             // 
             this.btnPassword.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnPassword.Image = global::appLorleTec.Properties.Resources.icPassword2;
+            this.btnPassword.Image = global::appUseEasy.Properties.Resources.icPassword2;
             resources.ApplyResources(this.btnPassword, "btnPassword");
             this.btnPassword.Name = "btnPassword";
             this.btnPassword.Click += new System.EventHandler(this.btnPassword_Click);
@@ -309,7 +309,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbxCORREL
             // 
             this.pbxCORREL.BackColor = System.Drawing.Color.Transparent;
-            this.pbxCORREL.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxCORREL.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxCORREL, "pbxCORREL");
             this.pbxCORREL.Name = "pbxCORREL";
             this.pbxCORREL.TabStop = false;
@@ -597,7 +597,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbxGEOCTE
             // 
             this.pbxGEOCTE.BackColor = System.Drawing.Color.Transparent;
-            this.pbxGEOCTE.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxGEOCTE.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxGEOCTE, "pbxGEOCTE");
             this.pbxGEOCTE.Name = "pbxGEOCTE";
             this.pbxGEOCTE.TabStop = false;
@@ -848,7 +848,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbxET
             // 
             this.pbxET.BackColor = System.Drawing.Color.Transparent;
-            this.pbxET.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxET.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxET, "pbxET");
             this.pbxET.Name = "pbxET";
             this.pbxET.TabStop = false;
@@ -1011,7 +1011,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbxHSIEC
             // 
             this.pbxHSIEC.BackColor = System.Drawing.Color.Transparent;
-            this.pbxHSIEC.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxHSIEC.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxHSIEC, "pbxHSIEC");
             this.pbxHSIEC.Name = "pbxHSIEC";
             this.pbxHSIEC.TabStop = false;
@@ -1071,7 +1071,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbx2M
             // 
             this.pbx2M.BackColor = System.Drawing.Color.Transparent;
-            this.pbx2M.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbx2M.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbx2M, "pbx2M");
             this.pbx2M.Name = "pbx2M";
             this.pbx2M.TabStop = false;
@@ -1131,7 +1131,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbxHSABNT
             // 
             this.pbxHSABNT.BackColor = System.Drawing.Color.Transparent;
-            this.pbxHSABNT.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxHSABNT.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxHSABNT, "pbxHSABNT");
             this.pbxHSABNT.Name = "pbxHSABNT";
             this.pbxHSABNT.TabStop = false;
@@ -1234,7 +1234,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbxStatus
             // 
             this.pbxStatus.BackColor = System.Drawing.Color.Transparent;
-            this.pbxStatus.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxStatus.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxStatus, "pbxStatus");
             this.pbxStatus.Name = "pbxStatus";
             this.pbxStatus.TabStop = false;
@@ -1358,7 +1358,7 @@ namespace appLorleTec.MonitorMasterTempFull3G
             // pbxLOG
             // 
             this.pbxLOG.BackColor = System.Drawing.Color.Transparent;
-            this.pbxLOG.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxLOG.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxLOG, "pbxLOG");
             this.pbxLOG.Name = "pbxLOG";
             this.pbxLOG.TabStop = false;

@@ -1,10 +1,10 @@
-namespace appLorleTec.MonitorMasterTempFull3G
+namespace appUseEasy.MonitorMasterTempFull3G
 {
     partial class FormMasterTempFull3G
     {
         private void btnParametersSend_Click(object sender, System.EventArgs e)
         {
-            appLorleTec.ExtraApps.FormPassword form = new appLorleTec.ExtraApps.FormPassword();
+            appUseEasy.ExtraApps.FormPassword form = new appUseEasy.ExtraApps.FormPassword();
             form.SSenha = txtPassword.Text;
             form.IPasswordSize = 4;
             form.ShowDialog();

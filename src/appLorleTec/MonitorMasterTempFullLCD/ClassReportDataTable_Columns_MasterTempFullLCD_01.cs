@@ -1,7 +1,7 @@
 using System;
 
 
-namespace appLorleTec.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     /// <summary>
     /// Row shape including Unidade. DataObjectField(true) flags ID as the key for designer binding

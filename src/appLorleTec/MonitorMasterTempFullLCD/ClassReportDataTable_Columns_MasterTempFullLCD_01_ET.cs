@@ -1,7 +1,7 @@
 using System;
 
 
-namespace appLorleTec.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     /// <summary>
     /// Row shape with a unit column. DataObjectField(true) marks ID as the key for designer data

@@ -1,6 +1,6 @@
 using System;
 
-namespace appLorleTec.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     /// <summary>
     /// Four text columns plus ID, which DataObjectField(true) marks as the key for data binding.

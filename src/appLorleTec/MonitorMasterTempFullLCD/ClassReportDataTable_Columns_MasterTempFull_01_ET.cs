@@ -1,6 +1,6 @@
 using System;
 
-namespace appLorleTec.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     /// <summary>
     /// Same row shape without Unidade. DataObjectField(true) flags ID as the key.

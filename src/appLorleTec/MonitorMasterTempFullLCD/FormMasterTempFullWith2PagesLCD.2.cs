@@ -5,7 +5,7 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     public partial class FormMasterTempFullWith2PagesLCD : Form
     {

@@ -6,12 +6,11 @@ using System.IO.Ports;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using appLorleTec.DSTableAdapters;
-using appLorleTec.ExtraApps;
+using appUseEasy.ExtraApps;
 using Microsoft.Reporting.WinForms;
 using System.Runtime.InteropServices;
 
-namespace appLorleTec.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
     /// <summary>
     /// Form Monitor MasterTemp LCD

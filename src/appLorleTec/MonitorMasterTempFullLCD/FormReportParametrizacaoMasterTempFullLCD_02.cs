@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-namespace appLorleTec.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFullLCD
 {
 	//##################################################################################
 	
@@ -277,7 +277,7 @@ namespace appLorleTec.MonitorMasterTempFullLCD
 			// 
 			// ClassReportDataTable_Columns_MasterTempFull_01BindingSource
 			// 
-			this.ClassReportDataTable_Columns_MasterTempFull_01BindingSource.DataSource = typeof(appLorleTec.MonitorMasterTempFull.ClassReportDataTable_Columns_MasterTempFull_01);
+			this.ClassReportDataTable_Columns_MasterTempFull_01BindingSource.DataSource = typeof(appUseEasy.MonitorMasterTempFull.ClassReportDataTable_Columns_MasterTempFull_01);
 			// 
 			// rvParameters
 			// 
@@ -285,7 +285,7 @@ namespace appLorleTec.MonitorMasterTempFullLCD
 			reportDataSource1.Name = "dsReportDataTable_Columns_MasterTempFull_01";
 			reportDataSource1.Value = this.ClassReportDataTable_Columns_MasterTempFull_01BindingSource;
 			this.rvParameters.LocalReport.DataSources.Add(reportDataSource1);
-			this.rvParameters.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorMasterTempFullLCD.ReportParametrizacaoMasterTempFull_01.rdlc";
+			this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMasterTempFullLCD.ReportParametrizacaoMasterTempFull_01.rdlc";
 			this.rvParameters.Name = "rvParameters";
 			// 
 			// FormReportParametrizacaoMasterTempFullLCD_02

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Data;
-using appLorleTec.Settings;
-using appLorleTec.DBConnection;
 
-namespace appLorleTec.MonitorMasterTempFullLCDET
+namespace appUseEasy.MonitorMasterTempFullLCDET
 {
     public partial class FormMasterTempFullLCDET : Form
     {

@@ -5,15 +5,11 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
-using Renci.SshNet;
 using Microsoft.Reporting.WinForms;
-using Renci.SshNet.Sftp;
-using appLorleTec.Classes;
-using appLorleTec.Properties;
+using appUseEasy.Classes;
+using appUseEasy.Properties;
 
-namespace appLorleTec.MonitorMasterTempFullOLED
+namespace appUseEasy.MonitorMasterTempFullOLED
 {
     // WIN101023B
     public partial class FormMasterTempFullOLED : Form

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMasterTempFullOLED
+namespace appUseEasy.MonitorMasterTempFullOLED
 {
     public partial class FormMasterTempFullOLED : Form
     {
@@ -67,7 +67,7 @@ namespace appLorleTec.MonitorMasterTempFullOLED
             // pictureBox4
             // 
             this.pictureBox4.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox4.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pictureBox4.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
@@ -680,7 +680,7 @@ namespace appLorleTec.MonitorMasterTempFullOLED
             // pbxAGRF
             // 
             this.pbxAGRF.BackColor = System.Drawing.Color.Transparent;
-            this.pbxAGRF.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxAGRF.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxAGRF, "pbxAGRF");
             this.pbxAGRF.Name = "pbxAGRF";
             this.pbxAGRF.TabStop = false;
@@ -1180,7 +1180,7 @@ namespace appLorleTec.MonitorMasterTempFullOLED
             // pbxRAUX2
             // 
             this.pbxRAUX2.BackColor = System.Drawing.Color.Transparent;
-            this.pbxRAUX2.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxRAUX2.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxRAUX2, "pbxRAUX2");
             this.pbxRAUX2.Name = "pbxRAUX2";
             this.pbxRAUX2.TabStop = false;
@@ -1224,7 +1224,7 @@ namespace appLorleTec.MonitorMasterTempFullOLED
             // pbxLOR
             // 
             this.pbxLOR.BackColor = System.Drawing.Color.Transparent;
-            this.pbxLOR.Image = global::appLorleTec.Properties.Resources.Help02Transparent;
+            this.pbxLOR.Image = global::appUseEasy.Properties.Resources.Help02Transparent;
             resources.ApplyResources(this.pbxLOR, "pbxLOR");
             this.pbxLOR.Name = "pbxLOR";
             this.pbxLOR.TabStop = false;

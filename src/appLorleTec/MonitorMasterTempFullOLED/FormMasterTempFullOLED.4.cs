@@ -1,17 +1,12 @@
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows.Forms;
-using appLorleTec.MonitorMasterTempFullOLED.Relatorios;
 using System.Net.NetworkInformation;
 using System.Drawing.Imaging;
-using appLorleTec.Data.Repositories;
 using Newtonsoft.Json;
-using appLorleTec.Data.Repositories.SondasTempRepo;
-using OfflineData.Class;
-using DGVPrinterHelper;
 
 
-namespace appLorleTec.MonitorMasterTempFullOLED
+namespace appUseEasy.MonitorMasterTempFullOLED
 {
     public partial class FormMasterTempFullOLED : Form
     {

@@ -5,7 +5,7 @@ using System.IO.Ports;
 using System.Resources;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMasterTempFullOLED
+namespace appUseEasy.MonitorMasterTempFullOLED
 {
     public partial class FormMasterTempFullOLED : Form
     {

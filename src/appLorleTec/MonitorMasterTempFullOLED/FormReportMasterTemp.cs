@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 
-namespace appLorleTec.MonitorMasterTempFullOLED
+namespace appUseEasy.MonitorMasterTempFullOLED
 {
 	//##################################################################################
 	
@@ -265,7 +265,7 @@ namespace appLorleTec.MonitorMasterTempFullOLED
 			// rvParameters
 			// 
 			this.rvParameters.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.rvParameters.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorMasterTempFullOLED.ReportParametrizacaoDVR_01.rdlc";
+			this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMasterTempFullOLED.ReportParametrizacaoDVR_01.rdlc";
 			this.rvParameters.Location = new System.Drawing.Point(0, 0);
 			this.rvParameters.Name = "rvParameters";
 			this.rvParameters.ServerReport.BearerToken = null;

@@ -3,9 +3,9 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using appLorleTec.ExtraApps;
+using appUseEasy.ExtraApps;
 
-namespace appLorleTec.MonitorMasterTempLitePlus
+namespace appUseEasy.MonitorMasterTempLitePlus
 {
     public partial class FormMasterTempLite_Abas
     {

@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorMasterTempLitePlus
+namespace appUseEasy.MonitorMasterTempLitePlus
 {
     partial class FormReportParametrizacaoMasterTempLite01
     {
@@ -43,7 +43,7 @@ namespace appLorleTec.MonitorMasterTempLitePlus
             reportDataSource1.Name = "dsReportDataTable_Columns_MasterTempFull_01";
             reportDataSource1.Value = this.ClassReportDataTable_Columns_MasterTempLite_01BindingSource;
             this.rvParameters.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorMasterTempLitePlus.ReportParametrizacaoMasterTempLite_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMasterTempLitePlus.ReportParametrizacaoMasterTempLite_01.rdlc";
             this.rvParameters.Name = "rvParameters";
             // 
             // FormReportParametrizacaoMasterTempLite01

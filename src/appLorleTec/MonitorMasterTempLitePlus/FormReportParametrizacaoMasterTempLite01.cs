@@ -3,7 +3,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMasterTempLitePlus
+namespace appUseEasy.MonitorMasterTempLitePlus
 {
     public partial class FormReportParametrizacaoMasterTempLite01 : Form
     {

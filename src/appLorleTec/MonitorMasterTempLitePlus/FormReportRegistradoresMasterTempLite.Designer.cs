@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorMasterTempLitePlus
+namespace appUseEasy.MonitorMasterTempLitePlus
 {
     partial class FormReportRegistradoresMasterTempLite
     {
@@ -42,7 +42,7 @@ namespace appLorleTec.MonitorMasterTempLitePlus
             reportDataSource1.Name = "dsResgistradores";
             reportDataSource1.Value = this.ClassReportRegistradoresBindingSource;
             this.rvRegistradores.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvRegistradores.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorMasterTempLite.ReportRegistradores.rdlc";
+            this.rvRegistradores.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMasterTempLite.ReportRegistradores.rdlc";
             this.rvRegistradores.Name = "rvRegistradores";
             // 
             // FormReportRegistradoresMasterTempLite

@@ -4,7 +4,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMasterTempLitePlus
+namespace appUseEasy.MonitorMasterTempLitePlus
 {
     public partial class FormReportRegistradoresMasterTempLite : Form
     {

@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorMoniTempPlus
+namespace appUseEasy.MonitorMoniTempPlus
 {
     partial class FormReportParametrizacaoMoniTempPlus_01
     {
@@ -33,7 +33,7 @@ namespace appLorleTec.MonitorMoniTempPlus
             reportDataSource1.Name = "dsReportDataTable_Columns_MoniTempPlus_01";
             reportDataSource1.Value = this.ClassReportDataTable_MoniTempPlus_01BindingSource;
             this.rvParameters.LocalReport.DataSources.Add(reportDataSource1);
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorMoniTempPlus.ReportParametrizacaoMoniTempPlus_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMoniTempPlus.ReportParametrizacaoMoniTempPlus_01.rdlc";
             this.rvParameters.Name = "rvParameters";
             // 
             // FormReportParametrizacaoMoniTempPlus_01

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMoniTempPlus
+namespace appUseEasy.MonitorMoniTempPlus
 {
     public partial class FormReportParametrizacaoMoniTempPlus_01 : Form
     {

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace appLorleTec.MonitorMoniTempPlus
+namespace appUseEasy.MonitorMoniTempPlus
 {
     /// <summary>
     /// Row layout for the report; ID is flagged as the key field.

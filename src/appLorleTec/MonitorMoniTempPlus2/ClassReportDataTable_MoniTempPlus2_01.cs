@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace appLorleTec.MonitorMoniTempPlus2
+namespace appUseEasy.MonitorMoniTempPlus2
 {
     /// <summary>
     /// Row for the MoniTempPlus2 parameter report; ID is marked as the key.

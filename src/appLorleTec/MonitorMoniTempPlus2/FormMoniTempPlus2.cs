@@ -4,16 +4,16 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using appLorleTec.MonitorMoniTempPlus2;
+using appUseEasy.MonitorMoniTempPlus2;
 
-namespace appLorleTec.MonitorMoniTempPlus2
+namespace appUseEasy.MonitorMoniTempPlus2
 {
     public partial class FormMoniTempPlus2 : Form
     {
         private void btnEnviarConfig_Click(object sender, EventArgs e)
         {
             //Verifica se a senha é válida
-            appLorleTec.ExtraApps.FormPassword fP = new ExtraApps.FormPassword();
+            appUseEasy.ExtraApps.FormPassword fP = new ExtraApps.FormPassword();
             fP.ShowDialog();
             
             // Cancelling the password dialog returns without sending anything.

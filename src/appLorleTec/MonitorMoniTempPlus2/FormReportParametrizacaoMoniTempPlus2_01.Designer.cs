@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorMoniTempPlus2
+namespace appUseEasy.MonitorMoniTempPlus2
 {
     partial class FormReportParametrizacaoMoniTempPlus2_01
     {
@@ -29,7 +29,7 @@ namespace appLorleTec.MonitorMoniTempPlus2
             // rvParameters
             // 
             resources.ApplyResources(this.rvParameters, "rvParameters");
-            this.rvParameters.LocalReport.ReportEmbeddedResource = "appLorleTec.MonitorMoniTempPlus2.ReportParametrizacaoMoniTempPlus2_01.rdlc";
+            this.rvParameters.LocalReport.ReportEmbeddedResource = "appUseEasy.MonitorMoniTempPlus2.ReportParametrizacaoMoniTempPlus2_01.rdlc";
             this.rvParameters.Name = "rvParameters";
             this.rvParameters.ServerReport.BearerToken = null;
             // 

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
-namespace appLorleTec.MonitorMoniTempPlus2
+namespace appUseEasy.MonitorMoniTempPlus2
 {
     public partial class FormReportParametrizacaoMoniTempPlus2_01 : Form
     {

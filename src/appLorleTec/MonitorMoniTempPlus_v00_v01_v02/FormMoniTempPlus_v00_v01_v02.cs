@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Media;
 using System.Resources;
 
-namespace appLorleTec.MonitorMoniTempPlus_v00_v01_v02
+namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 {
     public partial class FormMoniTempPlus_v00_v01_v02 : Form
     {

@@ -1,12 +1,11 @@
-using appLorleTec.Login;
-using appLorleTecSettings;
+using appUseEasySettings;
 using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.Windows.Forms;
 using System.IO;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni : Form
     {

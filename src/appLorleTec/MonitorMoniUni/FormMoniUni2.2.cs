@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Modelos;
-using appLorleTecSettings;
+using appUseEasySettings;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni2 : Form
     {

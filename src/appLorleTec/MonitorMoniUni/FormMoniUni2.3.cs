@@ -6,9 +6,9 @@ using System.Linq;
 using System.Media;
 using System.Threading;
 using System.Windows.Forms;
-using appLorleTec.ExtraApps;
+using appUseEasy.ExtraApps;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni2 : Form
     {

@@ -1,8 +1,8 @@
-using appLorleTec.Properties;
+using appUseEasy.Properties;
 using System;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni2 : Form
     {

@@ -1,18 +1,14 @@
-using appLorleTec.Settings;
-using appLorleTecSettings;
-using appLorleTecSettings.Languages;
-using appLorleTecSettings.MonitorMoniUni;
+using appUseEasySettings;
+using appUseEasySettings.Languages;
+using appUseEasySettings.MonitorMoniUni;
 using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
-using Renci.SshNet;
-using Renci.SshNet.Common;
 using System;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using static appLorleTec.appLorleTec;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni2 : Form
     {

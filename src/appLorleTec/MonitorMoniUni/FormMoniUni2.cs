@@ -4,7 +4,7 @@ using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni2 : Form
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni2 : Form
     {

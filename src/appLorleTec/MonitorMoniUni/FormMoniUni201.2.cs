@@ -1,6 +1,3 @@
-using appLorleTec.Report;
-using InTheHand.Net.Sockets;
-using Renci.SshNet;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -9,7 +6,7 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni201 : Form
     {

@@ -3,7 +3,7 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace appLorleTec.MonitorMoniUni {
+namespace appUseEasy.MonitorMoniUni {
     public partial class FormMoniUni201 : Form {
         private void cmbTSEN1_SelectedIndexChanged(object sender, EventArgs e) {
             // While the form is loading, changes to the selection skip validation, reverts and

@@ -1,15 +1,12 @@
 using System;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using appLorleTec.MonitorMoniUni;
-using System.Data.SqlClient;
+using appUseEasy.MonitorMoniUni;
 using System.Windows.Forms.DataVisualization;
 using System.Windows.Forms.DataVisualization.Charting;
-using InTheHand.Net.Ports;
-using appLorleTecSettings;
-using System.Deployment.Application;
+using appUseEasySettings;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni201 : Form
     {

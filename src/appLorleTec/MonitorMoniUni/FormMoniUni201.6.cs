@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using appLorleTec.Properties;
-using appLorleTecSettings;
+using appUseEasy.Properties;
+using appUseEasySettings;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni201 : Form
     {
@@ -17,7 +17,7 @@ namespace appLorleTec.MonitorMoniUni
         private void InitializeComponentPart7()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMoniUni201));
-            pbxPARI.Image = global::appLorleTec.Properties.Resources.Help02;
+            pbxPARI.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(pbxPARI, "pbxPARI");
             pbxPARI.Name = "pbxPARI";
             pbxPARI.TabStop = false;
@@ -78,7 +78,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxLORL
             //
             pbxLORL.BackColor = System.Drawing.Color.Transparent;
-            pbxLORL.Image = global::appLorleTec.Properties.Resources.Help02;
+            pbxLORL.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(pbxLORL, "pbxLORL");
             pbxLORL.Name = "pbxLORL";
             pbxLORL.TabStop = false;
@@ -259,7 +259,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxERS
             //
             pbxERS.BackColor = System.Drawing.Color.Transparent;
-            pbxERS.Image = global::appLorleTec.Properties.Resources.Help02;
+            pbxERS.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(pbxERS, "pbxERS");
             pbxERS.Name = "pbxERS";
             pbxERS.TabStop = false;
@@ -325,7 +325,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxPASS
             //
             pbxPASS.BackColor = System.Drawing.Color.Transparent;
-            pbxPASS.Image = global::appLorleTec.Properties.Resources.Help02;
+            pbxPASS.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(pbxPASS, "pbxPASS");
             pbxPASS.Name = "pbxPASS";
             pbxPASS.TabStop = false;
@@ -368,7 +368,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxTRAA
             //
             pbxTRAA.BackColor = System.Drawing.Color.Transparent;
-            pbxTRAA.Image = global::appLorleTec.Properties.Resources.Help02;
+            pbxTRAA.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(pbxTRAA, "pbxTRAA");
             pbxTRAA.Name = "pbxTRAA";
             pbxTRAA.TabStop = false;
@@ -512,7 +512,7 @@ namespace appLorleTec.MonitorMoniUni
             resources.ApplyResources(btnEnviarConfig, "btnEnviarConfig");
             btnEnviarConfig.BackColor = System.Drawing.Color.White;
             btnEnviarConfig.ForeColor = System.Drawing.Color.DarkRed;
-            btnEnviarConfig.Image = global::appLorleTec.Properties.Resources.EnviarConfiguracao160x50_MNOTransparent;
+            btnEnviarConfig.Image = global::appUseEasy.Properties.Resources.EnviarConfiguracao160x50_MNOTransparent;
             btnEnviarConfig.Name = "btnEnviarConfig";
             btnEnviarConfig.Click += new System.EventHandler(this.btnEnviarConfig_Click);
             //
@@ -526,7 +526,7 @@ namespace appLorleTec.MonitorMoniUni
             resources.ApplyResources(btnReceberConfig, "btnReceberConfig");
             btnReceberConfig.BackColor = System.Drawing.Color.White;
             btnReceberConfig.ForeColor = System.Drawing.Color.DarkRed;
-            btnReceberConfig.Image = global::appLorleTec.Properties.Resources.ReceberConfiguracao160x50_MNOTransparent;
+            btnReceberConfig.Image = global::appUseEasy.Properties.Resources.ReceberConfiguracao160x50_MNOTransparent;
             btnReceberConfig.Name = "btnReceberConfig";
             btnReceberConfig.Click += new System.EventHandler(this.btnReceberConfig_Click);
             //
@@ -541,7 +541,7 @@ namespace appLorleTec.MonitorMoniUni
             btnCalculadora.BackColor = System.Drawing.Color.White;
             btnCalculadora.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             btnCalculadora.ForeColor = System.Drawing.Color.DarkRed;
-            btnCalculadora.Image = global::appLorleTec.Properties.Resources.calculadoraTransparent;
+            btnCalculadora.Image = global::appUseEasy.Properties.Resources.calculadoraTransparent;
             btnCalculadora.Name = "btnCalculadora";
             btnCalculadora.Click += new System.EventHandler(this.btnCalculadora_Click);
             //

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni201 : Form
     {
@@ -349,7 +349,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxSPA3
             // 
             this.pbxSPA3.BackColor = System.Drawing.Color.Transparent;
-            this.pbxSPA3.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxSPA3.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxSPA3, "pbxSPA3");
             this.pbxSPA3.Name = "pbxSPA3";
             this.pbxSPA3.TabStop = false;
@@ -586,7 +586,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxDIFPlus2
             // 
             this.pbxDIFPlus2.BackColor = System.Drawing.Color.Transparent;
-            this.pbxDIFPlus2.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxDIFPlus2.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxDIFPlus2, "pbxDIFPlus2");
             this.pbxDIFPlus2.Name = "pbxDIFPlus2";
             this.pbxDIFPlus2.TabStop = false;
@@ -818,7 +818,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxDIFPlus3
             // 
             this.pbxDIFPlus3.BackColor = System.Drawing.Color.Transparent;
-            this.pbxDIFPlus3.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxDIFPlus3.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxDIFPlus3, "pbxDIFPlus3");
             this.pbxDIFPlus3.Name = "pbxDIFPlus3";
             this.pbxDIFPlus3.TabStop = false;
@@ -1046,7 +1046,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxAL2
             // 
             this.pbxAL2.BackColor = System.Drawing.Color.Transparent;
-            this.pbxAL2.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxAL2.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxAL2, "pbxAL2");
             this.pbxAL2.Name = "pbxAL2";
             this.pbxAL2.TabStop = false;

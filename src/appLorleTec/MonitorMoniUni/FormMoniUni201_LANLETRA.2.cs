@@ -1,6 +1,3 @@
-using appLorleTec.LogExceution;
-using appLorleTec.LogInformation;
-using appLorleTec.Model;
 
 
 using System;
@@ -10,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni201_LANLETRA : Form
     {
@@ -374,7 +371,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxSPA3
             // 
             this.pbxSPA3.BackColor = System.Drawing.Color.Transparent;
-            this.pbxSPA3.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxSPA3.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxSPA3, "pbxSPA3");
             this.pbxSPA3.Name = "pbxSPA3";
             this.pbxSPA3.TabStop = false;
@@ -659,7 +656,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxDIFPlus2
             // 
             this.pbxDIFPlus2.BackColor = System.Drawing.Color.Transparent;
-            this.pbxDIFPlus2.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxDIFPlus2.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxDIFPlus2, "pbxDIFPlus2");
             this.pbxDIFPlus2.Name = "pbxDIFPlus2";
             this.pbxDIFPlus2.TabStop = false;
@@ -915,7 +912,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxDIFPlus3
             // 
             this.pbxDIFPlus3.BackColor = System.Drawing.Color.Transparent;
-            this.pbxDIFPlus3.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxDIFPlus3.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxDIFPlus3, "pbxDIFPlus3");
             this.pbxDIFPlus3.Name = "pbxDIFPlus3";
             this.pbxDIFPlus3.TabStop = false;
@@ -1167,7 +1164,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxAL2
             // 
             this.pbxAL2.BackColor = System.Drawing.Color.Transparent;
-            this.pbxAL2.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxAL2.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxAL2, "pbxAL2");
             this.pbxAL2.Name = "pbxAL2";
             this.pbxAL2.TabStop = false;

@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni201_LANLETRA : System.Windows.Forms.Form
     {
@@ -22,7 +22,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxLAA
             // 
             this.pbxLAA.BackColor = System.Drawing.Color.Transparent;
-            this.pbxLAA.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxLAA.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxLAA, "pbxLAA");
             this.pbxLAA.Name = "pbxLAA";
             this.pbxLAA.TabStop = false;
@@ -128,7 +128,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxRASA
             // 
             this.pbxRASA.BackColor = System.Drawing.Color.Transparent;
-            this.pbxRASA.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxRASA.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxRASA, "pbxRASA");
             this.pbxRASA.Name = "pbxRASA";
             this.pbxRASA.TabStop = false;
@@ -197,7 +197,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxHRA1
             // 
             this.pbxHRA1.BackColor = System.Drawing.Color.Transparent;
-            this.pbxHRA1.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxHRA1.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxHRA1, "pbxHRA1");
             this.pbxHRA1.Name = "pbxHRA1";
             this.pbxHRA1.TabStop = false;
@@ -445,7 +445,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxAL1
             // 
             this.pbxAL1.BackColor = System.Drawing.Color.Transparent;
-            this.pbxAL1.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxAL1.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxAL1, "pbxAL1");
             this.pbxAL1.Name = "pbxAL1";
             this.pbxAL1.TabStop = false;
@@ -729,7 +729,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxFLS
             // 
             this.pbxFLS.BackColor = System.Drawing.Color.Transparent;
-            this.pbxFLS.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxFLS.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxFLS, "pbxFLS");
             this.pbxFLS.Name = "pbxFLS";
             this.pbxFLS.TabStop = false;
@@ -998,7 +998,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxTSEN
             // 
             this.pbxTSEN.BackColor = System.Drawing.Color.Transparent;
-            this.pbxTSEN.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxTSEN.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxTSEN, "pbxTSEN");
             this.pbxTSEN.Name = "pbxTSEN";
             this.pbxTSEN.TabStop = false;
@@ -1123,7 +1123,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxSEN
             // 
             this.pbxSEN.BackColor = System.Drawing.Color.Transparent;
-            this.pbxSEN.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxSEN.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxSEN, "pbxSEN");
             this.pbxSEN.Name = "pbxSEN";
             this.pbxSEN.TabStop = false;
@@ -1276,7 +1276,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxPROT
             // 
             this.pbxPROT.BackColor = System.Drawing.Color.Transparent;
-            this.pbxPROT.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxPROT.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxPROT, "pbxPROT");
             this.pbxPROT.Name = "pbxPROT";
             this.pbxPROT.TabStop = false;
@@ -1350,7 +1350,7 @@ namespace appLorleTec.MonitorMoniUni
             // pbxVCS
             // 
             this.pbxVCS.BackColor = System.Drawing.Color.Transparent;
-            this.pbxVCS.Image = global::appLorleTec.Properties.Resources.Help02;
+            this.pbxVCS.Image = global::appUseEasy.Properties.Resources.Help02;
             resources.ApplyResources(this.pbxVCS, "pbxVCS");
             this.pbxVCS.Name = "pbxVCS";
             this.pbxVCS.TabStop = false;

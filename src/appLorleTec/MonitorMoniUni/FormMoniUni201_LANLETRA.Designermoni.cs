@@ -1,14 +1,12 @@
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     using System;
-    using System.Deployment.Application;
     using System.Media;
     using System.Net.NetworkInformation;
     using System.Net.Sockets;
     using System.Windows.Forms;
-    using appLorleTec.classMonitor;
-    using appLorleTec.Properties;
-    using appLorleTecSettings;
+    using appUseEasy.Properties;
+    using appUseEasySettings;
 
     public partial class FormMoniUni201_LANLETRA : System.Windows.Forms.Form
     {

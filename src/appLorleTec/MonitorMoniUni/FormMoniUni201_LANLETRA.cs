@@ -5,9 +5,9 @@ using System.IO.Ports;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using appLorleTec.Properties;
+using appUseEasy.Properties;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni201_LANLETRA : Form
     {

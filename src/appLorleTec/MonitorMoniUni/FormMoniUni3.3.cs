@@ -3,14 +3,11 @@ using System.Windows.Forms;
 
 
 
-using System.Data.OleDb;
-using System.Data.SqlClient;
-using appLorleTec.MonitorMoniUni;
-using appLorleTec.Objects;
+using appUseEasy.MonitorMoniUni;
 
 using System.Net.NetworkInformation;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni3 : Form
     {

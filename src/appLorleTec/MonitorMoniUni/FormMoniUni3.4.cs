@@ -6,12 +6,12 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Drawing.Imaging;
 using Microsoft.Reporting.WinForms;
-using appLorleTecSettings;
+using appUseEasySettings;
 using Newtonsoft.Json;
 
 #endregion
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni3 : Form
     {

@@ -1,4 +1,4 @@
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     partial class FormMoniUni3
     {

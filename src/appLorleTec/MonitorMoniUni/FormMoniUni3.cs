@@ -1,10 +1,8 @@
-using appLorleTec.Classes;
-using InTheHand.Net.Sockets;
-using Renci.SshNet;
+using appUseEasy.Classes;
 using System;
 using System.Windows.Forms;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni3 : Form
     {

@@ -1,10 +1,10 @@
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
-using appLorleTec;
-using appLorleTecSettings;
+using appUseEasy;
+using appUseEasySettings;
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni4 : Form
     {

@@ -2,16 +2,11 @@ using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using System.IO.Ports;
-using appLorleTec.Properties;
+using appUseEasy.Properties;
 using Newtonsoft.Json;
-using static appLorleTec.Funcoes;
-using Renci.SshNet;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
-using appLorleTec.MonitorMoniUni.pgFormMeniUni_v0400;
 
 
-namespace appLorleTec.MonitorMoniUni
+namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni_v0400 : Form
     {

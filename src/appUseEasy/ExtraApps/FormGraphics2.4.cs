@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq;
 using System.Windows.Forms;
-using appUseEasy.ClassLibrary;
 using System.IO;
 
 namespace appUseEasy.ExtraApps

@@ -5,7 +5,6 @@ namespace appUseEasy.ExtraApps
     using System.Windows.Forms;
     using System.IO;
     using appUseEasy.Properties;
-    using System.Data.OleDb;
     using System.Linq.Expressions;
 
     public partial class FormGraphics2 : Form

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using appUseEasy.ClassSQLiteManager;
 using appUseEasy.MonitorMasterTempFull;
 using appUseEasySettings;
 

@@ -11,7 +11,6 @@ using System.Diagnostics;
 using System.Security.Cryptography;
 
 using System.Threading;
-using System.Deployment.Application;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;

@@ -7,7 +7,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
 using appUseEasy.Class;
-using Renci.SshNet;
 
 
 namespace appUseEasy.MonitorDVR

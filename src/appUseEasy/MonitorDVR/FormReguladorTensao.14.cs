@@ -1,12 +1,8 @@
 using System;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 
-using appUseEasy.Permissions;
-using appUseEasy.Functions;
-using appUseEasy.BusinessRules;
 using appUseEasy.MonitorDVR;
 
 using appUseEasy.Properties;

@@ -1,7 +1,3 @@
-using appUseEasy.classConstant;
-using appUseEasy.ClassLanguage;
-using appUseEasy.ClassMessageBox;
-using appUseEasy.ClassTools;
 using appUseEasySettings;
 using System;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using appUseEasy.appClass;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -5,12 +5,7 @@ using System.IO;
 using System.Threading;
 using System.Drawing;
 using System.IO.Ports;
-using InTheHand.Windows.Forms;
 using System.Net.NetworkInformation;
-using ClassesGenericasCSharp;
-using ClassLibraryOxy1;
-using AppUseEasy.Classes;
-using AppUseEasy.Forms;
 
 namespace appUseEasy.MonitorDVR
 {

@@ -1,7 +1,4 @@
-using InTheHand.Net.Sockets;
 using Newtonsoft.Json;
-using Renci.SshNet;
-using Renci.SshNet.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using appComponents;
 using appUseEasy.Properties;
 using appUseEasySettings;
 using Newtonsoft.Json;
@@ -6,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;

@@ -1,10 +1,5 @@
 using appUseEasy.ExtraApps;
-using appUseEasy.Utility;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Bluetooth.AttributeIds;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
-using Renci.SshNet;
 using System;
 using System.DirectoryServices;
 using System.Drawing;

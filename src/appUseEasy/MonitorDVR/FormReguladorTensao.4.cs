@@ -1,6 +1,4 @@
 using appUseEasy.Class;
-using appUseEasy.Events;
-using appUseEasy.Interfaces;
 using System.Windows.Forms;
 
 namespace appUseEasy.MonitorDVR

@@ -1,6 +1,5 @@
 using appUseEasy;
 using appUseEasy.MonitorDVR;
-using appUseEasy.TabComponentPS500;
 using appUseEasySettings;
 using System;
 using System.Collections.Generic;

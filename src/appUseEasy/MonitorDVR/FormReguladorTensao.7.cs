@@ -6,12 +6,8 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Reporting.WinForms;
-using System.Data.SqlClient;
-using System.Data.OleDb;
 using Newtonsoft.Json;
-using Renci.SshNet;
 
-using appUseEasy.Classes_Helpers;
 
 namespace appUseEasy.MonitorDVR
 {

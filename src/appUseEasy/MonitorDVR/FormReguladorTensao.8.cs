@@ -1,13 +1,10 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using FileInfo = System.IO.FileInfo;

@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.IO.Ports;
-using Renci.SshNet;
 using appUseEasy.MonitorDVR;
 using System.Net.Sockets;
-using appUseEasy.MonitorDVR.MonitorIED;
 using Newtonsoft.Json;
 
 namespace appUseEasy.MonitorDVR

@@ -1,7 +1,5 @@
 namespace appUseEasy.MonitorDVR
 {
-    using appUseEasy.My;
-    using appUseEasy.Others;
     using appUseEasySettings;
     using System;
     using System.Windows.Forms;

@@ -5,14 +5,10 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 
 
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 using Newtonsoft.Json;
 
 using Microsoft.Win32;
 using System.Runtime.InteropServices.ComTypes;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorDVR
 {

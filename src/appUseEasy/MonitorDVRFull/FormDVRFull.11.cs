@@ -1,7 +1,3 @@
-using appUseEasy.Data;
-using appUseEasy.Functions;
-using appUseEasy.Reports;
-using appUseEasy.SecondScreen;
 using appUseEasySettings;
 using System;
 using System.Data;
@@ -14,13 +10,9 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Image = System.Drawing.Image;
 using SearchOption = System.IO.SearchOption;
 using Timer = System.Windows.Forms.Timer;
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 using Newtonsoft.Json.Linq;
 
 

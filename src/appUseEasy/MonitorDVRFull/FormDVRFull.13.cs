@@ -10,15 +10,10 @@ using appUseEasySettings;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.Data.SqlClient;
 using System.IO.Compression;
 using System.CodeDom;
 using System.Net.NetworkInformation;
-using Renci.SshNet;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
 using System.Data.Common;
-using System.Deployment.Internal;
 
 
 namespace appUseEasy.MonitorDVRFull

@@ -1,9 +1,6 @@
 using appUseEasySettings;
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,14 +1,5 @@
 namespace appUseEasy.MonitorDVRFull
 {
-	using appUseEasy.Helpers;
-	using appUseEasy.MonitorCommon;
-	using appUseEasy.Models;
-	using appUseEasy.Routers;
-	using appUseEasy.Services;
-	using appUseEasy.Specify_Existing_Equipment_Model;
-	using appUseEasy.Support;
-	using appUseEasy.SystemTranslation;
-	using appUseEasy.Utilities;
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using appUseEasy.classGlobal;
 
 namespace appUseEasy.MonitorDVRFull
 {

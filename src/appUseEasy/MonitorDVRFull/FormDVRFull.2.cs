@@ -1,22 +1,13 @@
-using appUseEasy.Model;
-using appUseEasy.Modulo;
-using appUseEasy.Report;
-using appUseEasy.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using Renci.SshNet.Messages;
-using System.Data.SqlClient;
 using System.Collections;
 using appUseEasy.Class;
-using appUseEasy.Enumerations;
 using System.Linq;
 
 namespace appUseEasy.MonitorDVRFull

@@ -7,10 +7,7 @@ using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Text;
 using System.Windows.Forms;
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
 using Newtonsoft.Json;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorDVRFull
 {

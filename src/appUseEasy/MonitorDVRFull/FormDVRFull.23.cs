@@ -11,9 +11,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
 using System.Text;
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
-using InTheHand.Net.Bluetooth;
 using Newtonsoft.Json;
 
 namespace appUseEasy.MonitorDVRFull

@@ -1,11 +1,6 @@
 using appUseEasy.ExtraApps;
-using appUseEasy.Functions;
-using appUseEasy.model;
 using appUseEasy.Properties;
-using appUseEasy.SubApps;
-using appUseEasyBase2;
 using Newtonsoft.Json;
-using SISLOAD_T.PrincipalSettingApp.MonitorDVRFull;
 using System;
 using System.Data;
 using System.Diagnostics;

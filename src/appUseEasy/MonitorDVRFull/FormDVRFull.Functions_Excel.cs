@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 
 namespace appUseEasy.MonitorDVRFull
 {

@@ -1,4 +1,3 @@
-using Renci.SshNet.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,7 +6,6 @@ using System.Drawing;
 using System.Runtime.Remoting.Channels;
 using System.Text;
 using System.Windows.Forms;
-using appUseEasy.Devices;
 
 namespace appUseEasy.MonitorEP
 {

@@ -1,5 +1,4 @@
 #region Using directives
-using appUseEasy.Log;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

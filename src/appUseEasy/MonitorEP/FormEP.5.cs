@@ -3,7 +3,6 @@ using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using Renci.SshNet;
 using appUseEasy;
 
 namespace appUseEasy.MonitorEP

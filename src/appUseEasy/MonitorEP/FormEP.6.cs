@@ -1,9 +1,7 @@
-using appUseEasy.Helper;
 using appUseEasy.Properties;
 using appUseEasySettings;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json.Linq;
-using Renci.SshNet;
 using System;
 using System.Data;
 using System.Net.NetworkInformation;

@@ -1,11 +1,8 @@
-using appUseEasy.Utility;
 using System;
 using System.Windows.Forms;
-using InTheHand.Net.Bluetooth;
 using System.Net.Sockets;
 using System.DirectoryServices;
 using Microsoft.Reporting.WinForms;
-using System.Data.OleDb;
 using appUseEasy.MonitorEP;
 using System.IO.Ports;
 

@@ -7,7 +7,6 @@ using System.Threading;
 using Newtonsoft.Json.Linq;
 using appUseEasy.MonitorEP;
 using System.Globalization;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorEP
 {

@@ -7,7 +7,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using InTheHand.Windows.Forms;
 using appUseEasy.BlueTooth;
 using Microsoft.Win32;
 

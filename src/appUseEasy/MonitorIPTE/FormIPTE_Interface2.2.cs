@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;                   // to add Point
 using appUseEasy.ExtraApps;
 using System.Globalization;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorIPTE
 {

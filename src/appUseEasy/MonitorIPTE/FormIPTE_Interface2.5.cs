@@ -10,8 +10,6 @@ using System.IO.Ports;
 using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Forms;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 using Microsoft.Reporting.WinForms;
 using appUseEasy.MonitorIPTE;
 using appUseEasySettings;

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 
 using appUseEasy;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
 using appUseEasy.RequestSpecification;
 using appUseEasySettings;
 

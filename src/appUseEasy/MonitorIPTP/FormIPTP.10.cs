@@ -4,10 +4,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
-using appUseEasy.Comunicacao;
 using appUseEasySettings;
-using Renci.SshNet;
-using appUseEasy.Monitor;
 
 namespace appUseEasy.MonitorIPTP
 {

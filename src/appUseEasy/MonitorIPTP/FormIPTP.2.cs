@@ -1,4 +1,3 @@
-using appUseEasy.RX;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

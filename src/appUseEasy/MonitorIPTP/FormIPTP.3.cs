@@ -1,5 +1,4 @@
 using appUseEasy.ExtraApps;
-using appUseEasy.GerenciadorDeTreinamentos;
 using appUseEasy.Properties;
 using System;
 using System.Collections.Generic;

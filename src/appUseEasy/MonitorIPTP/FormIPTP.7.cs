@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using appUseEasy.Transfered_and_universal;
 using appUseEasySettings;
 using Microsoft.SqlServer.Server;
 

@@ -1,6 +1,3 @@
-using appUseEasy.MonitorIPTP.EventArgs;
-using appUseEasy.Settings.Extend;
-using appUseEasy.Settings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,19 +1,12 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Resources;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using appUseEasy;
-using appUseEasy._0001_Comunication;
-using appUseEasy.Calibration.PAM_H3;
-using appUseEasy.Calibration.PS_H3;
-using appUseEasy.MonitorIPTP.classFiles;
 using appUseEasySettings;
-using Renci.SshNet;
-using Renci.SshNet.Common;
 
 namespace appUseEasy.MonitorIPTP
 {

@@ -1,6 +1,5 @@
 using appUseEasy.Class;
 using appUseEasySettings;
-using InTheHand.Net.Sockets;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

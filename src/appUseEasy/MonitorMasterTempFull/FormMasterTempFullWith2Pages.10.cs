@@ -5,9 +5,6 @@ using System.IO.Ports;
 using System.Timers;
 using System.Windows.Forms;
 using appUseEasy;
-using appUseEasy.Debug;
-using appUseEasy.Devices;
-using appUseEasy.MasterModBusDesiredFeatures;
 using appUseEasy.MonitorMasterTempFull;
 using Newtonsoft.Json;
 

@@ -1,4 +1,3 @@
-using appUseEasy.TratheCartas;
 using System;
 using System.Collections.Generic;
 using System.Data;

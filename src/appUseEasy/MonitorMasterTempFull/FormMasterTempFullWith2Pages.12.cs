@@ -8,17 +8,7 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using appUseEasy.AD;
-using appUseEasy.Communication;
-using appUseEasy.Communication.Model;
-using appUseEasy.GetAutomaticUpdates;
-using appUseEasy.Methods;
-using appUseEasy.MonitorFormula;
-using appUseEasy.MonitorMaster;
 using appUseEasy.MonitorMasterTempFull;
-using appUseEasy.MonitorRefugos;
-using appUseEasy.MonitorRelease;
-using appUseEasy.MonitorVersion;
 using appUseEasy.Properties;
 
 namespace appUseEasy.MonitorMasterTempFull

@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using appUseEasy.MonitorMasterTemp;
 using System.Linq;
 
 namespace appUseEasy.MonitorMasterTempFull

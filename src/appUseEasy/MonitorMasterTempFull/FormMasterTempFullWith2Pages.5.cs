@@ -1,4 +1,3 @@
-using appUseEasy.appSettings;
 using System;
 using System.Data;
 using System.IO.Ports;

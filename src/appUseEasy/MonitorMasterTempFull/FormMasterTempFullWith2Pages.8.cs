@@ -2,13 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 
 using appUseEasy;
-using appUseEasy.ClassDevelopment;
-using appUseEasy.ClassDataBase;
-using appUseEasy.ClassForms;
-using appUseEasyTablesDatabase;
 using appUseEasySettings;
 
 

@@ -9,9 +9,7 @@ using appUseEasy.ExtraApps;
 using System.IO;
 using Newtonsoft.Json;
 using System.IO.Ports;
-using System.Deployment.Application;
 using System.Globalization;
-using appUseEasy.ListDevices;
 
 #pragma warning disable CS0414
 #pragma warning disable CS8618

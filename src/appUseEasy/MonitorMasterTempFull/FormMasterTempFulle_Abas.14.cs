@@ -1,5 +1,4 @@
 using appUseEasy.ExtraApps;
-using appUseEasy.Reports;
 using System;
 using System.Collections.Generic;
 using System.Data;

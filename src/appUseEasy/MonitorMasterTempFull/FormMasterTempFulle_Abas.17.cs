@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using System.Deployment.Application;
 using appUseEasy.Properties;
 using System.Drawing.Printing;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -1,4 +1,3 @@
-using appUseEasy.MTCommonBlock;
 using System;
 using System.Windows.Forms;
 

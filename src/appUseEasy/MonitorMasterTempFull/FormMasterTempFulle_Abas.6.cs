@@ -1,10 +1,5 @@
 using appUseEasySettings;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
-using InTheHand.Windows.Forms;
 using Newtonsoft.Json.Linq;
-using Renci.SshNet;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using appUseEasy.MonitorModules;
-using appUseEasy.DataAccessLayer;
 using System.IO;
 using appUseEasySettings;
 using System.Data;

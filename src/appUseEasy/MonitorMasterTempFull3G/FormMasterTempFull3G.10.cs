@@ -3,9 +3,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using appUseEasy.Modbuss;
-using static appUseEasy.Constants;
-using static appUseEasy.Functions;
 
 namespace appUseEasy.MonitorMasterTempFull3G
 {

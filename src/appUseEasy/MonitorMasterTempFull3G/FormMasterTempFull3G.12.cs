@@ -1,7 +1,4 @@
-using appUseEasy.MonitorMasterTemp;
-using InTheHand.Net.Bluetooth;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
@@ -15,11 +12,7 @@ using System.Net.Sockets;
 using System.Net.WebSockets;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using static appUseEasy.frmFunctions;
 using static appUseEasy.MonitorMasterTempFull3G.FormMasterTempFull3G;
-using static appUseEasy.MonitorMasterTemp.FormMasterTemp;
-using appUseEasy.consultasDB;
-using static appUseEasy.Networking;
 
 namespace appUseEasy.MonitorMasterTempFull3G
 {

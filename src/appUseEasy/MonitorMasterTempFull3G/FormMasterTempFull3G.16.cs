@@ -8,12 +8,9 @@ using System.Drawing.Printing;
 
 using System.Net.Mail;
 using System.Net.NetworkInformation;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 using Microsoft.Win32;
 using appUseEasy.ExtraApps;
 
-using Renci.SshNet;
 
 using System.Net.Security;
 using System.Net.Sockets;

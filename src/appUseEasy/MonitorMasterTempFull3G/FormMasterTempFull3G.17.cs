@@ -9,11 +9,8 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using appUseEasy;
 
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Newtonsoft.Json.Linq;
 using System.Runtime.CompilerServices;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Data.OleDb;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;

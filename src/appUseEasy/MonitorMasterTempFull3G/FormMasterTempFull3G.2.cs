@@ -1,16 +1,9 @@
-using appUseEasy.DeltaT4E;
-using appUseEasy.Enums;
-using appUseEasy.MonitorMasterTempFull2sections;
 using appUseEasy.Properties;
 using appUseEasySettings;
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;

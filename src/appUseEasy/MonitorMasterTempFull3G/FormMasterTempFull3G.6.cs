@@ -1,11 +1,4 @@
-using appUseEasy.FirmwareMasterTempFull3G;
-using appUseEasy.HistoricoBackup;
-using appUseEasy.HistoricoLogMasterTemp;
-using appUseEasy.Log;
-using appUseEasy.Monitor_MasterGeneratorTempAtvMAN_USB_V2;
-using appUseEasy.Monitor_MasterGeneratorTempAtvMAN_USB_V2.Supervisorio;
 using appUseEasy.MonitorMasterTempFull3G;
-using appUseEasy.MonitorMasterTempFull3G.Supervisorio;
 using appUseEasy.Properties;
 using appUseEasySettings;
 using Newtonsoft.Json;

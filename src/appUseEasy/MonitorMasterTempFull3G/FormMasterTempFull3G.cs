@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO.Ports;
-using appUseEasy.MonitorMasterTempFull3G.Classes;
 using System.Runtime.Remoting.Channels;
 
 namespace appUseEasy.MonitorMasterTempFull3G

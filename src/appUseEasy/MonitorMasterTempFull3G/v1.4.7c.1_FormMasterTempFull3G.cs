@@ -1,13 +1,11 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using appUseEasy.Properties;
 using Microsoft.Reporting.WinForms;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorMasterTempFull3G
 {

@@ -4,20 +4,9 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using appUseEasy.Classes;
-using appUseEasy.CommunicationProtocols.DNP3;
-using appUseEasy.CommunicationProtocols.Modbus.Models;
-using appUseEasy.CommunicationProtocols.Modbus;
-using appUseEasy.CommunicationProtocols.ZIP;
-using appUseEasy.Languagens;
 using appUseEasy.MonitorMasterTempFull;
-using appUseEasy.MonitorMasterTempFullJSON;
 using appUseEasy.MonitorMasterTempFullLCD;
-using appUseEasy.Resources;
-using appUseEasy.SworkitServices.Api;
 using Newtonsoft.Json;
-using appUseEasy.DNP3.Client;
-using appUseEasy.DNP3.Client.Converters;
-using appUseEasy.Devices.SR1.Models;
 
 
 namespace appUseEasy.MonitorMasterTempFullLCD

@@ -1,4 +1,3 @@
-using appUseEasy.Enumeradores;
 
 namespace appUseEasy.MonitorMasterTempFullLCD
 {

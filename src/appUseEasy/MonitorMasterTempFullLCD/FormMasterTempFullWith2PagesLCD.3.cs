@@ -9,9 +9,7 @@ using System.Net.NetworkInformation;
 using System.Threading;
 using System.Windows.Forms;
 
-using Renci.SshNet;
 using Microsoft.Win32;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 
 namespace appUseEasy.MonitorMasterTempFullLCD

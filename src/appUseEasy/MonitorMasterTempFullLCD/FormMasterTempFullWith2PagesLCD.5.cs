@@ -1,8 +1,4 @@
-using appUseEasy.AllClass;
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.IO.Ports;
 using System.Linq;

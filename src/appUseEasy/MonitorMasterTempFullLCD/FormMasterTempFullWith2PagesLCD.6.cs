@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using System.IO;
-using appUseEasy.ClassControlesBase;
 using appUseEasy;
 
 namespace appUseEasy.MonitorMasterTempFullLCD

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.IO;
 using System.IO.Ports;
 using System.Net.NetworkInformation;

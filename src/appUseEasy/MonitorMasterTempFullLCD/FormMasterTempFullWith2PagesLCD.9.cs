@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using appUseEasy.ClassPasswordCryptography;
-using appUseEasy.ClassServerDB;
-using appUseEasy.MonitorTempFull;
 using appUseEasy.Properties;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorMasterTempFullLCD
 {

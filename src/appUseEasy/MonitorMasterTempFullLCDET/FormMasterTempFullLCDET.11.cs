@@ -1,4 +1,3 @@
-using appUseEasy.DataConfigClasses;
 using appUseEasy.MonitorMasterTempFullLCDET;
 using System.Data;
 using System.Windows.Forms;

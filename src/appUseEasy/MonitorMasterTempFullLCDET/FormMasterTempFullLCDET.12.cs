@@ -1,4 +1,3 @@
-using appUseEasy.Reports;
 using System.Data;
 using System.Drawing.Imaging;
 using System.IO.Ports;

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using System;
-using System.Data.SqlClient;
-using System.Deployment.Application;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;

@@ -1,8 +1,6 @@
-using appUseEasy.Helpers;
 
 using Newtonsoft.Json;
 
-using Renci.SshNet;
 
 using System;
 using System.Collections.Generic; //To use Dictionary<>
@@ -13,7 +11,6 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
-using static appUseEasy.ClassFunctions;
 
 namespace appUseEasy.MonitorMasterTempFullLCDET
 {

@@ -6,11 +6,8 @@ using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 
-using appUseEasy.UserManagement;
 using Newtonsoft.Json;
-using appUseEasyBluetooth.MonitorMasterTempFullLCD;
 using appUseEasySettings;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorMasterTempFullLCDET
 {

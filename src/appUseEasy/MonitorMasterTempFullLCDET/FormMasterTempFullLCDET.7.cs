@@ -1,12 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using appUseEasy.Communication;
-using appUseEasy.Exceptions;
-using appUseEasy.SettingsProperties;
 using appUseEasySettings;
-using MTCMaster = MonitorMasterTempFullErrosCorrigidos;
-using FlowchartMaster = FlowchartTempFull215M;
 
 namespace appUseEasy.MonitorMasterTempFullLCDET
 {

@@ -1,7 +1,3 @@
-using appUseEasy.BLL;
-using appUseEasy.Modbus;
-using appUseEasy.MonitorMasterTempFullLCDET.DAL;
-using appUseEasyCOMMON;
 using appUseEasySettings.Properties;
 using Microsoft.Reporting.WinForms;
 using System;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using appUseEasySettings;
 using appUseEasy;
 using appUseEasy.Properties;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using Newtonsoft.Json;

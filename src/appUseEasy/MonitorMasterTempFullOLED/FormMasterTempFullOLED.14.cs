@@ -9,11 +9,8 @@ using appUseEasy.ExtraApps;
 
 #region Useful Connection Library with Bluetooth/TCP IP and SSH
 
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using Renci.SshNet;
 using System.Data.Odbc;
 
 #endregion Useful Connection Library with Bluetooth/TCP IP and SSH

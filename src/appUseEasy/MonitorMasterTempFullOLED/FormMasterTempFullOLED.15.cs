@@ -1,4 +1,3 @@
-using appUseEasy.Libraries;
 using appUseEasySettings.Libraries;
 using Newtonsoft.Json;
 using System;
@@ -8,7 +7,6 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Net.WebSockets;
 using System.Windows.Forms;
-using static appUseEasy.Libraries.cmSerial;
 
 namespace appUseEasy.MonitorMasterTempFullOLED
 {

@@ -1,13 +1,7 @@
-using appUseEasy.IEC_60870_5_103;
-using appUseEasy.JSON;
 using appUseEasy.Properties;
 using appUseEasySettings;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.Data;
 using System.IO.Ports;

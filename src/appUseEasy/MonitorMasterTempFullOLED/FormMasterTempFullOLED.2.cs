@@ -8,10 +8,7 @@ using System.Media;
 using System.Resources;
 using System.Timers;
 using System.Windows.Forms;
-using appUseEasy.Monitor_MS_AR;
 using appUseEasy.Classes;
-using appUseEasy.classes;
-using appUseEasy.monitorMasterControllerNCLS;
 using appUseEasySettings;
 
 namespace appUseEasy.MonitorMasterTempFullOLED

@@ -14,11 +14,8 @@ using System.Runtime.Remoting.Messaging;
 using System.Timers;
 using System.Windows.Forms;
 using appUseEasy.Properties;
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using appUseEasySettings;
 
 namespace appUseEasy.MonitorMasterTempFullOLED

@@ -8,9 +8,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Security.Cryptography;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using System.Data.SqlClient;
-using System.Deployment.Application;
-using appUseEasy.Administrator.JsonData;
 
 namespace appUseEasy.MonitorMasterTempFullOLED
 {

@@ -1,5 +1,3 @@
-using appUseEasy.Languages.MaintainerTTU;
-using appUseEasyAddOnsSettings.Class;
 using appUseEasySettings.Class;
 using Microsoft.Reporting.WinForms;
 using System;

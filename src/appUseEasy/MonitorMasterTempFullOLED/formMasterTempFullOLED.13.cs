@@ -10,14 +10,8 @@ using Microsoft.Win32;
 using System.Threading;
 using System.Diagnostics;
 using System.Net.Sockets;
-using Renci.SshNet;
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
-using activeUseEasy;
-using MonitorMasterTempFullOLED;
 
 namespace appUseEasy.MonitorMasterTempFullOLED
 {

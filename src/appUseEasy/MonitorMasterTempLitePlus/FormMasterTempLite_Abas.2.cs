@@ -6,9 +6,6 @@ using System.IO.Ports;
 
 using System.IO;
 using System.Globalization;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
-using Renci.SshNet;
 
 using appUseEasySettings;
 

@@ -1,25 +1,16 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Json;
 using System.Net.Sockets;
 using System.IO;
 using System.IO.Ports;
-using appUseEasy.Enums;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
-using appUseEasy.Models;
-using NetTcpCommunicate;
 using Newtonsoft.Json;
 using System.Runtime;
-using Renci.SshNet;
 using Microsoft.Win32;
 using System.ServiceProcess;
-using System.Deployment.Application;
 
 namespace appUseEasy.MonitorMasterTempLitePlus
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using appUseEasySettings;
 using System.Drawing.Printing;
 

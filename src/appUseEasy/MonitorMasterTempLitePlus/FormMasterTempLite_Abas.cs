@@ -1,16 +1,10 @@
 using appUseEasy.Classes;
-using appUseEasyService;
 using appUseEasySettings;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Microsoft.Win32;
-using Renci.SshNet;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO.Ports;

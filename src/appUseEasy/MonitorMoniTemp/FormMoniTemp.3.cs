@@ -8,7 +8,6 @@ using System.Drawing;
 
 using appUseEasy.Classes;
 using appUseEasy.ExtraApps;
-using appUseEasy.Language;
 
 namespace appUseEasy.MonitorMoniTemp
 {

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using appUseEasySettings;
-using InTheHand.Net;
 
 namespace appUseEasy.MonitorMoniTempPlus2
 {

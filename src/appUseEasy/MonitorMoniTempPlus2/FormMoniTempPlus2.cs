@@ -1,4 +1,3 @@
-using appUseEasy.Connection;
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;

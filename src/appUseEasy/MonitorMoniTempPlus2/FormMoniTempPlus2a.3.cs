@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using appUseEasy.Dependencies;
 using System.IO.Ports;
 
 namespace appUseEasy.MonitorMoniTempPlus2

@@ -6,10 +6,6 @@ using appUseEasy;
 using appUseEasySettings;
 using System.Globalization;
 using System.Net.Sockets;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 
 namespace appUseEasy.MonitorMoniTempPlus2
 {

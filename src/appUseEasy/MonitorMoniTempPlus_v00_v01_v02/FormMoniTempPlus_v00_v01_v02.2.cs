@@ -7,9 +7,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Globalization;
-using appUseEasy.LauncherView;
-using appUseEasyMonitor.SPChart;
-using appUseEasyMonitor.Setup.PortToLink;
 using appUseEasy.Classes;
 
 

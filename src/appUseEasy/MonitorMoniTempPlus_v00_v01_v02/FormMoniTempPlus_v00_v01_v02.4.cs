@@ -4,15 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
 using System.Drawing;
-using Renci.SshNet;
 using Microsoft.Reporting.WinForms;
 using appUseEasySettings;
 using Newtonsoft.Json;
 using System.Data.Common;
-using appUseEasy.Settings;
 
 namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 {

@@ -1,4 +1,3 @@
-using InTheHand.Net.Sockets;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -9,7 +8,6 @@ using System.Security.Cryptography;
 using System.Security.Policy;
 using System.Threading;
 using System.Windows.Forms;
-using WindowsFormsControlLibrary1;
 
 namespace appUseEasy.MonitorMoniUni
 {

@@ -1,9 +1,4 @@
-using appUseEasy.string1;
-using appUseEasy.UserControlSepam;
 using appUseEasySettings;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,4 @@
-using appUseEasy.others;
 using appUseEasySettings;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
-using Renci.SshNet;
 using System;
 using System.Data;
 using System.Drawing;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Media;
 using System.Security.Cryptography;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using System.ComponentModel.Design;
 
 namespace appUseEasy.MonitorMoniUni

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Runtime.Remoting;
 using System.Net.Sockets;
 using appUseEasy.MonitorMoniUni;
-using appUseEasy.Modbus_MoniUni;
-using appUseEasy.visual;
 using appUseEasySettings;
 
 namespace appUseEasy.MonitorMoniUni

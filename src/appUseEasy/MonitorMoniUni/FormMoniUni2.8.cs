@@ -1,11 +1,6 @@
-using appUseEasy.DAO.MonitorMoniUni;
-using appUseEasy.Models.MonitorMoniUni;
-using appUseEasy.Util;
-using appUseEasy.VO_s.MonitorMoniUni;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
-using appUseEasy.SD;
 
 namespace appUseEasy.MonitorMoniUni
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Drawing.Imaging;
 using System.IO.MemoryMappedFiles;
-using System.Data.OleDb;
 
 namespace appUseEasy.MonitorMoniUni
 {

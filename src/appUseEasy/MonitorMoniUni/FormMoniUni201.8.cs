@@ -1,16 +1,7 @@
-using appUseEasy.AuxiliaryDesign;
-using appUseEasy.Clases;
-using appUseEasy.Clases.Equipos;
-using appUseEasy.Clases.MONITOR_MONIUNI;
-using appUseEasy.Clases.Usuarios;
-using appUseEasy.InterfazPanel;
 using appUseEasy.MonitorMoniUni;
 using appUseEasy.Properties;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using Renci.SshNet;
-using Renci.SshNet.Common;
-using Renci.SshNet.Sftp;
 using System;
 using System.DirectoryServices.ActiveDirectory;
 using System.Net.NetworkInformation;

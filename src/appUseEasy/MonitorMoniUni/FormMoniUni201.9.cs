@@ -2,11 +2,7 @@
 using System;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using appUseEasy.MngForms;
-using appUseEasy.Varios;
-using appUseEasy.MonitorADAM;
 using System.Security.Policy;
-using appUseEasy.RStyle;
 namespace appUseEasy.MonitorMoniUni {
     public partial class FormMoniUni201 : Form {
         #region Events

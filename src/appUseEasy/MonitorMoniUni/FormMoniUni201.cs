@@ -6,10 +6,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using appUseEasy.MonitorMoniUni.TasksMoniUni;
-using appUseEasy.MonitorMoniUni.GalnoriaProtocol;
 using System.Drawing;
-using appUseEasy.SerialPortF;
 using System.Reflection;
 using MoniUni;
 

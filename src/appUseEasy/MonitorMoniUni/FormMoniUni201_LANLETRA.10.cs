@@ -3,11 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using appUseEasy;
 using appUseEasySettings;
-using appUseEasyDevices;
-using InTheHand.Net.Sockets;
-using InTheHand.Net;
-using Renci.SshNet;
-using Renci.SshNet.Common;
 using Microsoft.Reporting.WinForms;
 
 namespace appUseEasy.MonitorMoniUni

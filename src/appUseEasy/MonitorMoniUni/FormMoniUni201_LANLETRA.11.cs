@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using appUseEasy.MonitorMoniUni;
 
 namespace appUseEasy.MonitorMoniUni

@@ -1,5 +1,4 @@
 using appUseEasy;
-using appUseEasy.Generic;
 using System;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using appUseEasy.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,3 @@
-using appUseEasy.LogModbus;
-using appUseEasy.Vetores.UC;
 using System;
 using System.Windows.Forms;
 

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Web;
 using System.Data;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using Newtonsoft.Json;
-using Renci.SshNet;
 
 namespace appUseEasy.MonitorMoniUni
 {

@@ -1,20 +1,10 @@
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 using System;
 using System.Windows.Forms;
-using appUseEasy.dataSets.datasetMonitorMoniUniTableAdapters;
 using appUseEasySettings;
-using System.Data.SqlClient;
-using static appUseEasy.Clases.SinDatos;
 using System.Runtime.Remoting.Contexts;
-using static appUseEasy.MonitorMoniUni.ControlDatos;
-using InTheHand.Net;
-using appUseEasy.Clases.ControlesInternosDatos;
-using appUseEasy.Clases;
 using System.Net.NetworkInformation;
 
 namespace appUseEasy.MonitorMoniUni

@@ -1,10 +1,6 @@
-using appUseEasy.alg;
-using appUseEasy.MonitorMoniUni.feature;
 using appUseEasySettings.config;
 using appUseEasySettings.properties;
-using InTheHand.Net.Sockets;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.Data;
 using System.Windows.Forms;

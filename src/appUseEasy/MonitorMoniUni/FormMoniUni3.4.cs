@@ -6,7 +6,6 @@ using System.Linq;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using appUseEasy.Resources;
 
 namespace appUseEasy.MonitorMoniUni
 {

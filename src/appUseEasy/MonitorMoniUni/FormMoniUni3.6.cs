@@ -1,12 +1,10 @@
 using appUseEasy.Classes;
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using static appUseEasy.ClassReports.ReportGraph;
 using Microsoft.Reporting.WinForms;
 
 namespace appUseEasy.MonitorMoniUni

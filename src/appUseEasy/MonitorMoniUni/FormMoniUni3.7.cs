@@ -1,19 +1,11 @@
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 using System.Linq.Expressions;
 using System.Security.Principal;
 using System.Net.Sockets;
 using Microsoft.Win32;
-using System.Data.OleDb;
-using Renci.SshNet;
-using appUseEasy.Setup;
-using appUseEasy.Supervision.Network;
 using System.Net.Mail;
-using appUseEasy.Supervision.Config;
 using System.Data;
 
 namespace appUseEasy.MonitorMoniUni

@@ -1,7 +1,6 @@
 using appUseEasy;
 using appUseEasySettings;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.IO.Ports;
 using System.Linq.Expressions;
@@ -12,7 +11,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
-using Renci.SshNet.Sftp;
 
 
 namespace appUseEasy.MonitorMoniUni

@@ -1,15 +1,8 @@
-using appUseEasy.Settings;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
-using Renci.SshNet;
-using Renci.SshNet.Common;
-using Renci.SshNet.Sftp;
 using System;
 using System.IO.Ports;
-using System.Management;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 using static System.Net.Mime.MediaTypeNames;

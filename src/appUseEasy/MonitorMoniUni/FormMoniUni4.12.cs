@@ -1,6 +1,3 @@
-using appUseEasy.Models;
-using appUseEasy.Services;
-using appUseEasy.Services.Impl;
 
 using System;
 using System.Collections.Concurrent;

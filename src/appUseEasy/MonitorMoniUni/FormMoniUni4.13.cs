@@ -2,11 +2,7 @@ using System;
 using System.Timers;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Renci.SshNet;
-using Renci.SshNet.Common;
 using appUseEasy.Classes;
-using appUseEasy.Interfead;
-using appUseEasy.Interfaces;
 using appUseEasy.MonitorMoniUni;
 using appUseEasy.Properties;
 using appUseEasySettings;
@@ -14,11 +10,7 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using Microsoft.Reporting.WinForms;
-using System.Data.OleDb;
 using System.Net.NetworkInformation;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 
 using System.DirectoryServices.ActiveDirectory;
 namespace appUseEasy.MonitorMoniUni

@@ -1,15 +1,11 @@
-using InTheHand.Net.Sockets;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.IO.Ports;
 using System.Media;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using appUseEasyClass;
 using appUseEasySettings;
-using Funcoes;
 
 namespace appUseEasy.MonitorMoniUni
 {

@@ -10,10 +10,6 @@ using System.Security.Permissions;
 using appUseEasy.Properties;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using appUseEasy.Util;
-using InTheHand.Net;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 
 namespace appUseEasy.MonitorMoniUni
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.IO.Ports;
 using System.Media;

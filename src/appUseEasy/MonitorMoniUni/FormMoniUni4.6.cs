@@ -1,4 +1,3 @@
-using appUseEasy.ClassesCaltatro;
 using appUseEasy.MonitorMoniUni;
 using appUseEasySettings;
 using Microsoft.Reporting.WinForms;
@@ -7,10 +6,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using static appUseEasy.ClassesCaltatro.ClassDebug;
-using static appUseEasy.MonitorMoniUni.FormMoniUni1;
-using static appUseEasy.MonitorMoniUni.FormModbusEasy;
-using static appUseEasy.MonitorMoniUni.FormMoniUniBL;
 namespace appUseEasy.MonitorMoniUni
 {
     public partial class FormMoniUni4 : Form

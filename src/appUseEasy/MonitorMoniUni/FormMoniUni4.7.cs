@@ -1,8 +1,6 @@
-using appUseEasy.Utilities;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Renci.SshNet;
 using System;
 using System.Data;
 using System.Drawing;

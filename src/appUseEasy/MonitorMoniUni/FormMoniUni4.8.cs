@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
-using appUseEasy.Administrativo;
-using appUseEasy.Helpers;
 
 namespace appUseEasy.MonitorMoniUni
 {

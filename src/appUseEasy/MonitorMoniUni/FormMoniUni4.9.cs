@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using appUseEasy.MonitorMoniUni.Instrumentos;
 
 #endregion
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using InTheHand.Net.Sockets;
 
 
 namespace appUseEasy.MonitorMoniUni

@@ -11,7 +11,6 @@ namespace appUseEasy.MonitorMoniUni
 
     using ExtraApps;
     using System.IO.Ports;
-    using ClassColorWinControl;
 	using appUseEasySettings;
 
     public partial class FormMoniUni4 : Form

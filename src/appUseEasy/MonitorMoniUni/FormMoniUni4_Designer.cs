@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using InTheHand.Net.Sockets;
 using Microsoft.Win32;
 
 namespace appUseEasy.MonitorMoniUni

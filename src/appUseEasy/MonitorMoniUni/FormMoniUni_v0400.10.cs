@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Renci.SshNet;
 using Microsoft.Reporting.WinForms;
 
 namespace appUseEasy.MonitorMoniUni

@@ -1,16 +1,11 @@
 using System;
-using System.Data.SqlClient;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using Renci.SshNet;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 
 namespace appUseEasy.MonitorMoniUni
 {

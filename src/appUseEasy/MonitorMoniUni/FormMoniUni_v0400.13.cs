@@ -1,13 +1,9 @@
-using appUseEasy.Classi;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using appUseEasy.Classi.MonitorMoniUni;
 using System.Resources;
-using appUseEasy.Classi.OilFilter.Controller;
-using appUseEasy.Classi.OilFilter.Model;
 using System.Diagnostics.Eventing.Reader;
 
 namespace appUseEasy.MonitorMoniUni

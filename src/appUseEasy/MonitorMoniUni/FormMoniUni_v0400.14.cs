@@ -1,7 +1,4 @@
-using appUseEasy.interLink_F;
 using appUseEasy.Properties;
-using appUsePermission;
-using appUsePermission.Properties;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Eventing.Reader;
@@ -11,7 +8,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using static appUseEasy.MoniUniMemory;
 using Timer = System.Timers.Timer;
 
 namespace appUseEasy.MonitorMoniUni

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.IO;
 using System.IO.Ports;
-using CTM;
-using EF.StartSystems;
 
 namespace appUseEasy.MonitorMoniUni
 {

@@ -6,7 +6,6 @@ using MessageBox = System.Windows.Forms.MessageBox;
 using Microsoft.Win32;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.SqlClient;
 using System.Resources;
 using System.Globalization;
 
@@ -19,16 +18,11 @@ using System.Drawing.Imaging;
 
 using System.Drawing.Printing;
 
-using InTheHand.Net;
-using InTheHand.Net.Sockets;
-using InTheHand.Net.Bluetooth;
 
 using System.Net.WebSockets;
 
 using Microsoft.Reporting.WinForms;
 
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 
 
 using appUseEasy;

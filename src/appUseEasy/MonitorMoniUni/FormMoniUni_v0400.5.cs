@@ -1,8 +1,5 @@
-using appUseEasy.Model;
 using appUseEasySettings;
 using appUseEasySettings.Model;
-using InTheHand.Net.Bluetooth;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using System;

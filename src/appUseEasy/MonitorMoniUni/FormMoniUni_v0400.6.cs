@@ -1,9 +1,7 @@
 using appUseEasy.Classes;
-using InTheHand.Net.Sockets;
 using Microsoft.Reporting.WinForms;
 using Microsoft.Reporting.WinForms.Internal.Soap.ReportingServices2005.Execution;
 using Newtonsoft.Json;
-using Renci.SshNet;
 using System;
 using System.CodeDom;
 using System.Collections.Concurrent;

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using Renci.SshNet;
-using Renci.SshNet.Common;
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 
 namespace appUseEasy.MonitorMoniUni
 {
