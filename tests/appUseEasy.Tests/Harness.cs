@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace appUseEasy.Tests
+{
+    /// <summary>The device stand-in (stubs/device/start) on a pseudo-terminal linked as a /dev/ttyUSB* port.</summary>
+    public sealed class Device : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public static readonly string Link = Environment.GetEnvironmentVariable("TEST_DEVICE_LINK") ?? "/dev/ttyUSB5";
+        public readonly string LogFile = Path.Combine(Path.GetTempPath(), "appUseEasy-device-" + Process.GetCurrentProcess().Id + ".log");
+        Process p;
+
+        static string FindRoot()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (d != null && !File.Exists(Path.Combine(d, "appUseEasy.sln"))) d = Path.GetDirectoryName(d.TrimEnd('/'));
+            return d;
+        }
+
+        /// <summary>Starts the stand-in as equipment <paramref name="args"/> (options, then the id) and waits for its port.</summary>
+        public static Device Start(params string[] args)
+        {
+            Device dev = new Device();
+            File.Delete(dev.LogFile);
+            string sArgs = string.Join(" ", args.Select(a => "'" + a + "'"));
+            dev.p = Process.Start(new ProcessStartInfo("bash", "-c \"exec '" + Root + "/stubs/device/start' --log '" + dev.LogFile + "' " + sArgs.Replace("\"", "\\\"") + " '" + Link + "'\"")
+            {
+                UseShellExecute = false,
+            });
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!File.Exists(Link) && sw.ElapsedMilliseconds < 60000) Thread.Sleep(100);
+            Assert.True(File.Exists(Link), "the device stand-in did not come up on " + Link);
+            Thread.Sleep(500);
+            return dev;
+        }
+
+        /// <summary>What the stand-in logged (one line per received frame).</summary>
+        public string Log()
+        {
+            if (!File.Exists(LogFile)) return "";
+            using (var fs = new FileStream(LogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var r = new StreamReader(fs)) return r.ReadToEnd();
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                Process.Start("kill", "-TERM " + p.Id).WaitForExit();
+                if (!p.WaitForExit(10000)) { Process.Start("pkill", "-KILL -P " + p.Id).WaitForExit(); p.Kill(); }
+            }
+            catch { }
+            Stopwatch sw = Stopwatch.StartNew();
+            while (File.Exists(Link) && sw.ElapsedMilliseconds < 10000) Thread.Sleep(100);
+        }
+    }
+
+    /// <summary>Runs UI code on an STA thread with a message loop, and closes the message boxes it shows.</summary>
+    public static class Ui
+    {
+        /// <summary>Texts of the message boxes closed since the last Run started.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        public static void Run(Action body, int iTimeoutSeconds = 300)
+        {
+            Exception erro = null;
+            Messages.Clear();
+            Thread t = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) => FechaMensagens();
+                timer.Start();
+                try { body(); }
+                catch (Exception ex) { erro = ex; }
+                finally
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Close(); f.Dispose(); } catch { } }
+                }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(iTimeoutSeconds * 1000), "UI test timed out");
+            if (erro != null) throw new Exception("UI test failed", erro);
+        }
+
+        /// <summary>Closes every open message box and keeps its text.</summary>
+        static void FechaMensagens()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.GetType().Name.Contains("MessageBox")) continue;
+                string s = f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string)
+                    .Where(v => v != null && v != f.Text).OrderByDescending(v => v.Length).FirstOrDefault();
+                lock (Messages) Messages.Add((s ?? "").Trim());
+                f.DialogResult = DialogResult.OK;
+                f.Close();
+            }
+        }
+
+        /// <summary>Lets the message loop run for a while (Load, Shown, timers).</summary>
+        public static void Pump(int ms)
+        {
+            var sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        /// <summary>Pumps until the condition holds or the time is up.</summary>
+        public static bool PumpUntil(Func<bool> cond, int ms = 30000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!cond() && sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
+            return cond();
+        }
+
+        /// <summary>Finds a control by name in a form.</summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+    }
+}
