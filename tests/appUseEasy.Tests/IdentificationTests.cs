@@ -20,7 +20,7 @@ namespace appUseEasy.Tests
         [Fact]
         public void ConnectShowsTheIdentityTheDeviceSent()
         {
-            using (Device.Start("--serial", "654321", "--firmware", "2.05", "--hardware", "1.10", "--calibration", "2024-03-15", "92"))
+            using (Device.Start("--serial", "654321", "--firmware", "2.05", "--hardware", "1.10", "--calibration", "15/03/24", "92"))
                 Ui.Run(() =>
                 {
                     FormUseEasy f = Conecta();
