@@ -16,9 +16,12 @@
  *             33: as 31 with options 14 and 15 after
  *             10 with a 9-byte payload is the serial-number write [eq][sn lo][sn mid][sn hi][d][m][yy][fw maj][fw min]:
  *             stored, then answered with the greeting (command 10).
- *   1, 3, 11..19   writes: payload stored for the read 2, 4, 21..29; reply [eq].
+ *   1, 3, 11..19   writes: payload stored for the read 2, 4, 21..29; reply [eq]. With a line "words W=P,P-P,..." in the
+ *                  registers file, the payload of write W is taken as 16-bit words that replace, in order, those word
+ *                  positions of the read content (the others, e.g. counters the device keeps, stay).
  *   2, 4, 21..32   reads: the stored payload (or the registers file, or n = 0 when nothing is known);
- *                  with the password word (--password-word, default for equipment 51) the password follows, low byte first.
+ *                  with the password word (--password-word, default for equipment 51, 91 and 92) the password follows,
+ *                  low byte first: at the end, or as word P (--password-word-at P; 36 by default for 91 and 92).
  *   7         [eq][sw maj][sw min][hw maj][checksum lo][checksum hi]
  *   104, 114, .., 194, 195  status: [eq][fw maj][fw min][data]; data from the registers file, else for 104 fifteen
  *             16-bit words low byte first (words 0-5 flags = 0, words 6-14 maxima = 1250, i.e. 25.0 with +1000),
@@ -53,6 +56,7 @@ namespace DeviceStandIn
         public int Layout;
         public int Senha = 1234;
         public bool SenhaNaLeitura;
+        public int PosicaoSenha = -1;
         public int Checksum = 0x1234;
     }
 
@@ -71,6 +75,8 @@ namespace DeviceStandIn
 
         // Register content given back by read commands (key: read command).
         static readonly Dictionary<int, byte[]> registers = new Dictionary<int, byte[]>();
+        // Word positions in the read content that a write fills, in payload order (registers file: "words W=P,P-P,...").
+        static readonly Dictionary<int, int[]> wordMap = new Dictionary<int, int[]>();
         // Status data (after the [eq][fw] header), current and initial (key: status command).
         static readonly Dictionary<int, byte[]> status = new Dictionary<int, byte[]>();
         static readonly Dictionary<int, byte[]> statusInitial = new Dictionary<int, byte[]>();
@@ -100,6 +106,7 @@ namespace DeviceStandIn
                         case "--mute": bMute = true; break;
                         case "--password-word": bPwdWord = true; break;
                         case "--no-password-word": bPwdWord = false; break;
+                        case "--password-word-at": bPwdWord = true; id.PosicaoSenha = int.Parse(next(), CultureInfo.InvariantCulture); break;
                         case "--serial": id.NumeroSerie = long.Parse(next(), CultureInfo.InvariantCulture) & 0xFFFFFF; break;
                         case "--calibration": id.Calibragem = ParseDate(next()); break;
                         case "--manufacturing": id.Fabricacao = ParseDate(next()); break;
@@ -141,7 +148,9 @@ namespace DeviceStandIn
             int[] opc = new int[iQtdOpcoes];
             if (id.Opcoes != null) Array.Copy(id.Opcoes, opc, Math.Min(opc.Length, id.Opcoes.Length));
             id.Opcoes = opc;
-            id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 51);
+            id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 51 || id.Equipamento == 91 || id.Equipamento == 92);
+            // MoniUni 91/92 give the password back as word 36 of read 2 (FormMoniUni.3.cs, FormMoniUni3.4.cs).
+            if (id.PosicaoSenha < 0 && bPwdWord == null && (id.Equipamento == 91 || id.Equipamento == 92)) id.PosicaoSenha = 36;
 
             if (sLog != null)
             {
@@ -186,7 +195,7 @@ namespace DeviceStandIn
             w.WriteLine("usage: mono DeviceStandIn.exe [options] ID PORT");
             w.WriteLine("  --serial N  --calibration DD/MM/YY  --manufacturing DD/MM/YY");
             w.WriteLine("  --firmware X.Y  --hardware X.Y  --software X.Y  --mode N  --options B,B,...");
-            w.WriteLine("  --layout 14|25|31|33  --password N  --password-word|--no-password-word  --checksum N");
+            w.WriteLine("  --layout 14|25|31|33  --password N  --password-word|--no-password-word  --password-word-at WORD  --checksum N");
             w.WriteLine("  --registers FILE (default bin/../registers/ID.txt)  --log FILE (default stderr)");
             w.WriteLine("  --bad-crc  --accept-bad-crc  --mute  --reply-delay MS  --gap MS");
         }
@@ -234,20 +243,42 @@ namespace DeviceStandIn
                 string s = sRaw.Trim();
                 if (s.Length == 0 || s.StartsWith("#")) continue;
                 int eq = s.IndexOf('=');
-                if (eq < 0) { Console.Error.WriteLine("{0}:{1}: no '='", sPath, iLine); continue; }
-                int cmd = ParseByte(s.Substring(0, eq));
-                byte[] data = ParseBytes(s.Substring(eq + 1));
-                if (IsStatus(cmd))
+                if (eq < 0) { Log(string.Format("REGISTERS {0}:{1}: no '=', line ignored", sPath, iLine)); continue; }
+                try
                 {
-                    status[cmd] = data;
-                    statusInitial[cmd] = (byte[])data.Clone();
+                    LoadRegisterLine(s, eq);
                 }
-                else
+                catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is OverflowException)
                 {
-                    registers[cmd] = data;
+                    Log(string.Format("REGISTERS {0}:{1}: {2}, line ignored", sPath, iLine, ex.Message));
                 }
             }
             Log("REGISTERS " + sPath + " (" + string.Join(",", registers.Keys.Concat(status.Keys).OrderBy(k => k)) + ")");
+        }
+
+        static void LoadRegisterLine(string s, int eq)
+        {
+            if (s.StartsWith("words "))
+            {
+                wordMap[ParseByte(s.Substring(6, eq - 6))] = s.Substring(eq + 1).Split(',').SelectMany(x =>
+                {
+                    string[] ab = x.Split('-');
+                    int a = int.Parse(ab[0].Trim(), CultureInfo.InvariantCulture), b = int.Parse(ab[ab.Length - 1].Trim(), CultureInfo.InvariantCulture);
+                    return Enumerable.Range(a, b - a + 1);
+                }).ToArray();
+                return;
+            }
+            int cmd = ParseByte(s.Substring(0, eq));
+            byte[] data = ParseBytes(s.Substring(eq + 1));
+            if (IsStatus(cmd))
+            {
+                status[cmd] = data;
+                statusInitial[cmd] = (byte[])data.Clone();
+            }
+            else
+            {
+                registers[cmd] = data;
+            }
         }
 
         static void InitStatus()
@@ -380,7 +411,22 @@ namespace DeviceStandIn
             int rd = ReadCommandFor(cmd);
             if (rd > 0)
             {
-                registers[rd] = (byte[])data.Clone();
+                int[] pos;
+                byte[] atual;
+                if (wordMap.TryGetValue(cmd, out pos) && registers.TryGetValue(rd, out atual))
+                {
+                    // The device keeps words it does not take from the write (counters, password...).
+                    List<byte> r = atual.ToList();
+                    for (int k = 0; k < pos.Length && 2 * k + 1 < data.Length; k++)
+                    {
+                        while (r.Count < 2 * pos[k] + 2) r.Add(0);
+                        r[2 * pos[k]] = data[2 * k];
+                        r[2 * pos[k] + 1] = data[2 * k + 1];
+                    }
+                    registers[rd] = r.ToArray();
+                }
+                else
+                    registers[rd] = (byte[])data.Clone();
                 return new[] { eq };
             }
             if (IsRead(cmd))
@@ -388,7 +434,10 @@ namespace DeviceStandIn
                 byte[] content;
                 if (!registers.TryGetValue(cmd, out content)) return new byte[0];
                 if (id.SenhaNaLeitura && cmd == 2)
-                    content = content.Concat(new[] { (byte)(id.Senha & 0xFF), (byte)(id.Senha >> 8) }).ToArray();
+                {
+                    int iPos = id.PosicaoSenha >= 0 ? Math.Min(2 * id.PosicaoSenha, content.Length) : content.Length;
+                    content = content.Take(iPos).Concat(new[] { (byte)(id.Senha & 0xFF), (byte)(id.Senha >> 8) }).Concat(content.Skip(iPos)).ToArray();
+                }
                 return content;
             }
             if (IsStatus(cmd))

@@ -124,6 +124,28 @@ namespace appUseEasy.Tests
             return cond();
         }
 
+        /// <summary>
+        /// Shows a dialog modally and, once it is visible, lets <paramref name="drive"/> work it (type, click).
+        /// A dialog still open after a minute is closed with Abort.
+        /// </summary>
+        public static DialogResult Modal(Form f, Action<Form> drive)
+        {
+            var sw = Stopwatch.StartNew();
+            var t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                if (sw.ElapsedMilliseconds > 60000) { t.Stop(); f.DialogResult = DialogResult.Abort; return; }
+                if (!f.Visible || drive == null) return;
+                Action<Form> d = drive;
+                drive = null;
+                d(f);
+            };
+            t.Start();
+            DialogResult r = f.ShowDialog();
+            t.Stop();
+            return r;
+        }
+
         /// <summary>Finds a control by name in a form.</summary>
         public static T Find<T>(Control parent, string name) where T : Control
         {

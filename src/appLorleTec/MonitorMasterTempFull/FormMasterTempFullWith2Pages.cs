@@ -1,7 +1,5 @@
 using appUseEasy.Classes;
 using appUseEasySettings;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using System.Data;
 using System.Windows.Forms;
 using CheckBox = System.Windows.Forms.CheckBox;

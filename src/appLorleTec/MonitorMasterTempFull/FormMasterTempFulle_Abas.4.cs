@@ -334,6 +334,30 @@ namespace appUseEasy.MonitorMasterTempFull
             chkGrafics3D.Checked = false;
             chkValueShow.Checked = false;
         }
+
+        /// <summary>
+        /// Draws the chosen log: clears the chart, creates the series of the log kind and, for LT,
+        /// adds the points of "GraficoHoras" (address, value, time) to the series of the same
+        /// address. Then printing and the 3D and value options are enabled.
+        /// </summary>
+        void btnGrafico_Click(object sender, System.EventArgs e)
+        {
+            doChartClear();
+            if (rdbLT.Checked)
+            {
+                ConfigGraphicsForLT();
+                if (ds.Tables.Contains("GraficoHoras"))
+                    foreach (DataRow dr in ds.Tables["GraficoHoras"].Rows)
+                    {
+                        int iSerie = Array.IndexOf(seriesArrayNumeroLT, dr["Endereco"].ToString());
+                        if (iSerie >= 0 && iSerie < chtGraph.Series.Count) chtGraph.Series[iSerie].Points.AddXY(Convert.ToDateTime(dr["DataHora"]), Convert.ToDouble(dr["ValorAtual"]));
+                    }
+            }
+            if (rdbLE.Checked) ConfigGraphicsForLE();
+            btnImprimirGrafico.Enabled = true;
+            chkGrafics3D.Enabled = true;
+            chkValueShow.Enabled = true;
+        }
         #endregion
 
         /// <summary>

@@ -11,8 +11,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Reporting.WinForms;
 using System.ServiceProcess;
 using System.Net.Sockets;
-using Newtonsoft.Json;
-using Microsoft.Reporting.WebForms;
 
 namespace appUseEasy.MonitorMasterTempFull
 {
@@ -487,15 +485,15 @@ namespace appUseEasy.MonitorMasterTempFull
         Series series076b4 = new Series();
 
         /// <summary>
-        /// Also held as object; cast to Series before use.
+        /// s1 to s7 are typed Series; s11 to s17 are held as object; cast to Series before use.
         /// </summary>
-        object s1 = new Series();
-        object s2 = new Series();
-        object s3 = new Series();
-        object s4 = new Series();
-        object s5 = new Series();
-        object s6 = new Series();
-        object s7 = new Series();
+        Series s1 = new Series();
+        Series s2 = new Series();
+        Series s3 = new Series();
+        Series s4 = new Series();
+        Series s5 = new Series();
+        Series s6 = new Series();
+        Series s7 = new Series();
 
         object s11 = new Series();
         object s12 = new Series();

@@ -1,6 +1,6 @@
 using System;
 
-namespace appUseEasy.MonitorMasterTempFullLCD
+namespace appUseEasy.MonitorMasterTempFull
 {
     /// <summary>
     /// Four text columns plus ID, which DataObjectField(true) marks as the key for data binding.

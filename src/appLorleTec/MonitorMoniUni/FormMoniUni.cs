@@ -459,7 +459,7 @@ namespace appUseEasy.MonitorMoniUni
     			dt = GetParameterization_Portugues();
     			break;
     		}
-    		FormReportParametrizacaoDRV_01 formReportParametrizacaoDRV_ = new FormReportParametrizacaoDRV_01
+    		MonitorDVR.FormReportParametrizacaoDVR_01 formReportParametrizacaoDRV_ = new MonitorDVR.FormReportParametrizacaoDVR_01
     		{
     			DT = dt,
     			ILanguage = Convert.ToInt16(cm.readRegistry("LanguageNumber")),

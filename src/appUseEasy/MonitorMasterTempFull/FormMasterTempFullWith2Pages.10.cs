@@ -6,7 +6,6 @@ using System.Timers;
 using System.Windows.Forms;
 using appUseEasy;
 using appUseEasy.MonitorMasterTempFull;
-using Newtonsoft.Json;
 
 namespace appUseEasy.MonitorMasterTempFull
 {
@@ -14,14 +13,8 @@ namespace appUseEasy.MonitorMasterTempFull
     /// Form for the temperature monitor setup. The part shown here only builds the register
     /// remapping table and records how many addresses it covers.
     /// </summary>
-    public class FormMasterTempFullWith2Pages : System.Windows.Forms.Form
+    public partial class FormMasterTempFullWith2Pages : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Number of original register addresses. It is set only when getRealocationTable_Portugues
-        /// runs, so it stays 0 until that method has been called.
-        /// </summary>
-        private int iLimiteDeEndereco;
-
         /// <summary>
         /// Returns a new table on every call, with one row for each of the 201 device register
         /// addresses. Each row holds the original address, a Portuguese description and a new

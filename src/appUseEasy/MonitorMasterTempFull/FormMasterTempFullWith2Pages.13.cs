@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using Microsoft.Win32;
 using System.Net.Sockets;
-using Newtonsoft.Json;
 namespace appUseEasy.MonitorMasterTempFull
 {
     public partial class FormMasterTempFullWith2Pages : Form
@@ -228,14 +227,5 @@ namespace appUseEasy.MonitorMasterTempFull
             if (sVersao == "1.2") cmbParidade.Enabled = true;
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

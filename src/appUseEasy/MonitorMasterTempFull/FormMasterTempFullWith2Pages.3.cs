@@ -341,7 +341,7 @@ namespace appUseEasy.MonitorMasterTempFull
             // above. For example, index 5 gives "101" and index 0 gives "0". With nothing
             // selected, the index is -1, and Convert.ToString gives a 32-character
             // two's-complement string.
-            uniByte = Convert.ToString(cmbDiaDaSemana.SelectedIndex, 2);
+            uniByte = Convert.ToString(Math.Max(cmbDiaDaSemana.SelectedIndex, 0), 2);
             Save8Bits(uniByte);
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));//Exercícios dia da semana
             //id 54 a 57

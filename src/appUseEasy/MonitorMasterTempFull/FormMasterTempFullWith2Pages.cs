@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using appUseEasy.ExtraApps;
 using System.IO;
-using Newtonsoft.Json;
 using System.IO.Ports;
 using System.Globalization;
 

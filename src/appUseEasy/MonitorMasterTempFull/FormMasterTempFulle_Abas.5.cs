@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
 using System.Text;  // para poder usar o StringBuilder
-using Microsoft.ReportViewer.WinForms;  // nuget Microsoft.ReportViewer.Winforms -version 15.0.0.8
-using Newtonsoft.Json;  // nuget Newtonsoft.Json
 using System.DirectoryServices;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -378,8 +376,10 @@ namespace appUseEasy.MonitorMasterTempFull
                     // frequencia exercicios
                     cmbFrequenciaExercicios.SelectedIndex = System.Convert.ToInt32(dicDadosDecimalParaLer[(54 + iAcerto)].ToString());
 
-                    // dia da semana em que inicia a periodicidade de exercícios
-                    cmbDiaDaSemana.SelectedIndex = System.Convert.ToInt32(dicDadosDecimalParaLer[(55 + iAcerto)]);
+                    // dia da semana em que inicia a periodicidade de exercícios: o arquivo guarda um bit
+                    // por dia (bit n para o índice n), então 8 volta a ser o índice 3
+                    int iDiaDaSemana = System.Convert.ToInt32(dicDadosDecimalParaLer[(55 + iAcerto)]);
+                    cmbDiaDaSemana.SelectedIndex = iDiaDaSemana > 0 ? (int)Math.Round(Math.Log(iDiaDaSemana, 2)) : -1;
 
                     // inicio dos exercicios
                     nudExerciciosInicialHora.Value = System.Convert.ToDecimal(dicDadosDecimalParaLer[(56 + iAcerto)]);

@@ -1,5 +1,4 @@
 using appUseEasySettings;
-using Newtonsoft.Json.Linq;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;

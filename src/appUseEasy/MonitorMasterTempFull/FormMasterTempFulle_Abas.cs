@@ -128,11 +128,10 @@ namespace appUseEasy.MonitorMasterTempFull
         DateTime dDataFinal;
 
         /// <summary>
-        /// These file lists are typed as object, so every use needs a cast. A wrong runtime type
-        /// shows up only as an InvalidCastException at that cast.
+        /// The LE*.MTF and LT*.MTF file paths found under the chosen folder.
         /// </summary>
-        object vFileListLE;
-        object vFileListLT;
+        string[] vFileListLE;
+        string[] vFileListLT;
 
 
         #endregion variáveis de histórico

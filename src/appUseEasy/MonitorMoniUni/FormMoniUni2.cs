@@ -498,26 +498,23 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(this.nudRANGMax2E3.Value.ToString(), this.nudRANGMax2E3.DecimalPlaces) + 1000);
                 dtValues.Rows.Add(cm2.DoValuesRow16(this.nudRANGMax2E3.Value, this.nudRANGMax2E3.DecimalPlaces, 1000, dtValues));
 
-                // For the offsets, Save16Bits gets the value plus 1000, while DoValuesRow16 is
-                // given 0 as its offset. The saved word and the table row are therefore built with
-                // different offsets.
                 Save16Bits(cm2.TheValueWithoutComma(this.nudOF7SSEN1.Value.ToString(), this.nudOF7SSEN1.DecimalPlaces) + 1000);
-                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7SSEN1.Value, this.nudOF7SSEN1.DecimalPlaces, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7SSEN1.Value, this.nudOF7SSEN1.DecimalPlaces, 1000, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(this.nudOF7SSEN2.Value.ToString(), this.nudOF7SSEN2.DecimalPlaces) + 1000);
-                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7SSEN2.Value, this.nudOF7SSEN2.DecimalPlaces, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7SSEN2.Value, this.nudOF7SSEN2.DecimalPlaces, 1000, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(this.nudOF7SSEN3.Value.ToString(), this.nudOF7SSEN3.DecimalPlaces) + 1000);
-                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7SSEN3.Value, this.nudOF7SSEN3.DecimalPlaces, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7SSEN3.Value, this.nudOF7SSEN3.DecimalPlaces, 1000, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(this.nudOF7COUT1.Value.ToString(), this.nudOF7COUT1.DecimalPlaces) + 1000);
-                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7COUT1.Value, this.nudOF7COUT1.DecimalPlaces, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7COUT1.Value, this.nudOF7COUT1.DecimalPlaces, 1000, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(this.nudOF7COUT2.Value.ToString(), this.nudOF7COUT2.DecimalPlaces) + 1000);
-                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7COUT2.Value, this.nudOF7COUT2.DecimalPlaces, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7COUT2.Value, this.nudOF7COUT2.DecimalPlaces, 1000, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(this.nudOF7COUT3.Value.ToString(), this.nudOF7COUT3.DecimalPlaces) + 1000);
-                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7COUT3.Value, this.nudOF7COUT3.DecimalPlaces, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7COUT3.Value, this.nudOF7COUT3.DecimalPlaces, 1000, dtValues));
 
                 // The stored iValueOriginalOUT2 and iValueOriginalOUT3 fields are sent as they
                 // are, with no offset and no decimal places.
