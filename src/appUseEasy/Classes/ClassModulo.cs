@@ -246,6 +246,15 @@ namespace appUseEasy
                     else
                         sVersaoFirmware = b[12].ToString() + "." + b[13].ToString("D2");
                     iModoTransmissao = b[14];
+                    // Os chamadores não mostram os deslocamentos destes campos (FormSerialPort_To_HID só os copia):
+                    // hardware em 10-11, fabricação em 15-17, software em 18-19 e o nível de hardware de cada sensor
+                    // (0 = sensor ausente) em 20-22.
+                    sVersaoHardware = b[10].ToString() + "." + b[11].ToString("D2");
+                    dFabricacao = MontaData(b[15], b[16], b[17], dFabricacao);
+                    sVersaoSoftware = b[18].ToString() + "." + b[19].ToString("D2");
+                    iNivelHardware1 = b[20];
+                    iNivelHardware2 = b[21];
+                    iNivelHardware3 = b[22];
                 }
                 else
                 {
@@ -263,6 +272,19 @@ namespace appUseEasy
             iArrayOpcoes = new int[iQtd < 14 ? 14 : iQtd];
             for (int i = 0; i < iQtd; i++)
                 iArrayOpcoes[i] = b[15 + i];
+            // IPTE/IPTP: a versão do software vem nas opções 12 e 13 (o setter de IArrayOpcoes de FormIPTE_Interface2
+            // a lê dali).
+            if (iEquipamento == 71 || iEquipamento == 72 || iEquipamento == 73 || iEquipamento == 110)
+                sVersaoSoftware = iArrayOpcoes[12].ToString("D") + "." + iArrayOpcoes[13].ToString("D2");
+            // MoniUni 2: as primeiras opções dizem o nível de hardware de cada sensor ("ONSenX e OFFSenX", 0 = sensor
+            // ausente) e a quantidade de saídas analógicas.
+            if (iEquipamento == 92 || iEquipamento == 93)
+            {
+                iNivelHardware1 = b[15];
+                iNivelHardware2 = b[16];
+                iNivelHardware3 = b[17];
+                iQtdadeSaidaAnalogica = b[18];
+            }
         }
 
         private static DateTime MontaData(int iDia, int iMes, int iAno, DateTime dAnterior)

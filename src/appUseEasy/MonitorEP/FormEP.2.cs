@@ -484,5 +484,56 @@ namespace appUseEasy.MonitorEP
             if (this.nudERS.Value >= 1) this.lblERSOff.Visible = false;
             else this.lblERSOff.Visible = true;
         }
+
+        /// <summary>
+        /// Ends the loading phase once the screen is shown. In mode 1 the device is read at once,
+        /// as FormEP3 and FormEP4 do; a non-null sender makes the receive really read the port.
+        /// Mode 0 has no device, so sending and receiving are disabled.
+        /// </summary>
+        private void FormEP_Shown(object sender, EventArgs e)
+        {
+            isLoading = false;
+            if (iModoExecucao == 1)
+                btnReceberConfig_Click(btnReceberConfig, e);
+            else
+            {
+                btnEnviarConfig.Enabled = false;
+                btnReceberConfig.Enabled = false;
+                btnStatusRun.Enabled = false;
+            }
+        }
+
+        private void miPRFechar_Click(object sender, EventArgs e)
+        {
+            if (sp.IsOpen)
+                sp.Close();
+
+            Close();
+        }
+
+        /// <summary>
+        /// Texts of the menu, the tool buttons and the page buttons in the user's language.
+        /// </summary>
+        private void makeTheLanguage()
+        {
+            miMTArquivos.Text = mTR("Arquivos1");
+            miPRAbrirArquivo.Text = mTR("AbrirArquivos");
+            miPRSalvarArquivo.Text = mTR("SalvaArquivos");
+            miPRImprimir.Text = mTR("ImprimirParametros");
+            miPRFechar.Text = mTR("Fechar");
+            btnEnviarConfig.ToolTipText = mTR("ParametersSend");
+            btnReceberConfig.ToolTipText = mTR("ParametersReceive");
+            btnCalculadora.ToolTipText = mTR("Calculator");
+            btnPage01.Text = mTR("ConfiguracoesGerais");
+            btnPage02.Text = mTR("ConfiguracaoSaidaCorrente");
+            btnPage03.Text = mTR("ConfiguracaoAcionamento");
+            btnPage04.Text = mTR("ConfiguracaoRS485");
+            btnPage05.Text = mTR("StatusAtual");
+        }
+
+        private string mTR(string sStr)
+        {
+            return cm3.mTranslate(sStr);
+        }
     }
 }

@@ -837,6 +837,7 @@ namespace appUseEasy.MonitorMNO
             f.DCalibragem = dCalibragem;
             f.SVersao = (sVersao == null) ? " " : sVersao;
             f.INumeroSerie = iNumeroSerie;
+            f.IEquipamento = iEquipamento;
             f.ShowDialog();
         }
 

@@ -44,7 +44,7 @@ namespace appUseEasy.MonitorMNO
 			// 
 			// ClassReportDataTable_Columns_MNO_01BindingSource
 			// 
-			this.ClassReportDataTable_Columns_MNO_01BindingSource.DataSource = typeof(appUseEasy.ClassReportDataTable_Columns_MNO_01);
+			this.ClassReportDataTable_Columns_MNO_01BindingSource.DataSource = typeof(appUseEasy.MonitorMNO.ClassReportDataTable_Columns_MNO_01);
 			// 
 			// FormReportParametrizacaoMNO_01
 			// 

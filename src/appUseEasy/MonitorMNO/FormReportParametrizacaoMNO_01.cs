@@ -115,6 +115,7 @@ namespace appUseEasy.MonitorMNO
 				if (iEquipamento == 52) sNumero = sVersao == " " ? " " : iNumeroSerie.ToString("X");
 
 				ClassReportDataTable_Columns_MNO_01BindingSource.DataSource = dt;
+				rvParameters.LocalReport.DataSources.Add(new ReportDataSource("dsReportDataTable_Columns_MNO_01", dt));
 
                 // These names must match the parameters declared in the embedded report.
                 ReportParameter[] @paramReportParameter = {

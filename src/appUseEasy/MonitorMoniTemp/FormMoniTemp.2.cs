@@ -431,6 +431,113 @@ namespace appUseEasy.MonitorMoniTemp
         }
 
         /// <summary>
+        /// Builds the report table in the language of the current UI culture; any other culture
+        /// gets the Portuguese table. The result also replaces the table exposed through DT.
+        /// </summary>
+        private void miPRImprimirOsValoresDoMoniTemp_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+
+            switch (System.Globalization.CultureInfo.CurrentUICulture.Name)
+            {
+                case "pt-BR": dt = GetParameterization_Portugues(); break;
+                case "es-ES": dt = GetParameterization_Espanhol(); break;
+                case "en-US": dt = GetParameterization_Ingles(); break;
+                default: dt = GetParameterization_Portugues(); break;
+            }
+
+            FormReportParametrizacaoMoniTemp_01 f = new FormReportParametrizacaoMoniTemp_01();
+            f.DT = dt;
+            f.ILanguage = Convert.ToInt16(cm.readRegistry("LanguageNumber"));
+            f.DCalibragem = dCalibragem;
+            f.SVersaoFirmware = (sVersaoFirmware == null) ? " " : sVersaoFirmware;
+            f.INumeroSerie = iNumeroSerie;
+            f.IEquipment = iEquipamento;
+            f.ShowDialog();
+        }
+
+        /// <summary>
+        /// Saves the values as they go to the device, one "MP|index|value" line each: MP 2 for the
+        /// command 1 packet and, when the extra acquisition was read, MP 21 for command 11.
+        /// </summary>
+        private void miPRSalvarArquivo_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Title = mTR("SalvaConfiguracao");
+            saveFileDialog.Filter = "Arquivos MNT (*.MNT)|*.MNT|Todos os arquivos (*.*)|*.*";
+            saveFileDialog.FilterIndex = 1;
+            saveFileDialog.RestoreDirectory = true;
+            if (!System.IO.Directory.Exists(cm.readRegistry("Path") + @"\MoniTemp"))
+                System.IO.Directory.CreateDirectory(cm.readRegistry("Path") + @"\MoniTemp");
+            saveFileDialog.InitialDirectory = cm.readRegistry("Path") + @"\MoniTemp";
+            saveFileDialog.FileName = "MNT" + DateTime.Now.ToString("yyMMdd") + ".MNT";
+
+            if (saveFileDialog.ShowDialog() != DialogResult.OK || saveFileDialog.FileName == string.Empty)
+                return;
+
+            System.IO.StreamWriter file = new System.IO.StreamWriter(saveFileDialog.FileName);
+            ColherDados_MoniTemp(1);
+            for (int i = 0; i < dtTX.Rows.Count; i++)
+                file.Write("2|" + i.ToString() + "|" + dtTX.Rows[i]["TXValue"].ToString() + "\r\n");
+            if (ds.Tables["dtCMD11_21"].Rows.Count > 0)
+            {
+                ColherDados_MoniTemp(11);
+                for (int i = 0; i < dtTX.Rows.Count; i++)
+                    file.Write("21|" + i.ToString() + "|" + dtTX.Rows[i]["TXValue"].ToString() + "\r\n");
+            }
+            file.Write("0|0|" + txtPassword.Text + "\r\n");
+            file.Close();
+
+            string sMsg2 = "     " + mTR("OArquivo") + "... \r\n \r\n'" + saveFileDialog.FileName;
+            sMsg2 += "'\r\n \r\n... " + mTR("FoiGravado");
+            MessageBox.Show(sMsg2, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
+        /// <summary>
+        /// Reads a file written by miPRSalvarArquivo_Click into the command tables, as a read from
+        /// the device would, and lets btnRX_Click put them on the screen.
+        /// </summary>
+        private void miPRAbrirArquivo_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Title = mTR("AbrirConfiguracao");
+            openFileDialog.Filter = "Arquivos MNT (*.MNT)|*.MNT|Todos os arquivos (*.*)|*.*";
+            openFileDialog.Multiselect = false;
+            if (!System.IO.Directory.Exists(cm.readRegistry("Path") + @"\MoniTemp"))
+                System.IO.Directory.CreateDirectory(cm.readRegistry("Path") + @"\MoniTemp");
+            openFileDialog.InitialDirectory = cm.readRegistry("Path") + @"\MoniTemp";
+            openFileDialog.CheckFileExists = true;
+            openFileDialog.RestoreDirectory = true;
+
+            if (openFileDialog.ShowDialog() != DialogResult.OK)
+                return;
+
+            try
+            {
+                Make_DataTable_C000();
+                foreach (string line in System.IO.File.ReadAllLines(openFileDialog.FileName))
+                {
+                    if (line.Trim() == "") continue;
+                    string[] sArquivo = line.Split('|');
+                    int iMP = Convert.ToInt32(sArquivo[0]);
+                    if (iMP == 2) ds.Tables["dtCMD01_02"].Rows.Add(Convert.ToInt32(sArquivo[1]), iMP, Convert.ToInt64(sArquivo[2]), 0);
+                    if (iMP == 21) ds.Tables["dtCMD11_21"].Rows.Add(Convert.ToInt32(sArquivo[1]), iMP, Convert.ToInt64(sArquivo[2]), 0);
+                    if (iMP == 0) sPasswordSave = txtPassword.Text = sArquivo[2];
+                }
+            }
+            catch (Exception err)
+            {
+                string sMsg2 = "     " + mTR("Corrompido") + err.ToString();
+                MessageBox.Show(sMsg2, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            bVerifyPack[0] = ds.Tables["dtCMD01_02"].Rows.Count > 0;
+            bVerifyPack[1] = ds.Tables["dtCMD11_21"].Rows.Count > 0;
+            btnRX_Click(sender, e);
+        }
+
+        /// <summary>
         /// Adds the columns to the existing dtTX instead of creating a new table. Column names must
         /// be unique within a DataTable, so calling this a second time on the same dtTX throws
         /// DuplicateNameException.

@@ -182,6 +182,12 @@ namespace appUseEasy.MonitorMoniTemp
                 //VarPCAP
                 rdbPCAPOn.Checked = Convert.ToString(Convert.ToInt32(tempView[25]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                 rdbPCAPOff.Checked = !rdbPCAPOn.Checked;
+                //Senha                         -   26 (o envio e a troca de senha conferem com ela)
+                if (tempView.Count > 26)
+                {
+                    txtPassword.Text = Convert.ToInt64(tempView[26]["VL"]).ToString();
+                    sPasswordSave = txtPassword.Text;
+                }
                 if (ftFirmwareVersion >= 3)
                 {
                     //Aquisição Extra

@@ -466,8 +466,6 @@ namespace appUseEasy.MonitorMoniTemp
 
         #region Controles:
 
-        private IContainer components = null;
-
         private Panel pnlParametros;
         private GroupBox gpbLRA;
         private Label label101;
@@ -813,6 +811,76 @@ namespace appUseEasy.MonitorMoniTemp
             // Table of the variables read back from the equipment; built here so a packet can be
             // parsed at any point after the form opens.
             Make_DataTable_Module_Package(); //Criando a tabela das variáveis que serão utilizadas para recuperar os dados do equipamento
+        }
+
+        #endregion
+
+        #region Load e Shown:
+
+        /// <summary>
+        /// SP must be assigned before the form loads: it arrives configured and closed, and its
+        /// name is the port the password change opens.
+        /// </summary>
+        private void FormMoniTemp_Load(object sender, EventArgs e)
+        {
+            //Menu das páginas: doResertColor procura o botão anterior por este número
+            dicMenuOfButton.Add(1, "btnPage01");
+            dicMenuOfButton.Add(2, "btnPage02");
+            dicMenuOfButton.Add(3, "btnPage03");
+            dicMenuOfButton.Add(4, "btnPage04");
+            dicMenuOfButton.Add(5, "btnPage05");
+            dicMenuOfButton.Add(6, "btnPage06");
+            iWhatButton = 1;
+
+            //Velocidades por número de opção: dicSP[4] na troca de senha e dicSP[7] na procura das portas
+            dicSP.Add(1, 1200);
+            dicSP.Add(2, 2400);
+            dicSP.Add(3, 4800);
+            dicSP.Add(4, 9600);
+            dicSP.Add(5, 19200);
+            dicSP.Add(6, 38400);
+            dicSP.Add(7, 57600);
+
+            if (iEquipamento == EQUIPMENT) sEquipamento = "MoniTemp";
+            else sEquipamento = "...";
+            lblHardware.Text = sEquipamento;
+
+            cmbRASA.SelectedIndex = 0;
+            cmbOUTC.SelectedIndex = 0;
+            cmbDSPT.SelectedIndex = 0;
+            cmbVCS.SelectedIndex = 0;
+            cmbPARI.SelectedIndex = 0;
+
+            sPort = sp.PortName;
+            if (sp.IsOpen) sp.Close();
+        }
+
+        /// <summary>
+        /// Mode 1 shows the identity given by the opener and reads the device. Mode 0 has no
+        /// device, so the identification panel stays hidden and the transfers are disabled.
+        /// </summary>
+        private void FormMoniTemp_Shown(object sender, EventArgs e)
+        {
+            //Versões com ponto decimal, como o equipamento as envia
+            float.TryParse(sVersaoHardware, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out ftHardwareVersion);
+            float.TryParse(sVersaoFirmware, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out ftFirmwareVersion);
+            float.TryParse(sVersaoSoftware, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out ftSoftwareVersion);
+            lblVersaoSoftware.Text = sVersaoSoftware;
+
+            bAlreadyIdentified = (iModoExecucao == 1);
+            makeIdentificationPanel();
+
+            if (iModoExecucao == 1)
+                btnRX_Click("RX:SERIAL", null);
+            else
+                pnlID.Visible = false;
+
+            isValidateRun = true;
+        }
+
+        private string mTR(string sStr)
+        {
+            return ClassLanguages.RetornaMensagem(sStr);
         }
 
         #endregion

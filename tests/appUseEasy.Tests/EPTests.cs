@@ -1,0 +1,208 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>Família EP: FormEP (120), FormEP3 (21) e FormEP4 (31) abertos pela janela principal.</summary>
+    public class EPTests
+    {
+        const BindingFlags Todos = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>Conecta na janela principal e abre o monitor do equipamento (modo 1, lê o aparelho).</summary>
+        static Form AbreMonitor(string sForm)
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            Form m = null;
+            Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sForm)) != null));
+            return m;
+        }
+
+        static bool Recebeu(string sChave, int iVezes = 1)
+        {
+            string s = ClassLanguages.RetornaMensagem(sChave);
+            return Ui.PumpUntil(() => { lock (Ui.Messages) return Ui.Messages.Count(x => x.Contains(s)) >= iVezes; }, 60000);
+        }
+
+        static T Campo<T>(Form f, string sNome) { return (T)f.GetType().GetField(sNome, Todos).GetValue(f); }
+
+        static void Chama(Form f, string sMetodo, object sender = null)
+        {
+            f.GetType().GetMethod(sMetodo, Todos).Invoke(f, new[] { sender ?? new object(), EventArgs.Empty });
+        }
+
+        /// <summary>Responde ao diálogo de senha que abrir em seguida, digitando sSenha.</summary>
+        static void SenhaAoAbrir(string sSenha)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form p = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormPassword");
+                if (p == null) return;
+                t.Stop();
+                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
+                Ui.Find<Button>(p, "btnOK").PerformClick();
+            };
+            t.Start();
+        }
+
+
+        /// <summary>Quando o próximo diálogo de arquivo abrir, escolhe sCaminho nele.</summary>
+        static void ArquivoAoAbrir(string sCaminho)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm");
+                if (d == null) return;
+                t.Stop();
+                object fd = d.GetType().GetField("owner", Todos).GetValue(d);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Todos).GetValue(fd)).Text = sCaminho;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Todos).GetValue(fd)).PerformClick();
+            };
+            t.Start();
+        }
+
+        /// <summary>Chama a impressão e devolve o texto que o relatório mostrou (o diálogo é modal).</summary>
+        static string Imprime(Form f, string sMetodo, string sRelatorio)
+        {
+            string sTexto = null;
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                Form r = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sRelatorio);
+                if (r == null) return;
+                t.Stop();
+                sTexto = Ui.Find<TextBox>(r, "txtReport").Text;
+                r.Close();
+            };
+            t.Start();
+            Chama(f, sMetodo);
+            Assert.True(Ui.PumpUntil(() => sTexto != null));
+            return sTexto;
+        }
+
+        [Fact]
+        public void EP_ReceivesSendsAndReadsBackTheDevice()
+        {
+            using (Device dev = Device.Start("--options", "9,0,1,2,1,3,0", "120"))
+                Ui.Run(() =>
+                {
+                    Form ep = AbreMonitor("FormEP");
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    NumericUpDown ata = Ui.Find<NumericUpDown>(ep, "nudATASEN1");
+                    Assert.Equal(80.0m, ata.Value);
+                    Assert.Equal(75.0m, Ui.Find<NumericUpDown>(ep, "nudTARG2SEN9").Value);
+                    Assert.Equal("123", Ui.Find<TextBox>(ep, "txtPassword").Text);
+                    Assert.Equal(10, Ui.Find<ComboBox>(ep, "cmbCanalDeSaida1").SelectedIndex);
+
+                    ata.Value = 85.5m;
+                    SenhaAoAbrir("123");
+                    Chama(ep, "btnEnviarConfig_Click");
+                    Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                    ata.Value = 60m;
+                    Chama(ep, "btnReceberConfig_Click");
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida", 2), string.Join(" | ", Ui.Messages));
+                    Assert.Equal(85.5m, ata.Value);
+                });
+        }
+
+        [Fact]
+        public void EP_SavesAFileOpensItAgainAndPrintsTheReport()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "ep-teste-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".EP");
+            using (Device.Start("--options", "9,0,1,2,1,3,0", "120"))
+                Ui.Run(() =>
+                {
+                    Form ep = AbreMonitor("FormEP");
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida"));
+                    NumericUpDown ata = Ui.Find<NumericUpDown>(ep, "nudATASEN1");
+                    ArquivoAoAbrir(sArquivo);
+                    Chama(ep, "miPRSalvarArquivo_Click");
+                    Assert.True(File.Exists(sArquivo));
+                    Assert.Equal("120", File.ReadAllLines(sArquivo)[0]);
+                    ata.Value = 60m;
+                    ArquivoAoAbrir(sArquivo);
+                    Chama(ep, "miPRAbrirArquivo_Click");
+                    Assert.Equal(80.0m, ata.Value);
+
+                    string sRelatorio = Imprime(ep, "miPRImprimir_Click", "FormReportParametrizacaoEP_01");
+                    Assert.Contains("rpSubTitulo=EP - Relé de Proteção Térmica", sRelatorio);
+                    Assert.Contains("Valor=80", sRelatorio);
+                });
+            File.Delete(sArquivo);
+        }
+
+        [Fact]
+        public void EP_StatusShowsTheMaximaAndResetAnswers()
+        {
+            using (Device dev = Device.Start("--options", "9,0,1,2,1,3,0", "120"))
+                Ui.Run(() =>
+                {
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("pt-BR");
+                    Form ep = AbreMonitor("FormEP");
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida"));
+                    TextBox txt = Ui.Find<TextBox>(ep, "txtResult");
+                    Chama(ep, "btnStatusRun_Click");
+                    Assert.Contains("Temperatura máxima atingida pelo Sensor 1", txt.Text);
+                    Chama(ep, "btnStatusTReset_Click");
+                    Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                    Assert.Contains("RX cmd=106", dev.Log());
+                });
+        }
+
+        [Fact]
+        public void EP_AWrongPasswordSendsNothing()
+        {
+            using (Device dev = Device.Start("--options", "9,0,1,2,1,3,0", "120"))
+                Ui.Run(() =>
+                {
+                    Form ep = AbreMonitor("FormEP");
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida"));
+                    var t = new Timer { Interval = 100 };
+                    t.Tick += (s, e) =>
+                    {
+                        Form p = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormPassword");
+                        if (p == null) return;
+                        if (Ui.Messages.Any(m => m.Contains(ClassLanguages.RetornaMensagem("SenhaInvalida")))) { t.Stop(); Ui.Find<Button>(p, "btnCancelar").PerformClick(); return; }
+                        Ui.Find<TextBox>(p, "txtSenha").Text = "999";
+                        Ui.Find<Button>(p, "btnOK").PerformClick();
+                    };
+                    t.Start();
+                    Chama(ep, "btnEnviarConfig_Click");
+                    Assert.DoesNotContain("RX cmd=1 ", dev.Log());
+                });
+        }
+
+        [Theory]
+        [InlineData("21", "FormEP3", "miPRImprimirOsValoresDoEP3_Click", "FormReportParametrizacaoEP3_01")]
+        [InlineData("31", "FormEP4", "miPRImprimirOsValoresDoMasterTemp_Click", "FormReportParametrizacaoEP4_01")]
+        public void EP3_EP4_ReceiveSendReadBackAndPrint(string sId, string sForm, string sImprime, string sRelatorio)
+        {
+            using (Device.Start(sId))
+                Ui.Run(() =>
+                {
+                    Form ep = AbreMonitor(sForm);
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    NumericUpDown ata = Ui.Find<NumericUpDown>(ep, "nudATASEN1");
+                    Assert.Equal(80.0m, ata.Value);
+                    ata.Value = 91.5m;
+                    Chama(ep, "btnEnviarConfig_Click");
+                    Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                    ata.Value = 60m;
+                    Chama(ep, "btnReceberConfig_Click");
+                    Assert.Equal(91.5m, ata.Value);
+                    Assert.Contains("Valor=91", Imprime(ep, sImprime, sRelatorio));
+                });
+        }
+    }
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>MNO (51) and MoniTemp (61) opened from the main window against the device stand-in.</summary>
+    public class MNO_MoniTempTests
+    {
+        static T F<T>(object o, string n)
+        {
+            return (T)o.GetType().GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Menu(Form m, string n)
+        {
+            F<ToolStripItem>(m, n).PerformClick();
+        }
+
+        static Form Abre(string sNome)
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            Form m = null;
+            Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sNome)) != null));
+            return m;
+        }
+
+        static bool Recebido(string sKey, int n = 1)
+        {
+            return Ui.PumpUntil(() => Ui.Messages.Count(s => s.Contains(ClassLanguages.RetornaMensagem(sKey))) >= n, 60000);
+        }
+
+        /// <summary>Answers the next modal dialog whose class name holds sTipo (password, file, report).</summary>
+        static void Ao(string sTipo, Action<Form> acao)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains(sTipo) && x.Visible);
+                if (d == null) return;
+                t.Stop();
+                acao(d);
+            };
+            t.Start();
+        }
+
+        static void Senha(string s)
+        {
+            Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = s; Ui.Find<Button>(d, "btnOK").PerformClick(); });
+        }
+
+        static string Relatorio(Action imprime)
+        {
+            string s = null;
+            Ao("FormReportParametrizacao", d => { s = Ui.Find<TextBox>(d, "txtReport").Text; d.Close(); });
+            imprime();
+            return s;
+        }
+
+        [Fact]
+        public void MnoReceivesSendsAndPrints()
+        {
+            using (var dev = Device.Start("--password", "1234", "51"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("FormMNO");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    var trd = F<NumericUpDown>(m, "nudTRD");
+                    Assert.Equal(400.0m, F<NumericUpDown>(m, "nudRESIFinal").Value);
+                    Assert.Equal(5m, trd.Value);
+                    Assert.Equal("1234", F<TextBox>(m, "txtPassword").Text);
+
+                    trd.Value = 7;
+                    Senha("1234");
+                    Menu(m, "btnEnviarConfig");
+                    Assert.True(Recebido("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                    trd.Value = 1;
+                    Menu(m, "btnReceberConfig");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida", 2));
+                    Assert.Equal(7m, trd.Value);
+
+                    string r = Relatorio(() => Menu(m, "miPRImprimirOsValoresDoMNO"));
+                    Assert.Contains("Parametro=TRD", r);
+                    Assert.Contains("rpDadosSerie=123456", r);
+                });
+        }
+
+        [Fact]
+        public void MnoRefusesAWrongPasswordAndSendsNothing()
+        {
+            using (var dev = Device.Start("--password", "1234", "51"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("FormMNO");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida"));
+                    Senha("4321");
+                    Menu(m, "btnEnviarConfig");
+                    Assert.True(Recebido("SenhaInvalida"));
+                    Assert.DoesNotContain("WRITE", dev.Log());
+                });
+        }
+
+        [Fact]
+        public void MoniTempReceivesSendsAndPrints()
+        {
+            using (var dev = Device.Start("--layout", "25", "--firmware", "3.0", "--software", "2.0", "--password-word", "--password", "1234", "61"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("FormMoniTemp");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    var tdr = F<NumericUpDown>(m, "nudTDR");
+                    Assert.Equal(85.0m, F<NumericUpDown>(m, "nudATASEN1").Value);
+                    Assert.Equal(2m, tdr.Value);
+                    Assert.Equal("1234", F<TextBox>(m, "txtPassword").Text);
+
+                    tdr.Value = 9;
+                    Senha("1234");
+                    Menu(m, "btnTX");
+                    Assert.True(Recebido("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                    tdr.Value = 1;
+                    Menu(m, "btnRX");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida", 2));
+                    Assert.Equal(9m, tdr.Value);
+
+                    string r = Relatorio(() => Menu(m, "miPRImprimirOsValoresDoMoniTemp"));
+                    Assert.Contains("Parametro=TRD", r);
+                    Assert.Contains("Valor=9", r);
+                });
+        }
+    }
+}
