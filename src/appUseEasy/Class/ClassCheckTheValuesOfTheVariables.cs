@@ -346,6 +346,25 @@ namespace appUseEasy.Class
 
             return ((ComboBox)ctrl).SelectedIndex;
         }
+        /// <summary>
+        /// Checks the stored value lValue against iMinimum..iMaximum (stored units, with the iPlus
+        /// offset), falls back to iDefault, and returns (value - iPlus) / 10^iDecimalPlace. The
+        /// control gets the same limits in display units; 950..1049 with iPlus 1000 gives -50..49.
+        /// </summary>
+        public decimal CheckTheValuesOfTheVariables(NumericUpDown nud, int iMinimum, int iMaximum, int iDecimalPlace, decimal dIncrement, int iPlus, long lValue, int iDefault)
+        {
+            decimal dDivisor = (decimal)Math.Pow(10, iDecimalPlace);
+
+            nud.DecimalPlaces = iDecimalPlace;
+            nud.Increment = dIncrement;
+            nud.Minimum = (iMinimum - iPlus) / dDivisor;
+            nud.Maximum = (iMaximum - iPlus) / dDivisor;
+
+            if (lValue < iMinimum || lValue > iMaximum)
+                lValue = iDefault;
+
+            return (lValue - iPlus) / dDivisor;
+        }
         #endregion
     }
     #endregion

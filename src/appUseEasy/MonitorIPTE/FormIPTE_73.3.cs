@@ -589,6 +589,7 @@ namespace appUseEasy.MonitorIPTE
             switch (CultureInfo.CurrentUICulture.Name)
             {
                 case "pt-BR":
+                default:
                     if (iEquipamento == 71) dt = GetParameterization_Portugues();
                     // The else belongs to the inner version check. Equipment 72 or 73 with
                     // software below 2.0 gets the older report.

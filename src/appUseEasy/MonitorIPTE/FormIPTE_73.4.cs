@@ -9,30 +9,6 @@ namespace appUseEasy.MonitorIPTE
 {
     public partial class FormIPTE_73 : Form
     {
-        NumericUpDown nudMCPOFinal;
-        NumericUpDown nudMCPOInicial;
-        NumericUpDown nudCPAR;
-        RadioButton rdbProtocoloDNP;
-        ComboBox cmbMODO;
-        RadioButton rdbTipoLeituraPResistivo;
-        RadioButton rdbTipoLeituraPInicial;
-        ComboBox cmbRASAValorSaida;
-        ComboBox cmbSetupRegulationMode;
-        NumericUpDown nudCommutionFullTime;
-        GroupBox gpbPSR;
-        RadioButton rdbLogicRelayFalha_N;
-        RadioButton rdbLogicRelayDescer_N;
-        RadioButton rdbLogicRelaySubir_N;
-        RadioButton rdbPCAPOn;
-        ComboBox cmbVCS;
-        ComboBox cmbParidade;
-        NumericUpDown nudERS;
-        TextBox txtPassword;
-        RadioButton rdbLogicRelayLocal_N;
-        RadioButton rdbLogicRelayRemoto_N;
-        RadioButton rdbLogicRelayManual_N;
-        ComboBox cmbTypeCommand;
-        NumericUpDown nudTimeActivation;
 
         #region "GetParameterization_Portugues()"
         /// <summary>

@@ -44,9 +44,8 @@ namespace appUseEasy.MonitorIPTE
     private ClassModulo cm = new ClassModulo();
     private ClassModule2 cm2 = new ClassModule2();
     private ClassCheckTheValuesOfTheVariables chk = new ClassCheckTheValuesOfTheVariables();
-    private ClassModule cm3 = new ClassModule();
+    private appUseEasySettings.ClassModule cm3 = new appUseEasySettings.ClassModule();
     private ClassStatus cs = new ClassStatus();
-    private ClassVersions cv = new ClassVersions();
     private ClassJSON_DataSet jsDataSet = new ClassJSON_DataSet();
     private DataTable dtValues = new DataTable();
     private DataTable dv = new DataTable();

@@ -21,7 +21,6 @@ namespace appUseEasy.MonitorIPTE
         ClassModule2 cm2 = new ClassModule2();
         ClassModule cm3 = new ClassModule();
         ClassStatus cs = new ClassStatus();
-        ClassVersions cv = new ClassVersions();
         DataTable dt = new DataTable();
         DataTable dtValues = new DataTable();
         DataTable dv = new DataTable();

@@ -1,4 +1,3 @@
-using Microsoft.Reporting.Map.WebForms.BingMaps;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Linq;

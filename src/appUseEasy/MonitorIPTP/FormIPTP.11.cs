@@ -26,7 +26,6 @@ namespace appUseEasy.MonitorIPTP
 
         private SerialPort _ESTACAOIPTP;
         private bool ConfesecopHasBeenCreated = false;
-        private FormConfigUnificationIPTP _myFormConfigUnificationIPTP;
         /// <summary>
         /// Set while the model changes so control events do not react to values being loaded.
         /// </summary>

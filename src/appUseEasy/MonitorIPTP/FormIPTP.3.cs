@@ -14,24 +14,6 @@ namespace appUseEasy.MonitorIPTP
 {
     public partial class FormIPTP : Form
     {
-        #region Variáveis de escopo geral
-        public const int Show = 1;
-
-        private SerialPort sp;
-
-        private int iTimeOut;
-        private int iModoExecucao;
-        private int iEquipamento;
-        private int iModoTransmissao;
-        private ClassModulo cm;
-        private ClassModule2 cm2;
-        private DataTable dtValues;
-        private DataTable dtParallelism, dtParallelismBank;
-        private Dictionary<int, string> dicMenuOfButton = new Dictionary<int, string>();
-        private float ftSoftwareVersion;
-
-        private List<string> listDadosBinario = new List<string>();
-        #endregion
 
         private void btnPage07_MouseDown(object sender, MouseEventArgs e)
         {
@@ -549,73 +531,5 @@ namespace appUseEasy.MonitorIPTP
             b00 = "0";
             uniByte = string.Empty;
         }
-        #region Bloco com design para edição
-        private int iWhatButton;
-        private string uniByte;
-        private string b07;
-        private string b06;
-        private string b05;
-        private string b04;
-        private string b03;
-        private string b02;
-        private string b01;
-        private string b00;
-
-        private System.Windows.Forms.NumericUpDown nudMCPOFinal;
-        private System.Windows.Forms.NumericUpDown nudMCPOInicial;
-        private System.Windows.Forms.NumericUpDown nudCPAR;
-        private System.Windows.Forms.RadioButton rdbTipoLeituraPInicial;
-        private System.Windows.Forms.ToolStripButton btnEnviarConfig;
-        private Button btnPage01;
-        private Button btnPage02;
-        private System.Windows.Forms.RadioButton rdbPCAPOn;
-        private System.Windows.Forms.RadioButton rdbProtocoloDNP;
-        private System.Windows.Forms.ComboBox cmbVCS;
-        private System.Windows.Forms.ComboBox cmbParidade;
-        private System.Windows.Forms.NumericUpDown nudERS;
-        private System.Windows.Forms.TextBox txtPassword;
-        private System.Windows.Forms.NumericUpDown nudNetNrMachine;
-        private System.Windows.Forms.NumericUpDown nudNetAddressMachineBank;
-        private System.Windows.Forms.ComboBox cmbParallelismType;
-        private System.Windows.Forms.Button btnPage03;
-        private System.Windows.Forms.PictureBox pbxButtonSideLeftFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideBottomFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideTopFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideLeft;
-        private System.Windows.Forms.PictureBox pbxButtonSideBottom;
-        private System.Windows.Forms.PictureBox pbxButtonSideTop;
-        private Label lblTest;
-        private System.Windows.Forms.RadioButton rdbErrorSuccessiveOperationReturnBlock;
-        private System.Windows.Forms.RadioButton rdbCommutionBlockOn;
-        private System.Windows.Forms.NumericUpDown nudCommutionFullTime;
-        private System.Windows.Forms.ComboBox cmbSetupRegulationMode;
-        private System.Windows.Forms.ComboBox cmbNetworkTopology;
-        private System.Windows.Forms.NumericUpDown nudNetNrBank;
-        private System.Windows.Forms.Panel pnlID;
-        private System.Windows.Forms.ComboBox cmbTypeRelay;
-        private System.Windows.Forms.NumericUpDown nudTimerRelaySob;
-        private System.Windows.Forms.ComboBox cmbRASAValorSaida;
-        private System.Windows.Forms.Panel pnlSetupStatus;
-        private System.Windows.Forms.RadioButton rdbLogicRelaySubir_N;
-        private System.Windows.Forms.RadioButton rdbLogicRelayFalha_N;
-        private System.Windows.Forms.RadioButton rdbLogicRelayBloqueio_N;
-        private System.Windows.Forms.RadioButton rdbLogicRelayDescer_N;
-        private Button btnPage04;
-        private Button btnPage05;
-        private Button btnPage06;
-        private System.Windows.Forms.RadioButton rdbParallelismOff;
-        private System.Windows.Forms.PictureBox pbxSTT;
-        private System.Windows.Forms.TextBox txtResult;
-        private Button btnPage07;
-        private ComboBox cmbCommand;
-        private NumericUpDown nudImpedance;
-        private RadioButton rdbDI_SUB_Off;
-        private RadioButton rdbDI_MAN_Off;
-        private RadioButton rdbDI_IFA_Off;
-        private RadioButton rdbDI_SEG_Off;
-        private RadioButton rdbDI_MES_Off;
-        private RadioButton rdbDI_IBA_Off;
-        private RadioButton rdbDI_DES_Off;
-        #endregion
     }
 }

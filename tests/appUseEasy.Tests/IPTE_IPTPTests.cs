@@ -1,0 +1,275 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>Tap-position indicators: FormIPTE (71), FormIPTE_73 (72, 73), FormIPTE_Interface2 (72), FormIPTP (110).</summary>
+    public class IPTE_IPTPTests
+    {
+        const string OPCOES = "--options";
+        const string SW3 = "1,1,1,0,0,0,0,0,0,0,0,0,3,0";   // entries 1, command 1, box 1; software 3.00 (options 12, 13)
+
+        /// <summary>Answers the dialogs the monitors open: password, specification (OK), file dialogs (sArquivo).</summary>
+        static Timer Responde(string sSenha = null, string sArquivo = null)
+        {
+            sRelatorio = null;
+            Form fSenha = null;
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    string n = f.GetType().Name;
+                    if (n == "FormPassword")
+                    {
+                        // One try a dialog: still open on the next tick (refused), it is cancelled.
+                        if (sSenha == null || f == fSenha) { f.DialogResult = DialogResult.Cancel; continue; }
+                        fSenha = f;
+                        Ui.Find<TextBox>(f, "txtSenha").Text = sSenha;
+                        Ui.Find<Button>(f, "btnOK").PerformClick();
+                    }
+                    else if (n == "FormSpecification") Ui.Find<Button>(f, "btnOK").PerformClick();
+                    else if (n.StartsWith("FormReportParametrizacao") && f.Visible)
+                    {
+                        sRelatorio = Ui.Find<TextBox>(f, "txtReport").Text;
+                        f.Close();
+                    }
+                    else if (n == "DialogForm" && sArquivo != null)
+                    {
+                        object d = f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                            .Select(x => x.GetValue(f)).First(v => v is FileDialog);
+                        Func<string, object> campo = x => typeof(FileDialog).GetField(x, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
+                        ((ComboBox)campo("fileNameComboBox")).Text = sArquivo;
+                        ((Button)campo("openSaveButton")).PerformClick();
+                    }
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        /// <summary>Connects in the main window and opens the monitor named sMonitor, as the user does.</summary>
+        static Form Abre(string sMonitor)
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
+            return Mostra(f, () => f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty));
+        }
+
+        /// <summary>Opens the monitor of equipment iId without a device (IModoExecucao 0).</summary>
+        static Form AbreSemEquipamento(int iId)
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            f.cmbEquipamento.SelectedItem = iId;
+            using (Responde()) return Mostra(f, () => f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty));
+        }
+
+        static Form Mostra(FormUseEasy f, Action abre)
+        {
+            abre();
+            Form m = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Namespace.StartsWith("appUseEasy.Monitor"));
+            Ui.Pump(300);
+            return m;
+        }
+
+        /// <summary>Calls a handler of the monitor (menu items and buttons are wired to them).</summary>
+        static void Clica(Form m, string sHandler, object sender = null)
+        {
+            m.GetType().GetMethod(sHandler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(m, new[] { sender ?? m, EventArgs.Empty });
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Todos(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Todos(x)));
+        }
+
+        static T C<T>(Form m, string s) where T : Control { return Ui.Find<T>(m, s); }
+
+        static string Temp(string sExt) { return Path.Combine(Path.GetTempPath(), "ipt-" + Guid.NewGuid().ToString("N") + sExt); }
+
+        /// <summary>Text the report viewer showed (the responder closes the report).</summary>
+        static string sRelatorio;
+
+        [Fact]
+        public void IPTE_ReceivesOnOpening_SendsAChangedValue_TheDeviceKeepsIt()
+        {
+            using (Device d = Device.Start("--password-word", "71"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTE");
+                    Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
+                    Assert.Equal("1234", C<TextBox>(m, "txtPassword").Text);
+                    C<NumericUpDown>(m, "nudCPAR").Value = 12.5m;
+                    using (Responde("1234")) Clica(m, "btnEnviarConfig_Click");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
+                    C<NumericUpDown>(m, "nudCPAR").Value = 5m;
+                    Clica(m, "btnReceberConfig_Click");
+                    Assert.Equal(12.5m, C<NumericUpDown>(m, "nudCPAR").Value);
+                }, 90);
+        }
+
+        [Fact]
+        public void IPTE_SavesAFileOpensItAgainAndPrintsTheReport()
+        {
+            string sArq = Temp(".IPT");
+            using (Device.Start("--password-word", "71"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTE");
+                    C<ComboBox>(m, "cmbParidade").SelectedIndex = 2;
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo_Click");
+                    Assert.True(File.Exists(sArq), string.Join(" | ", Ui.Messages));
+                    C<ComboBox>(m, "cmbParidade").SelectedIndex = 0;
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                    Assert.Equal(2, C<ComboBox>(m, "cmbParidade").SelectedIndex);
+                    using (Responde()) Clica(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    Assert.Contains("Parametro=PARI; Subparametro=PARI", sRelatorio);
+                }, 90);
+        }
+
+        [Fact]
+        public void IPTE73_ReceivesOnOpening_SendsAChangedValue_TheDeviceKeepsIt()
+        {
+            using (Device.Start(OPCOES, SW3, "73"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTE - Com comando");
+                    Assert.Equal(10m, C<NumericUpDown>(m, "nudCPAR").Value);
+                    Assert.Equal("1234", C<TextBox>(m, "txtPassword").Text);
+                    C<NumericUpDown>(m, "nudCommutionFullTime").Value = 42;
+                    using (Responde("1234")) Clica(m, "btnTX_Click");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
+                    C<NumericUpDown>(m, "nudCommutionFullTime").Value = 1;
+                    Clica(m, "btnRX_Click", "RX:SERIAL");
+                    Assert.Equal(42, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
+                }, 90);
+        }
+
+        [Fact]
+        public void IPTE73_SavesAFileOpensItAgainAndPrintsTheReport()
+        {
+            string sArq = Temp(".IPT");
+            using (Device.Start(OPCOES, SW3, "73"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTE - Com comando");
+                    C<NumericUpDown>(m, "nudERS").Value = 17;
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo_Click");
+                    Assert.True(File.Exists(sArq), string.Join(" | ", Ui.Messages));
+                    C<NumericUpDown>(m, "nudERS").Value = 3;
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                    Assert.Equal(17, C<NumericUpDown>(m, "nudERS").Value);
+                    using (Responde()) Clica(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    Assert.Contains("Valor=17", sRelatorio);
+                }, 90);
+        }
+
+        [Fact]
+        public void Interface2_ReceivesOnOpening_SendsAChangedValue_TheDeviceKeepsIt()
+        {
+            using (Device.Start(OPCOES, SW3, "72"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTE - Interface 2");
+                    Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
+                    C<ComboBox>(m, "cmbParidade").SelectedIndex = 1;
+                    using (Responde("1234")) Clica(m, "btnEnviarConfig_Click");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
+                    C<ComboBox>(m, "cmbParidade").SelectedIndex = 0;
+                    Clica(m, "btnReceberConfig_Click");
+                    Assert.Equal(1, C<ComboBox>(m, "cmbParidade").SelectedIndex);
+                }, 90);
+        }
+
+        [Fact]
+        public void IPTP_ReceivesOnOpening_SendsAChangedValue_TheDeviceKeepsIt()
+        {
+            using (Device.Start(OPCOES, SW3, "110"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTP");
+                    Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
+                    Assert.Equal("783", C<TextBox>(m, "txtPassword").Text);
+                    C<NumericUpDown>(m, "nudCommutionFullTime").Value = 99;
+                    using (Responde("783")) Clica(m, "btnTX_Click");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
+                    C<NumericUpDown>(m, "nudCommutionFullTime").Value = 1;
+                    Clica(m, "btnRX_Click", "RX");
+                    Assert.Equal(99, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
+                }, 90);
+        }
+
+        [Fact]
+        public void IPTP_SavesAFileOpensItAgainAndPrintsTheReport()
+        {
+            string sArq = Temp(".IPP");
+            using (Device d = Device.Start(OPCOES, SW3, "110"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTP");
+                    C<NumericUpDown>(m, "nudERS").Value = 17;
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo_Click_1");
+                    Assert.True(File.Exists(sArq), string.Join(" | ", Ui.Messages));
+                    C<NumericUpDown>(m, "nudERS").Value = 3;
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                    Assert.Equal(17, C<NumericUpDown>(m, "nudERS").Value);
+                    using (Responde()) Clica(m, "miPRImprimirParametros_Click");
+                    Assert.Contains("Valor=17", sRelatorio);
+                }, 90);
+        }
+
+        [Theory]
+        [InlineData(71, "btnEnviarConfig")]
+        [InlineData(73, "btnEnviarConfig")]
+        [InlineData(110, "btnEnviarConfig")]
+        public void WithoutADevice_TheMonitorOpensWithSendingOff(int iId, string sEnviar)
+        {
+            Ui.Run(() =>
+            {
+                Form m = AbreSemEquipamento(iId);
+                Assert.True(m.Visible, string.Join(" | ", Ui.Messages));
+                ToolStripItem b = Todos(m).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(x => x.Name == sEnviar);
+                Assert.False(b.Enabled);
+            }, 90);
+        }
+
+        [Fact]
+        public void IPTP_AWrongPasswordSendsNothing()
+        {
+            using (Device d = Device.Start(OPCOES, SW3, "110"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTP");
+                    using (Responde("784")) Clica(m, "btnTX_Click");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("SenhaInvalida"), string.Join(" | ", Ui.Messages));
+                    Ui.Pump(1500);
+                    Assert.DoesNotContain("RX cmd=1 ", d.Log());
+                }, 90);
+        }
+
+        [Fact]
+        public void IPTE73_AFileOfAnotherEquipmentIsRefused()
+        {
+            string sArq = Temp(".IPT");
+            File.WriteAllText(sArq, "{ \"Identity\": { \"EquipmentNumber\": 71, \"ProductCode\": \"UNI\" } }");
+            Ui.Run(() =>
+            {
+                Form m = AbreSemEquipamento(73);
+                using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                Assert.Contains(ClassLanguages.RetornaMensagem("PorFavorTenteOutroArquivo"), string.Join(" | ", Ui.Messages));
+            }, 90);
+        }
+    }
+}
