@@ -56,7 +56,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             return sbByte;
         }
 
-        private int TheValueWithoutComma(string sStr, int iDecimalPlaces) /// I need this number because now I must sum that in order to 
+        private int TheValueWithoutComma(string sStr, int iDecimalPlaces = 0) /// I need this number because now I must sum that in order to 
                                                                           /// have the possibility to show negative values.
         {
             double dbValue = Double.Parse(sStr);
@@ -128,7 +128,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             listDadosBinario.Add(bits.Substring(0, 8));
         }
 
-        DataRow factotum(decimal dbValue, int iDecimalPlaces, int iPlus1000)
+        DataRow factotum(decimal dbValue, int iDecimalPlaces = 0, int iPlus1000 = 0)
         {
             DataRow row = this.dtValues.NewRow();
 

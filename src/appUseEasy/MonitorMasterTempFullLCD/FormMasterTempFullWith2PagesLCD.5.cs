@@ -357,7 +357,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
-            uniByte = Convert.ToString(cmbDiaDaSemana.SelectedIndex, 2);
+            uniByte = Convert.ToString(Math.Max(cmbDiaDaSemana.SelectedIndex, 0), 2);
             Save8Bits(uniByte);
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
 

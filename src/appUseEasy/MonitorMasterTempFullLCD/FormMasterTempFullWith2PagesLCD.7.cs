@@ -33,6 +33,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     if (i == 1)
                     {
                         int j = 0;
+                        dicDadosDecimalParaSalvar.Clear();
                         // For version 1.2, the marker "V1.2" takes key 0. Every later setting then
                         // moves down one line, which a reader can use to tell the two layouts
                         // apart.

@@ -13,246 +13,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 {
     public partial class FormMasterTempLite_Abas : System.Windows.Forms.Form
     {
-        private SerialPort sp;
-
         private long iNumeroSerie = 0;
-        private DateTime dCalibragem;
-        private string sVersao;
-
-        #region VARIÁVEIS
-
-        #region HMTL
-
-        private NumericUpDown nudTemperaturaHistereseReleAux2;
-
-        private NumericUpDown nudTemperaturaAcionamentoReleAux2;
-
-        private ComboBox cmbParametrosSensoresReleAux2;
-
-        private RadioButton ckbTempoRetardoOnReleAux2;
-
-        private NumericUpDown nudTemperaturaHistereseReleAux1;
-
-        private NumericUpDown nudTemperaturaAcionamentoReleAux1;
-
-        private ComboBox cmbParametrosSensoresReleAux1;
-
-        private RadioButton ckbTempoRetardoOnReleAux1;
-
-        private RadioButton rdbOn_Rele13;
-
-        private RadioButton rdbOn_Rele12;
-
-        private RadioButton rdbOn_Rele11;
-
-        private RadioButton rdbOn_Rele10;
-
-        private RadioButton rdbOn_Rele9;
-
-        private RadioButton rdbOn_Rele8;
-
-        private RadioButton rdbOn_Rele7;
-
-        private RadioButton rdbOn_Rele6;
-
-        private RadioButton rdbOn_Rele5;
-
-        private RadioButton rdbOn_Rele4;
-
-        private RadioButton rdbOn_Rele3;
-
-        private NumericUpDown nudTDR;
-
-        private ComboBox cmbIAG;
-
-        private NumericUpDown nudATAOleo;
-
-        private NumericUpDown nudATAE1;
-
-        private NumericUpDown nudATAE2;
-
-        private NumericUpDown nudATAHisterese;
-
-        private NumericUpDown nudATAE3;
-
-        private NumericUpDown nudTDAOleo;
-
-        private NumericUpDown nudTDAE1;
-
-        private NumericUpDown nudTDAE2;
-
-        private NumericUpDown nudTDAE3;
-
-        private ComboBox cmbDiaDaSemana;
-
-        private NumericUpDown nudExerciciosFinalMinutos;
-
-        private NumericUpDown nudExerciciosInicialMinutos;
-
-        private NumericUpDown nudExerciciosFinalHora;
-
-        private NumericUpDown nudExerciciosInicialHora;
-
-        private ComboBox cmbFrequenciaExercicios;
-
-        private RadioButton rdbOn_Exercicios;
-
-        private NumericUpDown nudResfriadoresG2E1PorCento;
-
-        private NumericUpDown nudResfriadoresG2E2PorCento;
-
-        private NumericUpDown nudResfriadoresG2E3PorCento;
-
-        private NumericUpDown nudResfriadoresG1E1PorCento;
-
-        private NumericUpDown nudResfriadoresG1E2PorCento;
-
-        private NumericUpDown nudResfriadoresG1E3PorCento;
-
-        private NumericUpDown nudResfriadoresG1Oleo;
-
-        private NumericUpDown nudResfriadoresG2Oleo;
-
-        private NumericUpDown nudResfriadoresG2E1;
-
-        private NumericUpDown nudResfriadoresG2E2;
-
-        private NumericUpDown nudResfriadoresG2E3;
-
-        private NumericUpDown nudResfriadoresG1E1;
-
-        private NumericUpDown nudResfriadoresG1E2;
-
-        private NumericUpDown nudResfriadoresG1E3;
-
-        private NumericUpDown nudResfriadoresG1Histerese;
-
-        private NumericUpDown nudHSMultiply;
-
-        private RadioButton rdbProtocoloDNP;
-
-        private RadioButton rdbProtocoloModbus;
-
-        private NumericUpDown nud2M;
-
-        private NumericUpDown nudHSPlus;
-
-        private ComboBox cmbModoDisplay;
-
-        private NumericUpDown nudCorrenteTC1;
-
-        private NumericUpDown nudCorrenteTC2;
-
-        private NumericUpDown nudCorrenteTC3;
-
-        private NumericUpDown nudCorrenteE1;
-
-        private NumericUpDown nudCorrenteE2;
-
-        private NumericUpDown nudCorrenteE3;
-
-        private NumericUpDown nudRANGEFinalSensor1;
-
-        private ComboBox cmbValorSaida;
-
-        private NumericUpDown nudRANGEFinalOleo;
-
-        private NumericUpDown nudRANGEFinalE1;
-
-        private NumericUpDown nudRANGEFinalE2;
-
-        private NumericUpDown nudRANGEFinalE3;
-
-        private NumericUpDown nudRANGEInicialSensor1;
-
-        private NumericUpDown nudRANGEInicialE3;
-
-        private NumericUpDown nudRANGEInicialE2;
-
-        private NumericUpDown nudRANGEInicialE1;
-
-        private NumericUpDown nudRANGEInicialOleo;
-
-        private NumericUpDown nudConstanteE1;
-
-        private NumericUpDown nudConstanteE2;
-
-        private NumericUpDown nudConstanteE3;
-
-        private NumericUpDown nudGradienteE1;
-
-        private NumericUpDown nudGradienteE2;
-
-        private NumericUpDown nudGradienteE3;
-
-        private ComboBox cmbRefrigeracaoForcadaGrupo2;
-
-        private ComboBox cmbRefrigeracaoForcadaGrupo1;
-
-        private NumericUpDown nudMDTE;
-
-        private RadioButton rdbLeitura2PontosDiferencial;
-
-        private RadioButton rdbLeitura2PontosIndependente;
-
-        private RadioButton rdbLeitura2PontosMedia;
-
-        private RadioButton rdbOn_Enrolamento1;
-
-        private RadioButton rdbOn_Enrolamento2;
-
-        private RadioButton rdbOn_Enrolamento3;
-
-        private RadioButton rdbOn_Sensor2;
-
-        private RadioButton rdbOn_Sensor1;
-        #endregion
-
-        private ClassModulo cm;
-
-        /// <summary>
-        /// Values unpacked from the device, one decimal string per field, in payload order.
-        /// </summary>
-        private List<string> listDadosDecimalParaLer;
-        /// <summary>
-        /// Values queued for the save file, one line each, in file order.
-        /// </summary>
-        private List<string> listDadosDecimalParaSalvar;
-
-        /// <summary>
-        /// Bit characters for the one-byte flag fields; uniByte joins them b07 first.
-        /// </summary>
-        string b07 = null;
-        string b06 = null;
-        string b05 = null;
-        string b04 = null;
-        string b03 = null;
-        string b02 = null;
-        string b01 = null;
-        string b00 = null;
-
-        string uniByte = null;
-
-        /// <summary>
-        /// Report table built by the last print action; separate from the DT property.
-        /// </summary>
-        DataTable dt;
-        string sMsg;
-
-        #endregion
-
-        #region PROPRIEDADES
-
-        // Get/Set MiniDataSet LOG
-        public DataTable DT { get; set; }
-
-        public long INumeroSerie { get; set; }
-
-        public DateTime DCalibragem { get; set; }
-
-        public string SVersao { get; set; }
-        #endregion
-
         #region EVENTOS CLICK
 
         #region PROGRAMACAO
@@ -284,6 +45,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 					// The file has no keys: each value is one line and its position is its
 					// meaning. 101 lines are written in all, and any reader must use the same
 					// order.
+					listDadosDecimalParaSalvar.Clear();
 					listDadosDecimalParaSalvar.Add(nudATAOleo.Value.ToString());
 					listDadosDecimalParaSalvar.Add(nudATAE1.Value.ToString());
 					listDadosDecimalParaSalvar.Add(nudATAE2.Value.ToString());
@@ -460,6 +222,127 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 					MessageBox.Show(sMsg, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Opens a file written by miPRSalvarArquivo_Click: one value a line, in the order written
+		/// there (the save time in lines 48 to 54 is not used).
+		/// </summary>
+		private void miPRAbrirArquivo_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog faux = new OpenFileDialog();
+			faux.Title = ClassLanguages.RetornaMensagem("AbrirConfiguracao");
+			faux.Filter = ClassLanguages.RetornaMensagem("ArquivosMTL");
+			faux.FilterIndex = 1;
+			faux.RestoreDirectory = true;
+			if (!Directory.Exists(cm.readRegistry("Path") + @"\MasterTempLite")) Directory.CreateDirectory(cm.readRegistry("Path") + @"\MasterTempLite");
+			faux.InitialDirectory = cm.readRegistry("Path") + @"\MasterTempLite";
+			if (faux.ShowDialog() != DialogResult.OK) return;
+			string[] s = File.ReadAllLines(faux.FileName);
+			if (s.Length < 99)
+			{
+				MessageBox.Show("     " + mTR("Corrompido"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+			NumericUpDown[] nuds = { nudATAOleo, nudATAE1, nudATAE2, nudATAE3, nudTDAOleo, nudTDAE1, nudTDAE2, nudTDAE3,
+				nudResfriadoresG1Oleo, nudResfriadoresG1E1, nudResfriadoresG1E2, nudResfriadoresG1E3, nudResfriadoresG2Oleo, nudResfriadoresG2E1, nudResfriadoresG2E2, nudResfriadoresG2E3,
+				nudATAHisterese, nudResfriadoresG1Histerese, nudTDR, nudGradienteE1, nudGradienteE2, nudGradienteE3, nudConstanteE1, nudConstanteE2, nudConstanteE3,
+				nudHSPlus, nudHSMultiply, nud2M, nudCorrenteE1, nudCorrenteE2, nudCorrenteE3, nudCorrenteTC1, nudCorrenteTC2, nudCorrenteTC3 };
+			for (int i = 0; i < nuds.Length; i++) nuds[i].Value = Convert.ToDecimal(s[i]);
+			cmbIAG.SelectedIndex = Convert.ToInt32(s[34]);
+			cmbValorSaida.SelectedIndex = Convert.ToInt32(s[35]);
+			cmbRefrigeracaoForcadaGrupo1.SelectedIndex = Convert.ToInt32(s[36]);
+			cmbRefrigeracaoForcadaGrupo2.SelectedIndex = Convert.ToInt32(s[37]);
+			cmbModoDisplay.SelectedIndex = Convert.ToInt32(s[38]);
+			rdbLeitura2PontosMedia.Checked = Convert.ToBoolean(s[39]);
+			rdbLeitura2PontosDiferencial.Checked = Convert.ToBoolean(s[40]);
+			rdbLeitura2PontosIndependente.Checked = Convert.ToBoolean(s[41]);
+			nudMDTE.Value = Convert.ToDecimal(s[42]);
+			RadioButton[] on = { rdbOn_Sensor1, rdbOn_Sensor2, rdbOn_Enrolamento1, rdbOn_Enrolamento2, rdbOn_Enrolamento3 };
+			RadioButton[] off = { rdbOff_Sensor1, rdbOff_Sensor2, rdbOff_Enrolamento1, rdbOff_Enrolamento2, rdbOff_Enrolamento3 };
+			for (int i = 0; i < on.Length; i++) { on[i].Checked = Convert.ToBoolean(s[43 + i]); off[i].Checked = !on[i].Checked; }
+			NumericUpDown[] porCento = { nudResfriadoresG1E1PorCento, nudResfriadoresG1E2PorCento, nudResfriadoresG1E3PorCento, nudResfriadoresG2E1PorCento, nudResfriadoresG2E2PorCento, nudResfriadoresG2E3PorCento };
+			for (int i = 0; i < porCento.Length; i++) porCento[i].Value = Convert.ToDecimal(s[55 + i]);
+			rdbOn_Exercicios.Checked = s[61] == "1";
+			rdbOff_Exercicios.Checked = !rdbOn_Exercicios.Checked;
+			if (rdbOn_Exercicios.Checked)
+			{
+				cmbFrequenciaExercicios.SelectedIndex = Convert.ToInt32(s[62]);
+				// The weekday is saved as one bit per day index (index 3 is saved as 8).
+				int iDia = Convert.ToInt32(s[63]);
+				cmbDiaDaSemana.SelectedIndex = iDia > 0 ? (int)Math.Round(Math.Log(iDia, 2)) : -1;
+			}
+			nudExerciciosInicialHora.Value = Convert.ToDecimal(s[64]);
+			nudExerciciosInicialMinutos.Value = Convert.ToDecimal(s[65]);
+			nudExerciciosFinalHora.Value = Convert.ToDecimal(s[66]);
+			nudExerciciosFinalMinutos.Value = Convert.ToDecimal(s[67]);
+			cmbParametrosSensoresReleAux1.SelectedIndex = Convert.ToInt32(s[68]);
+			nudTemperaturaAcionamentoReleAux1.Value = Convert.ToDecimal(s[69]);
+			nudTemperaturaHistereseReleAux1.Value = Convert.ToDecimal(s[70]);
+			if (s[71] == "1") ckbTempoRetardoOnReleAux1.Checked = true; else ckbTempoRetardoOffReleAux1.Checked = true;
+			cmbParametrosSensoresReleAux2.SelectedIndex = Convert.ToInt32(s[72]);
+			nudTemperaturaAcionamentoReleAux2.Value = Convert.ToDecimal(s[73]);
+			nudTemperaturaHistereseReleAux2.Value = Convert.ToDecimal(s[74]);
+			if (s[75] == "1") ckbTempoRetardoOnReleAux2.Checked = true; else ckbTempoRetardoOffReleAux2.Checked = true;
+			RadioButton[] reles = { rdbOn_Rele3, rdbOn_Rele4, rdbOn_Rele5, rdbOn_Rele6, rdbOn_Rele7, rdbOn_Rele8, rdbOn_Rele9, rdbOn_Rele10, rdbOn_Rele11, rdbOn_Rele12, rdbOn_Rele13 };
+			RadioButton[] relesOff = { rdbOff_Rele3, rdbOff_Rele4, rdbOff_Rele5, rdbOff_Rele6, rdbOff_Rele7, rdbOff_Rele8, rdbOff_Rele9, rdbOff_Rele10, rdbOff_Rele11, rdbOff_Rele12, rdbOff_Rele13 };
+			for (int i = 0; i < reles.Length; i++) { reles[i].Checked = Convert.ToBoolean(s[76 + i]); relesOff[i].Checked = !reles[i].Checked; }
+			NumericUpDown[] ranges = { nudRANGEInicialSensor1, nudRANGEFinalSensor1, nudRANGEInicialOleo, nudRANGEFinalOleo, nudRANGEInicialE1, nudRANGEFinalE1, nudRANGEInicialE2, nudRANGEFinalE2, nudRANGEInicialE3, nudRANGEFinalE3 };
+			for (int i = 0; i < ranges.Length; i++) ranges[i].Value = Convert.ToDecimal(s[87 + i]);
+			rdbProtocoloDNP.Checked = Convert.ToBoolean(s[97]);
+			rdbProtocoloModbus.Checked = Convert.ToBoolean(s[98]);
+		}
+
+		/// <summary>
+		/// Fills listDadosBinario with the setup in the layout the device gives it back on command 2
+		/// (fields 0 to 59; the password, field 60, is not sent): two bytes a field, low byte first,
+		/// except the one-byte fields ExtracaoDosDados reads (39, 40, 43, 44, 47 and 59).
+		/// </summary>
+		private void ColherDados_Lite()
+		{
+			NumericUpDown[] nuds = { nudATAOleo, nudATAE1, nudATAE2, nudATAE3, nudTDAOleo, nudTDAE1, nudTDAE2, nudTDAE3,
+				nudResfriadoresG1Oleo, nudResfriadoresG1E1, nudResfriadoresG1E2, nudResfriadoresG1E3, nudResfriadoresG2Oleo, nudResfriadoresG2E1, nudResfriadoresG2E2, nudResfriadoresG2E3,
+				nudATAHisterese, nudResfriadoresG1Histerese, nudTDR, nudGradienteE1, nudGradienteE2, nudGradienteE3, nudConstanteE1, nudConstanteE2, nudConstanteE3,
+				nudHSPlus, nudHSMultiply, nud2M, nudCorrenteE1, nudCorrenteE2, nudCorrenteE3, nudCorrenteTC1, nudCorrenteTC2, nudCorrenteTC3 };
+			// Decimal-place codes as the receive reads them back with Reverte_CasasDecimais.
+			int[] casas = { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 1, 1, 1, 0, 0, 0, 1, 1, 1, 3, 3, 3, 9, 9, 9 };
+			for (int i = 0; i < nuds.Length; i++) Save8Bits(TheByte(nuds[i].Value.ToString(), casas[i]));
+			Save8Bits(TheByte(cmbIAG.SelectedIndex.ToString(), 0));
+			Save8Bits(TheByte(cmbValorSaida.SelectedIndex.ToString(), 0));
+			Save8Bits(TheByte(cmbModoDisplay.SelectedIndex.ToString(), 0));
+			Save8Bits(TheByte((rdbLeitura2PontosDiferencial.Checked ? 1 : rdbLeitura2PontosIndependente.Checked ? 2 : 0).ToString(), 0));
+			Save8Bits(TheByte(nudMDTE.Value.ToString(), 1));
+			ResetVariavel();
+			if (rdbOn_Sensor1.Checked) b00 = "1";
+			if (rdbOn_Sensor2.Checked) b01 = "1";
+			if (rdbOn_Enrolamento1.Checked) b02 = "1";
+			if (rdbOn_Enrolamento2.Checked) b03 = "1";
+			if (rdbOn_Enrolamento3.Checked) b04 = "1";
+			listDadosBinario.Add(b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00);
+			listDadosBinario.Add(TheByte(cmbParametrosSensoresReleAux1.SelectedIndex.ToString(), 0));
+			Save8Bits(TheByte(nudTemperaturaAcionamentoReleAux1.Value.ToString(), 1));
+			Save8Bits(TheByte(nudTemperaturaHistereseReleAux1.Value.ToString(), 1));
+			listDadosBinario.Add(TheByte(ckbTempoRetardoOnReleAux1.Checked ? "1" : "0", 0));
+			listDadosBinario.Add(TheByte(cmbParametrosSensoresReleAux2.SelectedIndex.ToString(), 0));
+			Save8Bits(TheByte(nudTemperaturaAcionamentoReleAux2.Value.ToString(), 1));
+			Save8Bits(TheByte(nudTemperaturaHistereseReleAux2.Value.ToString(), 1));
+			listDadosBinario.Add(TheByte(ckbTempoRetardoOnReleAux2.Checked ? "1" : "0", 0));
+			ResetVariavel();
+			if (rdbOn_Rele3.Checked) b00 = "1";
+			if (rdbOn_Rele4.Checked) b01 = "1";
+			if (rdbOn_Rele5.Checked) b02 = "1";
+			if (rdbOn_Rele6.Checked) b03 = "1";
+			if (rdbOn_Rele7.Checked) b04 = "1";
+			if (rdbOn_Rele8.Checked) b05 = "1";
+			if (rdbOn_Rele9.Checked) b06 = "1";
+			if (rdbOn_Rele10.Checked) b07 = "1";
+			if (rdbOn_Rele11.Checked) b08 = "1";
+			if (rdbOn_Rele12.Checked) b09 = "1";
+			if (rdbOn_Rele13.Checked) b10 = "1";
+			Save8Bits(b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00);
+			NumericUpDown[] ranges = { nudRANGEInicialSensor1, nudRANGEFinalSensor1, nudRANGEInicialOleo, nudRANGEFinalOleo, nudRANGEInicialE1, nudRANGEFinalE1, nudRANGEInicialE2, nudRANGEFinalE2, nudRANGEInicialE3, nudRANGEFinalE3 };
+			foreach (NumericUpDown nud in ranges) Save8Bits(TheByte(nud.Value.ToString(), 1));
+			listDadosBinario.Add(TheByte(rdbProtocoloModbus.Checked ? "1" : "0", 0));
 		}
 
 		private void miPRImprimirOsValoresDoMasterTemp_Click(object sender, EventArgs e)

@@ -572,6 +572,25 @@ namespace appUseEasy.MonitorMasterTempLitePlus
                 nudTemperaturaHistereseReleAux2.Enabled = true;
         }
 
+        /// <summary>
+        /// MDTE is used only in differential mode. Leaving that mode resets it to 0, so 0 is what
+        /// is saved or sent afterwards.
+        /// </summary>
+        private void rdbLeitura2PontosDiferencial_CheckedChanged(object sender, EventArgs e)
+        {
+            nudMDTE.Enabled = rdbLeitura2PontosDiferencial.Checked;
+            if (!rdbLeitura2PontosDiferencial.Checked) nudMDTE.Value = 0;
+        }
+
+        /// <summary>
+        /// Puts every bit character back to "0" before a flag byte is built.
+        /// </summary>
+        void ResetVariavel()
+        {
+            b07 = "0"; b06 = "0"; b05 = "0"; b04 = "0"; b03 = "0"; b02 = "0"; b01 = "0"; b00 = "0";
+            b15 = "0"; b14 = "0"; b13 = "0"; b12 = "0"; b11 = "0"; b10 = "0"; b09 = "0"; b08 = "0";
+        }
+
         private void rdbLeitura2PontosMedia_CheckedChanged(object sender, EventArgs e)
         {
             if (rdbLeitura2PontosMedia.Checked)

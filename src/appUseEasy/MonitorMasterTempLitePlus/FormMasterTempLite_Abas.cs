@@ -117,7 +117,6 @@ namespace appUseEasy.MonitorMasterTempLitePlus
         /// Held as a long so serial numbers above Int32.MaxValue (2,147,483,647) still fit. It is 0
         /// until assigned.
         /// </summary>
-        private long iNumeroSerie;
         public long INumeroSerie
         {
             get { return iNumeroSerie; }
@@ -152,7 +151,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
         #endregion
 
         ClassModulo cm = new ClassModulo();
-        ClassModule cm3 = new ClassModule();
+        appUseEasySettings.ClassModule cm3 = new appUseEasySettings.ClassModule();
         /// <summary>
         /// These lists are empty at construction, and each form instance gets its own three lists.
         /// </summary>

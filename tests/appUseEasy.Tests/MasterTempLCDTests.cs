@@ -1,0 +1,289 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using appUseEasy.MonitorMasterTempFullLCD;
+using appUseEasy.MonitorMasterTempLitePlus;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>MasterTemp Full LCD (14), LCD ET (14-16) and Lite (11), opened from the main window against the device stand-in.</summary>
+    public class MasterTempLCDTests
+    {
+        static T Abre<T>(string sMonitor) where T : Form
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
+            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<T>().Any(), 30000));
+            return Application.OpenForms.OfType<T>().First();
+        }
+
+        static void Chama(Form f, string sMetodo, object sender = null)
+        {
+            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(f, new object[] { sender, EventArgs.Empty });
+        }
+
+        /// <summary>Runs acao on the next visible form that matches, once (modal dialogs opened by the code under test).</summary>
+        static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && qual(x));
+                if (d == null) return;
+                t.Stop();
+                acao(d);
+            };
+            t.Start();
+        }
+
+        /// <summary>Types sArquivo into the next file dialog and presses Save/Open.</summary>
+        static void Arquivo(string sArquivo)
+        {
+            QuandoAbrir(x => x.GetType().Name == "DialogForm", d =>
+            {
+                Todos(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = sArquivo;
+                Todos(d).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
+        /// <summary>Closes the next report form once its viewer shows text, and gives that text.</summary>
+        static Func<string> Relatorio(Func<Form, bool> qual)
+        {
+            string sRelatorio = null;
+            QuandoAbrir(qual, r =>
+            {
+                Ui.PumpUntil(() => Todos(r).OfType<TextBox>().Any(t => t.Text.Length > 0), 30000);
+                sRelatorio = string.Join("\n", Todos(r).OfType<TextBox>().Select(t => t.Text));
+                r.Close();
+            });
+            return () => sRelatorio;
+        }
+
+        static NumericUpDown Nud(Form m, string s) { return Ui.Find<NumericUpDown>(m, s); }
+        static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave).Trim(); }
+        static System.Collections.Generic.IEnumerable<Control> Todos(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (var y in Todos(x)) yield return y; } }
+
+        static readonly string[] Lcd = { "--firmware", "1.3", "--options", "0,2", "14" };
+
+        static FormMasterTempFullWith2PagesLCD AbreLcd()
+        {
+            var m = Abre<FormMasterTempFullWith2PagesLCD>("MasterTemp Full LCD");
+            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+            return m;
+        }
+
+        [Fact]
+        public void LcdOpeningOnlineReceivesTheStoredRegisters()
+        {
+            using (Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    Assert.Equal(65.0M, Nud(m, "nudResfriadoresG1Oleo").Value);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                    Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex);
+                    Assert.Equal("MasterTemp Full LCD", Ui.Find<Label>(m, "lblHardware").Text);
+                    Assert.Contains(Msg("TransmissaoSucessoRecebida"), Ui.Messages);
+                });
+        }
+
+        [Fact]
+        public void LcdASentValueIsStoredAndReadBack()
+        {
+            using (Device d = Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    Nud(m, "nudATAOleo").Value = 90.5M;
+                    Ui.Find<RadioButton>(m, "rdbPCAPOn").Checked = true;
+                    Chama(m, "btnEnviarConfig_Click");
+                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Ui.Find<RadioButton>(m, "rdbPCAPOff").Checked = true;
+                    Chama(m, "btnReceberConfig_Click", "RX:SERIAL");
+                    Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbPCAPOn").Checked);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.Contains("RX cmd=1 ", d.Log());
+                });
+        }
+
+        [Fact]
+        public void LcdASavedFileOpensWithTheSameValues()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtl-" + Guid.NewGuid().ToString("N") + ".MTF");
+            using (Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    Nud(m, "nudATAOleo").Value = 77.7M;
+                    Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 1;
+                    Arquivo(sArquivo);
+                    Chama(m, "miPRSalvarArquivo_Click");
+                    Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 4;
+                    Arquivo(sArquivo);
+                    Chama(m, "miPRAbrirArquivo_Click");
+                    Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
+                    Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex);
+                    Arquivo(sArquivo);
+                    Chama(m, "miPRSalvarArquivo_Click");
+                    Assert.Equal(2, Ui.Messages.Count(s => s.Contains(Msg("FoiGravado"))));
+                });
+            File.Delete(sArquivo);
+        }
+
+        [Fact]
+        public void LcdTheParameterReportShowsTheRows()
+        {
+            using (Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    var r = Relatorio(x => x is FormReportParametrizacaoMasterTempFullLCD_01);
+                    Chama(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    Assert.True(Ui.PumpUntil(() => r() != null, 30000));
+                    Assert.DoesNotContain("Report error", r());
+                    Assert.Contains("Descricao=Alarme do Óleo; Valor=85", r());
+                    Assert.Contains("rpDadosSerie=123456", r());
+                });
+        }
+
+        [Fact]
+        public void LcdTheRegisterMapIsReceivedSentAndReadBack()
+        {
+            using (Device d = Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
+                    Chama(m, "btnReceberRegistradores_Click");
+                    Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
+                    dt.Rows[4]["NovoEndereço"] = 7;
+                    Chama(m, "btnEnviarRegistradores_Click");
+                    dt.Rows[4]["NovoEndereço"] = 0;
+                    Chama(m, "btnReceberRegistradores_Click");
+                    Assert.Equal(7, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
+                    Assert.Contains("RX cmd=3 ", d.Log());
+                });
+        }
+
+        [Fact]
+        public void LcdOfflineOpensAs14WithTheChosenOptions()
+        {
+            using (Device d = Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    f.cmbEquipamento.SelectedItem = 14;
+                    QuandoAbrir(x => x is RequestSpecification.FormSpecification, s =>
+                    {
+                        Ui.Find<RadioButton>(s, "rdbProductCodeMTTP_B2").Checked = true;
+                        Ui.Find<Button>(s, "btnOK").PerformClick();
+                    });
+                    f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                    Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullWith2PagesLCD>().Any(m => m.Visible), 30000));
+                    var l = Application.OpenForms.OfType<FormMasterTempFullWith2PagesLCD>().First();
+                    Assert.True(Ui.PumpUntil(() => Ui.Find<Label>(l, "lblHardware").Text == "MasterTemp Full LCD", 30000));
+                    Assert.False(Ui.Find<Panel>(l, "pnlID").Visible);
+                    Assert.DoesNotContain("RX cmd=2", d.Log());
+                });
+        }
+
+        static FormMasterTempLite_Abas AbreLite()
+        {
+            var m = Abre<FormMasterTempLite_Abas>("MasterTemp Lite");
+            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+            return m;
+        }
+
+        /// <summary>Types the password into the next password dialog and confirms; a refused one is then cancelled.</summary>
+        static void Senha(string sSenha)
+        {
+            QuandoAbrir(x => x is appUseEasy.ExtraApps.FormPassword, p =>
+            {
+                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
+                Ui.Find<Button>(p, "btnOK").PerformClick();
+                if (p.Visible) Ui.Find<Button>(p, "btnCancelar").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void LiteReceivesSendsAndReadsBack()
+        {
+            using (Device d = Device.Start("--password-word", "11"))
+                Ui.Run(() =>
+                {
+                    var m = AbreLite();
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbLeitura2PontosDiferencial").Checked);
+                    Nud(m, "nudATAOleo").Value = 90.5M;
+                    Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked = true;
+                    Senha("1234");
+                    Chama(m, "btnEnviarConfig_Click");
+                    Assert.Contains("RX cmd=1 ", d.Log());
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Ui.Find<RadioButton>(m, "rdbOn_Rele5").Checked = true;
+                    Chama(m, "btnReceberConfig_Click");
+                    Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                });
+        }
+
+        [Fact]
+        public void LiteAWrongPasswordSendsNothing()
+        {
+            using (Device d = Device.Start("--password-word", "11"))
+                Ui.Run(() =>
+                {
+                    var m = AbreLite();
+                    Senha("4321");
+                    Chama(m, "btnEnviarConfig_Click");
+                    Assert.Contains(Msg("SenhaInvalida"), Ui.Messages);
+                    Assert.DoesNotContain("RX cmd=1 ", d.Log());
+                });
+        }
+
+        [Fact]
+        public void LiteASavedFileOpensWithTheSameValuesAndPrints()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtl-" + Guid.NewGuid().ToString("N") + ".MTL");
+            using (Device.Start("--password-word", "11"))
+                Ui.Run(() =>
+                {
+                    var m = AbreLite();
+                    Nud(m, "nudATAOleo").Value = 77.7M;
+                    Ui.Find<RadioButton>(m, "rdbOn_Exercicios").Checked = true;
+                    Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 3;
+                    Arquivo(sArquivo);
+                    Chama(m, "miPRSalvarArquivo_Click");
+                    Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 0;
+                    Arquivo(sArquivo);
+                    Chama(m, "miPRAbrirArquivo_Click");
+                    Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
+                    Assert.Equal(3, Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex);
+                    var r = Relatorio(x => x is FormReportParametrizacaoMasterTempLite01);
+                    Chama(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    Assert.True(Ui.PumpUntil(() => r() != null, 30000));
+                    Assert.DoesNotContain("Report error", r());
+                    Assert.Contains("77.7", r());
+                });
+            File.Delete(sArquivo);
+        }
+    }
+}
