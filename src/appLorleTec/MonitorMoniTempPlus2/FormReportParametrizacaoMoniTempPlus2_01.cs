@@ -125,6 +125,9 @@ namespace appUseEasy.MonitorMoniTempPlus2
             // The data source and parameters are set before RefreshReport, so the first render
             // uses them.
             this.classReportDataTableMoniTempPlus201BindingSource.DataSource = dt;
+            // The binding source is the report's data set; nothing else gives it to the viewer.
+            rvParameters.LocalReport.DataSources.Clear();
+            rvParameters.LocalReport.DataSources.Add(new ReportDataSource { Name = "dsReportDataTable_Columns_MoniTempPlus2_01", Value = this.classReportDataTableMoniTempPlus201BindingSource });
 
             // These names must match the parameters declared in the embedded RDLC.
             ReportParameter[] rpt = new ReportParameter[13];

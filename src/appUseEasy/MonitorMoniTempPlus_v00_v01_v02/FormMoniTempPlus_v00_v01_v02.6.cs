@@ -14,8 +14,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 	public partial class FormMoniTempPlus_v00_v01_v02 : Form
 	{
 		/// <summary>
-		/// Writes every setting on the screen, in a fixed order, into the "dtCMD01_02" parameter
-		/// table by calling makeLogRecordToTX once per value. Both branches of the isConnected test
+		/// Writes every setting on the screen, in a fixed order, into the packet tables
+		/// "dtCMD01_02", "dtCMD11_21" and "dtCMD12_22" (iPart 1, 11 and 12) by calling makeLogRecordToTX once per value. Both branches of the isConnected test
 		/// write the same sequence, so a change to one branch has to be copied into the other or
 		/// the two will disagree.
 		/// </summary>
@@ -29,7 +29,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 				if (EQUIPMENT == 43 || EQUIPMENT == 44)
 				{
 					int iPart = 1;
-					DataTable iLine = null;
+					DataTable iLine = DoValuesTable();
 					// This stays at 2 for every call up to the end of this block. The next block
 					// resets it to 1.
 					iLineBytesForExtraction = 2;
@@ -90,8 +90,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 				{
 					// From here each record is a single byte. Values above 255 will not fit the
 					// 8-bit pattern, because PadLeft only widens the string and never cuts it.
-					int iPart = 1;
-					DataTable iLine = null;
+					int iPart = 11;
+					DataTable iLine = DoValuesTable();
 					iLineBytesForExtraction = 1;
 					iPlus = 0;
 					iDecimalPlaces = 0;
@@ -155,6 +155,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 					// the cmbRfgFrG pair above is written again.
 					if (cmbTARCarr.SelectedIndex == 0) { iVarAuxCMD17 = 1; }
 					if (cmbTARCarr.SelectedIndex == 1) { iVarAuxCMD17 = 3; }
+					// From software 4.0 the device takes the index itself, as btnRX_Click reads it back.
+					if (ftSoftwareVersion >= 4.0f) iVarAuxCMD17 = cmbTARCarr.SelectedIndex;
 					makeLogRecordToTX(iVarAuxCMD17, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					ResetVariavel();
 					if (rdbS1On.Checked) { b00 = "1"; }
@@ -183,8 +185,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 				{
 					iPlus = 0;
 					iDecimalPlaces = 0;
-					int iPart = 1;
-					DataTable iLine = null;
+					int iPart = 12;
+					DataTable iLine = DoValuesTable();
 					// SelectedIndex is written as it is, so an empty selection is stored as -1.
 					makeLogRecordToTX(cmbMCO01.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(cmbMCO02.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
@@ -196,7 +198,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 				if (EQUIPMENT == 43 || EQUIPMENT == 44)
 				{
 					int iPart = 1;
-					DataTable iLine = null;
+					DataTable iLine = DoValuesTable();
 					iLineBytesForExtraction = 2;
 					iPlus = 1000;
 					makeLogRecordToTX(nudATAS1.Value, nudATAS1.DecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
@@ -250,8 +252,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 				}
 				if (EQUIPMENT == 43 || EQUIPMENT == 44)
 				{
-					int iPart = 1;
-					DataTable iLine = null;
+					int iPart = 11;
+					DataTable iLine = DoValuesTable();
 					iLineBytesForExtraction = 1;
 					iPlus = 0;
 					iDecimalPlaces = 0;
@@ -307,6 +309,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 					// iVarAuxCMD17 carries over here in the same way as in the connected branch.
 					if (cmbTARCarr.SelectedIndex == 0) { iVarAuxCMD17 = 1; }
 					if (cmbTARCarr.SelectedIndex == 1) { iVarAuxCMD17 = 3; }
+					// From software 4.0 the device takes the index itself, as btnRX_Click reads it back.
+					if (ftSoftwareVersion >= 4.0f) iVarAuxCMD17 = cmbTARCarr.SelectedIndex;
 					makeLogRecordToTX(iVarAuxCMD17, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					ResetVariavel();
 					if (rdbS1On.Checked) { b00 = "1"; }
@@ -332,8 +336,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 				{
 					iPlus = 0;
 					iDecimalPlaces = 0;
-					int iPart = 1;
-					DataTable iLine = null;
+					int iPart = 12;
+					DataTable iLine = DoValuesTable();
 					makeLogRecordToTX(cmbMCO01.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(cmbMCO02.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(cmbMCO03.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
@@ -344,8 +348,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 		/// <summary>
 		/// Scales one setting into an integer, formats it as a bit string, and writes the integer
 		/// into the "VL" column of the table picked by iPart. The returned row holds the original
-		/// value, offset, decimals, integer and bit string, but the code shown never adds that row
-		/// to dtValues.
+		/// value, offset, decimals, integer and bit string, and is added to iLine (dtValues, emptied
+		/// at the start of each block), so each value goes to the next row of its packet.
 		/// </summary>
 		public DataRow makeLogRecordToTX(decimal dValue, int iDecimalPlaces, int iPlus1000, int iLineNumbersForExtraction, DataTable iLine, int iPart)
 		{
@@ -366,14 +370,19 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 			if (iLineNumbersForExtraction == 3) { sConvertINTtoBIN0 = Convert.ToString(iValue, 2).PadLeft(24, '0'); }
 			if (iLineNumbersForExtraction == 4) { sConvertINTtoBIN0 = Convert.ToString(iValue, 2).PadLeft(32, '0'); }
 
-			// The target row is dt.Rows.Count plus one. The number written in column 0 also serves
-			// as the row index used below.
-			dr[0] = Convert.ToInt16(dt.Rows.Count) + 1;
+			// The target row is the number of values this block has already written into iLine. The
+			// number written in column 0 also serves as the row index used below.
+			dr[0] = Convert.ToInt16(iLine.Rows.Count);
 			dr[1] = dValue.ToString();
 			dr[2] = iPlus1000;
 			dr[3] = iDecimalPlaces;
 			dr[4] = iValue.ToString();
 			dr[5] = sConvertINTtoBIN0;
+
+			// Offline, with nothing read, the packet tables have no rows yet: they are made here, with
+			// the read command of the packet in MP.
+			DataTable dtPacote = ds.Tables[iPart == 1 ? "dtCMD01_02" : iPart == 11 ? "dtCMD11_21" : "dtCMD12_22"];
+			while (dtPacote.Rows.Count <= iLine.Rows.Count) dtPacote.Rows.Add(dtPacote.Rows.Count, iPart == 1 ? 2 : iPart + 10, 0, 0);
 
 			if (iPart == 1)
 			{
@@ -390,6 +399,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 				ds.Tables["dtCMD12_22"].Rows[Convert.ToInt16(dr[0])]["VL"] = Convert.ToInt16(dr[4]);
 			}
 
+			iLine.Rows.Add(dr);
 			return dr;
 		}
 

@@ -74,7 +74,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             #region visualiza relatório
 
 
-            // Cultures other than these three leave dt holding whatever it held before.
+            // Cultures other than these three fall back to Portuguese, as in the MasterTemp forms.
             switch (System.Globalization.CultureInfo.CurrentUICulture.Name)
             {
                 case ("pt-BR"):
@@ -85,6 +85,9 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
                     break;
                 case ("en-US"):
                     dt = GetParameterization_Ingles();
+                    break;
+                default:
+                    dt = GetParameterization_Portugues();
                     break;
             }
 
