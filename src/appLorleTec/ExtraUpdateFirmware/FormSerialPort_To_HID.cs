@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using System.Media;
-using ExtraUpdateFirmware;
 
 namespace appUseEasy.ExtraUpdateFirmware
 {

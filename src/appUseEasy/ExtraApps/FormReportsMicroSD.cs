@@ -121,6 +121,11 @@ namespace appUseEasy.ExtraApps
 
         #region Boutons
 
+        private void btnMoreData_Click(object sender, EventArgs e)
+        {
+            NewForder();
+        }
+
         private void lsbFolderChoose_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 1 is the folder name only while the message text holds no backslash of its
@@ -324,6 +329,7 @@ namespace appUseEasy.ExtraApps
             this.btnMoreData.Text = "+";
             this.ttpHelp.SetToolTip(this.btnMoreData, "Entra com mais dados...");
             this.btnMoreData.UseVisualStyleBackColor = true;
+            this.btnMoreData.Click += new EventHandler(this.btnMoreData_Click);
             // 
             // lsbFolderChoose
             // 

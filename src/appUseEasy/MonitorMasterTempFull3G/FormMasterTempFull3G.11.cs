@@ -767,6 +767,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 						// "pacote[61]" (Uint16 -> 2 bytes) -> Senha.
 						txtPassword.Text = listDataToRead03[0x0F].ToString();
+						sPasswordSave = txtPassword.Text;
 
 						// "pacote[62]" (Uint16 -> 2 bytes) -> Enabled/Disabled display for cooler.
 						if (Convert.ToInt32(listDataToRead03[0x10]) == 0x01)

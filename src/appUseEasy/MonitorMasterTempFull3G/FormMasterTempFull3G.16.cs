@@ -88,7 +88,7 @@ namespace appUseEasy.MonitorMasterTempFull3G {
                         if (iRetorno == 1) {
                             List<string> l = cm2.ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(array1, iLineNumbersForExtraction);
 
-                            if (iComando == 107 && l.Count == 3) {
+                            if (cm.IComando == 107 && l.Count == 3) {
                                 // Reverses the split done before sending: fields 1 and 2 are
                                 // rejoined as high and low bytes, e.g. 4 and 210 give 1234.
                                 txtPassword.Text = Convert.ToInt32(Convert.ToString(Convert.ToInt16(l[1]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(l[2]), 2).PadLeft(8, '0'), 2).ToString();

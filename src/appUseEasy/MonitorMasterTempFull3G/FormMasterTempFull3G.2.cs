@@ -261,11 +261,6 @@ namespace appUseEasy.MonitorMasterTempFull3G
         private IContainer components = null;
         #endregion
 
-        public FormMasterTempFull3G()
-        {
-            InitializeComponent();
-        }
-
         private void FormMasterTempFullLCDET_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;

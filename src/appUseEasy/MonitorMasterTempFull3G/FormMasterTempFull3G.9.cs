@@ -10,12 +10,6 @@ namespace appUseEasy.MonitorMasterTempFull3G
 {
     public partial class FormMasterTempFull3G : Form
     {
-        /// <summary>
-        /// Holds the number of rows in the relocation table and is set only by
-        /// getRealocationTable_Portugues. It stays 0 until that method has run once.
-        /// </summary>
-        private int iLimiteDeEndereco;
-
         #region Realocation Tables
 
         /// <summary>

@@ -1,0 +1,233 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>Ferramentas: os formulários que a janela principal abre pelo menu de ferramentas.</summary>
+    public class FerramentasTests
+    {
+        const BindingFlags Todos = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static FormUseEasy Principal(bool bConecta)
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            if (!bConecta) return f;
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            return f;
+        }
+
+        /// <summary>Clica a entrada do menu de ferramentas e devolve o formulário que ela abriu.</summary>
+        static Form Ferramenta(FormUseEasy f, string sNome, string sForm)
+        {
+            var mi = (ToolStripMenuItem)f.GetType().GetField("miFerramentas", Todos).GetValue(f);
+            mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == sNome).PerformClick();
+            Form m = null;
+            Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sForm)) != null));
+            return m;
+        }
+
+        static bool Mensagem(string sTexto, int ms = 30000)
+        {
+            return Ui.PumpUntil(() => { lock (Ui.Messages) return Ui.Messages.Any(x => x.Contains(sTexto)); }, ms);
+        }
+
+        static T Campo<T>(Form f, string sNome) { return (T)f.GetType().GetField(sNome, Todos).GetValue(f); }
+
+        static void Chama(Form f, string sMetodo, params object[] args)
+        {
+            f.GetType().GetMethod(sMetodo, Todos).Invoke(f, args.Length > 0 ? args : new object[] { new object(), EventArgs.Empty });
+        }
+
+        static string Tr(string sChave) { return ClassLanguages.RetornaMensagem(sChave); }
+
+        [Fact]
+        public void NumeroDeSerie_GravaNoEquipamento()
+        {
+            using (Device d = Device.Start("--serial", "1000", "12"))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Principal(true);
+                    Form s = Ferramenta(f, "Gravar número de série", "FormSerialNumber");
+                    Assert.Equal(1000m, Ui.Find<NumericUpDown>(s, "nudNumeroSerie").Value);
+                    Ui.Find<NumericUpDown>(s, "nudNumeroSerie").Value = 70123;
+                    Ui.Find<DateTimePicker>(s, "dtpDataCalibracao").Value = new DateTime(2025, 6, 7);
+                    Assert.True(Ui.Find<Button>(s, "btnTransmitirSN").Enabled);
+                    Chama(s, "btnTransmitirSN_Click");
+                    Assert.True(Mensagem("A transmissão foi enviada com sucesso!"), string.Join(" | ", Ui.Messages));
+                    Assert.False(Ui.Find<Button>(s, "btnTransmitirSN").Enabled);
+                    Assert.Contains("SERIAL 70123 (equipment byte 12)", d.Log());
+                    // A saudação seguinte já traz o número e a data gravados.
+                    f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+                    Assert.Equal(70123, f.iNumeroSerie);
+                    Assert.Equal(new DateTime(2025, 6, 7), f.dCalibragem.Date);
+                });
+        }
+
+        [Fact]
+        public void NumeroDeSerie_SemEquipamentoAvisaEFecha()
+        {
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Principal(false);
+                Form s = Ferramenta(f, "Gravar número de série", "FormSerialNumber");
+                Assert.True(Mensagem(Tr("NenhumEquipamentoFoiEncontrado")));
+                Assert.True(Ui.PumpUntil(() => s.IsDisposed || !s.Visible));
+            });
+        }
+
+        [Fact]
+        public void ModoDeCarga_IdentificaEMandaComando100()
+        {
+            using (Device d = Device.Start("17"))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Principal(false);
+                    // Com mais de uma porta o operador escolhe a do equipamento.
+                    var t = new Timer { Interval = 100 };
+                    t.Tick += (o, e) =>
+                    {
+                        Form c = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormConfiguracao2" && x.Visible);
+                        if (c == null) return;
+                        t.Stop();
+                        Ui.Find<ListBox>(c, "lstPortas").SelectedItem = Device.Link;
+                        Ui.Find<Button>(c, "btnOK").PerformClick();
+                    };
+                    if (System.IO.Ports.SerialPort.GetPortNames().Distinct().Count() > 1) t.Start();
+                    Form h = Ferramenta(f, "Atualizar firmware 1 - modo de carga", "FormSerialPort_To_HID");
+                    Assert.True(Ui.PumpUntil(() => d.Log().Contains("LOADMODE on")), d.Log());
+                    Assert.Equal(17, Campo<int>(h, "iEquipamento"));
+                    Assert.Equal(17, Campo<int>(h, "iIDProduto"));
+                });
+        }
+
+        [Fact]
+        public void DataDoMicroSD_Convertida()
+        {
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Principal(false);
+                Form n = Ferramenta(f, "Converter data e hora do micro SD", "FormNewDateTime");
+                MaskedTextBox mtbNovo = Ui.Find<MaskedTextBox>(n, "mtbNewDateTime");
+                Assert.True(mtbNovo.Enabled);
+                mtbNovo.Text = "150324103000";
+                Chama(n, "mtbNewDateTime_KeyDown", mtbNovo, new KeyEventArgs(Keys.Enter));
+                DateTime esperado = new DateTime(2024, 3, 15, 10, 30, 0);
+                Assert.Equal(esperado, DateTime.Parse(Ui.Find<MaskedTextBox>(n, "mtbDateTime").Text));
+            });
+        }
+            [Fact]
+        public void RelatoriosDoMicroSD_ListaAsPastasEBuscaMaisDados()
+        {
+            string sPasta = new ClassModulo().readRegistry("Path") + @"\GrphData";
+            Directory.CreateDirectory(Path.Combine(sPasta, "N0004321"));
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Principal(false);
+                Form r = Ferramenta(f, "Relatórios do micro SD", "FormReportsMicroSD");
+                ListBox lsb = Ui.Find<ListBox>(r, "lsbFolderChoose");
+                string sItem = lsb.Items.Cast<string>().First(x => x.EndsWith("N0004321"));
+                lsb.SelectedItem = sItem;
+                Assert.EndsWith("N0004321", Ui.Find<Button>(r, "btnChosed").Text);
+                Ui.Find<Button>(r, "btnChosed").PerformClick();
+                Assert.True(Ui.Find<Panel>(r, "pnlPhase2").Visible);
+                // "+" abre a sincronização (modal) e, fechada, a lista é lida de novo.
+                bool bAbriu = false;
+                var t = new Timer { Interval = 100 };
+                t.Tick += (o, e) =>
+                {
+                    Form s = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormMasterTempFull_Sincronizacao" && x.Visible);
+                    if (s == null) return;
+                    t.Stop();
+                    bAbriu = true;
+                    s.Close();
+                };
+                t.Start();
+                Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                Assert.True(bAbriu);
+                Assert.Contains(sItem, lsb.Items.Cast<string>());
+            });
+        }
+
+        [Fact]
+        public void RelatorioDoMasterTemp_MostraAIdentificacao()
+        {
+            using (Device d = Device.Start("--serial", "4567", "12"))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Principal(true);
+                    Form r = Ferramenta(f, "Relatório do MasterTemp", "FormReportMasterTemp");
+                    TextBox txt = Ui.Find<TextBox>(r, "txtReport");
+                    Assert.True(Ui.PumpUntil(() => txt.Text.Contains("rpDadosSerie=4567")), txt.Text);
+                    Assert.Contains("rpDadosVersao=" + f.sVersaoFirmware, txt.Text);
+                });
+        }
+
+        /// <summary>O portal de firmware do fabricante, respondendo a qualquer endereço com sConteudo.</summary>
+        class Portal : System.Net.WebRequest, System.Net.IWebRequestCreate
+        {
+            public static readonly System.Collections.Generic.List<string> Pedidos = new System.Collections.Generic.List<string>();
+            Uri uri;
+            public new System.Net.WebRequest Create(Uri u) { lock (Pedidos) Pedidos.Add(u.ToString()); return new Portal { uri = u }; }
+            public override Uri RequestUri { get { return uri; } }
+            public override string Method { get; set; } = "GET";
+            public override System.Net.WebHeaderCollection Headers { get; set; } = new System.Net.WebHeaderCollection();
+            public override System.Net.IWebProxy Proxy { get; set; }
+            public override System.Net.ICredentials Credentials { get; set; }
+            public override int Timeout { get; set; }
+            public override System.Net.WebResponse GetResponse() { return new Resposta { uri = uri }; }
+            class Resposta : System.Net.WebResponse
+            {
+                public Uri uri;
+                public override Uri ResponseUri { get { return uri; } }
+                public override long ContentLength { get { return 2; } set { } }
+                public override System.Net.WebHeaderCollection Headers { get; } = new System.Net.WebHeaderCollection();
+                public override Stream GetResponseStream() { return new MemoryStream(new byte[] { 79, 75 }); }
+            }
+        }
+
+        [Fact]
+        public void AtualizacaoDeFirmware_ParaNaDecifragem()
+        {
+            System.Net.WebRequest.RegisterPrefix("https://www.firmware-portal.example/", new Portal());
+            using (Device d = Device.Start("17"))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Principal(true);
+                    Form u = Ferramenta(f, "Atualizar firmware 2 - gravação", "FormUpdateFirmware");
+                    RichTextBox rtb = Ui.Find<RichTextBox>(u, "rtbUpdate");
+                    Assert.True(Ui.PumpUntil(() => rtb.Text.Contains(Tr("FalhaNaAtualizacao")), 60000), rtb.Text);
+                    // Baixou o firmware cifrado, pôs o equipamento em modo de carga e parou porque não decifra.
+                    Assert.Contains(Portal.Pedidos, x => x.EndsWith("455100175648010156460300.AES"));
+                    Assert.Contains("LOADMODE on", d.Log());
+                    Assert.Contains(Tr("HabilitaOEquipamentoParaModoDeCarga"), rtb.Text);
+                    Assert.DoesNotContain(Tr("OEquipamentoFoiAtualizadoComSucesso"), rtb.Text);
+                });
+        }
+        [Fact]
+        public void AtualizacaoDeFirmware_EmModoDeCargaPedeOEquipamento()
+        {
+            System.Net.WebRequest.RegisterPrefix("https://www.firmware-portal.example/", new Portal());
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Principal(false);
+                Form u = Ferramenta(f, "Atualizar firmware 2 - gravação", "FormUpdateFirmware");
+                ComboBox cmb = Ui.Find<ComboBox>(u, "cmbEquipments");
+                Assert.True(Ui.PumpUntil(() => cmb.Items.Count > 0));
+                Assert.False(Ui.Find<Button>(u, "btnIdentified").Enabled);
+                cmb.SelectedItem = cmb.Items.Cast<string>().First(x => x.StartsWith("093 | "));
+                Ui.Find<Button>(u, "btnIdentified").PerformClick();
+                RichTextBox rtb = Ui.Find<RichTextBox>(u, "rtbUpdate");
+                Assert.True(Ui.PumpUntil(() => rtb.Text.Contains(Tr("FalhaNaAtualizacao"))), rtb.Text);
+                Assert.Contains(Portal.Pedidos, x => x.EndsWith("455100935648010156460204.AES"));
+            });
+        }
+    }
+}
