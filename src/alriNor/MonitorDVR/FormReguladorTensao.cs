@@ -84,6 +84,8 @@ namespace appUseEasy.MonitorDVR
                     using (StreamReader sr = new StreamReader(filePathName))
                     {
                         int iInt = 0;
+                        // Equipment 101 stores one value more in the first packet (display scan).
+                        int d = iEquipamento == 101 ? 1 : 0;
 
                         listDataToRead01.Clear();
                         listDataToRead02.Clear();
@@ -98,28 +100,28 @@ namespace appUseEasy.MonitorDVR
 
                         while ((sLine = sr.ReadLine()) != null)
                         {
-                            if (iInt >= 0 && iInt <= 69)
+                            if (iInt >= 0 && iInt <= 69 + d)
                                 listDataToRead01.Add(sLine);
 
-                            if (iInt >= 70 && iInt <= 145)
+                            if (iInt >= 70 + d && iInt <= 147 + d)
                                 listDataToRead02.Add(sLine);
 
-                            if (iInt >= 146 && iInt <= 203)
+                            if (iInt >= 148 + d && iInt <= 205 + d)
                                 listDataToRead03.Add(sLine);
 
-                            if (iInt >= 204 && iInt <= 235)
+                            if (iInt >= 206 + d && iInt <= 237 + d)
                                 listDataToRead04.Add(sLine);
 
-                            if (iInt >= 236 && iInt <= 273)
+                            if (iInt >= 238 + d && iInt <= 275 + d)
                                 listDataToRead05.Add(sLine);
 
-                            if (iInt >= 274 && iInt <= 314)
+                            if (iInt >= 276 + d && iInt <= 316 + d)
                                 listDataToRead06.Add(sLine);
 
-                            if (iInt >= 315 && iInt <= 346)
+                            if (iInt >= 317 + d && iInt <= 348 + d)
                                 listDataToRead07.Add(sLine);
 
-                            if (iInt >= 347 && iInt <= 348)
+                            if (iInt >= 349 + d && iInt <= 350 + d)
                                 listDataToRead08.Add(sLine);
 
                             iInt++;
@@ -203,6 +205,7 @@ namespace appUseEasy.MonitorDVR
             switch (CultureInfo.CurrentUICulture.Name)
             {
                 case "pt-BR":
+                default:
                     dt = GetParameterization_Portugues();
                     break;
 

@@ -9,53 +9,6 @@ namespace appUseEasy.MonitorDVR
 {
     public partial class FormReguladorTensao : Form
     {
-        private Panel pnlGroupRelay06;
-        private Label lblOffRelay06;
-        private NumericUpDown nudTimerRelay06;
-        private ComboBox cmbTypeRelay06;
-        private ComboBox cmbFunctionRelay06;
-        private Panel pnlGroupRelay09;
-        private Label lblOffRelay09;
-        private NumericUpDown nudTimerRelay09;
-        private ComboBox cmbTypeRelay09;
-        private ComboBox cmbFunctionRelay09;
-        private Panel pnlGroupRelay08;
-        private Label lblOffRelay08;
-        private NumericUpDown nudTimerRelay08;
-        private ComboBox cmbTypeRelay08;
-        private ComboBox cmbFunctionRelay08;
-        private Panel pnlGroupRelay07;
-        private Label lblOffRelay07;
-        private NumericUpDown nudTimerRelay07;
-        private ComboBox cmbTypeRelay07;
-        private ComboBox cmbFunctionRelay07;
-        private Panel pnlLTT09;
-        private Panel pnlLTT08;
-        private Panel pnlLTT07;
-        private Panel pnlLTT06;
-        private DataGridView dgvSetupRelay09;
-        private DataGridView dgvSetupRelay08;
-        private DataGridView dgvSetupRelay07;
-        private DataGridView dgvSetupRelay06;
-        private DataTable dtRelaysCommand;
-        private DataTable dtRelaysAlarm;
-        private DataTable dtRelaysFailure;
-        private DataTable dtRelaysCommand06;
-        private DataTable dtRelaysCommand07;
-        private DataTable dtRelaysCommand08;
-        private DataTable dtRelaysCommand09;
-        private DataTable dtRelaysAlarm06;
-        private DataTable dtRelaysAlarm07;
-        private DataTable dtRelaysAlarm08;
-        private DataTable dtRelaysAlarm09;
-        private DataTable dtRelaysFailure06;
-        private DataTable dtRelaysFailure07;
-        private DataTable dtRelaysFailure08;
-        private DataTable dtRelaysFailure09;
-        private int iRow4Col1;
-        private int iRow5Col1;
-        private int iRow3Col2;
-        private int iRow4Col2;
 
         /// <summary>
         /// Handles relay 06's role combo. Index 0 is none, 1 command, 2 alarm and 3 failure. Any

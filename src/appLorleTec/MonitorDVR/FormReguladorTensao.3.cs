@@ -1,4 +1,3 @@
-using appUseEasy.Class;
 using appUseEasySettings;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
-using appUseEasy.Class;
 
 
 namespace appUseEasy.MonitorDVR

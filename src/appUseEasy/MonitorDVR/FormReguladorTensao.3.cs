@@ -48,7 +48,7 @@ namespace appUseEasy.MonitorDVR
             cmbFunctionRelay03.SelectedIndex = 0;
             cmbFunctionRelay04.SelectedIndex = 0;
             cmbFunctionRelay05.SelectedIndex = 0;
-            cmbFunctionRelay05.SelectedIndex = 0;
+            cmbFunctionRelay12.SelectedIndex = 0;
             cmbFunctionRelay06.SelectedIndex = 0;
             cmbFunctionRelay07.SelectedIndex = 0;
             cmbFunctionRelay08.SelectedIndex = 0;
@@ -434,9 +434,8 @@ namespace appUseEasy.MonitorDVR
 
 
 
-            // Rows are filled only for pt-BR and en-US. Any other UI culture leaves the table with
-            // columns but no rows.
-            if (CultureInfo.CurrentUICulture.Name == "pt-BR")
+            // Rows are filled in English for en-US and in Portuguese for any other UI culture.
+            if (CultureInfo.CurrentUICulture.Name != "en-US")
             {
 
                 dtParallelism.Rows.Add(new object[] { 0, "Endereço do Trafo 1", false, false });
@@ -533,9 +532,8 @@ namespace appUseEasy.MonitorDVR
 
 
 
-            // Rows are added only for pt-BR and en-US. Under any other UI culture the table gets
-            // its columns but no rows.
-            if (CultureInfo.CurrentUICulture.Name == "pt-BR")
+            // Rows are added in English for en-US and in Portuguese for any other UI culture.
+            if (CultureInfo.CurrentUICulture.Name != "en-US")
             {
 
 

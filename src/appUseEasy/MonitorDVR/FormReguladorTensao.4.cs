@@ -1,4 +1,3 @@
-using appUseEasy.Class;
 using System.Windows.Forms;
 
 namespace appUseEasy.MonitorDVR

@@ -741,6 +741,9 @@ namespace appUseEasy.MonitorDVR
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
 
+			    if(cmbFunctionRelay03.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
+
 			    // Relay 04
 			    if(cmbFunctionRelay04.SelectedIndex == 1)       // Commands Alarm, Failure
 			    {
@@ -775,6 +778,9 @@ namespace appUseEasy.MonitorDVR
 					uniByte = b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
+
+			    if(cmbFunctionRelay04.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
 
 			    // Relay 05
 			    if(cmbFunctionRelay05.SelectedIndex == 1)       // Commands Alarm, Failure
@@ -811,6 +817,9 @@ namespace appUseEasy.MonitorDVR
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
 
+			    if(cmbFunctionRelay05.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
+
 			    // Relay 06
 			    if(cmbFunctionRelay06.SelectedIndex == 1)       // Commands Alarm, Failure
 			    {
@@ -845,6 +854,9 @@ namespace appUseEasy.MonitorDVR
 					uniByte = b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
+
+			    if(cmbFunctionRelay06.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
 
 			    // Relay 07
 			    if(cmbFunctionRelay07.SelectedIndex == 1)       // Commands Alarm, Failure
@@ -881,6 +893,9 @@ namespace appUseEasy.MonitorDVR
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
 
+			    if(cmbFunctionRelay07.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
+
 			    // Relay 08
 			    if(cmbFunctionRelay08.SelectedIndex == 1)       // Commands Alarm, Failure
 			    {
@@ -915,6 +930,9 @@ namespace appUseEasy.MonitorDVR
 					uniByte = b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
+
+			    if(cmbFunctionRelay08.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
 
 			    // Relay 09
 			    if(cmbFunctionRelay09.SelectedIndex == 1)       // Commands Alarm, Failure
@@ -951,6 +969,9 @@ namespace appUseEasy.MonitorDVR
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
 
+			    if(cmbFunctionRelay09.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
+
 			    // Relay 10
 			    if(cmbFunctionRelay10.SelectedIndex == 1)       // Commands Alarm, Failure
 			    {
@@ -985,6 +1006,9 @@ namespace appUseEasy.MonitorDVR
 					uniByte = b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
+
+			    if(cmbFunctionRelay10.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
 
 			    // Relay 11
 			    if(cmbFunctionRelay11.SelectedIndex == 1)       // Commands Alarm, Failure
@@ -1021,6 +1045,9 @@ namespace appUseEasy.MonitorDVR
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
 
+			    if(cmbFunctionRelay11.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
+
 			    // Relay 12
 			    if(cmbFunctionRelay12.SelectedIndex == 1)       // Commands Alarm, Failure
 			    {
@@ -1055,6 +1082,9 @@ namespace appUseEasy.MonitorDVR
 					uniByte = b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
+
+			    if(cmbFunctionRelay12.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
 
 			    // Relay 13
 			    if(cmbFunctionRelay13.SelectedIndex == 1)       // Commands Alarm, Failure
@@ -1091,6 +1121,9 @@ namespace appUseEasy.MonitorDVR
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
 
+			    if(cmbFunctionRelay13.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
+
 			    // Relay 14
 			    if(cmbFunctionRelay14.SelectedIndex == 1)       // Commands Alarm, Failure
 			    {
@@ -1125,6 +1158,9 @@ namespace appUseEasy.MonitorDVR
 					uniByte = b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 			    }
+			    if(cmbFunctionRelay14.SelectedIndex <= 0)      // No function: the word keeps its place
+					dtValues.Rows.Add(cm2.DoValuesRow16(0, 0, 0, dtValues));
+
 			}	// Part 15
 
 			// 6 - Part 16
