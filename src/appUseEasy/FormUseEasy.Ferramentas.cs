@@ -55,6 +55,10 @@ namespace appUseEasy
             {
                 IEquipamento = 120
             });
+            AdicionaFerramenta("Especificação do pedido DVR", f => new MonitorDVR.FormSpecificationDVR
+            {
+                IEquipamento = 100
+            });
             AdicionaFerramenta("Exportar dados do MasterTemp Full", f => new MonitorMasterTempFull.FormMasterTempFull_DataExport());
             AdicionaFerramenta("Realocação do MasterTemp Full", f => new MonitorMasterTempFull.FormMasterTempRealocationFull
             {
