@@ -36,6 +36,7 @@ namespace appUseEasy
             this.btnAbrirMonitor = new System.Windows.Forms.Button();
             this.grpMonitor = new System.Windows.Forms.GroupBox();
             this.cmbEquipamento = new System.Windows.Forms.ComboBox();
+            this.cmbMonitorSemEquipamento = new System.Windows.Forms.ComboBox();
             this.btnAbrirSemEquipamento = new System.Windows.Forms.Button();
             this.msMenu.SuspendLayout();
             this.grpIdentificacao.SuspendLayout();
@@ -144,15 +145,20 @@ namespace appUseEasy
             // grpMonitor
             // 
             this.grpMonitor.Controls.Add(this.cmbEquipamento);
+            this.grpMonitor.Controls.Add(this.cmbMonitorSemEquipamento);
             this.grpMonitor.Controls.Add(this.btnAbrirSemEquipamento);
             this.grpMonitor.Location = new System.Drawing.Point(12, 280);
             this.grpMonitor.Name = "grpMonitor";
-            this.grpMonitor.Size = new System.Drawing.Size(420, 60);
+            this.grpMonitor.Size = new System.Drawing.Size(420, 90);
             this.grpMonitor.Text = "Sem equipamento";
             this.cmbEquipamento.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbEquipamento.Location = new System.Drawing.Point(10, 24);
             this.cmbEquipamento.Name = "cmbEquipamento";
             this.cmbEquipamento.Size = new System.Drawing.Size(280, 21);
+            this.cmbMonitorSemEquipamento.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMonitorSemEquipamento.Location = new System.Drawing.Point(10, 54);
+            this.cmbMonitorSemEquipamento.Name = "cmbMonitorSemEquipamento";
+            this.cmbMonitorSemEquipamento.Size = new System.Drawing.Size(280, 21);
             this.btnAbrirSemEquipamento.Location = new System.Drawing.Point(300, 22);
             this.btnAbrirSemEquipamento.Name = "btnAbrirSemEquipamento";
             this.btnAbrirSemEquipamento.Size = new System.Drawing.Size(110, 25);
@@ -161,7 +167,7 @@ namespace appUseEasy
             // 
             // FormUseEasy
             // 
-            this.ClientSize = new System.Drawing.Size(444, 352);
+            this.ClientSize = new System.Drawing.Size(444, 382);
             this.Controls.Add(this.grpMonitor);
             this.Controls.Add(this.grpIdentificacao);
             this.Controls.Add(this.btnConectar);
@@ -202,6 +208,7 @@ namespace appUseEasy
         public System.Windows.Forms.Button btnAbrirMonitor;
         private System.Windows.Forms.GroupBox grpMonitor;
         public System.Windows.Forms.ComboBox cmbEquipamento;
+        public System.Windows.Forms.ComboBox cmbMonitorSemEquipamento;
         public System.Windows.Forms.Button btnAbrirSemEquipamento;
     }
 }

@@ -69,9 +69,11 @@ namespace appUseEasy
             InitializeComponent();
             RegistraMonitores();
             RegistraFerramentas();
+            RegistraGraphics2();
             miFerramentas.Visible = miFerramentas.DropDownItems.Count > 0;
             foreach (int id in lMonitores.SelectMany(m => m.Ids).Distinct().OrderBy(i => i))
                 cmbEquipamento.Items.Add(id);
+            cmbEquipamento.SelectedIndexChanged += (s, e) => MostraMonitoresSemEquipamento();
             if (cmbEquipamento.Items.Count > 0) cmbEquipamento.SelectedIndex = 0;
             AtualizaPortas();
         }
@@ -84,12 +86,15 @@ namespace appUseEasy
             RegistraMasterTempFull();
             RegistraMasterTemp3G();
             RegistraMasterTempLCD();
+            RegistraMasterTempLCDET();
+            RegistraMasterTempOLED();
             RegistraDVR();
             RegistraDVRFull();
             RegistraEP();
             RegistraIPTE_IPTP();
             RegistraMNO_MoniTemp();
             RegistraMoniTempPlus();
+            RegistraMoniTempPlus41();
         }
 
         partial void RegistraMoniUni();
@@ -244,12 +249,22 @@ namespace appUseEasy
             m.Cria(this, 1).Show();
         }
 
-        /// <summary>Opens the monitor of the chosen equipment without a device (IModoExecucao 0).</summary>
+        /// <summary>Lists the monitors of the equipment chosen for use without a device.</summary>
+        void MostraMonitoresSemEquipamento()
+        {
+            cmbMonitorSemEquipamento.Items.Clear();
+            if (cmbEquipamento.SelectedItem != null)
+                foreach (Monitor m in lMonitores.Where(m => m.Ids.Contains((int)cmbEquipamento.SelectedItem)))
+                    cmbMonitorSemEquipamento.Items.Add(m);
+            if (cmbMonitorSemEquipamento.Items.Count > 0) cmbMonitorSemEquipamento.SelectedIndex = 0;
+        }
+
+        /// <summary>Opens the chosen monitor of the chosen equipment without a device (IModoExecucao 0).</summary>
         public void btnAbrirSemEquipamento_Click(object sender, EventArgs e)
         {
             if (cmbEquipamento.SelectedItem == null) return;
             int id = (int)cmbEquipamento.SelectedItem;
-            Monitor m = lMonitores.First(x => x.Ids.Contains(id));
+            Monitor m = cmbMonitorSemEquipamento.SelectedItem as Monitor ?? lMonitores.First(x => x.Ids.Contains(id));
             iEquipamento = id;
             if (!bConectado)
             {

@@ -20,8 +20,8 @@
  *                  registers file, the payload of write W is taken as 16-bit words that replace, in order, those word
  *                  positions of the read content (the others, e.g. counters the device keeps, stay).
  *   2, 4, 21..32   reads: the stored payload (or the registers file, or n = 0 when nothing is known);
- *                  with the password word (--password-word, default for equipment 51, 91 and 92) the password follows,
- *                  low byte first: at the end, or as word P (--password-word-at P; 36 by default for 91 and 92).
+ *                  with the password word (--password-word, default for equipment 51, 91, 92 and 93) the password follows,
+ *                  low byte first: at the end, or as word P (--password-word-at P; 36 by default for 91, 92 and 93).
  *   7         [eq][sw maj][sw min][hw maj][checksum lo][checksum hi]
  *   104, 114, .., 194, 195  status: [eq][fw maj][fw min][data]; data from the registers file, else for 104 fifteen
  *             16-bit words low byte first (words 0-5 flags = 0, words 6-14 maxima = 1250, i.e. 25.0 with +1000),
@@ -148,9 +148,9 @@ namespace DeviceStandIn
             int[] opc = new int[iQtdOpcoes];
             if (id.Opcoes != null) Array.Copy(id.Opcoes, opc, Math.Min(opc.Length, id.Opcoes.Length));
             id.Opcoes = opc;
-            id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 51 || id.Equipamento == 91 || id.Equipamento == 92);
-            // MoniUni 91/92 give the password back as word 36 of read 2 (FormMoniUni.3.cs, FormMoniUni3.4.cs).
-            if (id.PosicaoSenha < 0 && bPwdWord == null && (id.Equipamento == 91 || id.Equipamento == 92)) id.PosicaoSenha = 36;
+            id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 51 || id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93);
+            // MoniUni 91/92/93 give the password back as word 36 of read 2 (FormMoniUni.3.cs, FormMoniUni3.4.cs, FormMoniUni201.4.cs).
+            if (id.PosicaoSenha < 0 && bPwdWord == null && (id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93)) id.PosicaoSenha = 36;
 
             if (sLog != null)
             {

@@ -6,7 +6,6 @@ using System.Reflection.Emit;
 using System.Runtime.Remoting.Contexts;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using System.Windows.Interop;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Microsoft.Win32;

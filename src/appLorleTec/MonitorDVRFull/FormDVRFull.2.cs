@@ -7,43 +7,6 @@ namespace appUseEasy.MonitorDVRFull
 {
     public partial class FormDVRFull : Form
     {
-        private Panel pnlGroupRelay06;
-        private Label lblOffRelay06;
-        private NumericUpDown nudTimerRelay06;
-        private ComboBox cmbTypeRelay06;
-        private ComboBox cmbFunctionRelay06;
-        private Panel pnlGroupRelay05;
-        private Label lblOffRelay05;
-        private NumericUpDown nudTimerRelay05;
-        private ComboBox cmbTypeRelay05;
-        private ComboBox cmbFunctionRelay05;
-        private Panel pnlGroupRelay04;
-        private Label lblOffRelay04;
-        private NumericUpDown nudTimerRelay04;
-        private ComboBox cmbTypeRelay04;
-        private ComboBox cmbFunctionRelay04;
-        private Panel pnlGroupRelay07;
-        private Label lblOffRelay07;
-        private NumericUpDown nudTimerRelay07;
-        private ComboBox cmbTypeRelay07;
-        private ComboBox cmbFunctionRelay07;
-        private Panel pnlLTT04;
-        private DataGridView dgvSetupRelay04;
-        private Panel pnlLTT07;
-        private Panel pnlLTT06;
-        private Panel pnlLTT05;
-        private DataGridView dgvSetupRelay07;
-        private DataGridView dgvSetupRelay06;
-        private DataGridView dgvSetupRelay05;
-        private int iRow3Col1;
-        private int iRow4Col1;
-        private int iRow2Col2;
-        private int iRow3Col2;
-        private DataTable dtRelaysCommand, dtRelaysAlarm, dtRelaysFailure, dtRelaysOperation;
-        private DataTable dtRelaysCommand04, dtRelaysCommand05, dtRelaysCommand06, dtRelaysCommand07;
-        private DataTable dtRelaysAlarm04, dtRelaysAlarm05, dtRelaysAlarm06, dtRelaysAlarm07;
-        private DataTable dtRelaysFailure04, dtRelaysFailure05, dtRelaysFailure06, dtRelaysFailure07;
-        private DataTable dtRelaysOperation04, dtRelaysOperation05, dtRelaysOperation06, dtRelaysOperation07;
         /// <summary>
         /// Handles a function change for relay 04; the handlers for 05, 06 and 07 repeat these
         /// steps with their own controls. Index 0 is no function, 1 command, 2 alarm, 3 failure and

@@ -210,7 +210,7 @@ namespace appUseEasy.MonitorMoniUni
                     }
 
             }
-            FormReportParametrizacaoDRV_01 FormReport = new FormReportParametrizacaoDRV_01();
+            MonitorDVR.FormReportParametrizacaoDVR_01 FormReport = new MonitorDVR.FormReportParametrizacaoDVR_01();
             FormReport.DT = dt;
             // Convert.ToInt32 throws if the registry value isn't numeric, and returns 0 if it is
             // null.

@@ -191,7 +191,7 @@ namespace appUseEasy.MonitorMoniUni
                     break;
             }
 
-            FormReportParametrizacaoDRV_01 fReport = new FormReportParametrizacaoDRV_01();
+            MonitorDVR.FormReportParametrizacaoDVR_01 fReport = new MonitorDVR.FormReportParametrizacaoDVR_01();
             fReport.DT = dt;
             fReport.ILanguage = Convert.ToInt32(cm.readRegistry("LanguageNumber"));
             // A null version is shown as a single space.

@@ -61,9 +61,9 @@ namespace appUseEasy.ExtraApps
             {
                 for (int contador = 0; contador < vFileListLT.Length; contador++)
                 {
-                    // Splitting on backslash and taking the last piece leaves the file name
+                    // Splitting on either separator and taking the last piece leaves the file name
                     // without its folders.
-                    string[] s = vFileListLT[contador].Split('\\');
+                    string[] s = vFileListLT[contador].Split('\\', '/');
                     if (s.Length > 0)
                     {
                         int sSize = s.Length;
@@ -86,7 +86,7 @@ namespace appUseEasy.ExtraApps
             {
                 for (int contador = 0; contador < vFileListLE.Length; contador++)
                 {
-                    string[] s = vFileListLE[contador].Split('\\');
+                    string[] s = vFileListLE[contador].Split('\\', '/');
                     if (s.Length > 0)
                     {
                         int sSize = s.Length;

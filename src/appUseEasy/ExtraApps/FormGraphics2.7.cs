@@ -213,7 +213,7 @@ namespace appUseEasy.ExtraApps
                 for (int x = 0; x < sDirectory.Length; x++)
                 {
                     // The last segment after splitting on backslashes is the folder name itself.
-                    string[] sSplitDirectory = sDirectory[x].ToString().Split('\\');
+                    string[] sSplitDirectory = sDirectory[x].ToString().Split('\\', '/');
                     this.lstIdentificacao.Items.Add(ClassLanguages.RetornaMensagem("PastaENumeroSerie") + ": \\" + sSplitDirectory[sSplitDirectory.Length - 1]);
                 }
             }

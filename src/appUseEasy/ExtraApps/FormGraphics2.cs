@@ -248,7 +248,7 @@ namespace appUseEasy.ExtraApps
                 // The worker is queued before ShowDialog, and ShowDialog keeps the UI thread modal
                 // while the worker fills the tables. A Cancel result re-runs the selection handler
                 // and leaves the method.
-                ThreadPool.QueueUserWorkItem(new WaitCallback(ShowProgressBarNewMethod_LT), frmProgressBar);
+                ThreadPool.QueueUserWorkItem(new WaitCallback(ShowProgressBar), frmProgressBar);
                 if (frmProgressBar.ShowDialog() == DialogResult.Cancel)
                 {
                     lstIdentificacao_SelectedIndexChanged(null, null);
@@ -450,8 +450,8 @@ namespace appUseEasy.ExtraApps
             btnCarregarDados.Enabled = false;
             rdbLE.Enabled = false;
             rdbLT.Enabled = false;
-            // rdbLT was just disabled, so this also disables gpbCriterios.
-            gpbCriterios.Enabled = rdbLT.Enabled;
+            // The period criteria apply to the time logs (LT) only.
+            gpbCriterios.Enabled = rdbLT.Checked;
             gpbApresentacao.Enabled = true;
             grbComandos.Enabled = true;
             btnGrafico.Enabled = false;

@@ -6,38 +6,6 @@ namespace appUseEasy.MonitorDVRFull
 
 	public partial class FormDVRFull : Form
 	{
-		/// <summary>
-		/// Public constant with the value 1; nothing in this part of the class reads it.
-		/// </summary>
-		public const int Show = 1;
-
-		private PictureBox pbxTotalScreenDVR;
-		private RadioButton rdbCrownReadingOff;
-		private RadioButton rdbCrownReadingOn;
-		private GroupBox gpbStatus;
-		private PictureBox pbxSTT;
-		private RadioButton rdbParallelismOff;
-		private CheckedListBox clbVariableDisplay1;
-		private ComboBox cmbReferenceBasisCurrent;
-		private ComboBox cmbReferenceBasisCommutator;
-		private NumericUpDown nudCurrentTimeMaintenance;
-		private Label lblNumberCommutedCurrentIn;
-		private NumericUpDown nudCommutatorTimeMaintenance;
-		private Label lblNumberCommutationsIn;
-		private NumericUpDown nudNOpP5;
-		private NumericUpDown nudNOpP4;
-		private NumericUpDown nudNOpP3;
-		private NumericUpDown nudNOpP2;
-		private NumericUpDown nudNOpP1;
-		private Panel pnlTAPNeutro;
-		private Panel pnlCrown2;
-		private Panel pnlIntermediate;
-		private Button btnStatus1;
-		private Button btnStatus2;
-		private GroupBox gpbStatus2;
-		private Panel pnlCrown1;
-		private string sMsg;
-
 		private void cmbReferenceBasisCommutator_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Index 0 shows the selected item as the label text unchanged and locks the

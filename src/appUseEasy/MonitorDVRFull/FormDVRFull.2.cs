@@ -473,11 +473,10 @@ namespace appUseEasy.MonitorDVRFull
         FormCollection fc = Application.OpenForms;
 
         /// <summary>
-        /// These are declared as object even though they hold Series instances, so chart members
-        /// need a cast before use.
+        /// The two series of the commutation chart: counts (s1) and current sum (s2).
         /// </summary>
-        object s1 = new Series();
-        object s2 = new Series();
+        Series s1 = new Series();
+        Series s2 = new Series();
 
         decimal dDif = 0;
 

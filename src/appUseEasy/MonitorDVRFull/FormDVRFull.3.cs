@@ -20,9 +20,9 @@ namespace appUseEasy.MonitorDVRFull
         private void FormReguladorTensao_Load(object sender,
                                               EventArgs e)
         {
-            // Keys are timestamp strings with one-second resolution. A second Add with the same
-            // string throws ArgumentException.
-            dicElapsedTime.Add(DateTime.Now.ToString(),
+            // Keys are timestamps with milliseconds, so Load, Shown and the reading in the same
+            // second get entries of their own.
+            dicElapsedTime.Add(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss.fff"),
                                "Load");
 
             this.WindowState = FormWindowState.Normal;
@@ -539,9 +539,7 @@ namespace appUseEasy.MonitorDVRFull
         {
             try
             {
-                // If this falls in the same second as the Load entry, Add throws and the catch
-                // below skips all of the setup in this handler.
-                dicElapsedTime.Add(DateTime.Now.ToString(),
+                dicElapsedTime.Add(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss.fff"),
                                    "Shown");
 
                 // Options come from the device-read array layout here. Offline mode overwrites

@@ -292,7 +292,7 @@ namespace appUseEasy.MonitorDVRFull {
                     }
                 }
             }
-            dicElapsedTime.Add(DateTime.Now.ToString(), "Loading the data");
+            dicElapsedTime.Add(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss.fff"), "Loading the data");
             iValueProgressBar += 5;
             // && binds tighter than ||. The first half is the null-sender case: packets 1–10 must
             // be flagged and 11–13 must not be. The second half, for a real click, needs every
@@ -733,20 +733,20 @@ namespace appUseEasy.MonitorDVRFull {
 				chk.CheckComboBox(cmbTypeRelay13, listDataToRead02[60], 0);
 				chk.CheckComboBox(cmbTypeRelay14, listDataToRead02[61], 0);				
 				// Packet 2 entries 62–75 are the timers for relays 1–14, in that order.
-				chk.CheckNumericUpDown(nudTimerRelay01, listDataToRead02[62], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay02, listDataToRead02[63], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay03, listDataToRead02[64], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay04, listDataToRead02[65], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay05, listDataToRead02[66], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay06, listDataToRead02[67], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay07, listDataToRead02[68], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay08, listDataToRead02[69], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay09, listDataToRead02[70], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay10, listDataToRead02[71], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay11, listDataToRead02[72], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay12, listDataToRead02[73], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay13, listDataToRead02[74], 0, 5000, 0, 500, 5000, 500);
-				chk.CheckNumericUpDown(nudTimerRelay14, listDataToRead02[75], 0, 5000, 0, 500, 5000, 500);
+				chk.CheckNumericUpDown(nudTimerRelay01, listDataToRead02[62], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay02, listDataToRead02[63], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay03, listDataToRead02[64], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay04, listDataToRead02[65], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay05, listDataToRead02[66], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay06, listDataToRead02[67], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay07, listDataToRead02[68], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay08, listDataToRead02[69], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay09, listDataToRead02[70], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay10, listDataToRead02[71], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay11, listDataToRead02[72], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay12, listDataToRead02[73], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay13, listDataToRead02[74], 0, 5000, 0, 500, 5000, 500, 0);
+				chk.CheckNumericUpDown(nudTimerRelay14, listDataToRead02[75], 0, 5000, 0, 500, 5000, 500, 0);
 						
                 //Set Changeovers
 				string bits = null;

@@ -714,7 +714,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             this.pnlSetupGeneral.Controls.Add(this.gpbSEN);
             this.pnlSetupGeneral.Controls.Add(this.lblSetupDisplay);
             this.pnlSetupGeneral.Name = "pnlSetupGeneral";
-            this.pnlSetupGeneral.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSetupGeneral_Paint);
             resources.ApplyResources(this.lblFooter, "lblFooter");
             this.lblFooter.Name = "lblFooter";
             gpbLOG.Controls.Add(this.pbxLOG);
@@ -838,7 +837,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             0,
             0});
-            nudRANGEFinalSensor1.ValueChanged += new System.EventHandler(this.nudRANGEFinalSensor1_ValueChanged);
+            nudRANGEFinalSensor1.ValueChanged += new System.EventHandler(this.ValidateRange);
             lblRASAE3.BackColor = System.Drawing.Color.White;
             lblRASAE3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(lblRASAE3, "lblRASAE3");
@@ -914,7 +913,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             0,
             0});
-            nudRANGEFinalOleo.ValueChanged += new System.EventHandler(this.nudRANGEFinalOleo_ValueChanged);
+            nudRANGEFinalOleo.ValueChanged += new System.EventHandler(this.ValidateRange);
             lblRASAValorSaida.BackColor = System.Drawing.Color.Silver;
             lblRASAValorSaida.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(lblRASAValorSaida, "lblRASAValorSaida");
@@ -945,7 +944,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             0,
             0});
-            nudRANGEFinalE1.ValueChanged += new System.EventHandler(this.nudRANGEFinalE1_ValueChanged);
+            nudRANGEFinalE1.ValueChanged += new System.EventHandler(this.ValidateRange);
             lblRASASensor.BackColor = System.Drawing.Color.Silver;
             lblRASASensor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(lblRASASensor, "lblRASASensor");
@@ -976,7 +975,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             0,
             0});
-            nudRANGEFinalE2.ValueChanged += new System.EventHandler(this.nudRANGEFinalE2_ValueChanged);
+            nudRANGEFinalE2.ValueChanged += new System.EventHandler(this.ValidateRange);
             lblRANGEInicial.BackColor = System.Drawing.Color.Silver;
             lblRANGEInicial.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(lblRANGEInicial, "lblRANGEInicial");
@@ -1007,7 +1006,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             0,
             0});
-            nudRANGEFinalE3.ValueChanged += new System.EventHandler(this.nudRANGEFinalE3_ValueChanged);
+            nudRANGEFinalE3.ValueChanged += new System.EventHandler(this.ValidateRange);
             lblRANGEFinal.BackColor = System.Drawing.Color.Silver;
             lblRANGEFinal.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(lblRANGEFinal, "lblRANGEFinal");
@@ -1034,7 +1033,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             -2147483648});
             nudRANGEInicialSensor1.Name = "nudRANGEInicialSensor1";
-            nudRANGEInicialSensor1.ValueChanged += new System.EventHandler(this.nudRANGEInicialSensor1_ValueChanged);
+            nudRANGEInicialSensor1.ValueChanged += new System.EventHandler(this.ValidateRange);
             nudRANGEInicialE3.BackColor = System.Drawing.Color.DarkRed;
             nudRANGEInicialE3.DecimalPlaces = 1;
             resources.ApplyResources(nudRANGEInicialE3, "nudRANGEInicialE3");
@@ -1055,7 +1054,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             -2147483648});
             nudRANGEInicialE3.Name = "nudRANGEInicialE3";
-            nudRANGEInicialE3.ValueChanged += new System.EventHandler(this.nudRANGEInicialE3_ValueChanged);
+            nudRANGEInicialE3.ValueChanged += new System.EventHandler(this.ValidateRange);
             resources.ApplyResources(lblEscalaTemperaturaRANGInicialE3, "lblEscalaTemperaturaRANGInicialE3");
             lblEscalaTemperaturaRANGInicialE3.ForeColor = System.Drawing.SystemColors.WindowText;
             lblEscalaTemperaturaRANGInicialE3.Name = "lblEscalaTemperaturaRANGInicialE3";
@@ -1079,7 +1078,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             -2147483648});
             nudRANGEInicialE2.Name = "nudRANGEInicialE2";
-            nudRANGEInicialE2.ValueChanged += new System.EventHandler(this.nudRANGEInicialE2_ValueChanged);
+            nudRANGEInicialE2.ValueChanged += new System.EventHandler(this.ValidateRange);
             resources.ApplyResources(lblEscalaTemperaturaRANGInicialE2, "lblEscalaTemperaturaRANGInicialE2");
             lblEscalaTemperaturaRANGInicialE2.ForeColor = System.Drawing.SystemColors.WindowText;
             lblEscalaTemperaturaRANGInicialE2.Name = "lblEscalaTemperaturaRANGInicialE2";
@@ -1103,7 +1102,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             -2147483648});
             nudRANGEInicialE1.Name = "nudRANGEInicialE1";
-            nudRANGEInicialE1.ValueChanged += new System.EventHandler(this.nudRANGEInicialE1_ValueChanged);
+            nudRANGEInicialE1.ValueChanged += new System.EventHandler(this.ValidateRange);
             resources.ApplyResources(lblEscalaTemperaturaRANGInicialE1, "lblEscalaTemperaturaRANGInicialE1");
             lblEscalaTemperaturaRANGInicialE1.ForeColor = System.Drawing.SystemColors.WindowText;
             lblEscalaTemperaturaRANGInicialE1.Name = "lblEscalaTemperaturaRANGInicialE1";
@@ -1127,7 +1126,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             -2147483648});
             nudRANGEInicialOleo.Name = "nudRANGEInicialOleo";
-            nudRANGEInicialOleo.ValueChanged += new System.EventHandler(this.nudRANGEInicialOleo_ValueChanged);
+            nudRANGEInicialOleo.ValueChanged += new System.EventHandler(this.ValidateRange);
             resources.ApplyResources(lblEscalaTemperaturaRANGInicialS2, "lblEscalaTemperaturaRANGInicialS2");
             lblEscalaTemperaturaRANGInicialS2.ForeColor = System.Drawing.SystemColors.WindowText;
             lblEscalaTemperaturaRANGInicialS2.Name = "lblEscalaTemperaturaRANGInicialS2";

@@ -685,8 +685,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             this.btnPage06.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(228)))), ((int)(((byte)(233)))));
             this.btnPage06.Name = "btnPage06";
             this.btnPage06.UseVisualStyleBackColor = false;
-            this.btnPage06.Click += new System.EventHandler(this.btnPage06_Click);
-            this.btnPage06.Leave += new System.EventHandler(this.btnPage06_Leave);
             this.btnPage06.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnPage06_MouseDown);
             this.btnPage06.MouseEnter += new System.EventHandler(this.btnPage06_MouseEnter);
             this.btnPage06.MouseLeave += new System.EventHandler(this.btnPage06_MouseLeave);
@@ -984,7 +982,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             this.btnPage08.Image = global::appUseEasy.Properties.Resources.ButtonBackground;
             this.btnPage08.Name = "btnPage08";
             this.btnPage08.UseVisualStyleBackColor = false;
-            this.btnPage08.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnPage08_MouseDown);
             this.btnPage08.MouseEnter += new System.EventHandler(this.btnPage08_MouseEnter);
             this.btnPage08.MouseLeave += new System.EventHandler(this.btnPage08_MouseLeave);
             // 

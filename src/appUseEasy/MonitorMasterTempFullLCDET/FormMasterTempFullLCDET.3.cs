@@ -422,6 +422,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             switch (System.Globalization.CultureInfo.CurrentUICulture.Name)
             {
                 case "pt-BR":
+                default:
                     dtDisplay.Rows.Add(new object[] { 0, 1, "Temperatura do Sensor 1", $"{stringGrau}C", "0.0", "", false });  // 0= TSAM
                     dtDisplay.Rows.Add(new object[] { 1, 2, "Temperatura do Sensor 2", $"{stringGrau}C", "0.0", "", false });  // 1= TSAM with Constant
                     dtDisplay.Rows.Add(new object[] { 2, 3, "Temperatura do Enrolamento 1", $"{stringGrau}C", "0.0", "", false });  // 2= T1AM

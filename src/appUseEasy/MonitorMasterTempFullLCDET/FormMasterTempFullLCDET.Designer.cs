@@ -761,7 +761,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             this.miFilePrintRec});
             this.miFiles.Name = "miFiles";
             resources.ApplyResources(this.miFiles, "miFiles");
-            this.miFiles.Click += new System.EventHandler(this.miFiles_Click);
             // 
             // miFileOpen
             // 
@@ -844,7 +843,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             this.tsSeparator7});
             this.myToolStripLite.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.myToolStripLite.Name = "myToolStripLite";
-            this.myToolStripLite.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.myToolStripLite_ItemClicked);
             // 
             // btnParametersSend
             // 

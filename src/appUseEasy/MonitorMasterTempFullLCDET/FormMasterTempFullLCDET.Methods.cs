@@ -837,8 +837,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                     // Here the weekday is a 16-bit field built by cm2, not the 8-bit text used for
                     // equipment 14.
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDiaDaSemana.SelectedIndex).ToString(), 0));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(cmbDiaDaSemana.SelectedIndex, 0, 0, dtValues));
+                    // With exercises off the combo is cleared (-1); 0 is sent so that the read sets a valid index.
+                    Save16Bits(cm2.TheValueWithoutComma(Math.Max(cmbDiaDaSemana.SelectedIndex, 0).ToString(), 0));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Math.Max(cmbDiaDaSemana.SelectedIndex, 0), 0, 0, dtValues));
 
                     Save16Bits(TheValueWithoutComma(nudExerciciosInicialHora.Value.ToString(), 0));
                     dtValues.Rows.Add(factotum(nudExerciciosInicialHora.Value, nudExerciciosInicialHora.DecimalPlaces, 0));

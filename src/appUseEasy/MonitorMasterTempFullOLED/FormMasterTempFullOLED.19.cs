@@ -6,566 +6,81 @@ namespace appUseEasy.MonitorMasterTempFullOLED
     public partial class FormMasterTempFullOLED : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Container for components that have no parent control but still need disposal. The
-        /// ToolTip is built with this container, so disposing the container also disposes the
-        /// ToolTip. Any other non-visual component should be registered the same way, or it will
-        /// outlive the form.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-        /// <summary>
-        /// Both the menu strip and the tool strip are suspended early in InitializeComponent, so
-        /// their items can be added as a batch.
-        /// </summary>
-        private System.Windows.Forms.MenuStrip myMenuStripLite;
-        private System.Windows.Forms.ToolStripMenuItem miFiles;
-        private System.Windows.Forms.ToolStripMenuItem miFileSave;
-        private System.Windows.Forms.ToolStripMenuItem miFileOpen;
-        private System.Windows.Forms.ToolStripMenuItem miFileSaveRec;
-        private System.Windows.Forms.ToolStripMenuItem miFileOpenRec;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem miParametersPrint;
-        private System.Windows.Forms.ToolStripMenuItem miFormClose;
-        private System.Windows.Forms.ToolStrip myToolStripLite;
-        private System.Windows.Forms.ToolStripMenuItem miSettingsScales;
-        private System.Windows.Forms.ToolStripMenuItem miFilePrintRec;
-        private System.Windows.Forms.ToolStripButton btnCalculator;
-        private System.Windows.Forms.ToolStripButton btnOriginalRecorders;
-        private System.Windows.Forms.ToolStripButton btnReceiveRecorders;
-        private System.Windows.Forms.ToolStripButton btnSendRecorders;
-        private System.Windows.Forms.ToolStripButton btnCalendar;
-        /// <summary>
         /// The seven separators sit between the tool strip buttons in creation order: send,
         /// receive, send records, receive records, original records, calculator, calendar.
         /// </summary>
         private System.Windows.Forms.ToolStripSeparator tsSeparator1;
-        private System.Windows.Forms.ToolStripSeparator tsSeparator2;
-        private System.Windows.Forms.ToolStripSeparator tsSeparator3;
-        private System.Windows.Forms.ToolStripSeparator tsSeparator4;
-        private System.Windows.Forms.ToolStripSeparator tsSeparator5;
-        private System.Windows.Forms.ToolStripSeparator tsSeparator6;
-        private System.Windows.Forms.ToolStripSeparator tsSeparator7;
-        private System.Windows.Forms.ToolStripButton btnParametersSend;
-        private System.Windows.Forms.ToolStripButton btnParametersReceive;
-        /// <summary>
-        /// Constructed with the components container rather than parented to a control. Tool tips
-        /// are attached to controls by calls on this object, not by anything on the controls
-        /// themselves.
-        /// </summary>
-        private System.Windows.Forms.ToolTip myToolTip;
-        private System.Windows.Forms.ToolStripMenuItem miTemperatureScales;
-        private System.Windows.Forms.Panel pnlSetupTransformers;
-        private System.Windows.Forms.GroupBox gpbCORRLC;
-        private System.Windows.Forms.PictureBox pbxCORREL;
-        private System.Windows.Forms.NumericUpDown nudCorrenteTC1;
-        private System.Windows.Forms.NumericUpDown nudCorrenteTC2;
-        private System.Windows.Forms.NumericUpDown nudCorrenteTC3;
-        private System.Windows.Forms.NumericUpDown nudCorrenteE1;
-        private System.Windows.Forms.NumericUpDown nudCorrenteE2;
-        private System.Windows.Forms.NumericUpDown nudCorrenteE3;
-        private System.Windows.Forms.Label lblAmp06;
-        private System.Windows.Forms.Label lblAmp05;
-        private System.Windows.Forms.Label lblAmp04;
-        private System.Windows.Forms.Label lblAmp03;
-        private System.Windows.Forms.Label lblAmp02;
-        private System.Windows.Forms.Label lblCorrenteNominalTC3;
-        private System.Windows.Forms.Label lblCorrenteNominalTC2;
-        private System.Windows.Forms.Label lblCorrenteNominalTC1;
-        private System.Windows.Forms.Label lblCorrenteNominalE3;
-        private System.Windows.Forms.Label lblCorrenteNominalE2;
-        private System.Windows.Forms.Label lblAmp01;
-        private System.Windows.Forms.Label lblCorrenteNominalE1;
-        private System.Windows.Forms.GroupBox gpbGEOCTE;
-        private System.Windows.Forms.PictureBox pbxGEOCTE;
-        private System.Windows.Forms.NumericUpDown nudConstanteE1;
-        private System.Windows.Forms.NumericUpDown nudConstanteE2;
-        private System.Windows.Forms.NumericUpDown nudConstanteE3;
-        private System.Windows.Forms.Label lblEscalaTemperaturaGEO_E3;
-        private System.Windows.Forms.Label lblEscalaTemperaturaGEO_E2;
-        private System.Windows.Forms.Label lblEscalaTemperaturaGEO_E1;
-        private System.Windows.Forms.NumericUpDown nudGradienteE1;
-        private System.Windows.Forms.NumericUpDown nudGradienteE2;
-        private System.Windows.Forms.NumericUpDown nudGradienteE3;
-        private System.Windows.Forms.Label lblSeg03;
-        private System.Windows.Forms.Label lblSeg02;
-        private System.Windows.Forms.Label lblSeg01;
-        private System.Windows.Forms.Label lblConstanteE3;
-        private System.Windows.Forms.Label lblConstanteE2;
-        private System.Windows.Forms.Label lblConstanteE1;
-        private System.Windows.Forms.Label lblGradienteE3;
-        private System.Windows.Forms.Label lblGradienteE2;
-        private System.Windows.Forms.Label lblGradienteE1;
-        private System.Windows.Forms.GroupBox gpbTrafoAging;
-        private System.Windows.Forms.PictureBox pbxET;
-        private System.Windows.Forms.Label lblAgingE3;
-        private System.Windows.Forms.NumericUpDown nudAgingE3;
-        private System.Windows.Forms.Label lblTagAgingE3;
-        private System.Windows.Forms.Label lblAgingE2;
-        private System.Windows.Forms.NumericUpDown nudAgingE2;
-        private System.Windows.Forms.Label lblTagAgingE2;
-        private System.Windows.Forms.Label lblAgingE1;
-        private System.Windows.Forms.ComboBox cmbAgingPaper;
-        private System.Windows.Forms.Label lblAgingPaper;
-        private System.Windows.Forms.NumericUpDown nudAgingE1;
-        private System.Windows.Forms.Label lblTagAgingE1;
-        private System.Windows.Forms.GroupBox gpbHTM;
-        private System.Windows.Forms.PictureBox pbxHSIEC;
-        private System.Windows.Forms.NumericUpDown nudHSMultiply;
-        private System.Windows.Forms.Label lblHSMultiply;
-        private System.Windows.Forms.GroupBox gpb2M;
-        private System.Windows.Forms.PictureBox pbx2M;
-        private System.Windows.Forms.NumericUpDown nud2M;
-        private System.Windows.Forms.Label lbl2M;
-        private System.Windows.Forms.GroupBox gpbHTP;
-        private System.Windows.Forms.PictureBox pbxHSABNT;
-        private System.Windows.Forms.Label lblEscalaTemperaturaHS_Plus;
-        private System.Windows.Forms.NumericUpDown nudHSPlus;
-        private System.Windows.Forms.Label lblHSPlus;
-        private System.Windows.Forms.Label lblSettingTransformers;
-        private System.Windows.Forms.Panel pnlSetupStatus;
-        private System.Windows.Forms.GroupBox gpbStatus;
-        private System.Windows.Forms.TextBox txtResult;
-        private System.Windows.Forms.Label lblStatusCurrent;
-        private System.Windows.Forms.Button btnStatusFPrint;
-        private System.Windows.Forms.Button btnStatusFSave;
-        private System.Windows.Forms.Button btnStatusTReset;
-        private System.Windows.Forms.Button btnStatusESend;
-        private System.Windows.Forms.Button btnStatusRun;
-        private System.Windows.Forms.PictureBox pbxStatus;
-        private System.Windows.Forms.Panel pnlSetupGeneral;
-        private System.Windows.Forms.Label lblSettingsGeneral;
-        private System.Windows.Forms.GroupBox gpbMicroSD;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label lblUnitCurrentVariation;
-        private System.Windows.Forms.Label lblUnitTemperatureVariation;
-        private System.Windows.Forms.NumericUpDown nudVariationCurrent;
-        private System.Windows.Forms.NumericUpDown nudVariationTemperature;
-        private System.Windows.Forms.Label lblCurrentVariation;
-        private System.Windows.Forms.Label lblTemperatureVariation;
-        private System.Windows.Forms.Label lblFooter;
-        private System.Windows.Forms.GroupBox gpbLogs;
-        private System.Windows.Forms.PictureBox pbxLOG;
-        private System.Windows.Forms.Label lblGravacaoLogOff;
-        private System.Windows.Forms.NumericUpDown nudGravacaoLogs;
-        private System.Windows.Forms.Label lblLogsSave;
-        private System.Windows.Forms.GroupBox gpbCSPT;
-        private System.Windows.Forms.PictureBox pbxCSPT;
-        private System.Windows.Forms.Label lblIndependente;
-        private System.Windows.Forms.Label lblBackup;
         /// <summary>
         /// These two are radio buttons, so at most one of them is checked while they share a
         /// container. Reading one of them alone gives the whole choice.
         /// </summary>
         private System.Windows.Forms.RadioButton rdbLeitura2PontosIndependente;
-        private System.Windows.Forms.RadioButton rdbLeitura2PontosMedia;
-        private System.Windows.Forms.GroupBox gpbSEN;
-        private System.Windows.Forms.PictureBox pbxSEN;
-        private System.Windows.Forms.Label lblCorrection;
-        private System.Windows.Forms.ComboBox cmbFunctionS2;
-        private System.Windows.Forms.NumericUpDown nudCorrectionTempS1;
-        private System.Windows.Forms.ComboBox cmbFunctionS1;
-        private System.Windows.Forms.Label lblCorrectionE3;
-        private System.Windows.Forms.Label lblCorrectionE2;
-        private System.Windows.Forms.Label lblCorrectionE1;
-        private System.Windows.Forms.Label lblCorrectionS2;
-        private System.Windows.Forms.Label lblCorrectionS1;
-        private System.Windows.Forms.NumericUpDown nudCorrectionTempS2;
-        private System.Windows.Forms.NumericUpDown nudCorrectionTempE1;
-        private System.Windows.Forms.NumericUpDown nudCorrectionTempE2;
-        private System.Windows.Forms.NumericUpDown nudCorrectionTempE3;
-        /// <summary>
-        /// Each winding and sensor on/off pair has its own panel, so the five switches stay
-        /// independent of one another.
-        /// </summary>
-        private System.Windows.Forms.Panel pOnOffEnrolamento1;
-        private System.Windows.Forms.RadioButton rdbOff_Enrolamento1;
-        private System.Windows.Forms.RadioButton rdbOn_Enrolamento1;
-        private System.Windows.Forms.Panel pOnOffEnrolamento2;
-        private System.Windows.Forms.RadioButton rdbOff_Enrolamento2;
-        private System.Windows.Forms.RadioButton rdbOn_Enrolamento2;
-        private System.Windows.Forms.Panel pOnOffEnrolamento3;
-        private System.Windows.Forms.RadioButton rdbOff_Enrolamento3;
-        private System.Windows.Forms.RadioButton rdbOn_Enrolamento3;
-        private System.Windows.Forms.Panel pOnOffSensor2;
-        private System.Windows.Forms.RadioButton rdbOff_Sensor2;
-        private System.Windows.Forms.RadioButton rdbOn_Sensor2;
-        private System.Windows.Forms.Label lblEnrolamento3;
-        private System.Windows.Forms.Label lblEnrolamento2;
-        private System.Windows.Forms.Label lblEnrolamento1;
-        private System.Windows.Forms.Label lblSensor2;
-        private System.Windows.Forms.Label lblSensor1;
-        private System.Windows.Forms.Panel pOnOffSensor1;
-        private System.Windows.Forms.RadioButton rdbOff_Sensor1;
-        private System.Windows.Forms.RadioButton rdbOn_Sensor1;
-        private System.Windows.Forms.Panel pnlSetupRS485;
-        private System.Windows.Forms.Label lblSettingRS485;
-        private System.Windows.Forms.GroupBox gpbRegisters2;
-        private System.Windows.Forms.PictureBox pictureBox3;
-        private System.Windows.Forms.Label lblMapa;
-        private System.Windows.Forms.ComboBox cmbMaps;
-        private System.Windows.Forms.GroupBox gpbPCAP;
-        private System.Windows.Forms.PictureBox pbxPTR;
-        private System.Windows.Forms.Panel panel2;
         /// <summary>
         /// The on/off pair is declared with panel2, which keeps it apart from any other radio
         /// buttons in gpbPCAP.
         /// </summary>
         private System.Windows.Forms.RadioButton rdbPCAPOff;
-        private System.Windows.Forms.RadioButton rdbPCAPOn;
-        private System.Windows.Forms.GroupBox gpbPROT;
-        private System.Windows.Forms.PictureBox pbxPRO;
-        private System.Windows.Forms.Label lblNumber50;
-        private System.Windows.Forms.Label lblNumber49;
         /// <summary>
         /// DNP and Modbus are exclusive radio buttons. The protocol choice is read from whichever
         /// one is checked.
         /// </summary>
         private System.Windows.Forms.RadioButton rdbProtocoloDNP;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.RadioButton rdbProtocoloModbus;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.GroupBox gpbVCS;
-        private System.Windows.Forms.PictureBox pbxVCS;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.GroupBox gpbPARI;
-        private System.Windows.Forms.PictureBox pbxPRI;
-        private System.Windows.Forms.Label lblPARI;
-        private System.Windows.Forms.ComboBox cmbParidade;
-        private System.Windows.Forms.GroupBox gpbERS;
-        private System.Windows.Forms.PictureBox pbxERS;
-        private System.Windows.Forms.Label lblERSOff;
-        private System.Windows.Forms.NumericUpDown nudERS;
-        private System.Windows.Forms.Label lblERS;
-        private System.Windows.Forms.GroupBox gpbPASS;
-        private System.Windows.Forms.PictureBox pbxPAS;
-        private System.Windows.Forms.TextBox txtPassword;
-        private System.Windows.Forms.Panel pnlSetupDisplay;
-        private System.Windows.Forms.ComboBox cmbVariableDisplay5;
-        private System.Windows.Forms.ComboBox cmbVariableDisplay4;
-        private System.Windows.Forms.ComboBox cmbVariableDisplay3;
-        private System.Windows.Forms.ComboBox cmbVariableDisplay2;
-        private System.Windows.Forms.Label lblVariable5;
-        private System.Windows.Forms.Label lblVariable4;
-        private System.Windows.Forms.Label lblVariable3;
-        private System.Windows.Forms.Label lblVariable2;
-        /// <summary>
-        /// Receives BeginInit in InitializeComponent, so column and row setup can happen before the
-        /// grid validates anything.
-        /// </summary>
-        private System.Windows.Forms.DataGridView dgvSetupDisplay;
-        private System.Windows.Forms.GroupBox gpbVariableDisplay;
-        private System.Windows.Forms.GroupBox gpbDSPT;
-        private System.Windows.Forms.PictureBox pbxDisplayMode;
-        private System.Windows.Forms.NumericUpDown nudContraste;
-        private System.Windows.Forms.GroupBox gpbDisplayOLED;
-        private System.Windows.Forms.RadioButton rdbDisplayFixed;
-        private System.Windows.Forms.RadioButton rdbDisplayScan;
-        private System.Windows.Forms.Label lblContrast;
-        private System.Windows.Forms.Label lblVariable1;
-        private System.Windows.Forms.PictureBox pbxVariableDisplay;
         /// <summary>
         /// Internal, so other classes in the same assembly can reach this label. Renaming it or
         /// changing its access affects them too.
         /// </summary>
         internal System.Windows.Forms.Label lblSettingDisplay;
-        private System.Windows.Forms.ComboBox cmbVariableDisplay1;
-        private System.Windows.Forms.Label lblChooseMode;
         /// <summary>
         /// panel4 (fixed or scan) and panel6 (white or black) keep the two display choices in
         /// separate radio groups. If they were merged, picking a colour would clear the display
         /// mode.
         /// </summary>
         private System.Windows.Forms.Panel panel4;
-        private System.Windows.Forms.Panel panel6;
-        private System.Windows.Forms.RadioButton rdbDisplayWhite;
-        private System.Windows.Forms.RadioButton rdbDisplayBlack;
-        private System.Windows.Forms.PictureBox pcbVariable1;
-        private System.Windows.Forms.Label lblDataCalibragem;
-        private System.Windows.Forms.Label lblCalibrationDate;
-        private System.Windows.Forms.Label lblNumeroSerie;
-        private System.Windows.Forms.Label lblSerialNumber;
-        private System.Windows.Forms.Label lblFirmwareVersion;
-        private System.Windows.Forms.Label lblVersaoFirmware;
-        private System.Windows.Forms.Label lblHardwareVersion;
-        private System.Windows.Forms.Label lblVersaoHardware;
-        private System.Windows.Forms.Label lblHardware;
-        private System.Windows.Forms.Panel pnlID;
-        private System.Windows.Forms.Label lblHardwareName;
-        private System.Windows.Forms.Label lblID;
-        private System.Windows.Forms.ComboBox cmbVCS;
         /// <summary>
         /// These three labels are internal for the same reason as lblSettingDisplay.
         /// </summary>
         internal System.Windows.Forms.Label lblNumber52;
-        internal System.Windows.Forms.Label lblProtection;
-        internal System.Windows.Forms.Label lblGeneric;
-        private System.Windows.Forms.Panel pnlSetupActivation;
-        private System.Windows.Forms.Label lblSettingActivation;
-        private System.Windows.Forms.GroupBox gpbLAR;
-        private System.Windows.Forms.PictureBox pictureBox4;
-        private System.Windows.Forms.Panel panel28;
-        /// <summary>
-        /// Each bit from 00 to 12 has an N/I radio pair declared with its own panel. Radio buttons
-        /// that share one container act as a single exclusive group. If two pairs were moved into
-        /// the same panel, choosing one bit's option would clear the other bit's option. The panel
-        /// numbers do not follow the bit suffix: panel27 is declared with bit 00 and panel28 with
-        /// bit 12. Find a pair by the radio buttons' names, not by the panel's.
-        /// </summary>
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN12;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI12;
-        private System.Windows.Forms.Panel panel29;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN11;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI11;
         /// <summary>
         /// The label suffixes run from 01 to 13, while the radio bit suffixes run from 00 to 12.
         /// Line up labels and pairs by position on the form, not by matching numbers.
         /// </summary>
         private System.Windows.Forms.Label lblLAR13;
-        private System.Windows.Forms.Label lblLAR12;
-        private System.Windows.Forms.Label lblLAR08;
-        private System.Windows.Forms.Label lblLAR07;
-        private System.Windows.Forms.Label lblLAR06;
-        private System.Windows.Forms.Label lblLAR05;
-        private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN10;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI10;
-        private System.Windows.Forms.Panel panel7;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN09;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI09;
-        private System.Windows.Forms.Panel panel8;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN08;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI08;
-        private System.Windows.Forms.Label lblLAR09;
-        private System.Windows.Forms.Panel panel9;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN07;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI07;
-        private System.Windows.Forms.Panel panel10;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN06;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI06;
-        private System.Windows.Forms.Panel panel11;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN05;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI05;
-        private System.Windows.Forms.Panel panel12;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN04;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI04;
-        private System.Windows.Forms.Panel panel13;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN03;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI03;
-        private System.Windows.Forms.Label lblLAR04;
-        private System.Windows.Forms.Label lblLAR03;
-        private System.Windows.Forms.Panel panel25;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN02;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI02;
-        private System.Windows.Forms.Panel panel26;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN01;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI01;
-        private System.Windows.Forms.Label lblLAR02;
-        private System.Windows.Forms.Label lblLAR01;
-        private System.Windows.Forms.Panel panel27;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitN00;
-        private System.Windows.Forms.RadioButton rdbRelayActivationBitI00;
-        private System.Windows.Forms.Label lblLAR11;
-        private System.Windows.Forms.Label lblLAR10;
-        private System.Windows.Forms.CheckedListBox clbVariableDisplay1;
-        private System.Windows.Forms.Label lblLanguage;
-        private System.Windows.Forms.Label lblDisplayShowMode;
-        private System.Windows.Forms.Label lblVariable1ShowMode;
-        private System.Windows.Forms.ComboBox cmbIdioma;
-        private System.Windows.Forms.Panel pnlOutputSetting;
-        private System.Windows.Forms.DataGridView dgvTableOutput;
-        private System.Windows.Forms.Label label39;
-        private System.Windows.Forms.GroupBox gpbDeviationCorrection;
-        private System.Windows.Forms.Label lblDeviationOutput4;
-        private System.Windows.Forms.Label lblDeviationOutput3;
-        private System.Windows.Forms.Label lblDeviationOutput2;
-        private System.Windows.Forms.Label lblDeviationOutput5;
-        private System.Windows.Forms.Label lblDeviationOutput1;
-        private System.Windows.Forms.NumericUpDown nudCorrectionCurrent1;
-        private System.Windows.Forms.Label lblDeviationCorrectionUnit5;
-        private System.Windows.Forms.Label lblDeviationCorrectionUnit4;
-        private System.Windows.Forms.Label lblDeviationCorrectionUnit3;
-        private System.Windows.Forms.Label lblDeviationCorrectionUnit2;
-        private System.Windows.Forms.Label lblDeviationCorrectionUnit1;
-        private System.Windows.Forms.NumericUpDown nudCorrectionCurrent2;
-        private System.Windows.Forms.NumericUpDown nudCorrectionCurrent3;
-        private System.Windows.Forms.NumericUpDown nudCorrectionCurrent4;
-        private System.Windows.Forms.NumericUpDown nudCorrectionCurrent5;
-        private System.Windows.Forms.GroupBox gpbOutputAnalog;
-        private System.Windows.Forms.ComboBox cmbOutput1;
-        private System.Windows.Forms.ComboBox cmbOutput2;
-        private System.Windows.Forms.ComboBox cmbOutput3;
-        private System.Windows.Forms.ComboBox cmbOutput4;
-        private System.Windows.Forms.ComboBox cmbOutput5;
-        private System.Windows.Forms.Label lblRangeOutput5;
-        private System.Windows.Forms.Label lblRangeOutput4;
-        private System.Windows.Forms.Label lblRangeOutput3;
-        private System.Windows.Forms.Label lblRangeOutput2;
-        private System.Windows.Forms.Label lblRangeOutput1;
-        private System.Windows.Forms.Label lblSaidas;
-        private System.Windows.Forms.Label lblOutputRange;
         /// <summary>
         /// These range labels and the numeric inputs below are public, unlike almost every other
         /// control here. Code outside this class can read and set them directly. Renaming them or
         /// narrowing their access can break such callers.
         /// </summary>
         public System.Windows.Forms.Label lblRANGEMaxS1;
-        public System.Windows.Forms.Label lblRANGEMaxS2;
-        public System.Windows.Forms.Label lblRANGEMaxS3;
-        public System.Windows.Forms.Label lblRANGEMaxS4;
-        public System.Windows.Forms.Label lblRANGEMaxS5;
-        public System.Windows.Forms.Label lblRANGEMinS1;
-        public System.Windows.Forms.Label lblRANGEMinS2;
-        public System.Windows.Forms.Label lblRANGEMinS3;
-        public System.Windows.Forms.Label lblRANGEMinS4;
-        public System.Windows.Forms.Label lblRANGEMinS5;
-        private System.Windows.Forms.Label lblRangeMinimo;
-        private System.Windows.Forms.Label lblRangeMaximo;
         /// <summary>
         /// Public, like the range labels above. As NumericUpDown controls, their values are decimal
         /// and are constrained to Minimum and Maximum once initialisation ends.
         /// </summary>
         public System.Windows.Forms.NumericUpDown nudRANGEMaxS1;
-        public System.Windows.Forms.NumericUpDown nudRANGEMaxS2;
-        public System.Windows.Forms.NumericUpDown nudRANGEMaxS3;
-        public System.Windows.Forms.NumericUpDown nudRANGEMaxS4;
-        public System.Windows.Forms.NumericUpDown nudRANGEMaxS5;
-        public System.Windows.Forms.NumericUpDown nudRANGEMinS1;
-        public System.Windows.Forms.NumericUpDown nudRANGEMinS2;
-        public System.Windows.Forms.NumericUpDown nudRANGEMinS3;
-        public System.Windows.Forms.NumericUpDown nudRANGEMinS4;
-        public System.Windows.Forms.NumericUpDown nudRANGEMinS5;
-        private System.Windows.Forms.GroupBox gpbScale;
-        private System.Windows.Forms.ComboBox cmbValorSaida;
-        private System.Windows.Forms.Label lblSettingCorrentOutput;
-        private System.Windows.Forms.Panel pnlRefrigerationMaintenance;
-        private System.Windows.Forms.Label lblActivationRelay;
-        private System.Windows.Forms.Label lblMaintenance2;
-        private System.Windows.Forms.Label lblHour2Group;
-        private System.Windows.Forms.Label lblHour1Group;
-        private System.Windows.Forms.Label lblMaintenance;
-        private System.Windows.Forms.Panel panel33;
         /// <summary>
         /// The PVE pairs for relay 1 are declared with panel20, panel21 and panel32 (PVE1 to PVE3).
         /// Those for relay 2 are declared with panel35, panel34 and panel33. Each pair needs its
         /// own panel to stay independent.
         /// </summary>
         private System.Windows.Forms.RadioButton rdbRA2_OffPVE3;
-        private System.Windows.Forms.RadioButton rdbRA2_OnPVE3;
-        private System.Windows.Forms.Panel panel34;
-        private System.Windows.Forms.RadioButton rdbRA2_OffPVE2;
-        private System.Windows.Forms.RadioButton rdbRA2_OnPVE2;
-        private System.Windows.Forms.Label lblAuxiliaryRelay2b;
-        private System.Windows.Forms.Panel panel35;
-        private System.Windows.Forms.RadioButton rdbRA2_OffPVE1;
-        private System.Windows.Forms.RadioButton rdbRA2_OnPVE1;
-        private System.Windows.Forms.Panel panel32;
-        private System.Windows.Forms.RadioButton rdbRA1_OffPVE3;
-        private System.Windows.Forms.RadioButton rdbRA1_OnPVE3;
-        private System.Windows.Forms.Panel panel21;
-        private System.Windows.Forms.RadioButton rdbRA1_OffPVE2;
-        private System.Windows.Forms.RadioButton rdbRA1_OnPVE2;
-        private System.Windows.Forms.Label label99;
-        private System.Windows.Forms.Label label98;
-        private System.Windows.Forms.Label label97;
-        private System.Windows.Forms.NumericUpDown nudPVE1;
-        private System.Windows.Forms.Label lblAuxiliaryRelay1b;
-        private System.Windows.Forms.NumericUpDown nudPVE3;
-        private System.Windows.Forms.NumericUpDown nudPVE2;
-        private System.Windows.Forms.Label lblLossLifeE3;
-        private System.Windows.Forms.Label lblLossLifeE2;
-        private System.Windows.Forms.Label lblLossLifeE1;
-        private System.Windows.Forms.Panel panel20;
-        private System.Windows.Forms.RadioButton rdbRA1_OffPVE1;
-        private System.Windows.Forms.RadioButton rdbRA1_OnPVE1;
-        private System.Windows.Forms.GroupBox gpbEXER;
-        private System.Windows.Forms.Label lblDiaSemana;
-        private System.Windows.Forms.ComboBox cmbDiaDaSemana;
-        private System.Windows.Forms.Label lblMinuto;
-        private System.Windows.Forms.Label lblHora;
-        private System.Windows.Forms.NumericUpDown nudExerciciosFinalMinutos;
-        private System.Windows.Forms.NumericUpDown nudExerciciosInicialMinutos;
-        private System.Windows.Forms.NumericUpDown nudExerciciosFinalHora;
-        private System.Windows.Forms.NumericUpDown nudExerciciosInicialHora;
-        private System.Windows.Forms.Label lblInicial;
-        private System.Windows.Forms.Label lblFinal;
-        private System.Windows.Forms.Label lblFrequencia;
-        private System.Windows.Forms.ComboBox cmbFrequenciaExercicios;
-        private System.Windows.Forms.Label lblExercise;
         /// <summary>
         /// The exercise on/off pair has its own panel, apart from the schedule controls in the same
         /// group.
         /// </summary>
         private System.Windows.Forms.Panel pOnOffExercicios;
-        private System.Windows.Forms.RadioButton rdbOff_Exercicios;
-        private System.Windows.Forms.RadioButton rdbOn_Exercicios;
-        private System.Windows.Forms.GroupBox gpbMaintenanceRefrigeration;
-        private System.Windows.Forms.RadioButton rdbRA2_OffAM;
-        private System.Windows.Forms.RadioButton rdbRA2_OnAM;
-        private System.Windows.Forms.RadioButton rdbRA1_OffAM;
-        private System.Windows.Forms.RadioButton rdbRA1_OnAM;
-        private System.Windows.Forms.NumericUpDown nudGroup2Hours;
-        private System.Windows.Forms.NumericUpDown nudGroup1Hours;
-        private System.Windows.Forms.Panel panel30;
         /// <summary>
         /// The refrigeration on/off pair is declared with panel30, separate from the per-relay
         /// pairs in gpbMaintenanceRefrigeration.
         /// </summary>
         private System.Windows.Forms.RadioButton rdbRefrigerationOff;
-        private System.Windows.Forms.RadioButton rdbRefrigerationOn;
-        private System.Windows.Forms.Label lblCodigoProduto;
-        private System.Windows.Forms.Label lblProductCode;
         /// <summary>
         /// The panels are named _HM while the radio buttons they are declared with are named _AM.
         /// Search by both suffixes when tracing this setting.
         /// </summary>
         private System.Windows.Forms.Panel pnlRA2_HM;
-        private System.Windows.Forms.Panel pnlRA1_HM;
-        private System.Windows.Forms.Label lblAuxiliaryRelay2;
-        private System.Windows.Forms.Label lblAuxiliaryRelay1;
-        private System.Windows.Forms.Button btnPage07;
-        private System.Windows.Forms.Button btnPage06;
-        private System.Windows.Forms.Button btnPage05;
-        private System.Windows.Forms.Button btnPage04;
-        private System.Windows.Forms.Label lblTest;
-        private System.Windows.Forms.Button btnPage03;
-        private System.Windows.Forms.Button btnPage02;
-        private System.Windows.Forms.Button btnPage01;
-        private System.Windows.Forms.PictureBox pbxButtonSideLeftFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideBottomFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideTopFix;
-        private System.Windows.Forms.PictureBox pbxButtonSideLeft;
-        private System.Windows.Forms.PictureBox pbxButtonSideBottom;
-        private System.Windows.Forms.PictureBox pbxButtonSideTop;
-        private System.Windows.Forms.Panel pnlRecorders;
-        private System.Windows.Forms.GroupBox gpbRegisters;
-        private System.Windows.Forms.PictureBox pictureBox2;
         /// <summary>
         /// Receives BeginInit in InitializeComponent, alongside dgvSetupDisplay.
         /// </summary>
         private System.Windows.Forms.DataGridView dgvRealocation;
-        private System.Windows.Forms.Label lblSettingRegisters;
-        private System.Windows.Forms.Button btnPage08;
-        private System.Windows.Forms.Button btnPage09;
-        private System.Windows.Forms.Button btnPage10;
-        private System.Windows.Forms.Button btnPage11;
-        private System.Windows.Forms.PictureBox pbxTotalScreenIPTP;
-        private System.Windows.Forms.ComboBox cmbModoDisplay;
-        private System.Windows.Forms.PictureBox pbxScale;
-        private System.Windows.Forms.PictureBox pbxCurrentOutputs;
-        private System.Windows.Forms.Label lblMinutes;
-        private System.Windows.Forms.PictureBox pbxRange;
-        private System.Windows.Forms.PictureBox pbxEXER;
-        private System.Windows.Forms.PictureBox pictureBox7;
-        private System.Windows.Forms.PictureBox pictureBox5;
-        private System.Windows.Forms.PictureBox pictureBox6;
-        private System.Windows.Forms.GroupBox gpbAlarmTrafoAging;
-        private System.Windows.Forms.PictureBox pictureBox20;
-        private System.Windows.Forms.ComboBox cmbIAG;
-        private System.Windows.Forms.GroupBox gpbTRD;
-        private System.Windows.Forms.PictureBox pbxTRD;
-        private System.Windows.Forms.Label lblMinuto01;
-        private System.Windows.Forms.NumericUpDown nudTDR;
-        private System.Windows.Forms.Label lblTRDContagem;
         /// <summary>
         /// The RA1_ controls in this group have RA2_ counterparts declared under gpbRAX2 one for
         /// one: S1, S2, E1 to E3, DT, the delay pair, the threshold, hysteresis and delta values,
@@ -573,264 +88,26 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         /// the other.
         /// </summary>
         private System.Windows.Forms.GroupBox gpbRAX1;
-        private System.Windows.Forms.Panel pnlRA1;
-        private System.Windows.Forms.Label lblRAX1Activation;
-        private System.Windows.Forms.Label lblRAX1DT;
-        private System.Windows.Forms.Panel pnlRA1_DT;
-        private System.Windows.Forms.RadioButton rdbRA1_OffDT;
-        private System.Windows.Forms.RadioButton rdbRA1_OnDT;
-        private System.Windows.Forms.Label lblRAX1E3;
-        private System.Windows.Forms.Panel pnlRA1_E3;
-        private System.Windows.Forms.RadioButton rdbRA1_OffE3;
-        private System.Windows.Forms.RadioButton rdbRA1_OnE3;
-        private System.Windows.Forms.Label lblRAX1E2;
-        private System.Windows.Forms.Panel pnlRA1_E2;
-        private System.Windows.Forms.RadioButton rdbRA1_OffE2;
-        private System.Windows.Forms.RadioButton rdbRA1_OnE2;
-        private System.Windows.Forms.Label lblRAX1E1;
-        private System.Windows.Forms.Panel pnlRA1_E1;
-        private System.Windows.Forms.RadioButton rdbRA1_OffE1;
-        private System.Windows.Forms.RadioButton rdbRA1_OnE1;
-        private System.Windows.Forms.Label lblRAX1S2;
-        private System.Windows.Forms.Panel pnlRA1_S2;
-        private System.Windows.Forms.RadioButton rdbRA1_OffS2;
-        private System.Windows.Forms.RadioButton rdbRA1_OnS2;
-        private System.Windows.Forms.Label lblRAX1S1;
-        private System.Windows.Forms.Panel pnlRA1_S1;
-        private System.Windows.Forms.RadioButton rdbRA1_OffS1;
-        private System.Windows.Forms.RadioButton rdbRA1_OnS1;
-        private System.Windows.Forms.Label lblRAX1DTNum;
-        private System.Windows.Forms.NumericUpDown nudTemperaturaHistereseReleAux1;
-        private System.Windows.Forms.Label lblEscalaTemperaturaRAX1_HIST;
-        private System.Windows.Forms.NumericUpDown nudDeltaT1;
-        private System.Windows.Forms.Label lblRAX1THRR;
-        private System.Windows.Forms.NumericUpDown nudTemperaturaAcionamentoReleAux1;
-        private System.Windows.Forms.Label lblEscalaTemperaturaRAX1_TEMP;
-        private System.Windows.Forms.Label lblRAX1TAR;
-        private System.Windows.Forms.Panel panel5;
         /// <summary>
         /// These two are RadioButton controls despite the ckb prefix. Checking one clears the other
         /// within their shared container, and code reading them must use the radio semantics.
         /// </summary>
         private System.Windows.Forms.RadioButton ckbTempoRetardoOffReleAux1;
-        private System.Windows.Forms.RadioButton ckbTempoRetardoOnReleAux1;
-        private System.Windows.Forms.Label lblRAX1TRAR;
-        private System.Windows.Forms.Panel panel31;
-        private System.Windows.Forms.RadioButton rdbRA1_Off;
-        private System.Windows.Forms.RadioButton rdbRA1_On;
-        private System.Windows.Forms.PictureBox pbxRAUX1;
-        private System.Windows.Forms.ComboBox cmbParametrosSensoresReleAux1;
-        private System.Windows.Forms.Label lblRAX1Status;
-        private System.Windows.Forms.GroupBox gpbRESF;
-        private System.Windows.Forms.Label lblHorimetroG1;
-        private System.Windows.Forms.Label label4;
         /// <summary>
         /// label2 to label9 carry no meaning in their names. Identify each by the control it sits
         /// beside.
         /// </summary>
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.NumericUpDown nudHorimetroG1M;
-        private System.Windows.Forms.NumericUpDown nudHorimetroG1H;
-        private System.Windows.Forms.NumericUpDown nudHorimetroG1D;
-        private System.Windows.Forms.PictureBox pbxAGRF;
-        private System.Windows.Forms.Label lblHorimetroTagG1;
-        private System.Windows.Forms.Label lblHorimetroTagG2;
-        private System.Windows.Forms.Label lblGrupo2;
-        private System.Windows.Forms.Label lblHorimetroG2;
-        private System.Windows.Forms.ComboBox cmbRefrigeracaoForcadaGrupo2;
-        private System.Windows.Forms.Label lblGrupo1;
-        private System.Windows.Forms.ComboBox cmbRefrigeracaoForcadaGrupo1;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.NumericUpDown nudHorimetroG2M;
-        private System.Windows.Forms.NumericUpDown nudHorimetroG2H;
-        private System.Windows.Forms.NumericUpDown nudHorimetroG2D;
         /// <summary>
         /// Counterpart of gpbRAX1 for the second auxiliary relay. Its enable pair sits in panel47
         /// and its delay pair in panel1.
         /// </summary>
         private System.Windows.Forms.GroupBox gpbRAX2;
-        private System.Windows.Forms.Panel panel47;
-        private System.Windows.Forms.RadioButton rdbRA2_Off;
-        private System.Windows.Forms.RadioButton rdbRA2_On;
-        private System.Windows.Forms.Label lblRAX2Status;
-        private System.Windows.Forms.Panel pnlRA2;
-        private System.Windows.Forms.Label lblRAX2Activation;
-        private System.Windows.Forms.Label lblRAX2DTNum;
-        private System.Windows.Forms.NumericUpDown nudDeltaT2;
-        private System.Windows.Forms.Label lblRAX2DT;
-        private System.Windows.Forms.Panel pnlRA2_DT;
-        private System.Windows.Forms.RadioButton rdbRA2_OffDT;
-        private System.Windows.Forms.RadioButton rdbRA2_OnDT;
-        private System.Windows.Forms.Label lblEscalaTemperaturaRAX2_HIST;
-        private System.Windows.Forms.NumericUpDown nudTemperaturaHistereseReleAux2;
-        private System.Windows.Forms.Label lblRAX2E3;
-        private System.Windows.Forms.Panel pnlRA2_E3;
-        private System.Windows.Forms.RadioButton rdbRA2_OffE3;
-        private System.Windows.Forms.RadioButton rdbRA2_OnE3;
-        private System.Windows.Forms.Label lblEscalaTemperaturaRAX2_TEMP;
-        private System.Windows.Forms.Label lblRAX2THRR;
-        private System.Windows.Forms.Label lblRAX2E2;
-        private System.Windows.Forms.NumericUpDown nudTemperaturaAcionamentoReleAux2;
-        private System.Windows.Forms.Panel pnlRA2_E2;
-        private System.Windows.Forms.RadioButton rdbRA2_OffE2;
-        private System.Windows.Forms.RadioButton rdbRA2_OnE2;
-        private System.Windows.Forms.Label lblRAX2TAR;
-        private System.Windows.Forms.Label lblRAX2E1;
-        private System.Windows.Forms.Panel panel1;
-        /// <summary>
-        /// Same as the auxiliary relay 1 delay pair: RadioButton controls with a ckb prefix. For
-        /// this relay they are declared with panel1 rather than panel5.
-        /// </summary>
-        private System.Windows.Forms.RadioButton ckbTempoRetardoOffReleAux2;
-        private System.Windows.Forms.RadioButton ckbTempoRetardoOnReleAux2;
-        private System.Windows.Forms.Panel pnlRA2_E1;
-        private System.Windows.Forms.RadioButton rdbRA2_OffE1;
-        private System.Windows.Forms.RadioButton rdbRA2_OnE1;
-        private System.Windows.Forms.Label lblRAX2TRAR;
-        private System.Windows.Forms.Label lblRAX2S2;
-        private System.Windows.Forms.Panel pnlRA2_S2;
-        private System.Windows.Forms.RadioButton rdbRA2_OffS2;
-        private System.Windows.Forms.RadioButton rdbRA2_OnS2;
-        private System.Windows.Forms.Label lblRAX2S1;
-        private System.Windows.Forms.Panel pnlRA2_S1;
-        private System.Windows.Forms.RadioButton rdbRA2_OffS1;
-        private System.Windows.Forms.RadioButton rdbRA2_OnS1;
-        private System.Windows.Forms.PictureBox pbxRAUX2;
-        private System.Windows.Forms.ComboBox cmbParametrosSensoresReleAux2;
-        private System.Windows.Forms.GroupBox gpbLRA;
-        private System.Windows.Forms.PictureBox pbxLOR;
         /// <summary>
         /// Only relays 03 to 11 have AUT/MAN pairs here. The panel numbers do not follow the relay
         /// number: panel18 is declared with relay 03 and panel22 with relay 11.
         /// </summary>
         private System.Windows.Forms.Label lblRele10;
-        private System.Windows.Forms.Label lblRele09;
-        private System.Windows.Forms.Label lblRele08;
-        private System.Windows.Forms.Label lblRele07;
-        private System.Windows.Forms.Panel panel22;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele11;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele11;
-        private System.Windows.Forms.Label lblRele11;
-        private System.Windows.Forms.Panel panel23;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele10;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele10;
-        private System.Windows.Forms.Panel panel24;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele09;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele09;
-        private System.Windows.Forms.Panel panel19;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele08;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele08;
-        private System.Windows.Forms.Panel panel17;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele07;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele07;
-        private System.Windows.Forms.Panel panel15;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele06;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele06;
-        private System.Windows.Forms.Label lblRele06;
-        private System.Windows.Forms.Label lblRele05;
-        private System.Windows.Forms.Panel panel16;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele05;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele05;
-        private System.Windows.Forms.Panel panel14;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele04;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele04;
-        private System.Windows.Forms.Label lblRele04;
-        private System.Windows.Forms.Label lblRele03;
-        private System.Windows.Forms.Panel panel18;
-        private System.Windows.Forms.RadioButton rdbAUT_Rele03;
-        private System.Windows.Forms.RadioButton rdbMAN_Rele03;
-        private System.Windows.Forms.GroupBox gpbIAG;
-        private System.Windows.Forms.PictureBox pbxIAG;
-        private System.Windows.Forms.GroupBox gpbTAR;
-        private System.Windows.Forms.PictureBox pbxTAR;
-        private System.Windows.Forms.ComboBox cmbTARHabilitaCARR;
-        private System.Windows.Forms.Label lblTARCARR;
-        private System.Windows.Forms.Label lblTARTEMP;
-        private System.Windows.Forms.Label lblTARPercentualG2E1;
-        private System.Windows.Forms.Label lblTARPercentualG2E2;
-        private System.Windows.Forms.Label lblTARPercentualG2E3;
-        private System.Windows.Forms.Label lblTARPercentualG1E1;
-        private System.Windows.Forms.Label lblTARPercentualG1E2;
-        private System.Windows.Forms.Label lblTARPercentualG1E3;
-        private System.Windows.Forms.Label lblTARCarrG1;
-        private System.Windows.Forms.Label lblTARCarrG2;
-        private System.Windows.Forms.Label lblEscalaTemperaturaHDR_G2;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G2E3;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G2E2;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G2E1;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G2S2;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1S2;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2S2;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2E1;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2E2;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2Histerese;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2E3;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1E1;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1E2;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1E3;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1Histerese;
-        private System.Windows.Forms.Label lblResfriadoresOleo;
-        private System.Windows.Forms.Label lblResfriadoresE1;
-        private System.Windows.Forms.Label lblResfriadoresE2;
-        private System.Windows.Forms.Label lblResfriadoresE3;
-        private System.Windows.Forms.Label lblResfriadoresG2;
-        private System.Windows.Forms.Label lblResfriadoresHisterese;
-        private System.Windows.Forms.Label lblResfriadoresG1;
-        private System.Windows.Forms.Label lblSensor;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2E1PorCento;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2E2PorCento;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG2E3PorCento;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1E1PorCento;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1E2PorCento;
-        private System.Windows.Forms.NumericUpDown nudResfriadoresG1E3PorCento;
-        private System.Windows.Forms.Label lblEscalaTemperaturaHDR_G1;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G1E3;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G1E2;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G1E1;
-        private System.Windows.Forms.Label lblEscalaTemperaturaTAR_G1S2;
-        private System.Windows.Forms.GroupBox gpbATA;
-        private System.Windows.Forms.PictureBox pbxATA;
-        private System.Windows.Forms.Label lblEscalaTemperaturaHRA;
-        private System.Windows.Forms.Label lblEscalaTemperaturaATA_E3;
-        private System.Windows.Forms.Label lblEscalaTemperaturaATA_E2;
-        private System.Windows.Forms.Label lblEscalaTemperaturaATA_E1;
-        private System.Windows.Forms.Label lblEscalaTemperaturaATA_S2;
-        private System.Windows.Forms.NumericUpDown nudATAS2;
-        private System.Windows.Forms.NumericUpDown nudATAE1;
-        private System.Windows.Forms.NumericUpDown nudATAE2;
-        private System.Windows.Forms.NumericUpDown nudATAHisterese;
-        private System.Windows.Forms.NumericUpDown nudATAE3;
-        private System.Windows.Forms.Label lblATAHisterese;
-        private System.Windows.Forms.Label lblATAE3;
-        private System.Windows.Forms.Label lblATAE2;
-        private System.Windows.Forms.Label lblATAE1;
-        private System.Windows.Forms.Label lblATAOleo;
-        private System.Windows.Forms.GroupBox gpbDTA;
-        private System.Windows.Forms.PictureBox pbxDTA;
-        private System.Windows.Forms.Label lblDTAPercentualE3;
-        private System.Windows.Forms.Label lblDTAPercentualE2;
-        private System.Windows.Forms.Label lblDTAPercentualE1;
-        private System.Windows.Forms.NumericUpDown nudDTA_CARR_E1;
-        private System.Windows.Forms.NumericUpDown nudDTA_CARR_E2;
-        private System.Windows.Forms.NumericUpDown nudDTA_CARR_E3;
-        private System.Windows.Forms.ComboBox cmbDTAHabilitaCARR;
-        private System.Windows.Forms.Label lblDTACARR;
-        private System.Windows.Forms.Label lblEscalaTemperaturaDTA_E3;
-        private System.Windows.Forms.Label lblEscalaTemperaturaDTA_E2;
-        private System.Windows.Forms.Label lblEscalaTemperaturaDTA_E1;
-        private System.Windows.Forms.Label lblEscalaTemperaturaDTA_S2;
-        private System.Windows.Forms.NumericUpDown nudDTAS2;
-        private System.Windows.Forms.NumericUpDown nudDTAE1;
-        private System.Windows.Forms.NumericUpDown nudDTAE2;
-        private System.Windows.Forms.NumericUpDown nudDTAE3;
-        private System.Windows.Forms.Label lblDTAE3;
-        private System.Windows.Forms.Label lblDTAE2;
-        private System.Windows.Forms.Label lblDTAE1;
-        private System.Windows.Forms.Label lblDTAOleo;
 
         private void InitializeComponent()
         {

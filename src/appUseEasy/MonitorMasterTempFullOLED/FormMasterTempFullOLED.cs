@@ -76,7 +76,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private ToolStripMenuItem miParametersPrint;
         private ToolStrip myToolStripLite;
         private ToolStripButton btnParametersSend;
-        private ToolStripSeparator tsSeparator1;
         private ToolStripButton btnParametersReceive;
         private ToolStripSeparator tsSeparator2;
         private ToolStripButton btnCalculator;
@@ -97,16 +96,13 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Panel pnlSetupRS485;
         private GroupBox gpbPCAP;
         private PictureBox pbxPTR;
-        private Label lblNumber52;
         private Label lblProtection;
         private Panel panel2;
-        private RadioButton rdbPCAPOff;
         private RadioButton rdbPCAPOn;
         private GroupBox gpbPROT;
         private PictureBox pbxPRO;
         private Label lblNumber50;
         private Label lblNumber49;
-        private RadioButton rdbProtocoloDNP;
         private Label label1;
         private RadioButton rdbProtocoloModbus;
         private Label label8;
@@ -139,7 +135,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private TextBox txtPassword;
         private Label lblSettingRS485;
         private Panel pnlSetupDisplay;
-        private Label lblSettingDisplay;
         private Panel pnlSetupActivation;
         private Label lblSettingActivation;
         private Button btnPage07;
@@ -177,7 +172,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private GroupBox gpbCSPT;
         private Label lblIndependente;
         private Label lblBackup;
-        private RadioButton rdbLeitura2PontosIndependente;
         private RadioButton rdbLeitura2PontosMedia;
         private GroupBox gpbSEN;
         /// <summary>
@@ -224,7 +218,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         /// </summary>
         private DataGridView dgvSetupDisplay;
         private GroupBox gpbLRA;
-        private Label lblRele10;
         private Label lblRele09;
         private Label lblRele08;
         private Label lblRele07;
@@ -350,7 +343,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Label lblDTAE1;
         private Label lblDTAOleo;
         private Label label6;
-        private GroupBox gpbRAX2;
         private Label lblEscalaTemperaturaRAX2_TEMP;
         private NumericUpDown nudTemperaturaHistereseReleAux2;
         private Label lblEscalaTemperaturaRAX2_HIST;
@@ -367,7 +359,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private RadioButton ckbTempoRetardoOffReleAux2;
         private RadioButton ckbTempoRetardoOnReleAux2;
         private Label lblRAX2TRAR;
-        private GroupBox gpbRAX1;
         private ComboBox cmbParametrosSensoresReleAux1;
         private Label lblRAX1Status;
         private GroupBox gpbHTM;
@@ -419,7 +410,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Label lblGradienteE1;
         private Panel pnlRecorders;
         private Label lblSettingRegisters;
-        private DataGridView dgvRealocation;
         private GroupBox gpbRegisters;
         private Button btnPage08;
         private ToolStripButton btnSendRecorders;
@@ -489,7 +479,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private PictureBox pbxDisplayMode;
         private GroupBox gpbDisplayOLED;
         private Label lblVariable1ShowMode;
-        private Panel panel4;
         private RadioButton rdbDisplayFixed;
         private RadioButton rdbDisplayScan;
         private PictureBox pictureBox20;
@@ -512,7 +501,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Label lblHour1Group;
         private Label lblMaintenance2;
         private Panel panel30;
-        private RadioButton rdbRefrigerationOff;
         private RadioButton rdbRefrigerationOn;
         private GroupBox gpbRegisters2;
         private PictureBox pictureBox3;
@@ -567,7 +555,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Label lblEscalaTemperaturaRAX1_TEMP;
         private Label lblRAX1TAR;
         private Panel panel5;
-        private RadioButton ckbTempoRetardoOffReleAux1;
         private RadioButton ckbTempoRetardoOnReleAux1;
         private Label lblRAX1TRAR;
         private Panel panel31;
@@ -635,7 +622,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private GroupBox gpbOutputAnalog;
         private PictureBox pbxCurrentOutputs;
         private PictureBox pbxRange;
-        private NumericUpDown nudRANGEMaxS1;
         private ComboBox cmbOutput5;
         private ComboBox cmbOutput4;
         private Label lblRANGEMaxS5;
@@ -650,7 +636,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Label lblRANGEMaxS2;
         private Label lblSaidas;
         private Label lblRangeOutput2;
-        private Label lblRANGEMaxS1;
         private Label lblRangeOutput5;
         private NumericUpDown nudRANGEMaxS2;
         private Label lblRangeOutput1;
@@ -691,7 +676,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Panel panel29;
         private RadioButton rdbRelayActivationBitN11;
         private RadioButton rdbRelayActivationBitI11;
-        private Label lblLAR13;
         private Label lblLAR12;
         private Label lblLAR08;
         private Label lblLAR07;
@@ -752,7 +736,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Label lblFrequencia;
         private ComboBox cmbFrequenciaExercicios;
         private Label lblExercise;
-        private Panel pOnOffExercicios;
         private RadioButton rdbOff_Exercicios;
         private RadioButton rdbOn_Exercicios;
         private GroupBox gpbAlarmTrafoAging;
@@ -770,7 +753,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private NumericUpDown nudPVE1;
         private Label lblAuxiliaryRelay1b;
         private Panel panel33;
-        private RadioButton rdbRA2_OffPVE3;
         private RadioButton rdbRA2_OnPVE3;
         private Panel panel34;
         private RadioButton rdbRA2_OffPVE2;
@@ -788,7 +770,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private Label lblAuxiliaryRelay2;
         private Label lblAuxiliaryRelay1;
         private Label lblActivationRelay;
-        private Panel pnlRA2_HM;
         private RadioButton rdbRA2_OffAM;
         private RadioButton rdbRA2_OnAM;
         private Panel pnlRA1_HM;
@@ -815,7 +796,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private NumericUpDown nudHorimetroG1H;
         private NumericUpDown nudHorimetroG1D;
         private Label label4;
-        private Label label3;
         private Label label5;
         private Label label7;
         private Label label9;

@@ -363,18 +363,16 @@ namespace appUseEasy.MonitorMoniTempPlus
 
             dt.Rows.Add(41, "PARI", "---", "Communication parity", txtCude);
 
-            // The speed row maps cmbParidade indices 0 to 7. Parity only fills indices 0 to 2, so
-            // the row shows "Automatic", "1200 bps" or "2400 bps" there, and an empty string for
-            // other indices.
+            // The speed row maps the eight cmbVCS indices, automatic and 1200 to 57600 bps.
             txtCude = "";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 0) txtCude = "Automatic";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 1) txtCude = "1200 bps";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 2) txtCude = "2400 bps";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 3) txtCude = "4800 bps";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 4) txtCude = "9600 bps";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 5) txtCude = "19200 bps";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 6) txtCude = "38400 bps";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 7) txtCude = "57600 bps";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 0) txtCude = "Automatic";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 1) txtCude = "1200 bps";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 2) txtCude = "2400 bps";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 3) txtCude = "4800 bps";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 4) txtCude = "9600 bps";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 5) txtCude = "19200 bps";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 6) txtCude = "38400 bps";
+            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 7) txtCude = "57600 bps";
 
             dt.Rows.Add(42, "VCS", "VCS", "Serial Communication Speed", txtCude);
 

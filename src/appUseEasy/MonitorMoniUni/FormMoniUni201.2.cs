@@ -93,10 +93,6 @@ namespace appUseEasy.MonitorMoniUni
         #endregion VARIAVEIS_LOCAIS
 
         #region DESENVOLVIMENTO
-        public FormMoniUni201()
-        {
-            InitializeComponent();
-        }
         private void FormMoniUni2_Load(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Normal;

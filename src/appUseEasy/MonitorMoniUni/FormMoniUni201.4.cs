@@ -153,10 +153,13 @@ namespace appUseEasy.MonitorMoniUni
 
                 doReturnOriginalParameters();
 
-                // Only firmware strings 2.0 through 2.4 go through the full mapping below. Any
-                // other version keeps just the sensor types and decimal choices set above, plus
-                // the channel locking that follows.
-                if ((sVersaoFirmware == "2.0") || (sVersaoFirmware == "2.1") || (sVersaoFirmware == "2.2") || (sVersaoFirmware == "2.3") || (sVersaoFirmware == "2.4"))
+                // Only firmware 2.0 through 2.4 goes through the full mapping below (the greeting
+                // gives the version with two digits after the point, "2.00" to "2.40" or "2.01" to
+                // "2.04"). Any other version keeps just the sensor types and decimal choices set
+                // above, plus the channel locking that follows.
+                if ((sVersaoFirmware == "2.0") || (sVersaoFirmware == "2.1") || (sVersaoFirmware == "2.2") || (sVersaoFirmware == "2.3") || (sVersaoFirmware == "2.4") ||
+                    (sVersaoFirmware == "2.00") || (sVersaoFirmware == "2.10") || (sVersaoFirmware == "2.20") || (sVersaoFirmware == "2.30") || (sVersaoFirmware == "2.40") ||
+                    (sVersaoFirmware == "2.01") || (sVersaoFirmware == "2.02") || (sVersaoFirmware == "2.03") || (sVersaoFirmware == "2.04"))
                 {
 
                     // Every analog field is stored with an offset of 1000, so the raw value minus

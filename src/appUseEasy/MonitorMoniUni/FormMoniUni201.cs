@@ -1,4 +1,3 @@
-using appMoniUniParameterization;
 using System;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
@@ -8,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Reflection;
-using MoniUni;
 
 namespace appUseEasy.MonitorMoniUni
 {
@@ -968,7 +966,7 @@ namespace appUseEasy.MonitorMoniUni
                 // takes the pass-through branch instead of cancelling again.
                 this.sWindowState = "CLOSED FORM";
 
-                tsbtnPRFechar_Click(sender, e);
+                miPRFechar_Click(sender, e);
             }
             return;
         }
@@ -1496,53 +1494,11 @@ namespace appUseEasy.MonitorMoniUni
         /// </summary>
         private void myTimer_Tick(object sender, EventArgs e)
         {
-            this.ReceberConfigDispositivo();
+            this.btnReceberConfig_Click(sender, e);
             // The timer reads the device configuration once and then stops. Stopping after the
             // read means a read that takes longer than the interval can still queue one more tick.
             // Moving Stop() first would rule that out.
             this.myTimer.Stop();
-            return;
-        }
-
-        private void rdbOn1E3_CheckedChanged(object sender, EventArgs e)
-        {
-            if (this.rdbOn1E3.Checked)
-            {
-                this.pnlOnOff1E3.BackColor = Color.LightGreen;
-            }
-            else
-            {
-                this.pnlOnOff1E3.BackColor = Color.LightGray;
-            }
-
-            return;
-        }
-
-        private void rdbOn2E3_CheckedChanged(object sender, EventArgs e)
-        {
-            if (this.rdbOn2E3.Checked)
-            {
-                this.pnlOnOff2E3.BackColor = Color.LightGreen;
-            }
-            else
-            {
-                this.pnlOnOff2E3.BackColor = Color.LightGray;
-            }
-
-            return;
-        }
-
-        private void rdbOn1E2_CheckedChanged(object sender, EventArgs e)
-        {
-            if (this.rdbOn1E2.Checked)
-            {
-                this.pnlOnOff1E2.BackColor = Color.LightGreen;
-            }
-            else
-            {
-                this.pnlOnOff1E2.BackColor = Color.LightGray;
-            }
-
             return;
         }
 
@@ -1674,29 +1630,6 @@ namespace appUseEasy.MonitorMoniUni
             }
 
             return;
-        }
-
-        /// <summary>
-        /// Sends the current screen values to the device. The argument 0 is passed through to
-        /// EnviarConfigMoniUni unchanged.
-        /// </summary>
-        private void btnEnviarConfig_Click(object sender, EventArgs e)
-        {
-            this.EnviarConfigMoniUni(0);
-        }
-
-        /// <summary>
-        /// Reads the device configuration, then returns to the first tab and enables the parameter
-        /// panel so the loaded values can be edited.
-        /// </summary>
-        private void btnReceberConfig_Click(object sender, EventArgs e)
-        {
-            this.ReceberConfigDispositivo();
-
-            // Select the first tab and enable the panel only after the read returns, so editing is
-            // possible only once the read has finished.
-            this.tabControl1.SelectedIndex = 0;
-            this.pnlParametros.Enabled = true;
         }
     }
 }

@@ -155,10 +155,10 @@ namespace appUseEasy.MonitorMoniUni
                 // --------------------------------------------------------------------------------------
                 doReturnOriginalParameters();
 
-                // Values are applied only for version "2.0", "2.1" or an unset version. For any
+                // Values are applied only for version 2.0 or 2.1 (written "2.0" or "2.00") or an unset version. For any
                 // other version, the hardware enabling, the refreshes and the success message
                 // below still run over the existing values.
-                if (sVersao == "2.0" || sVersao == "2.1" || sVersao == null)
+                if (sVersao == "2.0" || sVersao == "2.1" || sVersao == "2.00" || sVersao == "2.10" || sVersao == null)
                 {
                     // ----------------------------------------------------- SPA AL1
                     if (PV(cmbTSEN1.SelectedIndex, iValorAtualPDECSEN1, nudSPAAL1SEN1, Convert.ToDecimal(listDadosDecimalParaLer[0]) - 1000) == -9999999) return;

@@ -507,6 +507,7 @@ namespace appUseEasy.MonitorMoniUni
 			// miPRFechar
 			// 
 			this.miPRFechar.Name = "miPRFechar";
+			this.miPRFechar.Click += new System.EventHandler(this.miPRFechar_Click);
 			resources.ApplyResources(this.miPRFechar, "miPRFechar");
 			// 
 			// myToolStripLite
@@ -535,6 +536,7 @@ namespace appUseEasy.MonitorMoniUni
 			this.btnEnviarConfig.BackColor = System.Drawing.Color.White;
 			this.btnEnviarConfig.ForeColor = System.Drawing.Color.DarkRed;
 			this.btnEnviarConfig.Name = "btnEnviarConfig";
+			this.btnEnviarConfig.Click += new System.EventHandler(this.btnEnviarConfig_Click);
 			// 
 			// toolStripSeparator1
 			// 
@@ -547,6 +549,7 @@ namespace appUseEasy.MonitorMoniUni
 			this.btnReceberConfig.BackColor = System.Drawing.Color.White;
 			this.btnReceberConfig.ForeColor = System.Drawing.Color.DarkRed;
 			this.btnReceberConfig.Name = "btnReceberConfig";
+			this.btnReceberConfig.Click += new System.EventHandler(this.btnReceberConfig_Click);
 			// 
 			// toolStripSeparator8
 			// 

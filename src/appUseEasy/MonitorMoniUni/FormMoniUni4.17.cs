@@ -132,11 +132,13 @@ namespace appUseEasy.MonitorMoniUni
             // miPRAbrirArquivo
             //
             miPRAbrirArquivo.Name = "miPRAbrirArquivo";
+            miPRAbrirArquivo.Click += new System.EventHandler(this.miPRAbrirArquivo_Click);
             resources.ApplyResources(miPRAbrirArquivo, "miPRAbrirArquivo");
             //
             // miPRSalvarArquivo
             //
             miPRSalvarArquivo.Name = "miPRSalvarArquivo";
+            miPRSalvarArquivo.Click += new System.EventHandler(this.miPRSalvarArquivo_Click);
             resources.ApplyResources(miPRSalvarArquivo, "miPRSalvarArquivo");
             //
             //toolStripMenuItem1
@@ -147,11 +149,13 @@ namespace appUseEasy.MonitorMoniUni
             //miPRImprimirOsValoresDoMoniUni
             //
             miPRImprimirOsValoresDoMoniUni.Name = "miPRImprimirOsValoresDoMoniUni";
+            miPRImprimirOsValoresDoMoniUni.Click += new System.EventHandler(this.miPRImprimirOsValoresDoMoniUni_Click);
             resources.ApplyResources(miPRImprimirOsValoresDoMoniUni, "miPRImprimirOsValoresDoMoniUni");
             //
             // miPRFechar
             //
             miPRFechar.Name = "miPRFechar";
+            miPRFechar.Click += new System.EventHandler(this.miPRFechar_Click);
             resources.ApplyResources(miPRFechar, "miPRFechar");
             //
             // myToolStripLite
@@ -181,6 +185,7 @@ namespace appUseEasy.MonitorMoniUni
             btnEnviarConfig.BackColor = System.Drawing.Color.White;
             btnEnviarConfig.ForeColor = System.Drawing.Color.DarkRed;
             btnEnviarConfig.Name = "btnEnviarConfig";
+            btnEnviarConfig.Click += new System.EventHandler(this.btnEnviarConfig_Click);
             //
             // toolStripSeparator1
             //
@@ -193,6 +198,7 @@ namespace appUseEasy.MonitorMoniUni
             btnReceberConfig.BackColor = System.Drawing.Color.White;
             btnReceberConfig.ForeColor = System.Drawing.Color.DarkRed;
             btnReceberConfig.Name = "btnReceberConfig";
+            btnReceberConfig.Click += new System.EventHandler(this.btnReceberConfig_Click);
             //
             // toolStripSeparator8
             //
@@ -206,6 +212,7 @@ namespace appUseEasy.MonitorMoniUni
             btnCalculadora.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             btnCalculadora.ForeColor = System.Drawing.Color.DarkRed;
             btnCalculadora.Name = "btnCalculadora";
+            btnCalculadora.Click += new System.EventHandler(this.btnCalculadora_Click);
             //
             // toolStripSeparator6
             //
@@ -567,6 +574,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0,
             0});
+            this.nudERS.ValueChanged += new System.EventHandler(this.nudERS_ValueChanged);
             // 
             // gpbPASS
             // 
@@ -1217,6 +1225,7 @@ namespace appUseEasy.MonitorMoniUni
             resources.ApplyResources(cmbOUT3, "cmbOUT3");
             this.cmbOUT3.FormattingEnabled = true;
             this.cmbOUT3.Name = "cmbOUT3";
+            this.cmbOUT3.SelectedIndexChanged += new System.EventHandler(this.cmbOUT3_SelectedIndexChanged);
             // 
             // cmbOUT2
             // 
@@ -1224,6 +1233,7 @@ namespace appUseEasy.MonitorMoniUni
             resources.ApplyResources(cmbOUT2, "cmbOUT2");
             this.cmbOUT2.FormattingEnabled = true;
             this.cmbOUT2.Name = "cmbOUT2";
+            this.cmbOUT2.SelectedIndexChanged += new System.EventHandler(this.cmbOUT2_SelectedIndexChanged);
             // 
             // label258
             // 
@@ -1276,6 +1286,7 @@ namespace appUseEasy.MonitorMoniUni
             resources.ApplyResources(cmbOUT1, "cmbOUT1");
             this.cmbOUT1.FormattingEnabled = true;
             this.cmbOUT1.Name = "cmbOUT1";
+            this.cmbOUT1.SelectedIndexChanged += new System.EventHandler(this.cmbOUT1_SelectedIndexChanged);
             // 
             // label5
             // 

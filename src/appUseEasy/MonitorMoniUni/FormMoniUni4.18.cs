@@ -28,6 +28,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL2SEN1.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL2SEN1.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL2SEN1.Name = "nudDIFPlusAL2SEN1";
+            this.nudDIFPlusAL2SEN1.ValueChanged += new System.EventHandler(this.nudDIFPlusAL2SEN1_ValueChanged);
             // 
             // nudDIFPlusAL22E3
             // 
@@ -37,6 +38,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL22E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL22E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL22E3.Name = "nudDIFPlusAL22E3";
+            this.nudDIFPlusAL22E3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL22E3_ValueChanged);
             // 
             // nudDIFPlusAL2SEN2
             // 
@@ -46,6 +48,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL2SEN2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL2SEN2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL2SEN2.Name = "nudDIFPlusAL2SEN2";
+            this.nudDIFPlusAL2SEN2.ValueChanged += new System.EventHandler(this.nudDIFPlusAL2SEN2_ValueChanged);
             // 
             // nudDIFPlusAL21E3
             // 
@@ -55,6 +58,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL21E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL21E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL21E3.Name = "nudDIFPlusAL21E3";
+            this.nudDIFPlusAL21E3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL21E3_ValueChanged);
             // 
             // nudDIFPlusAL2SEN3
             // 
@@ -64,6 +68,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL2SEN3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL2SEN3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL2SEN3.Name = "nudDIFPlusAL2SEN3";
+            this.nudDIFPlusAL2SEN3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL2SEN3_ValueChanged);
             // 
             // nudDIFPlusAL21E2
             // 
@@ -73,6 +78,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL21E2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL21E2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL21E2.Name = "nudDIFPlusAL21E2";
+            this.nudDIFPlusAL21E2.ValueChanged += new System.EventHandler(this.nudDIFPlusAL21E2_ValueChanged);
             // 
             // lblDIFPlusTagAL2SEN1
             // 
@@ -238,6 +244,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL3SEN1.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL3SEN1.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL3SEN1.Name = "nudDIFPlusAL3SEN1";
+            this.nudDIFPlusAL3SEN1.ValueChanged += new System.EventHandler(this.nudDIFPlusAL3SEN1_ValueChanged);
             // 
             // nudDIFPlusAL3SEN2
             // 
@@ -247,6 +254,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL3SEN2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL3SEN2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL3SEN2.Name = "nudDIFPlusAL3SEN2";
+            this.nudDIFPlusAL3SEN2.ValueChanged += new System.EventHandler(this.nudDIFPlusAL3SEN2_ValueChanged);
             // 
             // nudDIFPlusAL3SEN3
             // 
@@ -256,6 +264,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL3SEN3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL3SEN3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL3SEN3.Name = "nudDIFPlusAL3SEN3";
+            this.nudDIFPlusAL3SEN3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL3SEN3_ValueChanged);
             // 
             // lblDIFPlusTagAL31E2
             // 
@@ -285,6 +294,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL32E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL32E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL32E3.Name = "nudDIFPlusAL32E3";
+            this.nudDIFPlusAL32E3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL32E3_ValueChanged);
             // 
             // lblDIFPlus_AL3_SEN2
             // 
@@ -300,6 +310,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL31E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL31E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL31E3.Name = "nudDIFPlusAL31E3";
+            this.nudDIFPlusAL31E3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL31E3_ValueChanged);
             // 
             // lblDIFPlus_AL3_SEN3
             // 
@@ -315,6 +326,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFPlusAL31E2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFPlusAL31E2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFPlusAL31E2.Name = "nudDIFPlusAL31E2";
+            this.nudDIFPlusAL31E2.ValueChanged += new System.EventHandler(this.nudDIFPlusAL31E2_ValueChanged);
             // 
             // lblDIFPlusTagAL32E3
             // 
@@ -457,6 +469,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL2SEN1.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL2SEN1.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL2SEN1.Name = "nudDIFLessAL2SEN1";
+            this.nudDIFLessAL2SEN1.ValueChanged += new System.EventHandler(this.nudDIFLessAL2SEN1_ValueChanged);
             // 
             // nudDIFLessAL2SEN2
             // 
@@ -466,6 +479,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL2SEN2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL2SEN2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL2SEN2.Name = "nudDIFLessAL2SEN2";
+            this.nudDIFLessAL2SEN2.ValueChanged += new System.EventHandler(this.nudDIFLessAL2SEN2_ValueChanged);
             // 
             // nudDIFLessAL2SEN3
             // 
@@ -475,6 +489,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL2SEN3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL2SEN3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL2SEN3.Name = "nudDIFLessAL2SEN3";
+            this.nudDIFLessAL2SEN3.ValueChanged += new System.EventHandler(this.nudDIFLessAL2SEN3_ValueChanged);
             // 
             // lblDIFLessTagAL21E2
             // 
@@ -504,6 +519,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL22E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL22E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL22E3.Name = "nudDIFLessAL22E3";
+            this.nudDIFLessAL22E3.ValueChanged += new System.EventHandler(this.nudDIFLessAL22E3_ValueChanged);
             // 
             // lblDIFLess_AL2_SEN2
             // 
@@ -525,6 +541,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL21E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL21E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL21E3.Name = "nudDIFLessAL21E3";
+            this.nudDIFLessAL21E3.ValueChanged += new System.EventHandler(this.nudDIFLessAL21E3_ValueChanged);
             // 
             // nudDIFLessAL21E2
             // 
@@ -534,6 +551,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL21E2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL21E2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL21E2.Name = "nudDIFLessAL21E2";
+            this.nudDIFLessAL21E2.ValueChanged += new System.EventHandler(this.nudDIFLessAL21E2_ValueChanged);
             // 
             // lblDIFLessTagAL21E3
             // 
@@ -674,6 +692,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL3SEN1.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL3SEN1.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL3SEN1.Name = "nudDIFLessAL3SEN1";
+            this.nudDIFLessAL3SEN1.ValueChanged += new System.EventHandler(this.nudDIFLessAL3SEN1_ValueChanged);
             // 
             // nudDIFLessAL3SEN2
             // 
@@ -683,6 +702,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL3SEN2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL3SEN2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL3SEN2.Name = "nudDIFLessAL3SEN2";
+            this.nudDIFLessAL3SEN2.ValueChanged += new System.EventHandler(this.nudDIFLessAL3SEN2_ValueChanged);
             // 
             // nudDIFLessAL3SEN3
             // 
@@ -692,6 +712,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL3SEN3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL3SEN3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL3SEN3.Name = "nudDIFLessAL3SEN3";
+            this.nudDIFLessAL3SEN3.ValueChanged += new System.EventHandler(this.nudDIFLessAL3SEN3_ValueChanged);
             // 
             // lblDIFLessTagAL3SEN1
             // 
@@ -727,6 +748,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL32E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL32E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL32E3.Name = "nudDIFLessAL32E3";
+            this.nudDIFLessAL32E3.ValueChanged += new System.EventHandler(this.nudDIFLessAL32E3_ValueChanged);
             // 
             // lblDIFLess_AL3_SEN3
             // 
@@ -742,6 +764,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL31E3.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL31E3.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL31E3.Name = "nudDIFLessAL31E3";
+            this.nudDIFLessAL31E3.ValueChanged += new System.EventHandler(this.nudDIFLessAL31E3_ValueChanged);
             // 
             // nudDIFLessAL31E2
             // 
@@ -751,6 +774,7 @@ namespace appUseEasy.MonitorMoniUni
             this.nudDIFLessAL31E2.ForeColor = System.Drawing.SystemColors.Window;
             this.nudDIFLessAL31E2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
             this.nudDIFLessAL31E2.Name = "nudDIFLessAL31E2";
+            this.nudDIFLessAL31E2.ValueChanged += new System.EventHandler(this.nudDIFLessAL31E2_ValueChanged);
             // 
             // lblDIFLessTagAL32E3
             // 

@@ -151,9 +151,9 @@ namespace appUseEasy.MonitorMoniUni
                 doReturnOriginalParameters();
 
                 //Escrita do Parâmetro SPAAL110
-                if (sVersao == "2.0" || sVersao == "2.1" || sVersao == null)
+                if (sVersao == "2.0" || sVersao == "2.1" || sVersao == "2.00" || sVersao == "2.10" || sVersao == null)
                 {
-                    // The fields are filled only when sVersao is "2.0", "2.1" or null. Each stored
+                    // The fields are filled only when sVersao is 2.0 or 2.1 (either way written) or null. Each stored
                     // value carries an offset of 1000, which is removed before conversion: a raw
                     // 1250 becomes 250, and a raw 900 becomes -100. A result of -9999999 from PV
                     // ends the method at once. The fields after it are then not filled, the

@@ -184,7 +184,7 @@ namespace appUseEasy.MonitorMoniUni
                     this.dt = this.GetParameterization_Portugues();
                     break;
             }
-            FormReportParametrizacaoDRV_01 frm = new FormReportParametrizacaoDRV_01();
+            MonitorDVR.FormReportParametrizacaoDVR_01 frm = new MonitorDVR.FormReportParametrizacaoDVR_01();
             frm.DT = this.dt;
             frm.ILanguage = Convert.ToInt32(this.cm.readRegistry("LanguageNumber"));
             frm.DCalibragem = this.dCalibragem;

@@ -164,6 +164,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL2SEN1.Name = "rdbOffAL2SEN1";
             this.rdbOffAL2SEN1.TabStop = true;
             this.rdbOffAL2SEN1.UseVisualStyleBackColor = true;
+            this.rdbOffAL2SEN1.CheckedChanged += new System.EventHandler(this.rdbOffAL2SEN1_CheckedChanged);
             resources.ApplyResources(this.rdbOnAL2SEN1, "rdbOnAL2SEN1");
             this.rdbOnAL2SEN1.Checked = true;
             this.rdbOnAL2SEN1.Name = "rdbOnAL2SEN1";
@@ -183,6 +184,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL2SEN2.Name = "rdbOffAL2SEN2";
             this.rdbOffAL2SEN2.TabStop = true;
             this.rdbOffAL2SEN2.UseVisualStyleBackColor = true;
+            this.rdbOffAL2SEN2.CheckedChanged += new System.EventHandler(this.rdbOffAL2SEN2_CheckedChanged);
             resources.ApplyResources(this.rdbOnAL2SEN2, "rdbOnAL2SEN2");
             this.rdbOnAL2SEN2.Checked = true;
             this.rdbOnAL2SEN2.Name = "rdbOnAL2SEN2";
@@ -198,6 +200,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL22E3.Name = "rdbOffAL22E3";
             this.rdbOffAL22E3.TabStop = true;
             this.rdbOffAL22E3.UseVisualStyleBackColor = true;
+            this.rdbOffAL22E3.CheckedChanged += new System.EventHandler(this.rdbOffAL22E3_CheckedChanged);
             resources.ApplyResources(this.rdbOnAL22E3, "rdbOnAL22E3");
             this.rdbOnAL22E3.Checked = true;
             this.rdbOnAL22E3.Name = "rdbOnAL22E3";
@@ -213,6 +216,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL2SEN3.Name = "rdbOffAL2SEN3";
             this.rdbOffAL2SEN3.TabStop = true;
             this.rdbOffAL2SEN3.UseVisualStyleBackColor = true;
+            this.rdbOffAL2SEN3.CheckedChanged += new System.EventHandler(this.rdbOffAL2SEN3_CheckedChanged);
             resources.ApplyResources(this.rdbOnAL2SEN3, "rdbOnAL2SEN3");
             this.rdbOnAL2SEN3.Checked = true;
             this.rdbOnAL2SEN3.Name = "rdbOnAL2SEN3";
@@ -232,6 +236,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL21E3.Name = "rdbOffAL21E3";
             this.rdbOffAL21E3.TabStop = true;
             this.rdbOffAL21E3.UseVisualStyleBackColor = true;
+            this.rdbOffAL21E3.CheckedChanged += new System.EventHandler(this.rdbOffAL21E3_CheckedChanged);
             resources.ApplyResources(this.rdbOnAL21E3, "rdbOnAL21E3");
             this.rdbOnAL21E3.Checked = true;
             this.rdbOnAL21E3.Name = "rdbOnAL21E3";
@@ -255,6 +260,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL21E2.Name = "rdbOffAL21E2";
             this.rdbOffAL21E2.TabStop = true;
             this.rdbOffAL21E2.UseVisualStyleBackColor = true;
+            this.rdbOffAL21E2.CheckedChanged += new System.EventHandler(this.rdbOffAL21E2_CheckedChanged);
             resources.ApplyResources(this.rdbOnAL21E2, "rdbOnAL21E2");
             this.rdbOnAL21E2.Checked = true;
             this.rdbOnAL21E2.Name = "rdbOnAL21E2";
@@ -330,6 +336,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL21E2.Name = "nudHRAAL21E2";
+            this.nudHRAAL21E2.ValueChanged += new System.EventHandler(this.nudHRAAL21E2_ValueChanged);
             resources.ApplyResources(this.label15, "label15");
             this.label15.ForeColor = System.Drawing.Color.Black;
             this.label15.Name = "label15";
@@ -342,6 +349,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL22E3.Name = "nudHRAAL22E3";
+            this.nudHRAAL22E3.ValueChanged += new System.EventHandler(this.nudHRAAL22E3_ValueChanged);
             this.nudHRAAL21E3.BackColor = System.Drawing.Color.DarkRed;
             resources.ApplyResources(this.nudHRAAL21E3, "nudHRAAL21E3");
             this.nudHRAAL21E3.ForeColor = System.Drawing.SystemColors.Window;
@@ -351,6 +359,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL21E3.Name = "nudHRAAL21E3";
+            this.nudHRAAL21E3.ValueChanged += new System.EventHandler(this.nudHRAAL21E3_ValueChanged);
             resources.ApplyResources(this.lblHRA_AL2_SEN1, "lblHRA_AL2_SEN1");
             this.lblHRA_AL2_SEN1.ForeColor = System.Drawing.SystemColors.WindowText;
             this.lblHRA_AL2_SEN1.Name = "lblHRA_AL2_SEN1";
@@ -399,6 +408,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL2SEN2.Name = "nudHRAAL2SEN2";
+            this.nudHRAAL2SEN2.ValueChanged += new System.EventHandler(this.nudHRAAL2SEN2_ValueChanged);
             resources.ApplyResources(this.lblHRA_AL2_1E2, "lblHRA_AL2_1E2");
             this.lblHRA_AL2_1E2.ForeColor = System.Drawing.SystemColors.WindowText;
             this.lblHRA_AL2_1E2.Name = "lblHRA_AL2_1E2";
@@ -411,6 +421,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL2SEN3.Name = "nudHRAAL2SEN3";
+            this.nudHRAAL2SEN3.ValueChanged += new System.EventHandler(this.nudHRAAL2SEN3_ValueChanged);
             this.nudHRAAL2SEN1.BackColor = System.Drawing.Color.DarkRed;
             this.nudHRAAL2SEN1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.nudHRAAL2SEN1, "nudHRAAL2SEN1");
@@ -421,6 +432,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL2SEN1.Name = "nudHRAAL2SEN1";
+            this.nudHRAAL2SEN1.ValueChanged += new System.EventHandler(this.nudHRAAL2SEN1_ValueChanged);
             this.lblHRAAL2SEN1.BackColor = System.Drawing.Color.White;
             this.lblHRAAL2SEN1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.lblHRAAL2SEN1, "lblHRAAL2SEN1");
@@ -518,6 +530,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL2SEN1.Name = "nudSPAAL2SEN1";
+            this.nudSPAAL2SEN1.ValueChanged += new System.EventHandler(this.nudALAAL2SEN1_ValueChanged);
             this.nudSPAAL22E3.BackColor = System.Drawing.Color.DarkRed;
             this.nudSPAAL22E3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.nudSPAAL22E3, "nudSPAAL22E3");
@@ -548,6 +561,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL2SEN2.Name = "nudSPAAL2SEN2";
+            this.nudSPAAL2SEN2.ValueChanged += new System.EventHandler(this.nudALAAL2SEN2_ValueChanged);
             this.nudSPAAL21E3.BackColor = System.Drawing.Color.DarkRed;
             this.nudSPAAL21E3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.nudSPAAL21E3, "nudSPAAL21E3");
@@ -578,6 +592,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL2SEN3.Name = "nudSPAAL2SEN3";
+            this.nudSPAAL2SEN3.ValueChanged += new System.EventHandler(this.nudALAAL2SEN3_ValueChanged);
             this.nudSPAAL21E2.BackColor = System.Drawing.Color.DarkRed;
             this.nudSPAAL21E2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.nudSPAAL21E2, "nudSPAAL21E2");
@@ -781,6 +796,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL1SEN3.Name = "nudSPAAL1SEN3";
+            this.nudSPAAL1SEN3.ValueChanged += new System.EventHandler(this.nudALAAL1SEN3_ValueChanged);
             this.nudSPAAL1SEN2.BackColor = System.Drawing.Color.DarkRed;
             this.nudSPAAL1SEN2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.nudSPAAL1SEN2, "nudSPAAL1SEN2");
@@ -796,6 +812,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL1SEN2.Name = "nudSPAAL1SEN2";
+            this.nudSPAAL1SEN2.ValueChanged += new System.EventHandler(this.nudALAAL1SEN2_ValueChanged);
             this.nudSPAAL1SEN1.BackColor = System.Drawing.Color.DarkRed;
             this.nudSPAAL1SEN1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.nudSPAAL1SEN1, "nudSPAAL1SEN1");
@@ -811,6 +828,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL1SEN1.Name = "nudSPAAL1SEN1";
+            this.nudSPAAL1SEN1.ValueChanged += new System.EventHandler(this.nudALAAL1SEN1_ValueChanged);
             resources.ApplyResources(this.lblSPATagAL1SEN1, "lblSPATagAL1SEN1");
             this.lblSPATagAL1SEN1.BackColor = System.Drawing.Color.Silver;
             this.lblSPATagAL1SEN1.ForeColor = System.Drawing.Color.DarkRed;
@@ -890,6 +908,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL11E2.Name = "nudHRAAL11E2";
+            this.nudHRAAL11E2.ValueChanged += new System.EventHandler(this.nudHRAAL11E2_ValueChanged);
             this.nudHRAAL12E3.BackColor = System.Drawing.Color.DarkRed;
             resources.ApplyResources(this.nudHRAAL12E3, "nudHRAAL12E3");
             this.nudHRAAL12E3.ForeColor = System.Drawing.SystemColors.Window;
@@ -899,6 +918,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL12E3.Name = "nudHRAAL12E3";
+            this.nudHRAAL12E3.ValueChanged += new System.EventHandler(this.nudHRAAL12E3_ValueChanged);
             this.nudHRAAL11E3.BackColor = System.Drawing.Color.DarkRed;
             resources.ApplyResources(this.nudHRAAL11E3, "nudHRAAL11E3");
             this.nudHRAAL11E3.ForeColor = System.Drawing.SystemColors.Window;
@@ -908,6 +928,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL11E3.Name = "nudHRAAL11E3";
+            this.nudHRAAL11E3.ValueChanged += new System.EventHandler(this.nudHRAAL11E3_ValueChanged);
             resources.ApplyResources(this.lblHRATagAL11E2, "lblHRATagAL11E2");
             this.lblHRATagAL11E2.BackColor = System.Drawing.Color.Silver;
             this.lblHRATagAL11E2.ForeColor = System.Drawing.Color.DarkRed;
@@ -954,6 +975,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL1SEN1.Name = "nudHRAAL1SEN1";
+            this.nudHRAAL1SEN1.ValueChanged += new System.EventHandler(this.nudHRAAL1SEN1_ValueChanged);
             this.nudHRAAL1SEN3.BackColor = System.Drawing.Color.DarkRed;
             resources.ApplyResources(this.nudHRAAL1SEN3, "nudHRAAL1SEN3");
             this.nudHRAAL1SEN3.ForeColor = System.Drawing.SystemColors.Window;
@@ -963,6 +985,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL1SEN3.Name = "nudHRAAL1SEN3";
+            this.nudHRAAL1SEN3.ValueChanged += new System.EventHandler(this.nudHRAAL1SEN3_ValueChanged);
             this.nudHRAAL1SEN2.BackColor = System.Drawing.Color.DarkRed;
             resources.ApplyResources(this.nudHRAAL1SEN2, "nudHRAAL1SEN2");
             this.nudHRAAL1SEN2.ForeColor = System.Drawing.SystemColors.Window;
@@ -972,6 +995,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL1SEN2.Name = "nudHRAAL1SEN2";
+            this.nudHRAAL1SEN2.ValueChanged += new System.EventHandler(this.nudHRAAL1SEN2_ValueChanged);
             resources.ApplyResources(this.lblHRATagAL1SEN1, "lblHRATagAL1SEN1");
             this.lblHRATagAL1SEN1.BackColor = System.Drawing.Color.Silver;
             this.lblHRATagAL1SEN1.ForeColor = System.Drawing.Color.DarkRed;

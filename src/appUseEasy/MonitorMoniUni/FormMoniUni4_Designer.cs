@@ -110,6 +110,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL12E3.Name = "rdbOffAL12E3";
             this.rdbOffAL12E3.TabStop = true;
             this.rdbOffAL12E3.UseVisualStyleBackColor = true;
+            this.rdbOffAL12E3.CheckedChanged += new System.EventHandler(this.rdbOffAL12E3_CheckedChanged);
             // 
             // rdbOnAL12E3
             // 
@@ -134,6 +135,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL11E3.Name = "rdbOffAL11E3";
             this.rdbOffAL11E3.TabStop = true;
             this.rdbOffAL11E3.UseVisualStyleBackColor = true;
+            this.rdbOffAL11E3.CheckedChanged += new System.EventHandler(this.rdbOffAL11E3_CheckedChanged);
             // 
             // rdbOnAL11E3
             // 
@@ -174,6 +176,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL11E2.Name = "rdbOffAL11E2";
             this.rdbOffAL11E2.TabStop = true;
             this.rdbOffAL11E2.UseVisualStyleBackColor = true;
+            this.rdbOffAL11E2.CheckedChanged += new System.EventHandler(this.rdbOffAL11E2_CheckedChanged);
             // 
             // rdbOnAL11E2
             // 
@@ -233,6 +236,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL1SEN3.Name = "rdbOffAL1SEN3";
             this.rdbOffAL1SEN3.TabStop = true;
             this.rdbOffAL1SEN3.UseVisualStyleBackColor = true;
+            this.rdbOffAL1SEN3.CheckedChanged += new System.EventHandler(this.rdbOffAL1SEN3_CheckedChanged);
             // 
             // rdbOnAL1SEN3
             // 
@@ -257,6 +261,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL1SEN2.Name = "rdbOffAL1SEN2";
             this.rdbOffAL1SEN2.TabStop = true;
             this.rdbOffAL1SEN2.UseVisualStyleBackColor = true;
+            this.rdbOffAL1SEN2.CheckedChanged += new System.EventHandler(this.rdbOffAL1SEN2_CheckedChanged);
             // 
             // rdbOnAL1SEN2
             // 
@@ -297,6 +302,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL1SEN1.Name = "rdbOffAL1SEN1";
             this.rdbOffAL1SEN1.TabStop = true;
             this.rdbOffAL1SEN1.UseVisualStyleBackColor = true;
+            this.rdbOffAL1SEN1.CheckedChanged += new System.EventHandler(this.rdbOffAL1SEN1_CheckedChanged);
             // 
             // rdbOnAL1SEN1
             // 

@@ -119,6 +119,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL3SEN1.Name = "nudSPAAL3SEN1";
+            this.nudSPAAL3SEN1.ValueChanged += new System.EventHandler(this.nudALAAL3SEN1_ValueChanged);
             // 
             // nudSPAAL3SEN2
             // 
@@ -137,6 +138,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL3SEN2.Name = "nudSPAAL3SEN2";
+            this.nudSPAAL3SEN2.ValueChanged += new System.EventHandler(this.nudALAAL3SEN2_ValueChanged);
             // 
             // nudSPAAL3SEN3
             // 
@@ -155,6 +157,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             -2147483648});
             this.nudSPAAL3SEN3.Name = "nudSPAAL3SEN3";
+            this.nudSPAAL3SEN3.ValueChanged += new System.EventHandler(this.nudALAAL3SEN3_ValueChanged);
             // 
             // lblSPATagAL31E2
             // 
@@ -371,6 +374,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL3SEN1.Name = "rdbOffAL3SEN1";
             this.rdbOffAL3SEN1.TabStop = true;
             this.rdbOffAL3SEN1.UseVisualStyleBackColor = true;
+            this.rdbOffAL3SEN1.CheckedChanged += new System.EventHandler(this.rdbOffAL3SEN1_CheckedChanged);
             // 
             // rdbOnAL3SEN1
             // 
@@ -395,6 +399,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL32E3.Name = "rdbOffAL32E3";
             this.rdbOffAL32E3.TabStop = true;
             this.rdbOffAL32E3.UseVisualStyleBackColor = true;
+            this.rdbOffAL32E3.CheckedChanged += new System.EventHandler(this.rdbOffAL32E3_CheckedChanged);
             // 
             // rdbOnAL32E3
             // 
@@ -419,6 +424,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL31E3.Name = "rdbOffAL31E3";
             this.rdbOffAL31E3.TabStop = true;
             this.rdbOffAL31E3.UseVisualStyleBackColor = true;
+            this.rdbOffAL31E3.CheckedChanged += new System.EventHandler(this.rdbOffAL31E3_CheckedChanged);
             // 
             // rdbOnAL31E3
             // 
@@ -443,6 +449,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL3SEN2.Name = "rdbOffAL3SEN2";
             this.rdbOffAL3SEN2.TabStop = true;
             this.rdbOffAL3SEN2.UseVisualStyleBackColor = true;
+            this.rdbOffAL3SEN2.CheckedChanged += new System.EventHandler(this.rdbOffAL3SEN2_CheckedChanged);
             // 
             // rdbOnAL3SEN2
             // 
@@ -467,6 +474,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL3SEN3.Name = "rdbOffAL3SEN3";
             this.rdbOffAL3SEN3.TabStop = true;
             this.rdbOffAL3SEN3.UseVisualStyleBackColor = true;
+            this.rdbOffAL3SEN3.CheckedChanged += new System.EventHandler(this.rdbOffAL3SEN3_CheckedChanged);
             // 
             // rdbOnAL3SEN3
             // 
@@ -491,6 +499,7 @@ namespace appUseEasy.MonitorMoniUni
             this.rdbOffAL31E2.Name = "rdbOffAL31E2";
             this.rdbOffAL31E2.TabStop = true;
             this.rdbOffAL31E2.UseVisualStyleBackColor = true;
+            this.rdbOffAL31E2.CheckedChanged += new System.EventHandler(this.rdbOffAL31E2_CheckedChanged);
             // 
             // rdbOnAL31E2
             // 
@@ -612,6 +621,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL31E2.Name = "nudHRAAL31E2";
+            this.nudHRAAL31E2.ValueChanged += new System.EventHandler(this.nudHRAAL31E2_ValueChanged);
             // 
             // label14
             // 
@@ -630,6 +640,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL32E3.Name = "nudHRAAL32E3";
+            this.nudHRAAL32E3.ValueChanged += new System.EventHandler(this.nudHRAAL32E3_ValueChanged);
             // 
             // nudHRAAL31E3
             // 
@@ -642,6 +653,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL31E3.Name = "nudHRAAL31E3";
+            this.nudHRAAL31E3.ValueChanged += new System.EventHandler(this.nudHRAAL31E3_ValueChanged);
             // 
             // lblHRA_AL3_SEN1
             // 
@@ -714,6 +726,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL3SEN2.Name = "nudHRAAL3SEN2";
+            this.nudHRAAL3SEN2.ValueChanged += new System.EventHandler(this.nudHRAAL3SEN2_ValueChanged);
             // 
             // nudHRAAL3SEN3
             // 
@@ -726,6 +739,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL3SEN3.Name = "nudHRAAL3SEN3";
+            this.nudHRAAL3SEN3.ValueChanged += new System.EventHandler(this.nudHRAAL3SEN3_ValueChanged);
             // 
             // nudHRAAL3SEN1
             // 
@@ -739,6 +753,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudHRAAL3SEN1.Name = "nudHRAAL3SEN1";
+            this.nudHRAAL3SEN1.ValueChanged += new System.EventHandler(this.nudHRAAL3SEN1_ValueChanged);
             // 
             // lblHRA_AL3_1E2
             // 
@@ -867,6 +882,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFLessAL12E3.Name = "nudDIFLessAL12E3";
+            this.nudDIFLessAL12E3.ValueChanged += new System.EventHandler(this.nudDIFLessAL12E3_ValueChanged);
             // 
             // nudDIFLessAL11E3
             // 
@@ -880,6 +896,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFLessAL11E3.Name = "nudDIFLessAL11E3";
+            this.nudDIFLessAL11E3.ValueChanged += new System.EventHandler(this.nudDIFLessAL11E3_ValueChanged);
             // 
             // nudDIFLessAL11E2
             // 
@@ -893,6 +910,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFLessAL11E2.Name = "nudDIFLessAL11E2";
+            this.nudDIFLessAL11E2.ValueChanged += new System.EventHandler(this.nudDIFLessAL11E2_ValueChanged);
             // 
             // lblDIFLessTagAL11E2
             // 
@@ -969,6 +987,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFLessAL1SEN3.Name = "nudDIFLessAL1SEN3";
+            this.nudDIFLessAL1SEN3.ValueChanged += new System.EventHandler(this.nudDIFLessAL1SEN3_ValueChanged);
             // 
             // nudDIFLessAL1SEN2
             // 
@@ -982,6 +1001,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFLessAL1SEN2.Name = "nudDIFLessAL1SEN2";
+            this.nudDIFLessAL1SEN2.ValueChanged += new System.EventHandler(this.nudDIFLessAL1SEN2_ValueChanged);
             // 
             // nudDIFLessAL1SEN1
             // 
@@ -995,6 +1015,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFLessAL1SEN1.Name = "nudDIFLessAL1SEN1";
+            this.nudDIFLessAL1SEN1.ValueChanged += new System.EventHandler(this.nudDIFLessAL1SEN1_ValueChanged);
             // 
             // lblDIFLessTagAL1SEN1
             // 
@@ -1108,6 +1129,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFPlusAL12E3.Name = "nudDIFPlusAL12E3";
+            this.nudDIFPlusAL12E3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL12E3_ValueChanged);
             // 
             // nudDIFPlusAL11E3
             // 
@@ -1121,6 +1143,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFPlusAL11E3.Name = "nudDIFPlusAL11E3";
+            this.nudDIFPlusAL11E3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL11E3_ValueChanged);
             // 
             // nudDIFPlusAL11E2
             // 
@@ -1134,6 +1157,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFPlusAL11E2.Name = "nudDIFPlusAL11E2";
+            this.nudDIFPlusAL11E2.ValueChanged += new System.EventHandler(this.nudDIFPlusAL11E2_ValueChanged);
             // 
             // lblDIFPlusTagAL11E2
             // 
@@ -1210,6 +1234,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFPlusAL1SEN3.Name = "nudDIFPlusAL1SEN3";
+            this.nudDIFPlusAL1SEN3.ValueChanged += new System.EventHandler(this.nudDIFPlusAL1SEN3_ValueChanged);
             // 
             // nudDIFPlusAL1SEN2
             // 
@@ -1223,6 +1248,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFPlusAL1SEN2.Name = "nudDIFPlusAL1SEN2";
+            this.nudDIFPlusAL1SEN2.ValueChanged += new System.EventHandler(this.nudDIFPlusAL1SEN2_ValueChanged);
             // 
             // nudDIFPlusAL1SEN1
             // 
@@ -1236,6 +1262,7 @@ namespace appUseEasy.MonitorMoniUni
             0,
             0});
             this.nudDIFPlusAL1SEN1.Name = "nudDIFPlusAL1SEN1";
+            this.nudDIFPlusAL1SEN1.ValueChanged += new System.EventHandler(this.nudDIFPlusAL1SEN1_ValueChanged);
             // 
             // lblDIFPlusTagAL1SEN1
             // 
@@ -1314,6 +1341,7 @@ namespace appUseEasy.MonitorMoniUni
             resources.GetString("cmbLAASEN3.Items1"),
             resources.GetString("cmbLAASEN3.Items2")});
             this.cmbLAASEN3.Name = "cmbLAASEN3";
+            this.cmbLAASEN3.SelectedIndexChanged += new System.EventHandler(this.cmbLAASEN3_SelectedIndexChanged);
             // 
             // cmbLAASEN2
             // 
@@ -1325,6 +1353,7 @@ namespace appUseEasy.MonitorMoniUni
             resources.GetString("cmbLAASEN2.Items1"),
             resources.GetString("cmbLAASEN2.Items2")});
             this.cmbLAASEN2.Name = "cmbLAASEN2";
+            this.cmbLAASEN2.SelectedIndexChanged += new System.EventHandler(this.cmbLAASEN2_SelectedIndexChanged);
             // 
             // cmbLAASEN1
             // 
@@ -1336,6 +1365,7 @@ namespace appUseEasy.MonitorMoniUni
             resources.GetString("cmbLAASEN1.Items1"),
             resources.GetString("cmbLAASEN1.Items2")});
             this.cmbLAASEN1.Name = "cmbLAASEN1";
+            this.cmbLAASEN1.SelectedIndexChanged += new System.EventHandler(this.cmbLAASEN1_SelectedIndexChanged);
             // 
             // lblLAATagSEN1
             // 

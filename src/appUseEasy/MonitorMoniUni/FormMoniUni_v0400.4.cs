@@ -251,7 +251,7 @@ namespace appUseEasy.MonitorMoniUni
                 default: dt = GetParameterization_Portugues(); break;
             }
 
-            var fv = new FormReportParametrizacaoDRV_01();
+            var fv = new MonitorDVR.FormReportParametrizacaoDVR_01();
             fv.DT = dt;
             fv.ILanguage = Convert.ToInt32(cm.readRegistry("LanguageNumber"));
             fv.DCalibragem = dCalibragem;

@@ -1,6 +1,5 @@
 using appUseEasy.Classes;
 using Microsoft.Reporting.WinForms;
-using Microsoft.Reporting.WinForms.Internal.Soap.ReportingServices2005.Execution;
 using Newtonsoft.Json;
 using System;
 using System.CodeDom;

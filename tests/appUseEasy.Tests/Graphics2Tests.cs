@@ -1,0 +1,90 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>Gráficos do MasterTemp (FormGraphics2), aberto pelo menu de ferramentas.</summary>
+    public class Graphics2Tests
+    {
+        const BindingFlags Todos = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>
+        /// Uma pasta de equipamento como a sincronização deixa sob readRegistry("Path") + "\GrphData":
+        /// o log por tempo copiado (LTaa....MTF) e o DataLTGaa.csv (endereço, valor anterior, valor
+        /// atual, data e hora, separados por vírgula); o programa usa datas dd/MM/yyyy (pt-BR).
+        /// Abre o visualizador, carrega o log, escolhe mês e dia e desenha; grava a imagem.
+        /// </summary>
+        [Fact]
+        public void LogPorTempo_CarregaEDesenha()
+        {
+            ClassModulo cm = new ClassModulo();
+            string sPathAnterior = cm.readRegistry("Path");
+            CultureInfo ciAnterior = CultureInfo.DefaultThreadCurrentCulture;
+            string sBase = Path.Combine(Path.GetTempPath(), "g2-" + Guid.NewGuid().ToString("N")), sRaiz = sBase + "/raiz";
+            string sAno = DateTime.Now.Year.ToString();
+            string sPasta = sRaiz + "\\GrphData/N0001";
+            Directory.CreateDirectory(sPasta);
+            string[] sLinhas =
+            {
+                "49,253,253,10/01/" + sAno + " 08:00:30", "50,300,300,10/01/" + sAno + " 08:00:31",
+                "66,1500,1500,10/01/" + sAno + " 08:00:32", "55,7,7,10/01/" + sAno + " 08:00:33",
+                "49,260,260,10/01/" + sAno + " 09:00:30", "49,999,999,11/01/" + sAno + " 08:00:30"
+            };
+            File.WriteAllLines(sPasta + "/LT" + sAno.Substring(2) + "0110.MTF", sLinhas);
+            // com LT e LE em .MTF a pasta é lida como .MTF (senão .MTP)
+            File.WriteAllText(sPasta + "/LE" + sAno.Substring(2) + "0110.MTF", "");
+            File.WriteAllLines(sPasta + "\\DataLTG" + sAno.Substring(2) + ".csv", sLinhas);
+            try
+            {
+                cm.saveRegistry("Path", sRaiz);
+                CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("pt-BR");
+                Ui.Run(() =>
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    var mi = (ToolStripMenuItem)f.GetType().GetField("miFerramentas", Todos).GetValue(f);
+                    mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Gráficos do MasterTemp").PerformClick();
+                    Form g = null;
+                    Assert.True(Ui.PumpUntil(() => (g = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormGraphics2")) != null));
+                    ListBox lst = Ui.Find<ListBox>(g, "lstIdentificacao");
+                    Assert.Single(lst.Items.Cast<object>());
+                    lst.SelectedIndex = 0;
+                    Assert.Equal(sAno, Ui.Find<ListBox>(g, "lstAnoPastas").SelectedItem);
+                    Assert.True(Ui.Find<RadioButton>(g, "rdbLT").Checked);
+                    Ui.Find<Button>(g, "btnCarregarDados").PerformClick();
+                    ComboBox cmbMes = Ui.Find<ComboBox>(g, "cmbMes"), cmbDia = Ui.Find<ComboBox>(g, "cmbDia");
+                    Assert.True(Ui.PumpUntil(() => cmbMes.Enabled && cmbMes.Items.Count == 1), string.Join(" | ", Ui.Messages));
+                    cmbMes.SelectedIndex = 0;
+                    Assert.Equal(new[] { "10/01/" + sAno, "11/01/" + sAno }, cmbDia.Items.Cast<string>());
+                    cmbDia.SelectedIndex = 0;
+                    Ui.Find<Button>(g, "btnGrafico").PerformClick();
+                    Chart cht = Ui.Find<Chart>(g, "chtGraph");
+                    // endereço 49 (série 0) /10, 50 (série 1) /10, 66 (série 12) /1000; o 55 e o dia 11 ficam de fora
+                    Assert.Equal(new[] { 25.3, 26.0 }, cht.Series[0].Points.Select(p => p.YValues[0]));
+                    Assert.Equal(30.0, cht.Series[1].Points.Single().YValues[0]);
+                    Assert.Equal(1.5, cht.Series[12].Points.Single().YValues[0]);
+                    Assert.Equal(4, cht.Series.Sum(s => s.Points.Count));
+                    Ui.Find<Button>(g, "btnSaveGraphics").PerformClick();
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Count > 0));
+                    g.Close();
+                    f.Close();
+                });
+                // os caminhos do Windows (\\) viram nomes de arquivo sob o Mono
+                Assert.True(File.Exists(sRaiz + "\\MasterTempFull\\N0001\\Graph_F0_" + DateTime.Now.ToString("yyMMdd") + "_01.png"));
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = ciAnterior;
+                cm.saveRegistry("Path", sPathAnterior ?? "");
+                Directory.Delete(sBase, true);
+            }
+        }
+    }
+}

@@ -1,0 +1,179 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using appUseEasy.MonitorMasterTempFullLCDET;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>MasterTemp Full LCD ET (15) and OLED (16), whose settings travel in five commands, opened from the main window.</summary>
+    public class MasterTempLCDETTests
+    {
+        const string Nome = "MasterTemp Full LCD ET";
+
+        static FormMasterTempFullLCDET Abre()
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == Nome);
+            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(), 30000));
+            var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First();
+            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+            return m;
+        }
+
+        static void Chama(Form f, string sMetodo, object sender = null)
+        {
+            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { sender, EventArgs.Empty });
+        }
+
+        /// <summary>Runs acao once on the next visible form that matches (modal dialogs opened by the code under test).</summary>
+        static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && qual(x));
+                if (d == null) return;
+                t.Stop();
+                acao(d);
+            };
+            t.Start();
+        }
+
+        static void Arquivo(string sArquivo)
+        {
+            QuandoAbrir(x => x.GetType().Name == "DialogForm", d =>
+            {
+                Todos(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = sArquivo;
+                Todos(d).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
+        static void Senha(string sSenha)
+        {
+            QuandoAbrir(x => x is appUseEasy.ExtraApps.FormPassword, p =>
+            {
+                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
+                Ui.Find<Button>(p, "btnOK").PerformClick();
+                if (p.Visible) Ui.Find<Button>(p, "btnCancelar").PerformClick();
+            });
+        }
+
+        static NumericUpDown Nud(Form m, string s) { return Ui.Find<NumericUpDown>(m, s); }
+        static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave).Trim(); }
+        static System.Collections.Generic.IEnumerable<Control> Todos(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (var y in Todos(x)) yield return y; } }
+
+        [Fact]
+        public void Et15OpeningOnlineReceivesTheFiveBlocks()
+        {
+            using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "15"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.Equal("MasterTemp Full LCD ET", Ui.Find<Label>(m, "lblHardware").Text);
+                    Assert.Equal(300M, Nud(m, "nudConstanteE2").Value);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.StartsWith("12d 05h 30m", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                    Assert.Equal(0.5M, Nud(m, "nudCorrectionTempS1").Value);
+                    Assert.Equal(15M, Nud(m, "nudContraste").Value);
+                    Assert.Contains(Msg("TransmissaoSucessoRecebida"), Ui.Messages);
+                    Assert.Contains("RX cmd=24 ", d.Log());
+                });
+        }
+
+        [Fact]
+        public void Oled16SendsTheFiveCommandsAndReadsThemBack()
+        {
+            using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "16"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.Equal("MasterTemp Full OLED", Ui.Find<Label>(m, "lblHardware").Text);
+                    Nud(m, "nudATAOleo").Value = 90.5M;         // comando 1
+                    Nud(m, "nudCorrenteE1").Value = 2.5M;       // comando 11
+                    Nud(m, "nudRANGEFinalE3").Value = 190M;     // comando 12
+                    Nud(m, "nudERS").Value = 20;                // comando 13
+                    Nud(m, "nudCorrectionTempE1").Value = -1.5M; // comando 14
+                    Senha("1234");
+                    Chama(m, "btnParametersSend_Click");
+                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    foreach (int c in new[] { 1, 11, 12, 13, 14 }) Assert.Contains("RX cmd=" + c + " ", d.Log());
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Nud(m, "nudCorrenteE1").Value = 1;
+                    Nud(m, "nudRANGEFinalE3").Value = 150;
+                    Nud(m, "nudERS").Value = 1;
+                    Nud(m, "nudCorrectionTempE1").Value = 0;
+                    Ui.Find<TextBox>(m, "txtPassword").Text = "";
+                    Chama(m, "btnParametersReceive_Click", "RX:SERIAL");
+                    Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
+                    Assert.Equal(2.5M, Nud(m, "nudCorrenteE1").Value);
+                    Assert.Equal(190M, Nud(m, "nudRANGEFinalE3").Value);
+                    Assert.Equal(20M, Nud(m, "nudERS").Value);
+                    Assert.Equal(-1.5M, Nud(m, "nudCorrectionTempE1").Value);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                });
+        }
+
+        [Fact]
+        public void Et15ASavedFileOpensWithTheSameValuesAndPrints()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtet-" + Guid.NewGuid().ToString("N") + ".MTF");
+            using (Device.Start("--firmware", "2.0", "--options", "0,2", "15"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Nud(m, "nudATAOleo").Value = 77.7M;
+                    Nud(m, "nudAgingE2").Value = 1.25M;
+                    Arquivo(sArquivo);
+                    Chama(m, "miFileSave_Click");
+                    Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Nud(m, "nudAgingE2").Value = 1;
+                    Arquivo(sArquivo);
+                    Chama(m, "miFileOpen_Click");
+                    Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
+                    Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+
+                    string sRelatorio = null;
+                    QuandoAbrir(x => x is MonitorMasterTempFullLCD.FormReportParametrizacaoMasterTempFullLCD_01, r =>
+                    {
+                        Ui.PumpUntil(() => Todos(r).OfType<TextBox>().Any(t => t.Text.Length > 0), 30000);
+                        sRelatorio = string.Join("\n", Todos(r).OfType<TextBox>().Select(t => t.Text));
+                        r.Close();
+                    });
+                    Chama(m, "miParametersPrint_Click");
+                    Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
+                    Assert.DoesNotContain("Report error", sRelatorio);
+                    Assert.Contains("77.7", sRelatorio);
+                });
+            File.Delete(sArquivo);
+        }
+
+        [Fact]
+        public void Et15OfflineOpensWithoutTheDevice()
+        {
+            using (Device d = Device.Start("15"))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    f.cmbEquipamento.SelectedItem = 15;
+                    f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                    Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(x => x.Visible), 30000), string.Join(" | ", Ui.Messages));
+                    var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First(x => x.Visible);
+                    Assert.False(Ui.Find<Control>(m, "pnlID").Visible);
+                    Assert.Equal("00d 00h 00m", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                    Assert.DoesNotContain("RX cmd=2", d.Log());
+                });
+        }
+    }
+}

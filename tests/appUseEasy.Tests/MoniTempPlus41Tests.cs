@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using appUseEasy.MonitorMoniTempPlus;
+using Xunit;
+
+namespace appUseEasy.Tests
+{
+    /// <summary>MoniTemp Plus (equipment 41): FormMoniTempPlus opened from the main window against the device stand-in.</summary>
+    public class MoniTempPlus41Tests
+    {
+        static FormMoniTempPlus Abre()
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Ui.Pump(200);
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == "MoniTemp Plus");
+            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMoniTempPlus>().Any(), 30000));
+            var m = Application.OpenForms.OfType<FormMoniTempPlus>().First();
+            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATASenOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+            return m;
+        }
+
+        static void Chama(Form f, string sMetodo)
+        {
+            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+        }
+
+        static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && qual(x));
+                if (d == null) return;
+                t.Stop();
+                acao(d);
+            };
+            t.Start();
+        }
+
+        static void Arquivo(string sArquivo)
+        {
+            QuandoAbrir(x => x.GetType().Name == "DialogForm", d =>
+            {
+                Todos(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = sArquivo;
+                Todos(d).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
+        static NumericUpDown Nud(Form m, string s) { return Ui.Find<NumericUpDown>(m, s); }
+        static ComboBox Cmb(Form m, string s) { return Ui.Find<ComboBox>(m, s); }
+        static System.Collections.Generic.IEnumerable<Control> Todos(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (var y in Todos(x)) yield return y; } }
+
+        [Fact]
+        public void OpeningOnlineReceivesAndASentValueIsReadBack()
+        {
+            using (Device d = Device.Start("--firmware", "1.1", "41"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.Equal(110.0M, Nud(m, "nudDTAEnr").Value);
+                    Assert.Equal(4, Cmb(m, "cmbRASAValorSaida").SelectedIndex);
+                    Nud(m, "nudDTAEnr").Value = 99.5M;
+                    Cmb(m, "cmbVCS").SelectedIndex = 3;
+                    QuandoAbrir(x => x is appUseEasy.ExtraApps.FormPassword, p =>
+                    {
+                        Ui.Find<TextBox>(p, "txtSenha").Text = "1234";
+                        Ui.Find<Button>(p, "btnOK").PerformClick();
+                    });
+                    Chama(m, "btnEnviarConfig_Click");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso").Trim(), Ui.Messages);
+                    Assert.Contains("RX cmd=1 n=74", d.Log());
+                    Nud(m, "nudDTAEnr").Value = 10;
+                    Cmb(m, "cmbVCS").SelectedIndex = 0;
+                    Chama(m, "btnReceberConfig_Click");
+                    Assert.Equal(99.5M, Nud(m, "nudDTAEnr").Value);
+                    Assert.Equal(3, Cmb(m, "cmbVCS").SelectedIndex);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                });
+        }
+
+        [Fact]
+        public void ASavedFileOpensWithTheSameValuesAndTheReportShowsThem()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtp41-" + Guid.NewGuid().ToString("N") + ".MTP");
+            using (Device.Start("41"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Nud(m, "nudTARG2Enr").Value = 81.5M;
+                    Ui.Find<RadioButton>(m, "rdbPROT_DNP").Checked = true;
+                    Arquivo(sArquivo);
+                    Chama(m, "miPRSalvarArquivo_Click");
+                    Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudTARG2Enr").Value = 10;
+                    Ui.Find<RadioButton>(m, "rdbPROT_MDB").Checked = true;
+                    Arquivo(sArquivo);
+                    Chama(m, "miPRAbrirArquivo_Click");
+                    Assert.Equal(81.5M, Nud(m, "nudTARG2Enr").Value);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbPROT_DNP").Checked);
+
+                    string sRelatorio = null;
+                    QuandoAbrir(x => x is FormReportParametrizacaoMoniTempPlus_01, r =>
+                    {
+                        Ui.PumpUntil(() => Ui.Find<TextBox>(r, "txtReport").Text.Length > 0, 30000);
+                        sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
+                        r.Close();
+                    });
+                    Chama(m, "miPRImprimirOsValoresDoMoniTempPlus_Click");
+                    Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
+                    Assert.DoesNotContain("Report error", sRelatorio);
+                    Assert.Contains("TAR", sRelatorio);
+                    Assert.Contains("81.5", sRelatorio.Replace(',', '.'));
+                });
+            File.Delete(sArquivo);
+        }
+    }
+}
