@@ -95,6 +95,7 @@ namespace appUseEasy
             RegistraMNO_MoniTemp();
             RegistraMoniTempPlus();
             RegistraMoniTempPlus41();
+            RegistraLANLETRA();
         }
 
         partial void RegistraMoniUni();

@@ -278,7 +278,7 @@ namespace appUseEasy.MonitorMoniUni
                     break;
             }
 
-            FormReportParametrizacaoDRV_01 frmReportParametrizacaoDRV_01 = new FormReportParametrizacaoDRV_01();
+            MonitorDVR.FormReportParametrizacaoDVR_01 frmReportParametrizacaoDRV_01 = new MonitorDVR.FormReportParametrizacaoDVR_01();
             frmReportParametrizacaoDRV_01.DT = dt;
             frmReportParametrizacaoDRV_01.ILanguage = Convert.ToInt32(cm.readRegistry("LanguageNumber"));
             frmReportParametrizacaoDRV_01.DCalibragem = dCalibragem;
