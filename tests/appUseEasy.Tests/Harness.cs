@@ -38,8 +38,9 @@ namespace appUseEasy.Tests
                 UseShellExecute = false,
             });
             Stopwatch sw = Stopwatch.StartNew();
-            while (!File.Exists(Link) && sw.ElapsedMilliseconds < 60000) Thread.Sleep(100);
-            Assert.True(File.Exists(Link), "the device stand-in did not come up on " + Link);
+            // READY in its log: a link left by the stand-in before is not taken for this one's.
+            while (!(File.Exists(Link) && dev.Log().Contains("READY")) && sw.ElapsedMilliseconds < 60000) Thread.Sleep(100);
+            Assert.True(File.Exists(Link) && dev.Log().Contains("READY"), "the device stand-in did not come up on " + Link);
             Thread.Sleep(500);
             return dev;
         }
@@ -52,12 +53,15 @@ namespace appUseEasy.Tests
             using (var r = new StreamReader(fs)) return r.ReadToEnd();
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int kill(int pid, int sig);
+
         public void Dispose()
         {
             try
             {
-                Process.Start("kill", "-TERM " + p.Id).WaitForExit();
-                if (!p.WaitForExit(10000)) { Process.Start("pkill", "-KILL -P " + p.Id).WaitForExit(); p.Kill(); }
+                kill(p.Id, 15);
+                if (!p.WaitForExit(10000)) { Process.Start("pkill", "-KILL -P " + p.Id).WaitForExit(10000); p.Kill(); }
             }
             catch { }
             Stopwatch sw = Stopwatch.StartNew();
@@ -89,6 +93,7 @@ namespace appUseEasy.Tests
                 }
             });
             t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
             t.Start();
             Assert.True(t.Join(iTimeoutSeconds * 1000), "UI test timed out");
             if (erro != null) throw new Exception("UI test failed", erro);
