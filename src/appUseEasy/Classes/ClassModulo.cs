@@ -16,7 +16,8 @@
  *   14 bytes (n = 9):  [3] equipamento, [4..6] número de série 24 bits big-endian, [7] dia, [8] mês, [9] ano (yy),
  *                      [10] firmware maior, [11] firmware menor.
  *   25 bytes (n = 20): [3..9] como acima; para os equipamentos 41, 42, 51, 61, 91, 92: firmware em [12].[13]
- *                      (comando 0) ou [10].[11] (comando 9), [14] modo de transmissão.
+ *                      (comando 0) ou [10].[11] (comando 9), [14] modo de transmissão; para os demais firmware em
+ *                      [10].[11] e hardware em [12].[13].
  *   31 bytes (n = 26): [3..9] como acima (data de fabricação = data de calibragem), [10] modo de transmissão,
  *                      [11].[12] versão de hardware, [13].[14] versão de firmware, [15..28] IArrayOpcoes[0..13].
  *   33 bytes (n = 28): como o de 31, com IArrayOpcoes[14..15] em [29..30] (equipamentos 151-153).
@@ -225,6 +226,12 @@ namespace appUseEasy
             if (iTamanho != 14 && iTamanho != 25 && iTamanho != 31 && iTamanho != 33)
                 return;
 
+            // Cada identificação começa de uma identidade vazia: nada fica do equipamento anterior.
+            dCalibragem = dFabricacao = new DateTime(1900, 1, 1);
+            sVersaoHardware = sVersaoSoftware = "";
+            iModoTransmissao = iNivelHardware1 = iNivelHardware2 = iNivelHardware3 = iQtdadeSaidaAnalogica = 0;
+            iArrayOpcoes = new int[16];
+
             // Número de série: 24 bits, byte mais significativo primeiro.
             iNumeroSerie = ((long)b[4] << 16) | ((long)b[5] << 8) | b[6];
             // Data: dia, mês, ano com 2 dígitos.
@@ -259,6 +266,7 @@ namespace appUseEasy
                 else
                 {
                     sVersaoFirmware = b[10].ToString() + "." + b[11].ToString("D2");
+                    sVersaoHardware = b[12].ToString() + "." + b[13].ToString("D2");
                 }
                 return;
             }
