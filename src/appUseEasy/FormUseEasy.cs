@@ -266,14 +266,14 @@ namespace appUseEasy
             if (cmbEquipamento.SelectedItem == null) return;
             int id = (int)cmbEquipamento.SelectedItem;
             Monitor m = cmbMonitorSemEquipamento.SelectedItem as Monitor ?? lMonitores.First(x => x.Ids.Contains(id));
+            // O formulário sem equipamento recebe uma identidade vazia; a do equipamento conectado volta depois.
             iEquipamento = id;
-            if (!bConectado)
-            {
-                sVersaoFirmware = sVersaoHardware = sVersaoSoftware = "1.00";
-                dCalibragem = dFabricacao = DateTime.Today;
-                iArrayOpcoes = new int[16];
-            }
+            iNumeroSerie = iModoTransmissao = iNivelHardware1 = iNivelHardware2 = iNivelHardware3 = iQtdadeSaidaAnalogica = 0;
+            sVersaoFirmware = sVersaoHardware = sVersaoSoftware = "1.00";
+            dCalibragem = dFabricacao = DateTime.Today;
+            iArrayOpcoes = new int[16];
             m.Cria(this, 0).Show();
+            if (bConectado) CopiaIdentidade(iNumberOfVariablesInGreetingTransmission);
         }
 
         /// <summary>The port the monitors get: configured, closed, as the detection left it.</summary>
