@@ -141,13 +141,14 @@ namespace appUseEasy.RequestSpecification
                     sEquipamento = "EP4 do 2º grupo";
                     break;
                 case 41:
-                    // Codes 41–43 carry a single option, so the code is just that one digit.
+                    // Codes 41–44 carry a single option, so the code is just that one digit.
                     lblCodigoProduto.Text = iArrayOpcoes[0].ToString(); // [A]
                     break;
                 case 42:
                     lblCodigoProduto.Text = iArrayOpcoes[0].ToString(); // [A]
                     break;
                 case 43:
+                case 44:
                     lblCodigoProduto.Text = iArrayOpcoes[0].ToString(); // [A]
                     break;
                 case 51:
@@ -301,7 +302,7 @@ namespace appUseEasy.RequestSpecification
         {
             // Each matching panel is enlarged to 1016×400 at (12,42) and raised. It then covers
             // the panels that Load sent to the back.
-            if (iEquipamento == 14 || iEquipamento == 15 || iEquipamento == 16 || iEquipamento == 17)
+            if (iEquipamento == 12 || iEquipamento == 14 || iEquipamento == 15 || iEquipamento == 16 || iEquipamento == 17)
             {
                 // MasterTemp Full ============================================
                 pnlProductCodeMTTP.Size = new Size(1016, 400);
@@ -310,7 +311,7 @@ namespace appUseEasy.RequestSpecification
                 // ============================================================
             }
 
-            if (iEquipamento == 41 || iEquipamento == 42 || iEquipamento == 43)
+            if (iEquipamento == 41 || iEquipamento == 42 || iEquipamento == 43 || iEquipamento == 44)
             {
                 // MasterTemp Plus ============================================
                 pnlProductCodeMTP.Size = new Size(1016, 400);
@@ -659,7 +660,7 @@ namespace appUseEasy.RequestSpecification
             }
 
             // verifica se MasterTemp Plus
-            if (iEquipamento == 41 || iEquipamento == 42 || iEquipamento == 43)
+            if (iEquipamento == 41 || iEquipamento == 42 || iEquipamento == 43 || iEquipamento == 44)
             {
                 iArrayOpcoes[0] = Convert.ToInt16(lblProductCodeMTP_A.Text);
             }
@@ -671,7 +672,7 @@ namespace appUseEasy.RequestSpecification
             }
 
             // verifica se IPTE/IPTE2
-            if (iEquipamento == 72)
+            if (iEquipamento == 72 || iEquipamento == 73)
             {
                 iArrayOpcoes[0] = Convert.ToInt16(lblProductCodeIPTE_A.Text);
                 iArrayOpcoes[1] = Convert.ToInt16(lblProductCodeIPTE_B.Text);
