@@ -6,8 +6,8 @@ namespace appUseEasy
 {
     /// <summary>
     /// Escolha da escala de temperatura: 0 = °C, 1 = °F, 2 = K. O chamador passa a escala atual em
-    /// IEscalaCFK (lida do registro "TemperatureScale"); com OK, IEscalaCFK traz a escala escolhida
-    /// e IEscalaCFKAnterior a que foi passada, para o chamador converter os valores. Quem grava o
+    /// IEscalaCFK (lida do registro "TemperatureScale"); responde OK só quando a escala muda: IEscalaCFK traz
+    /// a escolhida e IEscalaCFKAnterior a que foi passada, para o chamador converter os valores. Quem grava o
     /// registro é o chamador. Fica no namespace raiz porque parte dos chamadores não importa
     /// appUseEasy.ExtraApps.
     /// </summary>
@@ -148,7 +148,7 @@ namespace appUseEasy
             if (rdbFahrenheit.Checked) iEscalaCFK = 1;
             else if (rdbKelvin.Checked) iEscalaCFK = 2;
             else iEscalaCFK = 0;
-            DialogResult = DialogResult.OK;
+            DialogResult = iEscalaCFK != iEscalaCFKAnterior ? DialogResult.OK : DialogResult.Cancel;
             Close();
         }
 
