@@ -353,7 +353,16 @@ namespace appUseEasy.MonitorMasterTempFull
                         if (iSerie >= 0 && iSerie < chtGraph.Series.Count) chtGraph.Series[iSerie].Points.AddXY(Convert.ToDateTime(dr["DataHora"]), Convert.ToDouble(dr["ValorAtual"]));
                     }
             }
-            if (rdbLE.Checked) ConfigGraphicsForLE();
+            if (rdbLE.Checked)
+            {
+                ConfigGraphicsForLE();
+                // Cada visualização é um endereço do log (71 alarmes, 73 desligamento, 74 e 75 grupos de
+                // ventilação, 76 falhas dos sensores); o bit i do dia escolhido vai na série i.
+                int iEndereco = new[] { 71, 73, 74, 75, 76 }[cmbVisualizar.SelectedIndex];
+                foreach (DataRow dr in ds.Tables["LogEscolhidoLE"].Rows)
+                    if (Convert.ToInt32(dr["Endereco"]) == iEndereco && Convert.ToDateTime(dr["DataHora"]).ToString().Substring(0, 10) == cmbDia.SelectedItem.ToString())
+                        chtGraph.Series[Convert.ToInt32(dr["Sensor"])].Points.AddXY(Convert.ToDateTime(dr["DataHora"]), Convert.ToDouble(dr["ValorAtual"]));
+            }
             btnImprimirGrafico.Enabled = true;
             chkGrafics3D.Enabled = true;
             chkValueShow.Enabled = true;

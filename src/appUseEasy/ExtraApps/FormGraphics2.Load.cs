@@ -108,7 +108,8 @@ namespace appUseEasy.ExtraApps
         /// <summary>
         /// Desenha o log escolhido: limpa o gráfico, cria as séries do tipo de log e, no LT, põe
         /// os pontos de "GraficoHoras" (endereço, valor, hora) do período escolhido na série do
-        /// mesmo endereço. Depois habilita impressão, gravação e as opções 3D e valores.
+        /// mesmo endereço; no LE, os bits de "LogEscolhidoLE" do dia escolhido. Depois habilita
+        /// impressão, gravação e as opções 3D e valores.
         /// </summary>
         private void btnGrafico_Click(object sender, EventArgs e)
         {
@@ -125,7 +126,16 @@ namespace appUseEasy.ExtraApps
                     if (iSerie >= 0 && iSerie < chtGraph.Series.Count) chtGraph.Series[iSerie].Points.AddXY(dData, Convert.ToDouble(dr["ValorAtual"]));
                 }
             }
-            if (rdbLE.Checked) ConfigGraphicsForLE();
+            if (rdbLE.Checked)
+            {
+                ConfigGraphicsForLE();
+                // Cada visualização é um endereço do log (71 alarmes, 73 desligamento, 74 e 75 grupos de
+                // ventilação, 76 falhas dos sensores); o bit i do dia escolhido vai na série i.
+                int iEndereco = new[] { 71, 73, 74, 75, 76 }[cmbVisualizar.SelectedIndex];
+                foreach (DataRow dr in ds.Tables["LogEscolhidoLE"].Rows)
+                    if (Convert.ToInt32(dr["Endereco"]) == iEndereco && Convert.ToDateTime(dr["DataHora"]).ToString().Substring(0, 10) == cmbDia.SelectedItem.ToString())
+                        chtGraph.Series[Convert.ToInt32(dr["Sensor"])].Points.AddXY(Convert.ToDateTime(dr["DataHora"]), Convert.ToDouble(dr["ValorAtual"]));
+            }
             btnImprimirGrafico.Enabled = true;
             btnSaveGraphics.Enabled = true;
             chkGrafics3D.Enabled = true;

@@ -266,7 +266,7 @@ namespace appUseEasy.ExtraApps
                 cmbVisualizar.Items.Add("Falhas dos Sensores");
                 cmbVisualizar.SelectedIndex = 0;
 
-                if (File.Exists(sFilename))
+                if (!File.Exists(sFile + "\\DataLEG" + DateTime.Now.ToShortDateString().Substring(8, 2) + ".csv"))
                 {
                     string[] f = Directory.GetFiles(sFile, "LE*" + "." + sEquipmentVersion, SearchOption.AllDirectories);
                     if (ds.Tables["LogEscolhidoLE"].Rows.Count > 0) ds.Tables["LogEscolhidoLE"].Rows.Clear();
@@ -292,7 +292,7 @@ namespace appUseEasy.ExtraApps
                                         decimal valorAnterior = Convert.ToDecimal(args[1]);
                                         decimal valorAtual = Convert.ToDecimal(args[2]);
                                         DateTime dataHora = Convert.ToDateTime(args[3].ToString());
-                                        ds.Tables["LogEscolhidoLE"].Rows.Add(b, valorAnterior, valorAtual, dataHora);
+                                        ds.Tables["LogEscolhidoLT"].Rows.Add(b, valorAnterior, valorAtual, dataHora);
 
                                         if (arrDia.IndexOf(dataHora.Date.ToString().Substring(0, 10)) == -1)
                                         {
@@ -313,7 +313,7 @@ namespace appUseEasy.ExtraApps
 
                                 // The check runs after each file. The first file that yields no
                                 // accepted rows stops the load, even if later files hold data.
-                                if (isCleanFiles==true && ds.Tables["LogEscolhidoLE"].Rows.Count == 0)
+                                if (isCleanFiles==true && ds.Tables["LogEscolhidoLT"].Rows.Count == 0)
                                 {
                                     sMsg = "     " + mTR("NaoHaDados");
                                     MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.OK);
@@ -332,10 +332,7 @@ namespace appUseEasy.ExtraApps
 
                     }
                 }
-                // LogEscolhidoLE is emptied before it is reloaded from the cache file, so rows
-                // from the log scan above are not kept.
-                if (ds.Tables["LogEscolhidoLE"].Rows.Count > 0) ds.Tables["LogEscolhidoLE"].Rows.Clear();
-                if (rdbLE.Checked)
+                else
                 {
                     try
                     {
@@ -359,7 +356,7 @@ namespace appUseEasy.ExtraApps
                                         decimal valorAnterior = Convert.ToDecimal(args[1]);
                                         decimal valorAtual = Convert.ToDecimal(args[2]);
                                         DateTime dataHora = Convert.ToDateTime(args[3].ToString());
-                                        ds.Tables["LogEscolhidoLE"].Rows.Add(b, valorAnterior, valorAtual, dataHora);
+                                        ds.Tables["LogEscolhidoLT"].Rows.Add(b, valorAnterior, valorAtual, dataHora);
                                         if (arrDia.IndexOf(dataHora.Date.ToString().Substring(0, 10)) == -1)
                                         {
                                             arrDia.Add(dataHora.Date.ToString().Substring(0, 10));
@@ -389,13 +386,13 @@ namespace appUseEasy.ExtraApps
                         return;
                     }
                 }
-                int iCountSt = ds.Tables["LogEscolhidoLE"].Rows.Count;
+                int iCountSt = ds.Tables["LogEscolhidoLT"].Rows.Count;
                 if (ds.Tables["LogEscolhidoLE"].Rows.Count > 0) ds.Tables["LogEscolhidoLE"].Rows.Clear();
                 for (int j = 0; j < iCountSt; j++)
                 {
-                    int iAddress = Convert.ToInt32(ds.Tables["LogEscolhidoLE"].Rows[j]["Endereco"]);
-                    int iValue = Convert.ToInt16(ds.Tables["LogEscolhidoLE"].Rows[j]["ValorAtual"]);
-                    DateTime dataHora = Convert.ToDateTime(ds.Tables["LogEscolhidoLE"].Rows[j]["DataHora"].ToString());
+                    int iAddress = Convert.ToInt32(ds.Tables["LogEscolhidoLT"].Rows[j]["Endereco"]);
+                    int iValue = Convert.ToInt16(ds.Tables["LogEscolhidoLT"].Rows[j]["ValorAtual"]);
+                    DateTime dataHora = Convert.ToDateTime(ds.Tables["LogEscolhidoLT"].Rows[j]["DataHora"].ToString());
                     for (int i = 0; i < dicDecToBin[iAddress]; i++)
                     {
                         string sConvertedStatus = Convert.ToString(Convert.ToInt32(iValue), 2).PadLeft(8, '0');
@@ -418,7 +415,7 @@ namespace appUseEasy.ExtraApps
                     if (rdbLE.Checked)
                     {
                         sSubFolder = "\\DataLEG";
-                        sSelectedDs = "LogEscolhidoLE";
+                        sSelectedDs = "LogEscolhidoLT";
                     }
 
                     str = DateTime.Now.ToShortDateString().Substring(8, 2);
@@ -427,9 +424,7 @@ namespace appUseEasy.ExtraApps
                     {
                         foreach (DataRow dr in ds.Tables[sSelectedDs].Rows)
                         {
-                            // Cache rows are joined with "|", while the readers above split on
-                            // ",".
-                            sw.WriteLine(String.Join("|", dr.ItemArray));
+                            sw.WriteLine(String.Join(",", dr.ItemArray));
                         }
                     }
                 }
@@ -564,12 +559,12 @@ namespace appUseEasy.ExtraApps
                     }
                     sDirName = System.DateTime.Now.ToShortDateString().Substring(8, 2);
                     // The same path is opened again without append, so the table rows written
-                    // here, joined by "|", replace the raw lines written in the loop above.
+                    // here, joined by ",", replace the raw lines written in the loop above.
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(sFile + sSubFolder + sDirName + ".csv"))
                     {
                         foreach (DataRow dr in ds.Tables[sTableName].Rows)
                         {
-                            sw.WriteLine(String.Join("|", dr.ItemArray));
+                            sw.WriteLine(String.Join(",", dr.ItemArray));
                         }
                     }
                 }
