@@ -14,25 +14,12 @@ namespace appUseEasy.Tests
 
         static FormUseEasy Principal(bool bConecta)
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            if (!bConecta) return f;
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+            FormUseEasy f = Ui.MainWindow(bConecta);
+            Assert.True(f.bConectado || !bConecta, string.Join(" | ", Ui.Messages));
             return f;
         }
 
-        /// <summary>Clica a entrada do menu de ferramentas e devolve o formulário que ela abriu.</summary>
-        static Form Ferramenta(FormUseEasy f, string sNome, string sForm)
-        {
-            var mi = (ToolStripMenuItem)f.GetType().GetField("miFerramentas", Todos).GetValue(f);
-            mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == sNome).PerformClick();
-            Form m = null;
-            Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sForm)) != null));
-            return m;
-        }
+        static Form Ferramenta(FormUseEasy f, string sNome, string sForm) { return Ui.Tool(f, sNome, sForm); }
 
         static bool Mensagem(string sTexto, int ms = 30000)
         {
@@ -40,11 +27,6 @@ namespace appUseEasy.Tests
         }
 
         static T Campo<T>(Form f, string sNome) { return (T)f.GetType().GetField(sNome, Todos).GetValue(f); }
-
-        static void Chama(Form f, string sMetodo, params object[] args)
-        {
-            f.GetType().GetMethod(sMetodo, Todos).Invoke(f, args.Length > 0 ? args : new object[] { new object(), EventArgs.Empty });
-        }
 
         static string Tr(string sChave) { return ClassLanguages.RetornaMensagem(sChave); }
 
@@ -60,12 +42,12 @@ namespace appUseEasy.Tests
                     Ui.Find<NumericUpDown>(s, "nudNumeroSerie").Value = 70123;
                     Ui.Find<DateTimePicker>(s, "dtpDataCalibracao").Value = new DateTime(2025, 6, 7);
                     Assert.True(Ui.Find<Button>(s, "btnTransmitirSN").Enabled);
-                    Chama(s, "btnTransmitirSN_Click");
+                    Ui.Find<Button>(s, "btnTransmitirSN").PerformClick();
                     Assert.True(Mensagem("A transmissão foi enviada com sucesso!"), string.Join(" | ", Ui.Messages));
                     Assert.False(Ui.Find<Button>(s, "btnTransmitirSN").Enabled);
                     Assert.Contains("SERIAL 70123 (equipment byte 12)", d.Log());
                     // A saudação seguinte já traz o número e a data gravados.
-                    f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+                    f.btnConectar.PerformClick();
                     Assert.Equal(70123, f.iNumeroSerie);
                     Assert.Equal(new DateTime(2025, 6, 7), f.dCalibragem.Date);
                 });
@@ -91,16 +73,12 @@ namespace appUseEasy.Tests
                 {
                     FormUseEasy f = Principal(false);
                     // Com mais de uma porta o operador escolhe a do equipamento.
-                    var t = new Timer { Interval = 100 };
-                    t.Tick += (o, e) =>
-                    {
-                        Form c = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormConfiguracao2" && x.Visible);
-                        if (c == null) return;
-                        t.Stop();
-                        Ui.Find<ListBox>(c, "lstPortas").SelectedItem = Device.Link;
-                        Ui.Find<Button>(c, "btnOK").PerformClick();
-                    };
-                    if (System.IO.Ports.SerialPort.GetPortNames().Distinct().Count() > 1) t.Start();
+                    if (System.IO.Ports.SerialPort.GetPortNames().Distinct().Count() > 1)
+                        Ui.WhenShown("FormConfiguracao2", c =>
+                        {
+                            Ui.Find<ListBox>(c, "lstPortas").SelectedItem = Device.Link;
+                            Ui.Find<Button>(c, "btnOK").PerformClick();
+                        });
                     Form h = Ferramenta(f, "Atualizar firmware 1 - modo de carga", "FormSerialPort_To_HID");
                     Assert.True(Ui.PumpUntil(() => d.Log().Contains("LOADMODE on")), d.Log());
                     Assert.Equal(17, Campo<int>(h, "iEquipamento"));
@@ -117,8 +95,7 @@ namespace appUseEasy.Tests
                 Form n = Ferramenta(f, "Converter data e hora do micro SD", "FormNewDateTime");
                 MaskedTextBox mtbNovo = Ui.Find<MaskedTextBox>(n, "mtbNewDateTime");
                 Assert.True(mtbNovo.Enabled);
-                mtbNovo.Text = "150324103000";
-                Chama(n, "mtbNewDateTime_KeyDown", mtbNovo, new KeyEventArgs(Keys.Enter));
+                Ui.Type(mtbNovo, "150324103000\r");
                 DateTime esperado = new DateTime(2024, 3, 15, 10, 30, 0);
                 Assert.Equal(esperado, DateTime.Parse(Ui.Find<MaskedTextBox>(n, "mtbDateTime").Text));
             });
@@ -140,16 +117,11 @@ namespace appUseEasy.Tests
                 Assert.True(Ui.Find<Panel>(r, "pnlPhase2").Visible);
                 // "+" abre a sincronização (modal) e, fechada, a lista é lida de novo.
                 bool bAbriu = false;
-                var t = new Timer { Interval = 100 };
-                t.Tick += (o, e) =>
+                Ui.WhenShown("FormMasterTempFull_Sincronizacao", s =>
                 {
-                    Form s = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormMasterTempFull_Sincronizacao" && x.Visible);
-                    if (s == null) return;
-                    t.Stop();
                     bAbriu = true;
-                    s.Close();
-                };
-                t.Start();
+                    Ui.Find<Button>(s, "btnOK").PerformClick();
+                });
                 Ui.Find<Button>(r, "btnMoreData").PerformClick();
                 Assert.True(bAbriu);
                 Assert.Contains(sItem, lsb.Items.Cast<string>());

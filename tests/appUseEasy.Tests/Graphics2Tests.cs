@@ -12,8 +12,6 @@ namespace appUseEasy.Tests
     /// <summary>Gráficos do MasterTemp (FormGraphics2), aberto pelo menu de ferramentas.</summary>
     public class Graphics2Tests
     {
-        const BindingFlags Todos = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         /// <summary>
         /// Uma pasta de equipamento como a sincronização deixa sob readRegistry("Path") + "\GrphData":
         /// o log por tempo copiado (LTaa....MTF) e o DataLTGaa.csv (endereço, valor anterior, valor
@@ -47,12 +45,8 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
-                    FormUseEasy f = new FormUseEasy();
-                    f.Show();
-                    var mi = (ToolStripMenuItem)f.GetType().GetField("miFerramentas", Todos).GetValue(f);
-                    mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Gráficos do MasterTemp").PerformClick();
-                    Form g = null;
-                    Assert.True(Ui.PumpUntil(() => (g = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormGraphics2")) != null));
+                    FormUseEasy f = Ui.MainWindow(false);
+                    Form g = Ui.Tool(f, "Gráficos do MasterTemp", "FormGraphics2");
                     ListBox lst = Ui.Find<ListBox>(g, "lstIdentificacao");
                     Assert.Single(lst.Items.Cast<object>());
                     lst.SelectedIndex = 0;
@@ -82,6 +76,57 @@ namespace appUseEasy.Tests
             finally
             {
                 CultureInfo.DefaultThreadCurrentCulture = ciAnterior;
+                cm.saveRegistry("Path", sPathAnterior ?? "");
+                Directory.Delete(sBase, true);
+            }
+        }
+
+        /// <summary>
+        /// Log por evento (LE): linhas "endereço,valor anterior,valor atual,dd/MM/yyyy HH:mm:ss" no LEaa....MTP. A
+        /// visualização 0 (endereço 71) desenha o bit i de cada evento do dia na série i. A segunda carga lê o cache
+        /// DataLEGaa.csv que a primeira gravou: um evento acrescentado ao log depois dela não aparece.
+        /// </summary>
+        [Fact]
+        public void LogPorEvento_DesenhaOsBitsEReabreOCache()
+        {
+            ClassModulo cm = new ClassModulo();
+            string sPathAnterior = cm.readRegistry("Path");
+            string sBase = Path.Combine(Path.GetTempPath(), "g2-" + Guid.NewGuid().ToString("N")), sAno = DateTime.Now.Year.ToString();
+            string sPasta = sBase + "/raiz\\GrphData/N0002", sLog = sPasta + "/LE" + sAno.Substring(2) + "0110.MTP";
+            Directory.CreateDirectory(sPasta);
+            File.WriteAllLines(sLog, new[] { "71,0,1,10/01/" + sAno + " 08:00:00", "71,1,5,10/01/" + sAno + " 09:30:00",
+                "73,0,3,10/01/" + sAno + " 08:15:00", "71,5,0,10/01/" + sAno + " 11:00:00", "71,0,4,11/01/" + sAno + " 07:30:00" });
+            try
+            {
+                cm.saveRegistry("Path", sBase + "/raiz");
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Ui.MainWindow(false);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        Form g = Ui.Tool(f, "Gráficos do MasterTemp", "FormGraphics2");
+                        Ui.Find<ListBox>(g, "lstIdentificacao").SelectedIndex = 0;
+                        Assert.True(Ui.Find<RadioButton>(g, "rdbLE").Checked);
+                        Ui.Find<Button>(g, "btnCarregarDados").PerformClick();
+                        ComboBox cmbMes = Ui.Find<ComboBox>(g, "cmbMes"), cmbDia = Ui.Find<ComboBox>(g, "cmbDia");
+                        Assert.True(cmbMes.Enabled, string.Join(" | ", Ui.Messages));
+                        cmbMes.SelectedIndex = 0;
+                        Assert.Equal(new[] { "10/01/" + sAno, "11/01/" + sAno }, cmbDia.Items.Cast<string>());
+                        cmbDia.SelectedIndex = 0;
+                        Ui.Find<Button>(g, "btnGrafico").PerformClick();
+                        Chart cht = Ui.Find<Chart>(g, "chtGraph");
+                        Assert.Equal(5, cht.Series.Count);
+                        Assert.Equal(new[] { 1.0, 1.0, 0.0 }, cht.Series[0].Points.Select(p => p.YValues[0]));
+                        Assert.Equal(new[] { 0.0, 1.0, 0.0 }, cht.Series[2].Points.Select(p => p.YValues[0]));
+                        Assert.Equal(new DateTime(DateTime.Now.Year, 1, 10, 9, 30, 0).ToOADate(), cht.Series[2].Points[1].XValue);
+                        g.Close();
+                        File.AppendAllText(sLog, "71,4,1,12/01/" + sAno + " 07:00:00\n");
+                    }
+                    Assert.Empty(Ui.Messages);
+                });
+            }
+            finally
+            {
                 cm.saveRegistry("Path", sPathAnterior ?? "");
                 Directory.Delete(sBase, true);
             }

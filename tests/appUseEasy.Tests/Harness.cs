@@ -156,5 +156,58 @@ namespace appUseEasy.Tests
         {
             return (T)parent.Controls.Find(name, true).First();
         }
+
+        /// <summary>The main window as the user starts it; with connect, the stand-in's port chosen and "Conectar" pressed.</summary>
+        public static FormUseEasy MainWindow(bool connect)
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            Pump(200);
+            if (!connect) return f;
+            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
+            f.btnConectar.PerformClick();
+            return f;
+        }
+
+        /// <summary>Presses the entry of the main window's tools menu and gives the form it opened.</summary>
+        public static Form Tool(FormUseEasy f, string text, string formName)
+        {
+            var mi = (ToolStripMenuItem)f.GetType().GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == text).PerformClick();
+            Form m = null;
+            Assert.True(PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == formName)) != null), formName);
+            return m;
+        }
+
+        /// <summary>Once a form named formName is visible (a dialog the program opens), lets answer work it, once.</summary>
+        public static void WhenShown(string formName, Action<Form> answer)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == formName && x.Visible);
+                if (f == null) return;
+                t.Stop();
+                answer(f);
+            };
+            t.Start();
+        }
+
+        /// <summary>
+        /// Types into the control as the keyboard does (key down, character, key up; '\r' is Enter), through the
+        /// control's own message handling: MaxLength, masks and key handlers apply.
+        /// </summary>
+        public static void Type(Control c, string text)
+        {
+            foreach (char ch in text)
+            {
+                IntPtr k = (IntPtr)(ch == '\r' ? (int)Keys.Return : char.ToUpperInvariant(ch));
+                foreach (Message m in new[] { Message.Create(c.Handle, 0x100, k, IntPtr.Zero), Message.Create(c.Handle, 0x102, (IntPtr)ch, IntPtr.Zero), Message.Create(c.Handle, 0x101, k, IntPtr.Zero) })
+                {
+                    Message x = m;
+                    c.WindowTarget.OnMessage(ref x);
+                }
+            }
+        }
     }
 }

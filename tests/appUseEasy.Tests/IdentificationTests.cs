@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace appUseEasy.Tests
@@ -7,23 +8,13 @@ namespace appUseEasy.Tests
     /// <summary>Connect in the main window: command 0, VerificaPacote, the identity shown.</summary>
     public class IdentificationTests
     {
-        static FormUseEasy Conecta()
-        {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
-            return f;
-        }
-
         [Fact]
         public void ConnectShowsTheIdentityTheDeviceSent()
         {
             using (Device.Start("--serial", "654321", "--firmware", "2.05", "--hardware", "1.10", "--calibration", "15/03/24", "92"))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = Conecta();
+                    FormUseEasy f = Ui.MainWindow(true);
                     Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
                     Assert.StartsWith("92 - MoniUni 2", f.lblEquipamento.Text);
                     Assert.Equal("654321", f.lblNumeroSerie.Text);
@@ -39,7 +30,7 @@ namespace appUseEasy.Tests
             using (Device.Start("--bad-crc", "100"))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = Conecta();
+                    FormUseEasy f = Ui.MainWindow(true);
                     Assert.False(f.bConectado);
                     Assert.Equal("", f.lblEquipamento.Text);
                     Assert.Contains(ClassLanguages.RetornaMensagem("EquipamentoNaoEstaRespondendo"), Ui.Messages);
@@ -52,9 +43,32 @@ namespace appUseEasy.Tests
             using (Device.Start("--mute", "100"))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = Conecta();
+                    FormUseEasy f = Ui.MainWindow(true);
                     Assert.False(f.bConectado);
                     Assert.Contains(ClassLanguages.RetornaMensagem("NenhumEquipamentoFoiEncontrado"), Ui.Messages);
+                });
+        }
+
+        /// <summary>
+        /// Connected to a 12, a 91 opened "Sem equipamento" gets no serial of the device, and the serial-number
+        /// tool still writes the connected 12.
+        /// </summary>
+        [Fact]
+        public void AnOfflineMonitorLeavesTheConnectedIdentityAndGetsNone()
+        {
+            using (Device d = Device.Start("--serial", "654321", "12"))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Ui.MainWindow(true);
+                    f.cmbEquipamento.SelectedItem = 91;
+                    f.btnAbrirSemEquipamento.PerformClick();
+                    var m = Application.OpenForms.OfType<MonitorMoniUni.FormMoniUni>().Single();
+                    Assert.Equal(0, m.INumeroSerie);
+                    Form s = Ui.Tool(f, "Gravar número de série", "FormSerialNumber");
+                    Ui.Find<NumericUpDown>(s, "nudNumeroSerie").Value = 70123;
+                    Ui.Find<Button>(s, "btnTransmitirSN").PerformClick();
+                    Assert.True(Ui.PumpUntil(() => d.Log().Contains("SERIAL 70123")), d.Log());
+                    Assert.Contains("SERIAL 70123 (equipment byte 12)", d.Log());
                 });
         }
     }
