@@ -464,7 +464,7 @@ namespace appUseEasy.MonitorMoniUni
     			DT = dt,
     			ILanguage = Convert.ToInt16(cm.readRegistry("LanguageNumber")),
     			DCalibragem = dCalibragem,
-    			SVersao = ((sVersao == null) ? " " : sVersao),
+    			SVersaoFirmware = ((sVersao == null) ? " " : sVersao),
     			INumeroSerie = iNumeroSerie
     		};
     		formReportParametrizacaoDRV_.ShowDialog();

@@ -217,7 +217,7 @@ namespace appUseEasy.MonitorMoniUni
             FormReport.ILanguage = Convert.ToInt32(cm.readRegistry("LanguageNumber"));
             FormReport.DCalibragem = this.dCalibragem;
             // A null firmware version is shown as a single space in the report.
-            FormReport.SVersao = this.sVersaoFirmware == null ? " " : this.sVersaoFirmware;
+            FormReport.SVersaoFirmware = this.sVersaoFirmware == null ? " " : this.sVersaoFirmware;
             FormReport.INumeroSerie = this.iNumeroSerie;
             FormReport.ShowDialog();
         }

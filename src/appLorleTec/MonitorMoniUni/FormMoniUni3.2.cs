@@ -195,7 +195,7 @@ namespace appUseEasy.MonitorMoniUni
             fReport.DT = dt;
             fReport.ILanguage = Convert.ToInt32(cm.readRegistry("LanguageNumber"));
             // A null version is shown as a single space.
-            fReport.DCalibragem = dCalibragem; fReport.SVersao = sVersao == null ? " " : sVersao;
+            fReport.DCalibragem = dCalibragem; fReport.SVersaoFirmware = sVersao == null ? " " : sVersao;
             fReport.INumeroSerie = iNumeroSerie;
             fReport.ShowDialog();
         }

@@ -317,7 +317,7 @@ namespace appUseEasy.MonitorMoniUni
             fReport.DT = dt;
             fReport.ILanguage = Convert.ToInt32(cm.readRegistry("LanguageNumber"));
             // A null version is shown as a single space.
-            fReport.DCalibragem = dCalibragem; fReport.SVersao = sVersao == null ? " " : sVersao;
+            fReport.DCalibragem = dCalibragem; fReport.SVersaoFirmware = sVersao == null ? " " : sVersao;
             fReport.INumeroSerie = iNumeroSerie;
             fReport.ShowDialog();
         }
@@ -450,6 +450,9 @@ namespace appUseEasy.MonitorMoniUni
             // the flags and the list the file left.
             if (!bVerifyPack.Contains(false))
             {
+                // The values are given back as they were read: the hysteresis/differential check
+                // of the user's edits is held (bOnlyOneTime) while they are filled.
+                bOnlyOneTime = true;
                 // Aplica na interface a informação recebida.
                 // --------------------------------------------------------------------------------------
                 cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
@@ -525,6 +528,16 @@ namespace appUseEasy.MonitorMoniUni
 
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[22]), 2).PadLeft(16, '0').Substring(12, 1) == "1") rdbREL4On.Checked = true;
                     else rdbREL4Off.Checked = true;
+
+                    // The pairs are set before the alarms: an alarm of a pair still off is dropped.
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true;
+                    else rdbOff1E2.Checked = true;
+
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true;
+                    else rdbOff1E3.Checked = true;
+
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true;
+                    else rdbOff2E3.Checked = true;
 
                     // In word 23, bits 0 to 2 enable AL1 for SEN1 to SEN3, and bits 3 to 5 enable
                     // it for 1E2, 1E3 and 2E3. Words 24 and 25 use the same layout for AL2 and
@@ -647,14 +660,6 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN1.SelectedIndex, iValorAtualPDECSEN1, nudSPAAL31E3, Convert.ToDecimal(listDadosDecimalParaLer[65]) - 1000) == -9999999) return;
                     if (PV(cmbTSEN2.SelectedIndex, iValorAtualPDECSEN2, nudSPAAL32E3, Convert.ToDecimal(listDadosDecimalParaLer[66]) - 1000) == -9999999) return;
                     // ----------------------------------------------------
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true;
-                    else rdbOff1E2.Checked = true;
-
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true;
-                    else rdbOff1E3.Checked = true;
-
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true;
-                    else rdbOff2E3.Checked = true;
 
                     // This logic is inverted compared with the other flags. A bit value of 0
                     // selects On. Bits 0 to 3 of word 70 map to AL1 to AL4.
@@ -754,11 +759,11 @@ namespace appUseEasy.MonitorMoniUni
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[130]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbPCAPOn.Checked = true;
                     else rdbPCAPOff.Checked = true;
 
-                    // In mode 0 with transmission 1, the password is taken from index 130, the
-                    // same word whose bit 0 sets PCAP above.
+                    // In mode 0 with transmission 1, the password is taken from index 36, where the
+                    // file and the device read have it.
                     if ((iModoExecucao == 0 && iGravacaoTransmissao == 1))
                     {
-                        txtPassword.Text = listDadosDecimalParaLer[130].ToString();
+                        txtPassword.Text = listDadosDecimalParaLer[36].ToString();
                     }
                 }
 
@@ -1161,6 +1166,7 @@ namespace appUseEasy.MonitorMoniUni
             // reached.
             if (sp.IsOpen) sp.Close();
             isLoading = false;
+            bOnlyOneTime = false;
             // -----------------------------------------------------------------------------------------------
 
         }

@@ -114,10 +114,9 @@ namespace appUseEasy.MonitorMoniUni
                 // on and every other bit at "0", the string is "00000101".
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                // Convert.ToInt32 on the bit string reads it as a decimal number, not as binary.
-                // So "00000101" becomes 101 in the table row, while Save8Bits receives the string
-                // itself.
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                // Convert.ToInt32 reads the bit string in base 2, so "00000101" becomes 5 in the
+                // table row, while Save8Bits receives the string itself.
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 ResetVariavel();
                 // Relay enables use bits 0 to 3, one per relay. Bits 4 to 7 keep the values set by
@@ -129,7 +128,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 ResetVariavel();
                 // Bits 0 to 2 are the per-sensor enables for alarm 1. Bits 3 to 5 are the 1E2, 1E3
@@ -144,7 +143,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
                 
                 ResetVariavel();
                 b00 = this.rdbOnAL2SEN1.Checked ? "1" : "0";
@@ -156,7 +155,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 ResetVariavel();
                 b00 = this.rdbOnAL3SEN1.Checked ? "1" : "0";
@@ -168,7 +167,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbPDECSEN1.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN1.SelectedIndex, 0, 0, dtValues));
@@ -202,7 +201,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 // This value is scaled by its decimal places but carries no offset, matching the 0
                 // passed to DoValuesRow16.
@@ -309,21 +308,21 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 ResetVariavel();
                 b00 = this.rdbOn1E3.Checked ? "1" : "0";
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 ResetVariavel();
                 b00 = this.rdbOn2E3.Checked ? "1" : "0";
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
                 ResetVariavel();
                 // These bits are inverted compared with the other enables. A checked option gives
@@ -335,7 +334,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
             }
 
             if (iPart == 3)
@@ -534,7 +533,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte), 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
             }
         }
     }

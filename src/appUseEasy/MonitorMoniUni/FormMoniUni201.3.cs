@@ -170,6 +170,19 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(nudERS.Value.ToString(), nudERS.DecimalPlaces));
                 dtValues.Rows.Add(cm2.DoValuesRow16(nudERS.Value, nudERS.DecimalPlaces, 0, dtValues));
 
+                // The password row exists only when iGravacaoTransmissao is 1, at word 36 as the
+                // device read has it. In every other case part 1 is one value shorter, so anything
+                // that reads the table by position must allow for both lengths.
+                if (iGravacaoTransmissao == 1)
+                {
+                    Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
+                    // The password text is parsed twice: once by TheValueWithoutComma and once by
+                    // Convert.ToDecimal. Convert.ToDecimal throws a FormatException for empty or
+                    // non-numeric text, and that exception comes after every earlier part 1 row
+                    // has already been added.
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
+                }
+
                 // Setpoints for alarms 2 and 3 come after the communication settings rather than
                 // next to alarm 1. The order follows the table layout, so they must not be moved
                 // up to join the alarm 1 block.
@@ -433,19 +446,6 @@ namespace appUseEasy.MonitorMoniUni
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
-
-                // The password row exists only when iGravacaoTransmissao is 1. In every other case
-                // part 3 ends one value shorter, so anything that reads the table by position must
-                // allow for both lengths.
-                if (iGravacaoTransmissao == 1)
-                {
-                    Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
-                    // The password text is parsed twice: once by TheValueWithoutComma and once by
-                    // Convert.ToDecimal. Convert.ToDecimal throws a FormatException for empty or
-                    // non-numeric text, and that exception comes after every earlier part 3 row
-                    // has already been added.
-                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
-                }
             }
         }
     }

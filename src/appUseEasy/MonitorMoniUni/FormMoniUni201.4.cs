@@ -135,6 +135,9 @@ namespace appUseEasy.MonitorMoniUni
             // read.
             if (!bVerifyPack.Contains(false))
             {
+                // The values are given back as they were read: the hysteresis/differential check
+                // of the user's edits is held (bOnlyOneTime) while they are filled.
+                bOnlyOneTime = true;
 
                 // Sensor types and decimal-place choices are set first because every PV call below
                 // depends on them.
@@ -217,6 +220,11 @@ namespace appUseEasy.MonitorMoniUni
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[22]), 2).PadLeft(16, '0').Substring(13, 1) == "1") rdbREL3On.Checked = true; else rdbREL3Off.Checked = true; //22 -> HREL3
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[22]), 2).PadLeft(16, '0').Substring(12, 1) == "1") rdbREL4On.Checked = true; else rdbREL4Off.Checked = true; //22 -> HREL4
 
+                    // The pairs are set before the alarms: an alarm of a pair still off is dropped.
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true; else rdbOff1E2.Checked = true; //67 -> H1E2
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true; else rdbOff1E3.Checked = true; //68 -> H1E3
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true; else rdbOff2E3.Checked = true; //69 -> H2E3
+
                     // This word packs six alarm enables; characters 15 to 10 are bits 0 to 5.
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[23]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOnAL1SEN1.Checked = true; else rdbOffAL1SEN1.Checked = true; //23 -> HAAL1SEN1
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[23]), 2).PadLeft(16, '0').Substring(14, 1) == "1") rdbOnAL1SEN2.Checked = true; else rdbOffAL1SEN2.Checked = true; //23 -> HAAL1SEN2
@@ -293,10 +301,6 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN1.SelectedIndex, iValueSEN1DECPlaceholder, nudSPAAL31E2, Convert.ToDecimal(listDadosDecimalParaLer[64]) - (1000)) == -9999999) return; //64 - SPAAL31E2
                     if (PV(cmbTSEN1.SelectedIndex, iValueSEN1DECPlaceholder, nudSPAAL31E3, Convert.ToDecimal(listDadosDecimalParaLer[65]) - (1000)) == -9999999) return; //65 - SPAAL31E3
                     if (PV(cmbTSEN2.SelectedIndex, iValueSEN2DECPlaceholder, nudSPAAL32E3, Convert.ToDecimal(listDadosDecimalParaLer[66]) - (1000)) == -9999999) return; //66 - SPAAL32E3
-
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true; else rdbOff1E2.Checked = true; //67 -> H1E2
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true; else rdbOff1E3.Checked = true; //68 -> H1E3
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true; else rdbOff2E3.Checked = true; //69 -> H2E3
 
                     // This word has inverted polarity: a 0 bit selects On and a 1 bit selects Off.
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[70]), 2).PadLeft(16, '0').Substring(15, 1) == "0") rdbLRAOnAL1.Checked = true; else rdbLRAOffAL1.Checked = true; //70 -> LRA_ON_OFF AL1,2,3,4  
@@ -380,8 +384,8 @@ namespace appUseEasy.MonitorMoniUni
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[130]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbPCAPOn.Checked = true; else rdbPCAPOff.Checked = true; //130 -> HPC
 
                     // When iModoExecucao is 0 and iGravacaoTransmissao is 1, the password box
-                    // receives the same index 130 value that sets the PCAP flag above.
-                    if ((iModoExecucao == 0) && (iGravacaoTransmissao == 1)) txtPassword.Text = listDadosDecimalParaLer[130];
+                    // receives index 36, where the device read has it.
+                    if ((iModoExecucao == 0) && (iGravacaoTransmissao == 1)) txtPassword.Text = listDadosDecimalParaLer[36];
 
                 }
                 // Level 0 locks channel 1 completely. It forces its sensor and alarms off and
@@ -777,6 +781,7 @@ namespace appUseEasy.MonitorMoniUni
             // isLoading is cleared here, at the end of the normal path; the PV early returns above
             // leave the method before this line.
             isLoading = false;
+            bOnlyOneTime = false;
         }
     }
 }

@@ -283,7 +283,7 @@ namespace appUseEasy.MonitorMoniUni
             frmReportParametrizacaoDRV_01.ILanguage = Convert.ToInt32(cm.readRegistry("LanguageNumber"));
             frmReportParametrizacaoDRV_01.DCalibragem = dCalibragem;
             // "1.00" is shown when no firmware version has been loaded.
-            frmReportParametrizacaoDRV_01.SVersao = sVersaoFirmware == null ? "1.00" : sVersaoFirmware;
+            frmReportParametrizacaoDRV_01.SVersaoFirmware = sVersaoFirmware == null ? "1.00" : sVersaoFirmware;
             frmReportParametrizacaoDRV_01.INumeroSerie = iNumeroSerie;
             frmReportParametrizacaoDRV_01.ShowDialog();
         }

@@ -187,6 +187,19 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(nudERS.Value.ToString(), nudERS.DecimalPlaces));
                 dtValues.Rows.Add(cm2.DoValuesRow16(nudERS.Value, nudERS.DecimalPlaces, 0, dtValues));
 
+                // The password is added only when iGravacaoTransmissao is 1, at word 36 as the
+                // device read has it. In every other case it is left out, so the number of stored
+                // fields depends on this flag.
+                if (iGravacaoTransmissao == 1)
+                {
+                    Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
+                    // txtPassword.Text is parsed twice: as a string by TheValueWithoutComma, and
+                    // with Convert.ToDecimal for the row. Text that is empty or not a number makes
+                    // Convert.ToDecimal throw after Save16Bits has already stored the word. At
+                    // that point the table has one row fewer than the saved values.
+                    dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
+                }
+
                 // This group and the long runs after it use the same +1000 encoding as the first
                 // setpoints. Their place in the sequence, not their name, decides where they are
                 // stored.
@@ -506,19 +519,6 @@ namespace appUseEasy.MonitorMoniUni
                 uniByte = (b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00);
                 Save8Bits(uniByte);
                 dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
-
-                // The password is added only when iGravacaoTransmissao is 1. In every other case
-                // part 3 ends with the PCAP byte, so the number of stored fields depends on this
-                // flag.
-                if (iGravacaoTransmissao == 1)
-                {
-                    Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
-                    // txtPassword.Text is parsed twice: as a string by TheValueWithoutComma, and
-                    // with Convert.ToDecimal for the row. Text that is empty or not a number makes
-                    // Convert.ToDecimal throw after Save16Bits has already stored the word. At
-                    // that point the table has one row fewer than the saved values.
-                    dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
-                }
             }
         }
     }

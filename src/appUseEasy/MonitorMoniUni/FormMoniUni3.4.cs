@@ -138,6 +138,9 @@ namespace appUseEasy.MonitorMoniUni
             // previous call left behind.
             if (!bVerifyPack.Contains(false))
             {
+                // The values are given back as they were read: the hysteresis/differential check
+                // of the user's edits is held (bOnlyOneTime) while they are filled.
+                bOnlyOneTime = true;
                 // Aplica na interface a informação recebida.
                 // --------------------------------------------------------------------------------------
                 cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
@@ -218,6 +221,16 @@ namespace appUseEasy.MonitorMoniUni
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[22]), 2).PadLeft(16, '0').Substring(12, 1) == "1") rdbREL4On.Checked = true;
                     else rdbREL4Off.Checked = true;
 
+                    // The pairs are set before the alarms: an alarm of a pair still off is dropped.
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true;
+                    else rdbOff1E2.Checked = true;
+
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true;
+                    else rdbOff1E3.Checked = true;
+
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true;
+                    else rdbOff2E3.Checked = true;
+
                     // In word 23, bits 0 to 2 enable AL1 for SEN1 to SEN3, and bits 3 to 5 enable
                     // it for 1E2, 1E3 and 2E3. Words 24 and 25 use the same layout for AL2 and
                     // AL3.
@@ -292,8 +305,8 @@ namespace appUseEasy.MonitorMoniUni
                     // ERS is converted using the control's own DecimalPlaces, so a change to that
                     // property changes how the raw value is read.
                     nudERS.Value = cm.Reverte_CasasDecimais(listDadosDecimalParaLer[35], nudERS.DecimalPlaces);
-                    // The password is shown from index 36 only in mode 1 with transmission 2. The
-                    // other mode pair reads it from index 130 further down.
+                    // The password is shown from index 36 in mode 1 with transmission 2. The other
+                    // mode pair reads it from the same index further down.
                     if (iModoExecucao == 1 && iGravacaoTransmissao == 2) txtPassword.Text = listDadosDecimalParaLer[36].ToString();
 
                     // ----------------------------------------------------- SPA AL2
@@ -339,14 +352,6 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN1.SelectedIndex, iValorAtualPDECSEN1, nudSPAAL31E3, Convert.ToDecimal(listDadosDecimalParaLer[65]) - 1000) == -9999999) return;
                     if (PV(cmbTSEN2.SelectedIndex, iValorAtualPDECSEN2, nudSPAAL32E3, Convert.ToDecimal(listDadosDecimalParaLer[66]) - 1000) == -9999999) return;
                     // ----------------------------------------------------
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true;
-                    else rdbOff1E2.Checked = true;
-
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true;
-                    else rdbOff1E3.Checked = true;
-
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true;
-                    else rdbOff2E3.Checked = true;
 
                     // This logic is inverted compared with the other flags. A bit value of 0
                     // selects On. Bits 0 to 3 of word 70 map to AL1 to AL4.
@@ -446,11 +451,11 @@ namespace appUseEasy.MonitorMoniUni
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[130]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbPCAPOn.Checked = true;
                     else rdbPCAPOff.Checked = true;
 
-                    // In mode 0 with transmission 1, the password is taken from index 130, the
-                    // same word whose bit 0 sets PCAP above.
+                    // In mode 0 with transmission 1, the password is taken from index 36, where the
+                    // device read has it.
                     if ((iModoExecucao == 0 && iGravacaoTransmissao == 1))
                     {
-                        txtPassword.Text = listDadosDecimalParaLer[130].ToString();
+                        txtPassword.Text = listDadosDecimalParaLer[36].ToString();
                     }
                 }
 
@@ -854,6 +859,7 @@ namespace appUseEasy.MonitorMoniUni
             // reached.
             if (sp.IsOpen) sp.Close();
             isLoading = false;
+            bOnlyOneTime = false;
             // -----------------------------------------------------------------------------------------------
 
         }

@@ -487,11 +487,13 @@ namespace appUseEasy.MonitorMoniUni
 			// miPRAbrirArquivo
 			// 
 			this.miPRAbrirArquivo.Name = "miPRAbrirArquivo";
+			this.miPRAbrirArquivo.Click += new System.EventHandler(this.miPRAbrirArquivo_Click);
 			resources.ApplyResources(this.miPRAbrirArquivo, "miPRAbrirArquivo");
 			// 
 			// miPRSalvarArquivo
 			// 
 			this.miPRSalvarArquivo.Name = "miPRSalvarArquivo";
+			this.miPRSalvarArquivo.Click += new System.EventHandler(this.miPRSalvarArquivo_Click);
 			resources.ApplyResources(this.miPRSalvarArquivo, "miPRSalvarArquivo");
 			// 
 			// toolStripMenuItem1
@@ -502,6 +504,7 @@ namespace appUseEasy.MonitorMoniUni
 			// miPRImprimirOsValoresDoMoniUni
 			// 
 			this.miPRImprimirOsValoresDoMoniUni.Name = "miPRImprimirOsValoresDoMoniUni";
+			this.miPRImprimirOsValoresDoMoniUni.Click += new System.EventHandler(this.miPRImprimirOsValoresDoMoniUni_Click);
 			resources.ApplyResources(this.miPRImprimirOsValoresDoMoniUni, "miPRImprimirOsValoresDoMoniUni");
 			// 
 			// miPRFechar

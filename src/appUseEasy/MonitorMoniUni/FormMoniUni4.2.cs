@@ -25,7 +25,8 @@ namespace appUseEasy.MonitorMoniUni
             else if (dtValues.Rows.Count > 0)
                 dtValues.Rows.Clear();
             // Block 1: setpoints, hysteresis, delays, scales, sensor types, enable flags, relay
-            // and alarm masks, protocol, the AL2/AL3 setpoints and the LRA mask.
+            // and alarm masks, protocol, when writing the password, the AL2/AL3 setpoints and the
+            // LRA mask.
             if (iPart == 1)
             {
                 #region "AIs 1 a 3"
@@ -203,6 +204,17 @@ namespace appUseEasy.MonitorMoniUni
                 // Sent with the decimal scaling but no offset.
                 Save16Bits(cm2.TheValueWithoutComma(nudERS.Value.ToString(), nudERS.DecimalPlaces));
                 dtValues.Rows.Add(cm2.DoValuesRow16(nudERS.Value, nudERS.DecimalPlaces, 0, dtValues));
+                // The password register is added only when iGravacaoTransmissao is 1, at word 36 as
+                // the device read has it, so this block has one row fewer in any other mode.
+                if (iGravacaoTransmissao == 1)
+                {
+                    // The password text must be an integer that fits the register.
+                    // Convert.ToDecimal throws FormatException on empty or non-numeric text.
+                    // Because Save16Bits is called first, the exception would come after that call
+                    // and before the row is added.
+                    Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
+                }
                 #endregion
 
                 #region "AI AL2+3"
@@ -311,8 +323,8 @@ namespace appUseEasy.MonitorMoniUni
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
                 #endregion
             }
-            // Block 3: differentials, reset delays, ranges, offsets, outputs 2 and 3, the PCAP
-            // flag and, when writing, the password.
+            // Block 3: differentials, reset delays, ranges, offsets, outputs 2 and 3 and the PCAP
+            // flag.
             if (iPart == 3)
             {
                 #region "dif+ al1,2,3"
@@ -476,18 +488,6 @@ namespace appUseEasy.MonitorMoniUni
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
-
-                // The password register is added only when iGravacaoTransmissao is 1, so this
-                // block has one row fewer in any other mode.
-                if (iGravacaoTransmissao == 1)
-                {
-                    // The password text must be an integer that fits the register.
-                    // Convert.ToDecimal throws FormatException on empty or non-numeric text.
-                    // Because Save16Bits is called first, the exception would come after that call
-                    // and before the row is added.
-                    Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
-                }
                 #endregion
             }
         }

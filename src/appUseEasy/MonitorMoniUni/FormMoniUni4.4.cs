@@ -126,6 +126,9 @@ namespace appUseEasy.MonitorMoniUni
             //Se os dois pacotes de configuração foram verificados com sucesso, os parâmetros serão exibidos na interface
             if (!bVerifyPack.Contains(false))
             {
+                // The values are given back as they were read: the hysteresis/differential check
+                // of the user's edits is held (bOnlyOneTime) while they are filled.
+                bOnlyOneTime = true;
                 // Receber Configurações do Equipamento
                 cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
                 // The sensor types are set before any value is converted, because each PV call
@@ -245,6 +248,22 @@ namespace appUseEasy.MonitorMoniUni
                         rdbREL4On.Checked = true;
                     else
                         rdbREL4Off.Checked = true;
+                    // The pairs are set before the alarms: an alarm of a pair still off is dropped.
+                    //Escrita do Parametro 1E2 da Histerese térmica
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
+                        rdbOn1E2.Checked = true;
+                    else
+                        rdbOff1E2.Checked = true;
+                    //Escrita do Parametro 1E3 da Histerese térmica
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
+                        rdbOn1E3.Checked = true;
+                    else
+                        rdbOff1E3.Checked = true;
+                    //Escrita do Parametro 2E3 da Histerese térmica
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
+                        rdbOn2E3.Checked = true;
+                    else
+                        rdbOff2E3.Checked = true;
                     //Escrita do Parametro A1SEN1
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[23]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
                         rdbOnAL1SEN1.Checked = true;
@@ -421,21 +440,6 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN1.SelectedIndex, iValueSEN1, nudSPAAL31E3, Convert.ToDecimal(listDadosDecimalParaLer[65]) - 1000) == -9999999) return; ;
                     //Escrita do Parametro SPAAL323
                     if (PV(cmbTSEN2.SelectedIndex, iValueSEN2, nudSPAAL32E3, Convert.ToDecimal(listDadosDecimalParaLer[66]) - 1000) == -9999999) return;
-                    //Escrita do Parametro 1E2 da Histerese térmica
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
-                        rdbOn1E2.Checked = true;
-                    else
-                        rdbOff1E2.Checked = true;
-                    //Escrita do Parametro 1E3 da Histerese térmica
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
-                        rdbOn1E3.Checked = true;
-                    else
-                        rdbOff1E3.Checked = true;
-                    //Escrita do Parametro 2E3 da Histerese térmica
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
-                        rdbOn2E3.Checked = true;
-                    else
-                        rdbOff2E3.Checked = true;
                     //Escrita dos Parâmetros LRA de Alarmes
 
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[70]), 2).PadLeft(16, '0').Substring(15, 1) == "0")
@@ -596,7 +600,7 @@ namespace appUseEasy.MonitorMoniUni
                         rdbPCAPOff.Checked = true;
                     //Escrita do PIN
                     if (iModoExecucao == 0 && iGravacaoTransmissao == 1)
-                        txtPassword.Text = listDadosDecimalParaLer[130].ToString();
+                        txtPassword.Text = listDadosDecimalParaLer[36].ToString();
                 }
                 // Desativação por Nível de Hardware - SENSOR 1
 
@@ -973,6 +977,7 @@ namespace appUseEasy.MonitorMoniUni
             // Lowered only on the paths that reach this point. An early return from a PV call
             // skips this line.
             isLoading = false;
+            bOnlyOneTime = false;
         }
         #endregion
     }

@@ -189,7 +189,7 @@ namespace appUseEasy.MonitorMoniUni
             frm.ILanguage = Convert.ToInt32(this.cm.readRegistry("LanguageNumber"));
             frm.DCalibragem = this.dCalibragem;
             // A null version is passed to the report as a single space.
-            frm.SVersao = this.sVersao == null ? " " : this.sVersao;
+            frm.SVersaoFirmware = this.sVersao == null ? " " : this.sVersao;
             frm.INumeroSerie = this.iNumeroSerie;
             frm.ShowDialog();
         }

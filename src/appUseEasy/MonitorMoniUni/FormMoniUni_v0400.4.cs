@@ -257,7 +257,7 @@ namespace appUseEasy.MonitorMoniUni
             fv.DCalibragem = dCalibragem;
             // Without a loaded configuration the firmware version is null, and the report shows
             // "1.00" instead.
-            fv.SVersao = (sVersaoFirmware == null) ? "1.00" : sVersaoFirmware;
+            fv.SVersaoFirmware = (sVersaoFirmware == null) ? "1.00" : sVersaoFirmware;
             fv.INumeroSerie = iNumeroSerie;
             fv.ShowDialog();
         }
