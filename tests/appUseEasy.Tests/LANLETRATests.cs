@@ -19,76 +19,46 @@ namespace appUseEasy.Tests
             FormUseEasy f = new FormUseEasy();
             f.Show();
             Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.cmbPorta.SelectedItem = Device.Link;
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.iNivelHardware1 = f.iNivelHardware2 = f.iNivelHardware3 = 1;
-            f.iQtdadeSaidaAnalogica = 3;
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(o => o.ToString() == sMonitor);
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Form m = Application.OpenForms.Cast<Form>().First(x => x.GetType().Name == sForm);
             ((Timer)Campo(m, "myTimer").GetValue(m)).Interval = int.MaxValue;
             Campo(m, "sPort").SetValue(m, Device.Link);
             Assert.True(Ui.PumpUntil(() => m.Visible));
-            Clica(m, "btnReceberConfig");
+            MoniUni.Clica(m, "btnReceberConfig");
             Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
             return m;
-        }
-
-        /// <summary>Clicks a button: the handlers read the device only with the button as sender.</summary>
-        static void Clica(Form m, string sBotao)
-        {
-            m.GetType().GetMethod(sBotao + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m, new[] { Campo(m, sBotao).GetValue(m), EventArgs.Empty });
-        }
-
-        /// <summary>Runs the action on the next visible form that matches.</summary>
-        static void Quando(Func<Form, bool> bForm, Action<Form> faz)
-        {
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && bForm(x));
-                if (d != null) { t.Stop(); faz(d); }
-            };
-            t.Start();
-        }
-
-        /// <summary>Answers the next file dialog.</summary>
-        static void EscolheArquivo(string sArquivo)
-        {
-            Quando(x => x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm", d =>
-            {
-                d.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = sArquivo;
-                d.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") is "Save" or "Open").PerformClick();
-            });
         }
 
         [Fact]
         public void V0400ReceivesTheDevice()
         {
-            using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,2,0,3", "93"))
+            using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() => Assert.Equal("4321", Ui.Find<TextBox>(Abre("MoniUni 2 (v04.00)", "FormMoniUni_v0400"), "txtPassword").Text));
         }
 
         [Fact]
         public void LANLETRAReceivesSendsAndReadsBack()
         {
-            using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,2,0,3", "93"))
+            using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() =>
                 {
                     Form m = Abre();
-                    Assert.Equal("1203", Ui.Find<Label>(m, "lblCodigoProduto").Text);
+                    Assert.Equal("1113", Ui.Find<Label>(m, "lblCodigoProduto").Text);
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudT = Ui.Find<NumericUpDown>(m, "nudTRDA_AL1");
                     Assert.Equal(5, nudT.Value);
                     Assert.Equal("4321", Ui.Find<TextBox>(m, "txtPassword").Text);
                     nud.Value = 70;
                     nudT.Value = 9;
-                    Quando(x => x.GetType().Name == "FormPassword", p => { Ui.Find<TextBox>(p, "txtSenha").Text = "4321"; Ui.Find<Button>(p, "btnOK").PerformClick(); });
-                    Clica(m, "btnEnviarConfig");
+                    MoniUni.DigitaSenha("4321");
+                    MoniUni.Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     nud.Value = 0;
                     nudT.Value = 0;
-                    Clica(m, "btnReceberConfig");
+                    MoniUni.Clica(m, "btnReceberConfig");
                     Assert.Equal(70, nud.Value);
                     Assert.Equal(9, nudT.Value);
                 });
@@ -105,23 +75,18 @@ namespace appUseEasy.Tests
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudT = Ui.Find<NumericUpDown>(m, "nudTRAA_AL2");
                     nud.Value = 66.5m;
                     nudT.Value = 9;
-                    EscolheArquivo(sArquivo);
-                    Clica(m, "miPRSalvarArquivo");
+                    MoniUni.EscolheArquivo(sArquivo);
+                    MoniUni.Clica(m, "miPRSalvarArquivo");
                     Assert.Equal(141, File.ReadAllLines(sArquivo).Length);
                     nud.Value = 0;
                     nudT.Value = 0;
-                    EscolheArquivo(sArquivo);
-                    Clica(m, "miPRAbrirArquivo");
+                    MoniUni.EscolheArquivo(sArquivo);
+                    MoniUni.Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(66.5m, nud.Value);
                     Assert.Equal(9, nudT.Value);
-                    string sRelatorio = null;
-                    Quando(x => x.GetType().Name == "FormReportParametrizacaoDVR_01", r =>
-                    {
-                        sRelatorio = string.Join("\n", r.Controls.Find("rvParameters", true)[0].Controls.Cast<Control>().Select(c => c.Text));
-                        r.Close();
-                    });
-                    Clica(m, "miPRImprimirOsValoresDoMoniUni");
+                    string sRelatorio = MoniUni.Relatorio(m);
                     Assert.Contains("Subparametro=AL2; Descricao=Tempo de Retardo de Acionamento do Alarme 2; Valor=9", sRelatorio);
+                    Assert.Contains("rpDadosVersao=2.04", sRelatorio);
                 });
             File.Delete(sArquivo);
         }

@@ -2,186 +2,272 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
 namespace appUseEasy.Tests
 {
-    /// <summary>The older MoniUni monitors (FormMoniUni for 91, FormMoniUni2 for 92) opened from the main window.</summary>
-    public class MoniUniTests
+    /// <summary>What the MoniUni tests do as a user does: the main window, the monitor's buttons and menus, the dialogs.</summary>
+    public static class MoniUni
     {
-        static Form Abre(int id, bool bOnline = true)
+        /// <summary>Opens a monitor from the main window: with id 0 connects to the stand-in and opens the monitor
+        /// named sMonitor, else chooses id and sMonitor under "Sem equipamento" and presses Abrir.</summary>
+        public static Form Abre(string sMonitor, string sForm, int id = 0, bool bEspera = true)
         {
             FormUseEasy f = new FormUseEasy();
             f.Show();
             Ui.Pump(200);
-            if (bOnline)
+            if (id == 0)
             {
-                f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-                f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+                f.cmbPorta.SelectedItem = Device.Link;
+                f.btnConectar.PerformClick();
                 Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-                // The library leaves the hardware levels and the output count of the greeting at 0 (no offsets
-                // known), which the forms read as "sensor absent"; a device with three sensors has 1.
-                f.iNivelHardware1 = f.iNivelHardware2 = f.iNivelHardware3 = 1;
-                f.iQtdadeSaidaAnalogica = 3;
-                f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+                f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(o => o.ToString() == sMonitor);
+                f.btnAbrirMonitor.PerformClick();
             }
             else
             {
                 f.cmbEquipamento.SelectedItem = id;
-                f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                f.cmbMonitorSemEquipamento.SelectedItem = f.cmbMonitorSemEquipamento.Items.Cast<object>().First(o => o.ToString() == sMonitor);
+                f.btnAbrirSemEquipamento.PerformClick();
             }
-            string sNome = id == 91 ? "FormMoniUni" : "FormMoniUni2";
             Form m = null;
-            Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == sNome)) != null && m.Visible));
+            if (bEspera)
+                Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == sForm)) != null && m.Visible, 60000));
             return m;
         }
 
-        static void Chama(Form f, string sHandler)
+        /// <summary>Clicks a button of the tool strip or an item of the menu.</summary>
+        public static void Clica(Form f, string sItem)
         {
-            f.GetType().GetMethod(sHandler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+            ((ToolStripItem)f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
         }
 
-        static T Campo<T>(Form f, string sNome)
-        {
-            return (T)f.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-        }
-
-        /// <summary>Types the password into the next FormPassword and confirms it.</summary>
-        static void DigitaSenha(string sSenha)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                Form p = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "FormPassword");
-                if (p == null) return;
-                t.Stop();
-                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
-                Ui.Find<Button>(p, "btnOK").PerformClick();
-            };
-            t.Start();
-        }
-
-
-        /// <summary>Writes the file name into the next file dialog (Mono's own form) and confirms it.</summary>
-        static void EscolheArquivo(string sArquivo)
+        /// <summary>Works the next visible form that matches, once it shows up.</summary>
+        public static void Quando(Func<Form, bool> qual, Action<Form> faz)
         {
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
-                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible
-                    && x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
+                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && qual(x));
                 if (d == null) return;
                 t.Stop();
-                d.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = sArquivo;
-                d.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
+                faz(d);
             };
             t.Start();
         }
 
-        static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave); }
+        /// <summary>Types the password into the next FormPassword and confirms it; bRecusada: the form asks again
+        /// after a refused password, and that is cancelled.</summary>
+        public static void DigitaSenha(string sSenha, bool bRecusada = false)
+        {
+            Quando(x => x.GetType().Name == "FormPassword", p =>
+            {
+                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
+                Ui.Find<Button>(p, "btnOK").PerformClick();
+                if (bRecusada) Quando(x => x.GetType().Name == "FormPassword", p2 => Ui.Find<Button>(p2, "btnCancelar").PerformClick());
+            });
+        }
 
+        /// <summary>Writes the file name into the next file dialog (Mono's own form) and confirms it.</summary>
+        public static void EscolheArquivo(string sArquivo)
+        {
+            Quando(x => x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm", d =>
+            {
+                d.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = sArquivo;
+                d.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") is "Save" or "Open").PerformClick();
+            });
+        }
+
+        /// <summary>Picks the template of the given code in FormMonitorModels (null: cancels it).</summary>
+        public static void EscolheModelo(string sCodigo)
+        {
+            Quando(x => x.GetType().Name == "FormMonitorModels", d =>
+            {
+                if (sCodigo == null) { Ui.Find<Button>(d, "btnCancel").PerformClick(); return; }
+                DataGridView g = Ui.Find<DataGridView>(d, "dgvTemplates");
+                var nomes = typeof(FormUseEasy).Assembly.GetManifestResourceNames().Where(n => n.IndexOf(".MNU") >= 1).OrderBy(n => n, StringComparer.Ordinal).ToList();
+                g.CurrentCell = g.Rows[nomes.FindIndex(n => n.EndsWith("-" + sCodigo + ".MNU"))].Cells[1];
+                Ui.Find<Button>(d, "btnOK").PerformClick();
+            });
+        }
+
+        /// <summary>Prints the parameter report from the menu and gives its text.</summary>
+        public static string Relatorio(Form m)
+        {
+            string sRelatorio = null;
+            Quando(x => x.GetType().Name == "FormReportParametrizacaoDVR_01", r =>
+            {
+                sRelatorio = string.Join("\n", r.Controls.Find("rvParameters", true)[0].Controls.Cast<Control>().Select(c => c.Text));
+                r.Close();
+            });
+            Clica(m, "miPRImprimirOsValoresDoMoniUni");
+            Assert.NotNull(sRelatorio);
+            return sRelatorio;
+        }
+
+        /// <summary>
+        /// The 131 words of a MoniUni 2 configuration in the order of the reads 2 and 4 (the password at word 36),
+        /// each in its range and, but for the sensor types and decimal places, unlike its neighbours; every
+        /// differential below its hysteresis; iCasas is the decimal places of the PT100 inputs.
+        /// </summary>
+        public static int[] Palavras(int iCasas, int iSenha)
+        {
+            int e = iCasas == 0 ? 1 : 10, k = iCasas == 0 ? 0 : 3;
+            Func<int, int> T = v => v * e + k + 1000;
+            var w = new System.Collections.Generic.List<int>();
+            w.AddRange(new[] { 81, 82, 83, 57, 58, 59 }.Select(T));
+            w.AddRange(new[] { 11, 12, 13 });
+            w.AddRange(new[] { -5, 140, -4, 141, -3, 142 }.Select(T));
+            w.AddRange(new[] { 0, 0, 0, 3, 1, 1, 7, 5, 43, 37, 14, iCasas, iCasas, iCasas, 1, 2, 0, 5, 2, 1, iCasas == 0 ? 7 : 0, iSenha });
+            w.AddRange(Enumerable.Range(84, 6).Concat(Enumerable.Range(60, 15)).Concat(Enumerable.Range(90, 9)).Select(T));
+            w.AddRange(new[] { 1, 0, 1, 10 });
+            w.AddRange(Enumerable.Range(21, 36).Select(T));
+            w.AddRange(new[] { 14, 15, 16 });
+            w.AddRange(Enumerable.Range(0, 6).SelectMany(i => new[] { -20 + i, 160 + i }).Concat(new[] { -7, 8, -9, 10, -11, 12 }).Select(T));
+            w.AddRange(new[] { 2, 3, 1 });
+            return w.ToArray();
+        }
+
+        /// <summary>Words as the bytes of a frame, low byte first.</summary>
+        public static string Bytes(System.Collections.Generic.IEnumerable<int> w) { return string.Join(",", w.Select(x => (x & 255) + "," + (x >> 8))); }
+
+        /// <summary>A registers file for the stand-in holding the words (reads 2 and 4, without the password word).</summary>
+        public static string Registros(int[] w)
+        {
+            string s = Path.GetTempFileName();
+            File.WriteAllText(s, "2 = " + Bytes(w.Take(71).Where((x, i) => i != 36)) + "\n4 = " + Bytes(w.Skip(71)) + "\n");
+            return s;
+        }
+
+        /// <summary>The payload the stand-in received with the write command.</summary>
+        public static string Recebido(Device dev, int iComando) { return Regex.Match(dev.Log(), "RX cmd=" + iComando + " n=\\d+ data=([0-9,]*)").Groups[1].Value; }
+
+        /// <summary>Sends what the form read, unchanged, and checks that the device got back the words it held.</summary>
+        public static void EnviaSemMudar(Device dev, Form m, int[] w, string sSenha)
+        {
+            DigitaSenha(sSenha);
+            Clica(m, "btnEnviarConfig");
+            Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+            Assert.Equal(Bytes(w.Take(71).Where((x, i) => i != 36)), Recebido(dev, 1));
+            Assert.Equal(Bytes(w.Skip(71)), Recebido(dev, 3));
+        }
+
+        /// <summary>Opens a file of the given words from the menu.</summary>
+        public static void AbreArquivo(Form m, int[] w)
+        {
+            string sEntrada = Path.GetTempFileName() + ".MNU";
+            File.WriteAllLines(sEntrada, w.Select(x => x.ToString()));
+            EscolheArquivo(sEntrada);
+            Clica(m, "miPRAbrirArquivo");
+            File.Delete(sEntrada);
+        }
+
+        /// <summary>Opens a file of the given words from the menu, saves it to another file and gives the saved lines.</summary>
+        public static string[] AbreESalva(Form m, int[] w)
+        {
+            string sSaida = Path.GetTempFileName() + ".MNU";
+            AbreArquivo(m, w);
+            EscolheArquivo(sSaida);
+            Clica(m, "miPRSalvarArquivo");
+            Assert.True(File.Exists(sSaida), string.Join(" | ", Ui.Messages));
+            string[] l = File.ReadAllLines(sSaida);
+            File.Delete(sSaida);
+            return l;
+        }
+
+        public static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave); }
+    }
+
+    /// <summary>The older MoniUni monitors (FormMoniUni for 91, FormMoniUni2 for 92) opened from the main window.</summary>
+    public class MoniUniTests
+    {
         [Fact]
         public void MoniUni91ReceivesChangesSendsAndReadsBack()
         {
-            using (Device.Start("--password", "1234", "91"))
+            using (Device.Start("--password", "1234", "--layout", "25", "--options", "1,1,1", "91"))
                 Ui.Run(() =>
                 {
-                    Form m = Abre(91);
+                    Form m = MoniUni.Abre("MoniUni", "FormMoniUni");
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudALAAL1SEN1");
                     Assert.True(Ui.PumpUntil(() => nud.Value == 80 && Ui.Find<TextBox>(m, "txtPassword").Text == "1234", 30000), string.Join(" | ", Ui.Messages));
                     nud.Value = 95;
-                    DigitaSenha("1234");
-                    Chama(m, "btnEnviarConfig_Click");
-                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    MoniUni.DigitaSenha("1234");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Contains(MoniUni.Msg("TransmissaoSucesso"), Ui.Messages);
                     nud.Value = 0;
-                    Chama(m, "btnReceberConfig_Click");
+                    MoniUni.Clica(m, "btnReceberConfig");
                     Assert.Equal(95, nud.Value);
                 });
         }
 
         [Fact]
-        public void MoniUni2ReceivesBothPacketsSendsAndReadsBack()
+        public void MoniUni2SendsWhatItReadAndThenAChange()
         {
-            using (Device.Start("--password", "4321", "92"))
+            int[] w = MoniUni.Palavras(0, 4321);
+            string sRegistros = MoniUni.Registros(w);
+            using (Device dev = Device.Start("--password", "4321", "--options", "1,1,1,3", "--registers", sRegistros, "92"))
                 Ui.Run(() =>
                 {
-                    Form m = Abre(92);
+                    Form m = MoniUni.Abre("MoniUni 2", "FormMoniUni2");
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudTRD = Ui.Find<NumericUpDown>(m, "nudTRDA_AL1");
-                    Assert.True(Ui.PumpUntil(() => nud.Value == 80 && nudTRD.Value == 5, 30000), string.Join(" | ", Ui.Messages));
+                    Assert.True(Ui.PumpUntil(() => nud.Value == 81 && nudTRD.Value == 14, 30000), string.Join(" | ", Ui.Messages));
+                    MoniUni.EnviaSemMudar(dev, m, w, "4321");
                     nud.Value = 70;
-                    nudTRD.Value = 9;
-                    DigitaSenha("4321");
-                    Chama(m, "btnEnviarConfig_Click");
-                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    MoniUni.DigitaSenha("4321");
+                    MoniUni.Clica(m, "btnEnviarConfig");
                     nud.Value = 0;
-                    nudTRD.Value = 0;
-                    Chama(m, "btnReceberConfig_Click");
+                    MoniUni.Clica(m, "btnReceberConfig");
                     Assert.Equal(70, nud.Value);
-                    Assert.Equal(9, nudTRD.Value);
                 });
+            File.Delete(sRegistros);
         }
 
         [Fact]
         public void AWrongPasswordSendsNothing()
         {
-            using (Device dev = Device.Start("--password", "1234", "91"))
+            using (Device dev = Device.Start("--password", "1234", "--layout", "25", "--options", "1,1,1", "91"))
                 Ui.Run(() =>
                 {
-                    Form m = Abre(91);
+                    Form m = MoniUni.Abre("MoniUni", "FormMoniUni");
                     Assert.True(Ui.PumpUntil(() => Ui.Find<TextBox>(m, "txtPassword").Text == "1234", 30000));
-                    DigitaSenha("999");
-                    Chama(m, "btnEnviarConfig_Click");
-                    Assert.Contains(Msg("SenhaInvalida"), Ui.Messages);
+                    MoniUni.DigitaSenha("999");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Contains(MoniUni.Msg("SenhaInvalida"), Ui.Messages);
                     Assert.DoesNotContain("RX cmd=1 ", dev.Log());
                 });
         }
 
         [Fact]
-        public void TheParameterReportShowsTheRows()
+        public void TheParameterReportShowsTheRowsAndTheFirmware()
         {
-            Ui.Run(() =>
-            {
-                Form m = Abre(91, false);
-                var t = new Timer { Interval = 200 };
-                string sRelatorio = null;
-                t.Tick += (s, e) =>
+            using (Device.Start("--firmware", "2.5", "--layout", "25", "--options", "1,1,1", "91"))
+                Ui.Run(() =>
                 {
-                    Form r = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "FormReportParametrizacaoDVR_01");
-                    if (r == null || !r.Visible) return;
-                    t.Stop();
-                    sRelatorio = string.Join("\n", r.Controls.Find("rvParameters", true)[0].Controls.Cast<Control>().Select(c => c.Text));
-                    r.Close();
-                };
-                t.Start();
-                Chama(m, "miPRImprimirOsValoresDoMoniUni_Click");
-                Assert.NotNull(sRelatorio);
-                Assert.Contains("rpTitulo=", sRelatorio);
-                Assert.Contains("ALA", sRelatorio);
-            });
+                    Form m = MoniUni.Abre("MoniUni", "FormMoniUni");
+                    Assert.True(Ui.PumpUntil(() => Ui.Find<NumericUpDown>(m, "nudALAAL1SEN1").Value == 80, 30000));
+                    string s = MoniUni.Relatorio(m);
+                    Assert.Contains("rpTitulo=", s);
+                    Assert.Contains("ALA", s);
+                    Assert.Contains("rpDadosVersao=2.05", s);
+                });
         }
 
         [Fact]
-        public void MoniUni2SavesAFileAndOpensItAgain()
+        public void MoniUni2FilesComeBackAsTheyWere()
         {
-            string sArquivo = Path.Combine(Path.GetTempPath(), "LP-moniuni2-" + Guid.NewGuid().ToString("N") + ".MNU");
-            Ui.Run(() =>
-            {
-                Form m = Abre(92, false);
-                NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudOF7 = Ui.Find<NumericUpDown>(m, "nudOF7SSEN2");
-                nud.Value = 66;
-                nudOF7.Value = 3;
-                EscolheArquivo(sArquivo);
-                Chama(m, "miPRSalvarArquivo_Click");
-                Assert.Equal(131, File.ReadAllLines(sArquivo).Length);
-                nud.Value = 0;
-                nudOF7.Value = 0;
-                EscolheArquivo(sArquivo);
-                Chama(m, "miPRAbrirArquivo_Click");
-                Assert.Equal(66, nud.Value);
-                Assert.Equal(3, nudOF7.Value);
-            });
-            File.Delete(sArquivo);
+            int[] w = MoniUni.Palavras(0, 2468);
+            using (Device.Start("--password", "2468", "--options", "1,1,1,3", "92"))
+                Ui.Run(() =>
+                {
+                    Form m = MoniUni.Abre("MoniUni 2", "FormMoniUni2");
+                    Assert.True(Ui.PumpUntil(() => Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value == 80, 30000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal(w.Select(x => x.ToString()), MoniUni.AbreESalva(m, w));
+                    m = MoniUni.Abre("MoniUni 2", "FormMoniUni2", 92);
+                    MoniUni.AbreArquivo(m, w);
+                    Assert.Equal("2468", Ui.Find<TextBox>(m, "txtPassword").Text);
+                });
         }
     }
 }
