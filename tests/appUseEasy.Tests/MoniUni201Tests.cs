@@ -89,7 +89,7 @@ namespace appUseEasy.Tests
                 MoniUni.EscolheModelo("0121");
                 Form m = MoniUni.Abre(M201, "FormMoniUni201", 93);
                 Assert.True(Ui.PumpUntil(() => Ui.Find<ComboBox>(m, "cmbTSEN3").SelectedIndex == 5, 30000), string.Join(" | ", Ui.Messages));
-                Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
+                Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN3").Value);
                 Assert.Equal(5, Ui.Find<NumericUpDown>(m, "nudTRAA_AL1").Value);
             });
         }
