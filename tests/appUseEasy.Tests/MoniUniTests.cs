@@ -20,7 +20,7 @@ namespace appUseEasy.Tests
             Ui.Pump(200);
             if (id == 0)
             {
-                f.cmbPorta.SelectedItem = Device.Link;
+                f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
                 f.btnConectar.PerformClick();
                 Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
                 f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(o => o.ToString() == sMonitor);
