@@ -157,7 +157,7 @@ namespace appUseEasy.Tests
         /// <summary>Opens a file of the given words from the menu.</summary>
         public static void AbreArquivo(Form m, int[] w)
         {
-            string sEntrada = Path.GetTempFileName() + ".MNU";
+            string sEntrada = Path.Combine(Path.GetTempPath(), "LP-" + Guid.NewGuid().ToString("N") + ".MNU");
             File.WriteAllLines(sEntrada, w.Select(x => x.ToString()));
             EscolheArquivo(sEntrada);
             Clica(m, "miPRAbrirArquivo");
@@ -167,7 +167,7 @@ namespace appUseEasy.Tests
         /// <summary>Opens a file of the given words from the menu, saves it to another file and gives the saved lines.</summary>
         public static string[] AbreESalva(Form m, int[] w)
         {
-            string sSaida = Path.GetTempFileName() + ".MNU";
+            string sSaida = Path.Combine(Path.GetTempPath(), "LP-" + Guid.NewGuid().ToString("N") + ".MNU");
             AbreArquivo(m, w);
             EscolheArquivo(sSaida);
             Clica(m, "miPRSalvarArquivo");
