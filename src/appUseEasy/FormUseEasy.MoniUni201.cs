@@ -7,7 +7,8 @@ namespace appUseEasy
         /// <summary>
         /// The MoniUni forms of the newer firmware (equipment 92 and 93): FormMoniUni201, with the
         /// identity of the greeting, the hardware levels, the analog output count and the option
-        /// digits (IArrayOpcoes[0..3] make the product code).
+        /// digits (IArrayOpcoes[0..3] make the product code). Offline it gets firmware 2.4, the newest the
+        /// form maps a configuration for, so a model template fills it.
         /// </summary>
         partial void RegistraMoniUni201()
         {
@@ -20,7 +21,7 @@ namespace appUseEasy
                 IEquipamento = f.iEquipamento,
                 INumeroSerie = f.iNumeroSerie,
                 DCalibragem = f.dCalibragem,
-                SVersaoFirmware = f.sVersaoFirmware,
+                SVersaoFirmware = iModo == 1 ? f.sVersaoFirmware : "2.4",
                 SVersaoHardware = f.sVersaoHardware,
                 IEscalaCFK = Convert.ToInt32(f.cm.readRegistry("TemperatureScale") ?? "0"),
                 IModoTransmissao = f.iModoTransmissao,
