@@ -50,6 +50,7 @@ namespace appUseEasy
                 IEscalaCFK = MoniTempPlusEscala(f),
                 IModoTransmissao = f.iModoTransmissao,
                 IArrayOpcoes = f.iArrayOpcoes,
+                IEquipmentModel = f.iArrayOpcoes[0],
                 INumberOfVariablesInGreetingTransmission = f.iNumberOfVariablesInGreetingTransmission,
             });
         }

@@ -1048,8 +1048,7 @@ namespace appUseEasy.MonitorMNO
             resources.GetString("cmbRASAValorSaida.Items"),
             resources.GetString("cmbRASAValorSaida.Items1"),
             resources.GetString("cmbRASAValorSaida.Items2"),
-            resources.GetString("cmbRASAValorSaida.Items3"),
-            resources.GetString("cmbRASAValorSaida.Items4")});
+            resources.GetString("cmbRASAValorSaida.Items3")});
             resources.ApplyResources(this.cmbRASAValorSaida, "cmbRASAValorSaida");
             this.cmbRASAValorSaida.Name = "cmbRASAValorSaida";
             // 

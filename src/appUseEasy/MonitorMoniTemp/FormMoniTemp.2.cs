@@ -154,13 +154,13 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(25, "PROT", "---", "Protocolo de comunicação", PROT);
             tableParameterization.Rows.Add(26, "ERS", "---", "Endereço de Rede Serial", nudERS.Value.ToString());
             tableParameterization.Rows.Add(27, "LORL", "REL1", "Relé de Refrigeração",
-                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(28, "LORL", "REL2", "Relé de Alarme",
-                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(29, "LORL", "REL3", "Relé de Desligamento",
-                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(30, "LORL", "REL4", "Relé de Falha",
-                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Normal" : "Inversa");
             // The password text goes into the report exactly as typed, so anyone who receives the
             // table can read it.
             tableParameterization.Rows.Add(31, "PASS", "---", "Lembrete de senha", txtPassword.Text);
@@ -278,13 +278,13 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(25, "PROT", "---", "Communication protocol", PROT);
             tableParameterization.Rows.Add(26, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
             tableParameterization.Rows.Add(27, "LORL", "REL1", "Relay refrigeration",
-                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Inverse" : "Normal");
+                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(28, "LORL", "REL2", "Relay alarm",
-                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Inverse" : "Normal");
+                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(29, "LORL", "REL3", "Relay trip",
-                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Inverse" : "Normal");
+                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(30, "LORL", "REL4", "Relay failure",
-                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Inverse" : "Normal");
+                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(31, "PASS", "---", "Password reminder", txtPassword.Text);
             tableParameterization.TableName = "ParameterizationTable";
 
@@ -403,13 +403,13 @@ namespace appUseEasy.MonitorMoniTemp
             // This row's Subparametro is "ERS", while the other two tables use "---" for this row.
             tableParameterization.Rows.Add(26, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             tableParameterization.Rows.Add(27, "LORL", "REL1", "Relé de Refrigeração",
-                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(28, "LORL", "REL2", "Relé de Alarme",
-                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(29, "LORL", "REL3", "Relé de Desligamento",
-                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(30, "LORL", "REL4", "Relé de Falha",
-                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Inversa" : "Normal");
+                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(31, "PASS", "---", "Tempo de Retardo para o Desligamento em minutos",
                 txtPassword.Text);
 

@@ -408,6 +408,7 @@ namespace appUseEasy.MonitorMoniTempPlus
 
             cmbRefrigeracaoForcadaGrupo1.SelectedIndex = 0;
             cmbRefrigeracaoForcadaGrupo2.SelectedIndex = 0;
+            rdbOffEXC.Checked = true;
         }
 
         private void FormMoniTempPlus_Shown(object sender, EventArgs e)

@@ -4010,6 +4010,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             this.miPRAbrirArquivo.Name = "miPRAbrirArquivo";
             this.miPRAbrirArquivo.Size = new System.Drawing.Size(368, 22);
             this.miPRAbrirArquivo.Text = "Abrir arquivo de parâmetros ...";
+            this.miPRAbrirArquivo.Click += new System.EventHandler(this.miPRAbrirArquivo_Click);
             // 
             // miPRSalvarArquivo
             // 
@@ -4017,6 +4018,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             this.miPRSalvarArquivo.Name = "miPRSalvarArquivo";
             this.miPRSalvarArquivo.Size = new System.Drawing.Size(368, 22);
             this.miPRSalvarArquivo.Text = "Salvar arquivo de parâmetros ...";
+            this.miPRSalvarArquivo.Click += new System.EventHandler(this.miPRSalvarArquivo_Click);
             // 
             // toolStripMenuItem3
             // 
@@ -4043,12 +4045,14 @@ namespace appUseEasy.MonitorMoniTempPlus2
             this.miPRImprimirOsValoresDoMoniTempPlus2.Name = "miPRImprimirOsValoresDoMoniTempPlus2";
             this.miPRImprimirOsValoresDoMoniTempPlus2.Size = new System.Drawing.Size(368, 22);
             this.miPRImprimirOsValoresDoMoniTempPlus2.Text = "Imprimir os Valores de parâmetros do MoniTemp Plus 2";
+            this.miPRImprimirOsValoresDoMoniTempPlus2.Click += new System.EventHandler(this.miPRImprimirOsValoresDoMoniTempPlus2_Click);
             // 
             // miPRFechar
             // 
             this.miPRFechar.Name = "miPRFechar";
             this.miPRFechar.Size = new System.Drawing.Size(54, 20);
             this.miPRFechar.Text = "&Fechar";
+            this.miPRFechar.Click += new System.EventHandler(this.miPRFechar_Click);
             // 
             // myToolStripLite
             // 
@@ -4125,6 +4129,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             this.btnCalculadora.Name = "btnCalculadora";
             this.btnCalculadora.Size = new System.Drawing.Size(80, 57);
             this.btnCalculadora.Text = "Calculadora padrão do Windows";
+            this.btnCalculadora.Click += new System.EventHandler(this.btnCalculadora_Click);
             this.btnCalculadora.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             // 
             // toolStripSeparator6

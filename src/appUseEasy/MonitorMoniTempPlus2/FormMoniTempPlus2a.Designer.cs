@@ -242,6 +242,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             formReportParametrizacao.DCalibragem = dCalibragem;
             formReportParametrizacao.SVersao = sVersao == null ? " " : sVersao;
             formReportParametrizacao.INumeroSerie = iNumeroSerie;
+            formReportParametrizacao.IEquipmentModel = 2;
             formReportParametrizacao.ShowDialog();
         }
 

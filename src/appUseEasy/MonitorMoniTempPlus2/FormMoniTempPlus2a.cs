@@ -433,6 +433,8 @@ namespace appUseEasy.MonitorMoniTempPlus2
             //*** *** *** Teste para evitar que a COM combine de travar
             if (sp.IsOpen) sp.Close();
 
+            makeTheLanguage();
+
             cmbIAG.SelectedIndex = 0;
             cmbModoDisplay.SelectedIndex = 0;
             cmbRASAValorSaida.SelectedIndex = 2;

@@ -208,8 +208,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
                 int iThreeAttempt = 0;
                 while (iThreeAttempt < 3)
                 {
-                    // A reply of 1 means the device answered. The whole reply is then read from
-                    // the port's buffer, and the loop counter caps failed rounds at three. A
+                    // A reply of 1 means the request was sent. Whatever reply arrived is then read
+                    // from the port's buffer, and the loop counter caps failed rounds at three. A
                     // packet that is accepted resets the counter to 0, so every further command
                     // gets its own three tries.
                     if (cm.DetectaIDProdutoComRetorno(sp, iTimeOut, iCommand, iWaitingResponse) == 1)
@@ -220,7 +220,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
                         {
                             LenByteArrayFirstPacket = sp.BytesToRead;       /* Número de bytes recebido pelo sp -> Primeiro pacote*/
                             BufferRXFirstPacket = new byte[LenByteArrayFirstPacket]; /* Definimos novamente o buffer para o número de bytes recebidos -> Primeiro pacote*/
-                            sp.Read(BufferRXFirstPacket, 0, LenByteArrayFirstPacket);  /* Lê os dados da serial nesse buffer */
+                            if (LenByteArrayFirstPacket > 0)
+                                sp.Read(BufferRXFirstPacket, 0, LenByteArrayFirstPacket);  /* Lê os dados da serial nesse buffer */
                         }
                         catch (Exception ex)
                         {
