@@ -60,6 +60,9 @@ namespace appUseEasy.MonitorMoniTempPlus2
                     dicDadosDecimalParaSalvar.Add(x++, cmbIAG.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, cmbRASAValorSaida.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, cmbModoDisplay.SelectedIndex.ToString());
+                    // As chaves 21 e 22 não têm valor nesta tela; a abertura do arquivo (miPRAbrirArquivo_Click) as salta.
+                    dicDadosDecimalParaSalvar.Add(x++, "0");
+                    dicDadosDecimalParaSalvar.Add(x++, "0");
                     // Booleans are written as "True" or "False", the invariant text from
                     // bool.ToString.
                     dicDadosDecimalParaSalvar.Add(x++, rdbOnOLEO.Checked.ToString());
