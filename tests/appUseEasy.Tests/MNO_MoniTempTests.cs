@@ -24,9 +24,9 @@ namespace appUseEasy.Tests
             f.Show();
             Ui.Pump(200);
             f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Form m = null;
             Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sNome)) != null));
             return m;
@@ -76,6 +76,7 @@ namespace appUseEasy.Tests
                     Assert.Equal(400.0m, F<NumericUpDown>(m, "nudRESIFinal").Value);
                     Assert.Equal(5m, trd.Value);
                     Assert.Equal("1234", F<TextBox>(m, "txtPassword").Text);
+                    Assert.Equal("4 a 20mA", F<ComboBox>(m, "cmbRASAValorSaida").Text);
 
                     trd.Value = 7;
                     Senha("1234");
@@ -89,6 +90,7 @@ namespace appUseEasy.Tests
                     string r = Relatorio(() => Menu(m, "miPRImprimirOsValoresDoMNO"));
                     Assert.Contains("Parametro=TRD", r);
                     Assert.Contains("rpDadosSerie=123456", r);
+                    Assert.Contains("Valor=" + ClassLanguages.RetornaMensagem("Saida4a20mA"), r);
                 });
         }
 
@@ -132,6 +134,8 @@ namespace appUseEasy.Tests
                     string r = Relatorio(() => Menu(m, "miPRImprimirOsValoresDoMoniTemp"));
                     Assert.Contains("Parametro=TRD", r);
                     Assert.Contains("Valor=9", r);
+                    Assert.True(F<RadioButton>(m, "rdbREL1Inversa").Checked);
+                    Assert.Contains("Subparametro=REL1; Descricao=Relé de Refrigeração; Valor=Inversa", r);
                 });
         }
     }

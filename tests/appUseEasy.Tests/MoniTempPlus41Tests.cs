@@ -17,19 +17,20 @@ namespace appUseEasy.Tests
             f.Show();
             Ui.Pump(200);
             f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == "MoniTemp Plus");
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMoniTempPlus>().Any(), 30000));
             var m = Application.OpenForms.OfType<FormMoniTempPlus>().First();
             Assert.True(Ui.PumpUntil(() => Nud(m, "nudATASenOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
             return m;
         }
 
-        static void Chama(Form f, string sMetodo)
+        /// <summary>Presses the form's toolbar button or menu item held in field sCampo.</summary>
+        static void Clica(Form f, string sCampo)
         {
-            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+            ((ToolStripItem)f.GetType().GetField(sCampo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
         }
 
         static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
@@ -68,6 +69,7 @@ namespace appUseEasy.Tests
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     Assert.Equal(110.0M, Nud(m, "nudDTAEnr").Value);
                     Assert.Equal(4, Cmb(m, "cmbRASAValorSaida").SelectedIndex);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOffEXC").Checked);
                     Nud(m, "nudDTAEnr").Value = 99.5M;
                     Cmb(m, "cmbVCS").SelectedIndex = 3;
                     QuandoAbrir(x => x is appUseEasy.ExtraApps.FormPassword, p =>
@@ -75,12 +77,13 @@ namespace appUseEasy.Tests
                         Ui.Find<TextBox>(p, "txtSenha").Text = "1234";
                         Ui.Find<Button>(p, "btnOK").PerformClick();
                     });
-                    Chama(m, "btnEnviarConfig_Click");
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso").Trim(), Ui.Messages);
                     Assert.Contains("RX cmd=1 n=74", d.Log());
+                    Assert.Contains(",3,0,0,0,0,0,3,0 crc=ok", d.Log());
                     Nud(m, "nudDTAEnr").Value = 10;
                     Cmb(m, "cmbVCS").SelectedIndex = 0;
-                    Chama(m, "btnReceberConfig_Click");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(99.5M, Nud(m, "nudDTAEnr").Value);
                     Assert.Equal(3, Cmb(m, "cmbVCS").SelectedIndex);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
@@ -98,12 +101,12 @@ namespace appUseEasy.Tests
                     Nud(m, "nudTARG2Enr").Value = 81.5M;
                     Ui.Find<RadioButton>(m, "rdbPROT_DNP").Checked = true;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRSalvarArquivo_Click");
+                    Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudTARG2Enr").Value = 10;
                     Ui.Find<RadioButton>(m, "rdbPROT_MDB").Checked = true;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRAbrirArquivo_Click");
+                    Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(81.5M, Nud(m, "nudTARG2Enr").Value);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbPROT_DNP").Checked);
 
@@ -114,7 +117,7 @@ namespace appUseEasy.Tests
                         sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
                         r.Close();
                     });
-                    Chama(m, "miPRImprimirOsValoresDoMoniTempPlus_Click");
+                    Clica(m, "miPRImprimirOsValoresDoMoniTempPlus");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.DoesNotContain("Report error", sRelatorio);
                     Assert.Contains("TAR", sRelatorio);

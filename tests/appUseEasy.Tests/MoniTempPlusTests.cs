@@ -24,17 +24,24 @@ namespace appUseEasy.Tests
             f.Show();
             Ui.Pump(200);
             f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<T>().Any(), 30000));
             return Application.OpenForms.OfType<T>().First();
         }
 
-        static void Chama(Form f, string sMetodo, object sender = null)
+        /// <summary>Presses the form's button, toolbar button or menu item held in field sCampo.</summary>
+        static void Clica(Form f, string sCampo)
         {
-            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { sender, EventArgs.Empty });
+            object o = Campo(f, sCampo);
+            if (o is Button b) b.PerformClick(); else ((ToolStripItem)o).PerformClick();
+        }
+
+        static object Campo(Form f, string sCampo)
+        {
+            return f.GetType().GetField(sCampo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
         }
 
         static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
@@ -85,11 +92,11 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAS1").Value = 90.5M;
                     Ui.Find<ComboBox>(m, "cmbIAG").SelectedIndex = 1;
                     Senha("1234");
-                    Chama(m, "btnTX_Click");
+                    Clica(m, "btnParametersSend");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     Nud(m, "nudATAS1").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbIAG").SelectedIndex = 0;
-                    Chama(m, "btnRX_Click", "RX:SERIAL");
+                    Clica(m, "btnParametersReceive");
                     Assert.Equal(90.5M, Nud(m, "nudATAS1").Value);
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbIAG").SelectedIndex);
                     Assert.Contains("RX cmd=1 n=86", d.Log());
@@ -107,12 +114,13 @@ namespace appUseEasy.Tests
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOLEO").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbRASAValorSaida").SelectedIndex);
+                    Assert.Equal("Arquivos", ((ToolStripItem)Campo(m, "miMTArquivos")).Text);
                     Nud(m, "nudDTAENR1").Value = 99.5M;
                     Senha("1234");
-                    Chama(m, "btnEnviarConfig_Click");
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     Nud(m, "nudDTAENR1").Value = 10;
-                    Chama(m, "btnReceberConfig_Click");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(99.5M, Nud(m, "nudDTAENR1").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     string sRelatorio = null;
@@ -122,9 +130,10 @@ namespace appUseEasy.Tests
                         sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
                         r.Close();
                     });
-                    Chama(m, "miPRImprimirOsValores_Click");
+                    Clica(m, "miPRImprimirOsValores");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.Contains("99.5", sRelatorio.Replace(',', '.'));
+                    Assert.Contains("rpSubTitulo=MoniTemp Plus 2", sRelatorio);
                 });
         }
 
@@ -141,7 +150,7 @@ namespace appUseEasy.Tests
                         Ui.Find<Button>(p, "btnOK").PerformClick();
                         Ui.Find<Button>(p, "btnCancelar").PerformClick();
                     });
-                    Chama(m, "btnTX_Click");
+                    Clica(m, "btnParametersSend");
                     Assert.Contains(Msg("SenhaInvalida"), Ui.Messages);
                     Assert.DoesNotContain("RX cmd=1 ", d.Log());
                 });
@@ -157,15 +166,63 @@ namespace appUseEasy.Tests
                     Assert.Equal("MoniTemp Plus 2", m.Text);
                     Assert.True(Ui.Find<GroupBox>(m, "gpbOUT1").Enabled);
                     Ui.Find<ComboBox>(m, "cmbMCO02").SelectedIndex = 2;
+                    Assert.Equal(Msg("SensorEnrolamento") + " 1", Ui.Find<ComboBox>(m, "cmbMCO02").Text);
+                    foreach (string sNud in new[] { "nudRANGS1I", "nudRANGS1F", "nudRANGS2I", "nudRANGS2F", "nudRANGS3I", "nudRANGS3F" })
+                    {
+                        var n = Nud(m, sNud);
+                        Assert.True(n.Visible && n.Parent.ClientRectangle.Contains(n.Bounds), sNud);
+                        Assert.Same(n, n.Parent.GetChildAtPoint(new System.Drawing.Point(n.Left + n.Width / 2, n.Top + n.Height / 2)));
+                    }
                     Ui.Find<ComboBox>(m, "cmbTARCarr").SelectedIndex = 1;
                     Senha("1234");
-                    Chama(m, "btnTX_Click");
+                    Clica(m, "btnParametersSend");
                     Assert.Contains("RX cmd=12 n=3 data=0,2,0", d.Log());
                     Ui.Find<ComboBox>(m, "cmbMCO02").SelectedIndex = 0;
-                    Chama(m, "btnRX_Click", "RX:SERIAL");
+                    Clica(m, "btnParametersReceive");
                     Assert.Equal(2, Ui.Find<ComboBox>(m, "cmbMCO02").SelectedIndex);
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbTARCarr").SelectedIndex);
                 });
+        }
+
+        [Fact]
+        public void ReceivingFromADeviceThatDoesNotAnswerEnds()
+        {
+            FormMoniTempPlus_v00_v01_v02 m = null;
+            Ui.Run(() =>
+            {
+                using (Device.Start("44"))
+                    m = Abre();
+                using (Device d = Device.Start("--mute", "44"))
+                {
+                    Ui.Messages.Clear();
+                    Clica(m, "btnParametersReceive");
+                    Assert.Equal(3, d.Log().Split('\n').Count(l => l.Contains("RX cmd=2 ")));
+                    Assert.Empty(Ui.Messages);
+                }
+            }, 120);
+        }
+
+        [Fact]
+        public void Plus2OldScreenSavesOpensAndCloses()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtp2-" + Guid.NewGuid().ToString("N") + ".MTF");
+            using (Device.Start("42"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<appUseEasy.MonitorMoniTempPlus2.FormMoniTempPlus2>("MoniTemp Plus 2 - tela antiga");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOLEO").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudTDR").Value = 7;
+                    Arquivo(sArquivo);
+                    Clica(m, "miPRSalvarArquivo");
+                    Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudTDR").Value = 3;
+                    Arquivo(sArquivo);
+                    Clica(m, "miPRAbrirArquivo");
+                    Assert.Equal(7, Nud(m, "nudTDR").Value);
+                    Clica(m, "miPRFechar");
+                    Assert.True(m.IsDisposed);
+                });
+            File.Delete(sArquivo);
         }
 
         [Fact]
@@ -179,12 +236,12 @@ namespace appUseEasy.Tests
                     Nud(m, "nudDTAS2").Value = 101.5M;
                     Ui.Find<RadioButton>(m, "rdbProtocoloDNP").Checked = true;
                     Arquivo(sArquivo);
-                    Chama(m, "miFileSave_Click");
+                    Clica(m, "miFileSave");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudDTAS2").Value = 10;
                     Ui.Find<RadioButton>(m, "rdbProtocoloModbus").Checked = true;
                     Arquivo(sArquivo);
-                    Chama(m, "miFileOpen_Click");
+                    Clica(m, "miFileOpen");
                     Assert.Equal(101.5M, Nud(m, "nudDTAS2").Value);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbProtocoloDNP").Checked);
                 });
@@ -205,7 +262,7 @@ namespace appUseEasy.Tests
                         sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
                         r.Close();
                     });
-                    Chama(m, "miParametersPrint_Click");
+                    Clica(m, "miParametersPrint");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.DoesNotContain("Report error", sRelatorio);
                     Assert.Contains("ATA", sRelatorio);
@@ -220,10 +277,11 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     var m = Abre();
-                    Chama(m, "btnStatusRun_Click");
+                    Clica(m, "btnStatusRun");
                     Assert.Contains(Msg("VarreduraStatusEstaCompleta"), Ui.Messages);
                     Assert.NotEqual("", Ui.Find<TextBox>(m, "txtResult").Text);
-                    Chama(m, "btnStatusTReset_Click");
+                    Assert.True(Ui.Find<TextBox>(m, "txtResult").Multiline);
+                    Clica(m, "btnStatusTReset");
                     Assert.Contains("RESET", d.Log());
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                 });
@@ -239,7 +297,7 @@ namespace appUseEasy.Tests
                     f.Show();
                     f.cmbEquipamento.SelectedItem = 43;
                     QuandoAbrir(x => x is appUseEasy.RequestSpecification.FormSpecification, s => Ui.Find<Button>(s, "btnOK").PerformClick());
-                    f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                    f.btnAbrirSemEquipamento.PerformClick();
                     Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMoniTempPlus_v00_v01_v02>().Any(x => x.Text == "MoniTemp Plus"), 30000));
                     var m = Application.OpenForms.OfType<FormMoniTempPlus_v00_v01_v02>().First();
                     Assert.False(Ui.Find<Panel>(m, "pnlID").Visible);
