@@ -23,9 +23,11 @@
  *                  with the password word (--password-word, default for equipment 51, 91, 92 and 93) the password follows,
  *                  low byte first: at the end, or as word P (--password-word-at P; 36 by default for 91, 92 and 93).
  *   7         [eq][sw maj][sw min][hw maj][checksum lo][checksum hi]
- *   104, 114, .., 194, 195  status: [eq][fw maj][fw min][data]; data from the registers file, else for 104 fifteen
- *             16-bit words low byte first (words 0-5 flags = 0, words 6-14 maxima = 1250, i.e. 25.0 with +1000),
- *             for the others 16 zero bytes.
+ *   104, 114, .., 194, 195  status: the data from the registers file (a line "104 = ..." etc.), else for 104 fifteen
+ *             16-bit words low byte first (words 0-5 flags = 0, words 6-14 maxima = 1250, i.e. 25.0 with +1000), for the
+ *             others 16 zero bytes. For MasterTemp (11-18), DVR (100-103) and IPTP (110) the reply is the data alone (the
+ *             forms read the values from the first payload byte); for the other ids [eq][fw maj][fw min] comes first (the
+ *             program reads those replies through ClassModulo.VerificaPacote, which takes the data from payload byte 3).
  *   106       reset: the status data go back to their initial content; reply [eq][request payload].
  *   107       password [eq][lo][hi]: stored when eq matches; reply [eq][lo][hi] of the stored password.
  *   100       load mode: reply [eq][1]; noted in the log, the stand-in keeps answering.
@@ -77,7 +79,7 @@ namespace DeviceStandIn
         static readonly Dictionary<int, byte[]> registers = new Dictionary<int, byte[]>();
         // Word positions in the read content that a write fills, in payload order (registers file: "words W=P,P-P,...").
         static readonly Dictionary<int, int[]> wordMap = new Dictionary<int, int[]>();
-        // Status data (after the [eq][fw] header), current and initial (key: status command).
+        // Status data (without the [eq][fw] header some ids put first), current and initial (key: status command).
         static readonly Dictionary<int, byte[]> status = new Dictionary<int, byte[]>();
         static readonly Dictionary<int, byte[]> statusInitial = new Dictionary<int, byte[]>();
         static bool bLoadMode;
@@ -442,7 +444,10 @@ namespace DeviceStandIn
             }
             if (IsStatus(cmd))
             {
-                var r = new List<byte> { eq, (byte)id.Firmware[0], (byte)id.Firmware[1] };
+                int e = id.Equipamento;
+                var r = new List<byte>();
+                if (!((e >= 11 && e <= 18) || (e >= 100 && e <= 103) || e == 110))
+                    r.AddRange(new[] { eq, (byte)id.Firmware[0], (byte)id.Firmware[1] });
                 r.AddRange(status[cmd]);
                 return r.ToArray();
             }
