@@ -123,6 +123,7 @@ namespace appUseEasy.Tests
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(99.5M, Nud(m, "nudDTAENR1").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex = 1;
                     string sRelatorio = null;
                     QuandoAbrir(x => x is appUseEasy.MonitorMoniTempPlus2.FormReportParametrizacaoMoniTempPlus2_01, r =>
                     {
@@ -134,6 +135,7 @@ namespace appUseEasy.Tests
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.Contains("99.5", sRelatorio.Replace(',', '.'));
                     Assert.Contains("rpSubTitulo=MoniTemp Plus 2", sRelatorio);
+                    Assert.Contains("Subparametro=VCS; Descricao=Velocidade de Comunicação Serial; Valor=" + Ui.Find<ComboBox>(m, "cmbVCS").Text, sRelatorio);
                 });
         }
 

@@ -501,10 +501,11 @@ namespace appUseEasy.MonitorMoniTempPlus2
             cmbRASAValorSaida.Items.Add(mTR("_0A20"));
             cmbRASAValorSaida.Items.Add(mTR("_4A20"));
 
-            // Index 0 is the translated automatic choice and indexes 1 to 6 are fixed baud rates
-            // from 2400 to 57600. Only the first label is translated.
+            // Index 0 is the translated automatic choice and indexes 1 to 7 are fixed baud rates
+            // from 1200 to 57600, as the report reads them. Only the first label is translated.
             cmbVCS.Items.Clear();
             cmbVCS.Items.Add(mTR("Automatico"));
+            cmbVCS.Items.Add("1200 bps");
             cmbVCS.Items.Add("2400 bps");
             cmbVCS.Items.Add("4800 bps");
             cmbVCS.Items.Add("9600 bps");
