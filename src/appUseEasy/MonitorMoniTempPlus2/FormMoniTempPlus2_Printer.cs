@@ -60,7 +60,8 @@ namespace appUseEasy.MonitorMoniTempPlus2
                     dicDadosDecimalParaSalvar.Add(x++, cmbIAG.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, cmbRASAValorSaida.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, cmbModoDisplay.SelectedIndex.ToString());
-                    // As chaves 21 e 22 não têm valor nesta tela; a abertura do arquivo (miPRAbrirArquivo_Click) as salta.
+                    // Keys 21 and 22 hold nothing on this screen, but opening the file
+                    // (miPRAbrirArquivo_Click) reads the keys after them two places on.
                     dicDadosDecimalParaSalvar.Add(x++, "0");
                     dicDadosDecimalParaSalvar.Add(x++, "0");
                     // Booleans are written as "True" or "False", the invariant text from
