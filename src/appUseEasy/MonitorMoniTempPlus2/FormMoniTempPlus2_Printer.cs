@@ -60,6 +60,10 @@ namespace appUseEasy.MonitorMoniTempPlus2
                     dicDadosDecimalParaSalvar.Add(x++, cmbIAG.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, cmbRASAValorSaida.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, cmbModoDisplay.SelectedIndex.ToString());
+                    // Keys 21 and 22 hold nothing on this screen, but opening the file
+                    // (miPRAbrirArquivo_Click) reads the keys after them two places on.
+                    dicDadosDecimalParaSalvar.Add(x++, "0");
+                    dicDadosDecimalParaSalvar.Add(x++, "0");
                     // Booleans are written as "True" or "False", the invariant text from
                     // bool.ToString.
                     dicDadosDecimalParaSalvar.Add(x++, rdbOnOLEO.Checked.ToString());
