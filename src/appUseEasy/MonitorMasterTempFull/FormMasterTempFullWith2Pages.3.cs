@@ -359,21 +359,22 @@ namespace appUseEasy.MonitorMasterTempFull
             dtValues.Rows.Add(factotum(nudGravacaoLogs.Value, (nudGravacaoLogs.DecimalPlaces), 0));
             Save16Bits(TheValueWithoutComma("" + nudERS.Value, 0));
             dtValues.Rows.Add(factotum(nudERS.Value, (nudERS.DecimalPlaces), 0));
-            // The scale code itself is sent, so the values above that went through
-            // ConvertScalaCelsius must be read together with it.
-            Save16Bits(TheValueWithoutComma("" + iEscalaCFK, 0));//Save
-            dtValues.Rows.Add(factotum(iEscalaCFK, 0, 0));
+            // The values above went through ConvertScalaCelsius, so the device always gets
+            // scale 0 (°C), as the read takes it.
+            Save16Bits(TheValueWithoutComma("0", 0));//Save
+            dtValues.Rows.Add(factotum(0, 0, 0));
             // Ids 61 to 66 are written only when sVersao is exactly "1.2". For any other version
             // the sequence ends at id 60, so the length of the table depends on the version.
             if (sVersao == "1.2")
             {
                 //id 61 a 63
-                Save16Bits(TheValueWithoutComma("" + ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E1.Value), (nudDTA_CARR_E1.DecimalPlaces)));//Save
-                dtValues.Rows.Add(factotum(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E1.Value), (nudDTA_CARR_E1.DecimalPlaces), 0));
-                Save16Bits(TheValueWithoutComma("" + ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E2.Value), (nudDTA_CARR_E2.DecimalPlaces)));//Save
-                dtValues.Rows.Add(factotum(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E2.Value), (nudDTA_CARR_E2.DecimalPlaces), 0));
-                Save16Bits(TheValueWithoutComma("" + ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), (nudDTA_CARR_E3.DecimalPlaces)));//Save
-                dtValues.Rows.Add(factotum(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), (nudDTA_CARR_E3.DecimalPlaces), 0));
+                // The DTA by load values are percentages: they go out as shown, with no scale conversion.
+                Save16Bits(TheValueWithoutComma("" + nudDTA_CARR_E1.Value, (nudDTA_CARR_E1.DecimalPlaces)));//Save
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E1.Value, (nudDTA_CARR_E1.DecimalPlaces), 0));
+                Save16Bits(TheValueWithoutComma("" + nudDTA_CARR_E2.Value, (nudDTA_CARR_E2.DecimalPlaces)));//Save
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E2.Value, (nudDTA_CARR_E2.DecimalPlaces), 0));
+                Save16Bits(TheValueWithoutComma("" + nudDTA_CARR_E3.Value, (nudDTA_CARR_E3.DecimalPlaces)));//Save
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, (nudDTA_CARR_E3.DecimalPlaces), 0));
                 //id 64
                 Save16Bits(cm2.TheValueWithoutComma("" + Convert.ToInt32(cmbVCS.SelectedIndex), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16((cmbVCS.SelectedIndex), 0, 0, dtValues));

@@ -431,9 +431,6 @@ namespace appUseEasy.MonitorMasterTempFull {
             } else { return; }
 
 
-            // Resets the scale to 0 before ColherDados_Full gathers the values to send.
-            iEscalaCFK = 0;
-
             btnEnviarConfig.ForeColor = Color.White;
             // ColherDados_Full appends to listDadosBinario, so clearing it first keeps the log
             // from holding values left over from an earlier send.

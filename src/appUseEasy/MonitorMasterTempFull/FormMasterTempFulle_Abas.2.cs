@@ -462,9 +462,6 @@ namespace appUseEasy.MonitorMasterTempFull
 
             #endregion
 
-            // The scale index is reset to 0 before the settings are collected.
-            iEscalaCFK = 0;
-
             btnEnviarConfig.ForeColor = Color.White;
 
             // The list is cleared first so the file and the transmission hold only the values

@@ -533,27 +533,28 @@ namespace appUseEasy.MonitorMasterTempFull
             dtValues.Rows.Add(factotum(nudERS.Value, nudERS.DecimalPlaces, 0));
 
             // linha 204
-            Save16Bits(TheValueWithoutComma(iEscalaCFK.ToString(), 0));
-            // The scale code itself is sent last, so the device can interpret the converted
-            // temperatures sent before it.
-            dtValues.Rows.Add(factotum(iEscalaCFK, 0, 0));
+            // The temperatures above go out converted to °C, so the device always gets scale 0
+            // (°C), as the read takes it.
+            Save16Bits(TheValueWithoutComma("0", 0));
+            dtValues.Rows.Add(factotum(0, 0, 0));
 
             // Versão 1.2
             if (sVersao == "1.2")
             {
                 //linha CARR_DTA_E1
-                Save16Bits(TheValueWithoutComma(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E1.Value).ToString(), nudDTA_CARR_E1.DecimalPlaces));
+                Save16Bits(TheValueWithoutComma(nudDTA_CARR_E1.Value.ToString(), nudDTA_CARR_E1.DecimalPlaces));
                 // This whole block runs only when sVersao is exactly "1.2". Otherwise the table
-                // ends at the scale row. These DTA values take no 1000 offset.
-                dtValues.Rows.Add(factotum(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E1.Value), nudDTA_CARR_E1.DecimalPlaces, 0));
+                // ends at the scale row. These DTA values take no 1000 offset, and as load
+                // percentages they go out as shown, with no scale conversion.
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E1.Value, nudDTA_CARR_E1.DecimalPlaces, 0));
 
                 //linha CARR_DTA_E2
-                Save16Bits(TheValueWithoutComma(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E2.Value).ToString(), nudDTA_CARR_E2.DecimalPlaces));
-                dtValues.Rows.Add(factotum(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E2.Value), nudDTA_CARR_E2.DecimalPlaces, 0));
+                Save16Bits(TheValueWithoutComma(nudDTA_CARR_E2.Value.ToString(), nudDTA_CARR_E2.DecimalPlaces));
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E2.Value, nudDTA_CARR_E2.DecimalPlaces, 0));
 
                 //linha CARR_DTA_E3
-                Save16Bits(TheValueWithoutComma(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E3.Value).ToString(), nudDTA_CARR_E3.DecimalPlaces));
-                dtValues.Rows.Add(factotum(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), nudDTA_CARR_E3.DecimalPlaces, 0));
+                Save16Bits(TheValueWithoutComma(nudDTA_CARR_E3.Value.ToString(), nudDTA_CARR_E3.DecimalPlaces));
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
 
                 // VCS
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));

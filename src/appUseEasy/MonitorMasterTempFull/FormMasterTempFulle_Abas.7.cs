@@ -22,6 +22,8 @@ namespace appUseEasy.MonitorMasterTempFull
 			// The wait cursor resets when the form next processes messages; it is not restored
 			// explicitly.
 			Cursor.Current = Cursors.WaitCursor;
+			// The report's table is its own: the form's dt holds the register page.
+			DataTable dt;
 			// Chooses the report text by UI culture; cultures not listed fall back to Portuguese.
 			switch (CultureInfo.CurrentUICulture.Name)
 			{
