@@ -456,6 +456,8 @@ namespace appUseEasy.MonitorMasterTempFull
             FormMasterTempFullRealocacao frmReal = new FormMasterTempFullRealocacao();
             frmReal.SP = sp;
             frmReal.ITimeOut = iTimeOut;
+            // Without the mode the relocation form takes 0 and disables its device buttons.
+            frmReal.IModoExecucao = iModoExecucao;
             frmReal.ShowDialog();
         }
 

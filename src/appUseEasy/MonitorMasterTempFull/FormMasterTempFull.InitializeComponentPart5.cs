@@ -6,8 +6,9 @@ namespace appUseEasy.MonitorMasterTempFull
     {
         /// <summary>
         /// Last part of the designer setup (the original part was lost): the on/off pairs of the
-        /// cooling groups that Part2 to Part4 leave without a panel, the menu and tool bar items,
-        /// the form's own controls and properties, and the Load handler.
+        /// cooling groups that Part2 to Part4 leave without a panel, the form's own controls and
+        /// properties, and the Load handler (the menu and tool bar get their items in
+        /// InitializeComponent).
         /// </summary>
         private void InitializeComponentPart5()
         {
@@ -31,15 +32,6 @@ namespace appUseEasy.MonitorMasterTempFull
                 pnlGrupos[i].Size = new System.Drawing.Size(120, 26);
             }
             // 
-            // menuStrip1
-            // 
-            menuStrip1.Items.AddRange(new ToolStripItem[] { miMTArquivos, miMTFechar });
-            miMTArquivos.DropDownItems.AddRange(new ToolStripItem[] { miMTAbrirArquivo, miMTSalvarArquivo, toolStripMenuItem1, miImprimirOsValoresDoMasterTemp });
-            // 
-            // toolStrip1
-            // 
-            toolStrip1.Items.AddRange(new ToolStripItem[] { btnReceberConfig, toolStripSeparator1, btnEnviarConfig, toolStripSeparator2, btnMapaRegistradores, toolStripSeparator3, btnCalculadora, toolStripSeparator5, btnFechar, toolStripSeparator8 });
-            // 
             // FormMasterTempFull
             // 
             AutoScaleMode = AutoScaleMode.None;
@@ -52,7 +44,18 @@ namespace appUseEasy.MonitorMasterTempFull
             StartPosition = FormStartPosition.CenterScreen;
             Text = "MasterTemp";
             Load += new System.EventHandler(FormMasterTempFull_Load);
+            // The end of the designer code: every numeric box begun and every container suspended
+            // in InitializeComponent is ended here, so the boxes show their values and the menu
+            // and tool bar lay out their items.
+            FimDaInicializacao(this);
             PerformLayout();
+        }
+
+        private static void FimDaInicializacao(Control c)
+        {
+            foreach (Control filho in c.Controls) FimDaInicializacao(filho);
+            if (c is NumericUpDown) ((System.ComponentModel.ISupportInitialize)c).EndInit();
+            c.ResumeLayout(false);
         }
     }
 }
