@@ -867,13 +867,13 @@ namespace appUseEasy.MonitorMasterTempFull
             string vPath = sFile + sDirectory + sDay + ".csv";
 
             // If there is no cache for today, every LT*.MTF file under the device folder is
-            // scanned and a new cache is built. Otherwise the existing cache is read to fill the
-            // chart table.
+            // scanned and a new cache is built. Then the cache is read to fill the chart table
+            // and report the progress.
             if (!File.Exists(vPath))
             {
                 //busca o número de linhas
                 int total = 0;
-                string[] vData = Directory.GetFiles(sFile + "\\", "LT*.MTF", SearchOption.AllDirectories);
+                string[] vData = Directory.GetFiles(sFile, "LT*.MTF", SearchOption.AllDirectories);
                 if (vData == null)
                 {
                     return;
@@ -988,7 +988,6 @@ namespace appUseEasy.MonitorMasterTempFull
 
             }
             #region Monta o gráfico
-            else
             {
 
                 try

@@ -96,7 +96,7 @@ namespace appUseEasy.ExtraApps
         {
             lsbFolderChoose.Items.Clear();
 
-            di = new DirectoryInfo(cm.readRegistry("Path") + @"\GrphData");
+            di = new DirectoryInfo(Path.Combine(cm.readRegistry("Path"), "GrphData"));
 
             if (!di.Exists) di.Create();
 
@@ -108,7 +108,7 @@ namespace appUseEasy.ExtraApps
             {
                 for (int i = 0; i < sDirectory.Length; i++)
                 {
-                    string[] sPart = sDirectory[i].ToString().Split('\\');
+                    string[] sPart = { Path.GetFileName(sDirectory[i].ToString()) };
 
                     // The backslash before the folder name is the separator that the selection
                     // handler splits on to get the name back as the second part.
@@ -143,7 +143,7 @@ namespace appUseEasy.ExtraApps
 
             // sParts is filled only by a list selection, so a folder must be picked before this
             // runs.
-            di = new DirectoryInfo(cm.readRegistry("Path") + @"\GrphData\" + sParts[1]);
+            di = new DirectoryInfo(Path.Combine(cm.readRegistry("Path"), "GrphData", sParts[1]));
         }
         #endregion
 

@@ -443,12 +443,12 @@ namespace appUseEasy.MonitorMasterTempFull
                 isNewPathSource = false;
 
                 sRootSource = cmbForderBrowseDialog_Source.SelectedItem.ToString().TrimEnd();
-                string[] sRootSourceName = sRootSource.Split('\\');
+                string[] sRootSourceName = { Path.GetFileName(sRootSource) };
                 int sRootSourceNameLength = sRootSourceName.Length;
                 // sPastaQ is the last segment of the source path. It names the matching subfolder
                 // under DataExport.
                 sPastaQ = sRootSourceName[sRootSourceNameLength - 1];
-                sRootTarget = cm.readRegistry("Path") + "\\DataExport";
+                sRootTarget = Path.Combine(cm.readRegistry("Path"), "DataExport");
 
                 sEquipmentVersion = "MTF";
 
@@ -512,7 +512,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                 // The copies made by earlier exports live in DataExport under the source folder's
                 // name. btnSearch_Source_Click creates this folder before setting isNewPathSource.
-                string[] files2 = Directory.GetFiles(sRootTarget + "\\" + sPastaQ, "*." + sEquipmentVersion, SearchOption.AllDirectories);
+                string[] files2 = Directory.GetFiles(Path.Combine(sRootTarget, sPastaQ), "*." + sEquipmentVersion, SearchOption.AllDirectories);
 
                 if (files2.Count() != 0)
                 {
@@ -544,8 +544,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 lblQTArquivos.Text = dtSyncPC2PC.Rows.Count.ToString() + (dtSyncPC2PC.Rows.Count > 1 ? " arquivos" : " arquivo");
             }
 
-            string[] sP1 = cmbForderBrowseDialog_Source.SelectedItem.ToString().Split('\\');
-            string[] sP2 = cmbForderBrowseDialog_Target.SelectedItem.ToString().Split('\\');
+            string[] sP1 = { Path.GetFileName(cmbForderBrowseDialog_Source.SelectedItem.ToString()) };
+            string[] sP2 = { Path.GetFileName(cmbForderBrowseDialog_Target.SelectedItem.ToString()) };
 
             // A drive root such as "E:\" splits with an empty last segment, so selecting it never
             // enables export.
@@ -577,7 +577,7 @@ namespace appUseEasy.MonitorMasterTempFull
             if (dr_1 == DialogResult.Cancel)
                 return;
 
-            string[] sFolderNam = fbd_1.SelectedPath.ToString().Split('\\');
+            string[] sFolderNam = { Path.GetFileName(fbd_1.SelectedPath.ToString()) };
             int iStrLen = sFolderNam[sFolderNam.Length - 1].Length;
 
 
@@ -593,7 +593,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                 #region Making sure the subfolders are in place
 
-                if (!Directory.Exists(cm.readRegistry("Path") + "\\DataExport"))
+                if (!Directory.Exists(Path.Combine(cm.readRegistry("Path"), "DataExport")))
                 {
                     // SetCurrentDirectory changes the current directory of the whole process.
                     // Relative paths resolve against it from then on.
@@ -601,13 +601,13 @@ namespace appUseEasy.MonitorMasterTempFull
                     Directory.CreateDirectory("DataExport");
                 }
 
-                string sP2 = cm.readRegistry("Path") + "\\DataExport";
+                string sP2 = Path.Combine(cm.readRegistry("Path"), "DataExport");
 
                 // A folder already in the list adds nothing and leaves isNewPathSource false, so
                 // the call below does not rescan it.
                 if (lDrivesFixedRemovable.IndexOf(sP1) == -1 && sFolderNam[sFolderNam.Length - 1].Substring(0, 1) == "N")
                 {
-                    if (Directory.Exists(sP2 + "\\" + sFolderNam[sFolderNam.Length - 1].ToString()))
+                    if (Directory.Exists(Path.Combine(sP2, sFolderNam[sFolderNam.Length - 1].ToString())))
                     {
                         // Adding and selecting raises SelectedIndexChanged before isNewPathSource
                         // and the target are set, so that call does not scan. The explicit call
@@ -617,16 +617,16 @@ namespace appUseEasy.MonitorMasterTempFull
                         cmbForderBrowseDialog_Source.SelectedIndex = cmbForderBrowseDialog_Source.Items.Count - 1;
                         isNewPathSource = true;
 
-                        string sPath = sP2 + "\\" + sFolderNam[sFolderNam.Length - 1].ToString();
+                        string sPath = Path.Combine(sP2, sFolderNam[sFolderNam.Length - 1].ToString());
                         cmbForderBrowseDialog_Target.Items.Add(sPath);
                         cmbForderBrowseDialog_Target.SelectedIndex = cmbForderBrowseDialog_Target.Items.Count - 1;
                     }
 
                     // After the branch above the folder exists, so this branch is skipped. For any
                     // new folder exactly one of the two runs.
-                    if (!Directory.Exists(sP2 + "\\" + sFolderNam[sFolderNam.Length - 1].ToString()))
+                    if (!Directory.Exists(Path.Combine(sP2, sFolderNam[sFolderNam.Length - 1].ToString())))
                     {
-                        string sPath = sP2 + "\\" + sFolderNam[sFolderNam.Length - 1].ToString();
+                        string sPath = Path.Combine(sP2, sFolderNam[sFolderNam.Length - 1].ToString());
                         Directory.SetCurrentDirectory(sP2);
                         Directory.CreateDirectory(sFolderNam[sFolderNam.Length - 1]);
 
@@ -930,14 +930,13 @@ namespace appUseEasy.MonitorMasterTempFull
                                                     iExtra = 0;
 
                                                 dTempANT = Convert.ToDecimal(words[1]);
-                                                // The previous value loses the offset only above
-                                                // 999, while the current value always has it
-                                                // subtracted. A zero current value is replaced by
-                                                // the previous value before the subtraction. Example
-                                                // on channel 54: 1025.5 and 1026.0 give 25.5 and
-                                                // 26.0. On channel 64 the offset is 0, so values
-                                                // stay as read.
-                                                dTempANT = (dTempANT > 999 ? dTempANT - iExtra : dTempANT);
+                                                // Both values lose the offset, as the
+                                                // synchronisation reads them. A zero current value
+                                                // is replaced by the previous value before the
+                                                // subtraction. Example on channel 54: 1025.5 and
+                                                // 1026.0 give 25.5 and 26.0, and 995 gives -5. On
+                                                // channel 64 the offset is 0, so values stay as read.
+                                                dTempANT = dTempANT - iExtra;
                                                 dTempATU = (Convert.ToDecimal(words[2]) == 0 ? dTempANT : Convert.ToDecimal(words[2])) - iExtra;
 
                                                 // Records whose date converts to 01/01/1900 00:00:00
@@ -1196,7 +1195,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         // DataExport_1234.csv. It is opened for append, so every
                                         // run adds to the same file.
                                         string sTargLT = foundRow.Rows[i]["SourceFile"].ToString().Substring(2, 4);
-                                        string sTargT = path_this + "\\DataExport_" + sTargLT + ".csv";
+                                        string sTargT = Path.Combine(path_this, "DataExport_" + sTargLT + ".csv");
 
                                         using (FileStream fL = new FileStream(sTargT, FileMode.Append, FileAccess.Write))
                                         {
@@ -1220,7 +1219,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         }
 
                                         string sOrig = foundRow.Rows[i]["SourcePath"].ToString() + foundRow.Rows[i]["SourceFile"].ToString();
-                                        string sDest = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + foundRow.Rows[i]["SourceFile"].ToString();
+                                        string sDest = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), foundRow.Rows[i]["SourceFile"].ToString());
                                         bool bOver = true;
                                         // The original is copied over any earlier copy. The next
                                         // source scan compares its size against this copy.

@@ -419,11 +419,11 @@ namespace appUseEasy.MonitorMasterTempFull
                 /// ------------------------------------------------------------------------------
                 sRootSource = cmbForderBrowseDialog_Source.SelectedItem.ToString().TrimEnd();
                 /// ------------------------------------------------------------------------------
-                string[] vA = sRootSource.Split(new char[] { '\\' });
+                string[] vA = { Path.GetFileName(sRootSource) };
                 /// ------------------------------------------------------------------------------
                 sPastaQ = vA[vA.Length - 1];
                 /// ------------------------------------------------------------------------------
-                sRootTarget = cm.readRegistry("Path") + "\\GrphData";
+                sRootTarget = Path.Combine(cm.readRegistry("Path"), "GrphData");
                 /// ------------------------------------------------------------------------------
                 sEquipmentVersion = "MTF";
                 // MTF is tried first. Only when no MTF file exists anywhere under the source does
@@ -482,7 +482,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 // The target is GrphData under the registry path plus the source folder's last
                 // segment, searched with the suffix the source scan settled on. GetFiles throws if
                 // that folder is missing, so the browse handler creates it before this scan runs.
-                string[] RawFiles_Target = Directory.GetFiles(sRootTarget + "\\" + sPastaQ, "*." + sEquipmentVersion, SearchOption.AllDirectories);
+                string[] RawFiles_Target = Directory.GetFiles(Path.Combine(sRootTarget, sPastaQ), "*." + sEquipmentVersion, SearchOption.AllDirectories);
                 if (RawFiles_Target.Count() != 0)
                 {
                     for (int h = 0; h < RawFiles_Target.Length; h++)
@@ -514,8 +514,8 @@ namespace appUseEasy.MonitorMasterTempFull
             /// An internal system that controls the synchronization process button depends on the names of both source and destination folders named N***.
             /// That is, if the 'source folder' that has data files (.MTF or .MTP) and the 'target folder' do not both start with 'N', the Synchronize button will remain disabled.
             /// </summary>
-            string[] PathSplitSource = cmbForderBrowseDialog_Source.SelectedItem.ToString().Split(new char[] { '\\' });
-            string[] PathSplitTarget = cmbForderBrowseDialog_Target.SelectedItem.ToString().Split(new char[] { '\\' });
+            string[] PathSplitSource = { Path.GetFileName(cmbForderBrowseDialog_Source.SelectedItem.ToString()) };
+            string[] PathSplitTarget = { Path.GetFileName(cmbForderBrowseDialog_Target.SelectedItem.ToString()) };
             // A drive root such as E:\ splits into an empty last segment, so drive entries never
             // enable the button.
             if (PathSplitSource[PathSplitSource.Length-1].Length != 0)
@@ -548,7 +548,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 return;
             }
 
-            string[] result = folderDlg.SelectedPath.ToString().Split(new char[] { '\\' });
+            string[] result = { Path.GetFileName(folderDlg.SelectedPath.ToString()) };
             int iLength = result[result.Length - 1].Length;
             bool isN, isNumberic;
             // Only a folder whose last segment is N followed by digits that fit in Int32 is
@@ -564,14 +564,14 @@ namespace appUseEasy.MonitorMasterTempFull
                 /// Commentary "05"
                 /// Creates "GrphData" folder, only if it doesn't exist, to place the folder containing the data files.
                 /// </summary>
-                if (!Directory.Exists(cm.readRegistry("Path") + "\\GrphData"))
+                if (!Directory.Exists(Path.Combine(cm.readRegistry("Path"), "GrphData")))
                 {
                     // SetCurrentDirectory changes the working directory for the whole process, and
                     // the relative CreateDirectory depends on it.
                     Directory.SetCurrentDirectory(cm.readRegistry("Path"));
                     Directory.CreateDirectory("GrphData");
                 }
-                string sNewFolder_02 = cm.readRegistry("Path") + "\\GrphData";
+                string sNewFolder_02 = Path.Combine(cm.readRegistry("Path"), "GrphData");
 
                 // A folder already in the list is not added twice, and drive roots from the load
                 // list are not treated as device folders.
@@ -581,7 +581,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     /// Commentary "06"
                     /// Setting the 'target folder' name and automatically updating the first 'source folder' reference.
                     /// </summary>
-                    if (Directory.Exists(sNewFolder_02 + "\\" + result[result.Length - 1].ToString()))
+                    if (Directory.Exists(Path.Combine(sNewFolder_02, result[result.Length - 1].ToString())))
                     {
                         /// <summary>
                         /// Commentary "07"
@@ -607,7 +607,7 @@ namespace appUseEasy.MonitorMasterTempFull
                         /// Commentary "10"
                         /// automatically select the second item as well as the first.
                         /// </summary>
-                        string SourcePath = sNewFolder_02 + "\\" + result[result.Length - 1].ToString();
+                        string SourcePath = Path.Combine(sNewFolder_02, result[result.Length - 1].ToString());
                         cmbForderBrowseDialog_Target.Items.Add(SourcePath);
                         // Same order as below: the target is selected only after the source, so
                         // the explicit handler call that follows sees both.
@@ -615,14 +615,14 @@ namespace appUseEasy.MonitorMasterTempFull
                     }
                     // Checked again after the branch above. That branch creates nothing, so
                     // exactly one of the two runs.
-                    if(!Directory.Exists(sNewFolder_02 + "\\" + result[result.Length - 1].ToString()))
+                    if(!Directory.Exists(Path.Combine(sNewFolder_02, result[result.Length - 1].ToString())))
                     {
                         /// <summary>
                         /// Commentary "11"
                         /// Create the 'N' folder with the name of the device's serial number if the folder does not exist on the computer.
                         /// </summary>
                         /// -----------------------------------------------------------------------
-                        string SourcePath = sNewFolder_02 + "\\" + result[result.Length - 1].ToString();
+                        string SourcePath = Path.Combine(sNewFolder_02, result[result.Length - 1].ToString());
                         /// -----------------------------------------------------------------------
                         Directory.SetCurrentDirectory(sNewFolder_02);
                         // Relative to the working directory just set to GrphData.
@@ -818,7 +818,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         // Characters 3 and 4 of the 12-character source name
                                         // choose the CSV name.
                                         string _fn = dtOrderDT.Rows[i]["SourceFile"].ToString().Substring(2, 2);
-                                        string _fn_final = sRootPath + "\\" + "DataLTG" + _fn + ".csv";
+                                        string _fn_final = Path.Combine(sRootPath, "DataLTG" + _fn + ".csv");
                                         /* Save (Add) data */
                                         using (FileStream fs2 = new FileStream(_fn_final, FileMode.Append, FileAccess.Write))
                                         {
@@ -846,7 +846,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         /// </summary>
                                         /// -------------------------------------------------------------
                                         string _pathsource = dtOrderDT.Rows[i]["SourcePath"].ToString() + dtOrderDT.Rows[i]["SourceFile"].ToString();
-                                        string _pathdestine = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + dtOrderDT.Rows[i]["SourceFile"].ToString();
+                                        string _pathdestine = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), dtOrderDT.Rows[i]["SourceFile"].ToString());
                                         bool _overwrite = true;
                                         // This overwriting copy is what the next scan compares
                                         // against. Once the target file is as large as the source,
@@ -952,7 +952,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         /// -----------------------------------------------------------------------------
                                         string sRootPath = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd();
                                         string _fn = dtOrderDT.Rows[i]["SourceFile"].ToString().Substring(2, 2);
-                                        string _fn_final = sRootPath + "\\" + "DataLEG" + _fn + ".csv";
+                                        string _fn_final = Path.Combine(sRootPath, "DataLEG" + _fn + ".csv");
                                         /* Save (Add) data */
                                         using (FileStream fs2 = new FileStream(_fn_final, FileMode.Append, FileAccess.Write))
                                         {
@@ -974,7 +974,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         /// </summary>
                                         /// -------------------------------------------------------------
                                         string _pathsource = dtOrderDT.Rows[i]["SourcePath"].ToString() + dtOrderDT.Rows[i]["SourceFile"].ToString();
-                                        string _pathdestine = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + dtOrderDT.Rows[i]["SourceFile"].ToString();
+                                        string _pathdestine = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), dtOrderDT.Rows[i]["SourceFile"].ToString());
                                         bool _overwrite = true;
                                         File.Copy(_pathsource, _pathdestine, _overwrite);
                                         /// -------------------------------------------------------------
@@ -1017,7 +1017,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     {
                         //-----------------------------------------------------------------------
                         string _pathsource = dtOrderDT.Rows[i]["SourcePath"].ToString() + dtOrderDT.Rows[i]["SourceFile"].ToString();
-                        string _pathdestine = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + dtOrderDT.Rows[i]["SourceFile"].ToString();
+                        string _pathdestine = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), dtOrderDT.Rows[i]["SourceFile"].ToString());
                         bool _overwrite = true;
                         File.Copy(_pathsource, _pathdestine, _overwrite);
                         // -------------------------------------------------------------
@@ -1036,7 +1036,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     {
                         //-----------------------------------------------------------------------
                         string _pathsource = dtOrderDT.Rows[i]["SourcePath"].ToString() + dtOrderDT.Rows[i]["SourceFile"].ToString();
-                        string _pathdestine = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + dtOrderDT.Rows[i]["SourceFile"].ToString();
+                        string _pathdestine = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), dtOrderDT.Rows[i]["SourceFile"].ToString());
                         bool _overwrite = true;
                         File.Copy(_pathsource, _pathdestine, _overwrite);
                         // -------------------------------------------------------------
@@ -1084,7 +1084,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 int iValLines = 0;
                 // Reads the LT copies in the device folder under GrphData, using the root, folder
                 // and suffix left by the last source scan.
-                string[] RawFiles = Directory.GetFiles(sRootTarget + "\\" + sPastaQ, "LT*." + sEquipmentVersion, SearchOption.AllDirectories);
+                string[] RawFiles = Directory.GetFiles(Path.Combine(sRootTarget, sPastaQ), "LT*." + sEquipmentVersion, SearchOption.AllDirectories);
                 if (null == RawFiles) { return; }
                 for (int h = 0; h < RawFiles.Length; h++)
                 {

@@ -56,7 +56,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 {
                     // The last path segment is the file name, e.g. "LT2403.MTF" gives "LT2403"
                     // before the dot, and characters 2-3 ("24") become the year "2024".
-                    string[] sDire = vFileListLT[x].Split('\\');
+                    string[] sDire = { Path.GetFileName(vFileListLT[x]) };
                     if (sDire.Length != 0)
                     {
                         int i = sDire.Length;
@@ -79,7 +79,7 @@ namespace appUseEasy.MonitorMasterTempFull
             {
                 for (int x = 0; x < vFileListLE.Length; x++)
                 {
-                    string[] sDire = vFileListLE[x].Split('\\');
+                    string[] sDire = { Path.GetFileName(vFileListLE[x]) };
                     if (sDire.Length != 0)
                     {
                         int i = sDire.Length;

@@ -288,7 +288,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 for (int i = 0; i < sDirectory.Length; i++)
                 {
                     // The last path segment is the folder name shown to the user.
-                    string[] sSplit = sDirectory[i].ToString().Split(new Char[] { '\\' });
+                    string[] sSplit = { Path.GetFileName(sDirectory[i].ToString()) };
                     lstIdentificacao.Items.Add(ClassLanguages.RetornaMensagem("PastaENumeroSerie") +": \\" + sSplit[sSplit.Length - 1]);
                 }
             }
