@@ -17,17 +17,20 @@ namespace appUseEasy.Tests
             f.Show();
             Ui.Pump(200);
             f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<T>().Any(), 30000));
             return Application.OpenForms.OfType<T>().First();
         }
 
-        static void Chama(Form f, string sMetodo)
+        /// <summary>Presses a tool bar button or menu item of the form, as a user can only when it is enabled.</summary>
+        static void Clica(Form f, string sItem)
         {
-            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(f, new object[] { null, EventArgs.Empty });
+            var it = (ToolStripItem)f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
+            Assert.True(it.Enabled, sItem);
+            it.PerformClick();
         }
 
         /// <summary>Runs acao on the next visible form that matches, once (modal dialogs opened by the code under test).</summary>
@@ -92,10 +95,10 @@ namespace appUseEasy.Tests
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Senha("1234");
-                    Chama(m, "btnEnviarConfig_Click");
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     Nud(m, "nudATAOleo").Value = 10;
-                    Chama(m, "btnReceberConfig_Click");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
                     Assert.Contains("RX cmd=1 ", d.Log());
@@ -111,7 +114,7 @@ namespace appUseEasy.Tests
                     var m = Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
                     Assert.True(Ui.PumpUntil(() => Ui.Find<TextBox>(m, "txtPassword").Text == "1234", 30000));
                     Senha("4321");
-                    Chama(m, "btnEnviarConfig_Click");
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("SenhaInvalida"), Ui.Messages);
                     Assert.DoesNotContain("RX cmd=1 ", d.Log());
                 });
@@ -130,12 +133,12 @@ namespace appUseEasy.Tests
                     Ui.Find<RadioButton>(m, "rdbOn_Exercicios").Checked = true;
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 3;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRSalvarArquivo_Click");
+                    Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 0;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRAbrirArquivo_Click");
+                    Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(3, Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
@@ -144,7 +147,7 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void TheParameterReportShowsTheRows()
+        public void TheParameterReportShowsTheRowsAndLeavesTheRegisterPage()
         {
             using (Device.Start("--firmware", "1.2", "12"))
                 Ui.Run(() =>
@@ -158,11 +161,15 @@ namespace appUseEasy.Tests
                         sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
                         r.Close();
                     });
-                    Chama(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    Clica(m, "miPRImprimirOsValoresDoMasterTemp");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.DoesNotContain("Report error", sRelatorio);
                     Assert.Contains("ATA", sRelatorio);
                     Assert.Contains("85", sRelatorio);
+                    // The report's table is its own: the register page still reads the map.
+                    Clica(m, "btnReceberRegistradores");
+                    var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
+                    Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
                 });
         }
 
@@ -175,12 +182,12 @@ namespace appUseEasy.Tests
                     var m = Abre<FormMasterTempFulle_Abas>("MasterTemp Full");
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
                     var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
-                    Chama(m, "btnReceberRegistradores_Click");
+                    Clica(m, "btnReceberRegistradores");
                     Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
                     dt.Rows[4]["NovoEndereço"] = 7;
-                    Chama(m, "btnEnviarRegistradores_Click");
+                    Clica(m, "btnEnviarRegistradores");
                     dt.Rows[4]["NovoEndereço"] = 0;
-                    Chama(m, "btnReceberRegistradores_Click");
+                    Clica(m, "btnReceberRegistradores");
                     Assert.Equal(7, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
                     Assert.Contains("RX cmd=3 ", d.Log());
                 });
@@ -195,7 +202,7 @@ namespace appUseEasy.Tests
                     FormUseEasy f = new FormUseEasy();
                     f.Show();
                     f.cmbEquipamento.SelectedItem = 12;
-                    f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                    f.btnAbrirSemEquipamento.PerformClick();
                     Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFulle_Abas>().Any(), 30000));
                     var m = Application.OpenForms.OfType<FormMasterTempFulle_Abas>().First();
                     Ui.Pump(1000);
@@ -203,6 +210,192 @@ namespace appUseEasy.Tests
                     Assert.False(btn.Enabled);
                     Assert.DoesNotContain("RX cmd=2", d.Log());
                     Assert.Empty(Ui.Messages);
+                    // Each GEO box stands under its own caption.
+                    foreach (string sCampo in new[] { "GradienteE1", "GradienteE2", "GradienteE3", "ConstanteE1", "ConstanteE2", "ConstanteE3" })
+                    {
+                        Control lbl = Ui.Find<Label>(m, "lbl" + sCampo), nud = Nud(m, "nud" + sCampo);
+                        Assert.True(nud.Left == lbl.Left && nud.Top > lbl.Top, sCampo);
+                    }
+                });
+        }
+
+        [Fact]
+        public void ASendInFahrenheitGivesTheDeviceCelsius()
+        {
+            using (Device d = Device.Start("--firmware", "1.2", "12"))
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        foreach (bool bAbas in new[] { true, false })
+                        {
+                            Form m = bAbas ? (Form)Abre<FormMasterTempFulle_Abas>("MasterTemp Full") : Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
+                            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                            QuandoAbrir(x => x is FormTemperatureScale, e =>
+                            {
+                                Ui.Find<RadioButton>(e, "rdbFahrenheit").Checked = true;
+                                Ui.Find<Button>(e, "btnOK").PerformClick();
+                            });
+                            Clica(m, "miEscalaDeTemperaturaMasterTempFull");
+                            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 185.0M, 10000));
+                            Senha("1234");
+                            Clica(m, "btnEnviarConfig");
+                            // 85.0 °C goes out as 1850 (58,7), the scale as 0 and the DTA by load percentages 5.0 as 50.
+                            string sEnvio = d.Log().Split('\n').Last(l => l.Contains("RX cmd=1 "));
+                            Assert.Contains("data=58,7,", sEnvio);
+                            Assert.Contains(",0,0,50,0,50,0,50,0,", sEnvio);
+                            m.Close();
+                        }
+                    });
+                }
+                finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); }
+        }
+
+        [Fact]
+        public void TheOldEditorReadsSendsAndOpensTheRelocation()
+        {
+            // A device of the editor's own layout: 41 words, high byte first, no offsets (ATA oil 90.0).
+            string sRegistros = Path.Combine(Path.GetTempPath(), "mtf-old-" + Guid.NewGuid().ToString("N") + ".txt");
+            int[] w = { 900, 1000, 1000, 1000, 1150, 1250, 1250, 1250, 600, 600, 600, 600, 700, 700, 700, 700, 20, 40, 3, 200, 200, 200, 250, 250, 250, 80, 11, 16, 800, 800, 800, 500, 500, 500, 1, 4, 1, 1, 1, 5, 23 };
+            File.WriteAllText(sRegistros, "2=" + string.Join(",", w.SelectMany(v => new[] { v >> 8, v & 255 })) + "\n4=" + string.Join(",", Enumerable.Range(1, 77)) + "\n");
+            using (Device d = Device.Start("--registers", sRegistros, "12"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<FormMasterTempFull>("MasterTemp Full - arquivo de parâmetros");
+                    var tb = (ToolStrip)typeof(FormMasterTempFull).GetField("toolStrip1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m);
+                    Assert.True(tb.Items["btnReceberConfig"].Bounds.X > tb.Items["btnEnviarConfig"].Bounds.X);
+                    Clica(m, "btnReceberConfig");
+                    Assert.Equal("90,0", Nud(m, "nudATAOleo").Text);
+                    Nud(m, "nudATAOleo").Value = 91.5M;
+                    Clica(m, "btnEnviarConfig");
+                    Assert.Contains("RX cmd=1 n=82 data=3,147,3,232,", d.Log());
+                    bool bHabilitado = false;
+                    int iEndereco = 0;
+                    QuandoAbrir(x => x is FormMasterTempFullRealocacao, r =>
+                    {
+                        var b = (ToolStripItem)typeof(FormMasterTempFullRealocacao).GetField("btnReceberRegistradores", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r);
+                        bHabilitado = b.Enabled;
+                        if (bHabilitado) b.PerformClick();
+                        iEndereco = Convert.ToInt32(((FormMasterTempFullRealocacao)r).DT.Rows[4]["NovoEndereço"]);
+                        r.Close();
+                    });
+                    Clica(m, "btnMapaRegistradores");
+                    Assert.True(bHabilitado);
+                    Assert.Equal(5, iEndereco);
+                });
+            File.Delete(sRegistros);
+        }
+
+        /// <summary>A card folder N&lt;serial&gt; with one LT log of this year, and where the jobs put what they make from it.</summary>
+        sealed class Cartao : IDisposable
+        {
+            public readonly string Nome = "N" + new Random().Next(1000000, 9999999);
+            public readonly string Ano = DateTime.Now.ToString("yy");
+            public readonly string Base = new ClassModulo().readRegistry("Path");
+            public readonly string Pasta;
+
+            public Cartao(string sPai)
+            {
+                Pasta = Path.Combine(sPai, Nome);
+                Directory.CreateDirectory(Pasta);
+                // Position 53 (oil, +1000): -5.0 before, 2.0 now; 10000 marks the end of a block of readings.
+                string sData = "01/12/" + DateTime.Now.Year + " 10:00:0";
+                File.WriteAllText(Path.Combine(Pasta, "LT" + Ano + "1201.MTF"),
+                    "10000|0|0|" + sData + "0\r\n53|995|1002|" + sData + "1\r\n50|1850|1855|" + sData + "1\r\n10000|0|0|" + sData + "2\r\n");
+            }
+
+            public void Dispose()
+            {
+                foreach (string d in new[] { Base, Path.Combine(Base, "GrphData"), Path.Combine(Base, "DataExport"), Path.GetDirectoryName(Pasta) })
+                {
+                    if (Directory.Exists(Path.Combine(d, Nome))) Directory.Delete(Path.Combine(d, Nome), true);
+                    if (Directory.Exists(d)) foreach (string f in Directory.GetFiles(d, Nome + "*")) File.Delete(f);
+                }
+            }
+        }
+
+        /// <summary>Chooses sNome in the next folder dialog and presses OK.</summary>
+        static void Pasta(string sNome)
+        {
+            QuandoAbrir(x => Todos(x).OfType<TreeView>().Any(), d =>
+            {
+                TreeView tv = Todos(d).OfType<TreeView>().First();
+                tv.SelectedNode = tv.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == sNome);
+                Todos(d).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void TheLogPageLoadsTheLTLogOfACardFolder()
+        {
+            using (var c = new Cartao(new ClassModulo().readRegistry("Path")))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    f.cmbEquipamento.SelectedItem = 12;
+                    f.btnAbrirSemEquipamento.PerformClick();
+                    Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFulle_Abas>().Any(), 30000));
+                    var m = Application.OpenForms.OfType<FormMasterTempFulle_Abas>().First();
+                    ListBox lst = Ui.Find<ListBox>(m, "lstIdentificacao");
+                    TabControl tc = Todos(m).OfType<TabControl>().First(t => Todos(t).Contains(lst));
+                    tc.SelectedTab = tc.TabPages.Cast<TabPage>().First(t => Todos(t).Contains(lst));
+                    lst.SelectedItem = lst.Items.Cast<string>().First(x => x.EndsWith(c.Nome));
+                    Assert.Equal("20" + c.Ano, Ui.Find<ListBox>(m, "lstAnoPastas").SelectedItem);
+                    Ui.Find<RadioButton>(m, "rdbLT").Checked = true;
+                    // A load that never ends is cancelled through its own button after 20 s.
+                    var sw = System.Diagnostics.Stopwatch.StartNew();
+                    QuandoAbrir(x => x is appUseEasy.ExtraApps.FormProgressBar && sw.ElapsedMilliseconds > 20000,
+                        p => ((Button)p.GetType().GetField("btnCancelar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p)).PerformClick());
+                    Ui.Find<Button>(m, "btnCarregarDados").PerformClick();
+                    Assert.True(sw.ElapsedMilliseconds < 20000, "the first load never ended");
+                    Assert.True(Ui.Find<ComboBox>(m, "cmbMes").Items.Contains("12/" + DateTime.Now.Year), string.Join(" | ", Ui.Messages));
+                });
+        }
+
+        [Fact]
+        public void TheSynchronisationCopiesACardAndReadsItsReadings()
+        {
+            using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop)))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    var mi = (ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
+                    Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
+                    QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
+                    {
+                        Pasta(c.Nome);
+                        Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                        Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                        s.Close();
+                    });
+                    Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                    string sAlvo = Path.Combine(c.Base, "GrphData", c.Nome);
+                    Assert.True(File.Exists(Path.Combine(sAlvo, "LT" + c.Ano + "1201.MTF")), string.Join(" | ", Ui.Messages));
+                    Assert.Contains("53,-5,2,", File.ReadAllText(Path.Combine(sAlvo, "DataLTG" + c.Ano + ".csv")));
+                    Assert.Contains(Ui.Find<ListBox>(r, "lsbFolderChoose").Items.Cast<string>(), x => x.EndsWith(c.Nome));
+                });
+        }
+
+        [Fact]
+        public void TheExportTakesTheOffsetOffBothReadings()
+        {
+            using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop)))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    var mi = (ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Exportar dados do MasterTemp Full").PerformClick();
+                    Form e = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormMasterTempFull_DataExport");
+                    Pasta(c.Nome);
+                    Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                    Ui.Find<Button>(e, "btnExportation").PerformClick();
+                    string sCsv = Path.Combine(c.Base, "DataExport", c.Nome, "DataExport_" + c.Ano + "12.csv");
+                    Assert.True(File.Exists(sCsv), string.Join(" | ", Ui.Messages));
+                    Assert.Contains("53,-5,2,", File.ReadAllText(sCsv));
                 });
         }
 
