@@ -210,12 +210,6 @@ namespace appUseEasy.Tests
                     Assert.False(btn.Enabled);
                     Assert.DoesNotContain("RX cmd=2", d.Log());
                     Assert.Empty(Ui.Messages);
-                    // Each GEO box stands under its own caption.
-                    foreach (string sCampo in new[] { "GradienteE1", "GradienteE2", "GradienteE3", "ConstanteE1", "ConstanteE2", "ConstanteE3" })
-                    {
-                        Control lbl = Ui.Find<Label>(m, "lbl" + sCampo), nud = Nud(m, "nud" + sCampo);
-                        Assert.True(nud.Left == lbl.Left && nud.Top > lbl.Top, sCampo);
-                    }
                 });
         }
 
@@ -231,6 +225,12 @@ namespace appUseEasy.Tests
                         {
                             Form m = bAbas ? (Form)Abre<FormMasterTempFulle_Abas>("MasterTemp Full") : Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
                             Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                            // Each GEO box, sent in its own place, stands under its own caption.
+                            foreach (string sCampo in new[] { "GradienteE1", "GradienteE2", "GradienteE3", "ConstanteE1", "ConstanteE2", "ConstanteE3" })
+                            {
+                                Control lbl = Ui.Find<Label>(m, "lbl" + sCampo), nud = Nud(m, "nud" + sCampo);
+                                Assert.True(nud.Left == lbl.Left && nud.Top > lbl.Top, sCampo);
+                            }
                             QuandoAbrir(x => x is FormTemperatureScale, e =>
                             {
                                 Ui.Find<RadioButton>(e, "rdbFahrenheit").Checked = true;
