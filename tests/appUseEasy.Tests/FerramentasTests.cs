@@ -100,10 +100,11 @@ namespace appUseEasy.Tests
                 Assert.Equal(esperado, DateTime.Parse(Ui.Find<MaskedTextBox>(n, "mtbDateTime").Text));
             });
         }
-            [Fact]
+
+        [Fact]
         public void RelatoriosDoMicroSD_ListaAsPastasEBuscaMaisDados()
         {
-            string sPasta = new ClassModulo().readRegistry("Path") + @"\GrphData";
+            string sPasta = Path.Combine(new ClassModulo().readRegistry("Path"), "GrphData");
             Directory.CreateDirectory(Path.Combine(sPasta, "N0004321"));
             Ui.Run(() =>
             {
