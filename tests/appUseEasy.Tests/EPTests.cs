@@ -19,9 +19,9 @@ namespace appUseEasy.Tests
             f.Show();
             Ui.Pump(200);
             f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Form m = null;
             Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sForm)) != null));
             return m;
@@ -33,11 +33,17 @@ namespace appUseEasy.Tests
             return Ui.PumpUntil(() => { lock (Ui.Messages) return Ui.Messages.Count(x => x.Contains(s)) >= iVezes; }, 60000);
         }
 
-        static T Campo<T>(Form f, string sNome) { return (T)f.GetType().GetField(sNome, Todos).GetValue(f); }
-
-        static void Chama(Form f, string sMetodo, object sender = null)
+        /// <summary>Pressiona o item de menu ou o botão da barra sItem do monitor.</summary>
+        static void Chama(Form f, string sItem)
         {
-            f.GetType().GetMethod(sMetodo, Todos).Invoke(f, new[] { sender ?? new object(), EventArgs.Empty });
+            ((ToolStripItem)f.GetType().GetField(sItem, Todos).GetValue(f)).PerformClick();
+        }
+
+        /// <summary>Digita s na caixa tecla a tecla, como o usuário: a caixa não aceita mais que MaxLength caracteres.</summary>
+        static void Digita(TextBox c, string s)
+        {
+            c.Focus();
+            foreach (char ch in s) if (c.Text.Length < c.MaxLength) c.AppendText(ch.ToString());
         }
 
         /// <summary>Responde ao diálogo de senha que abrir em seguida, digitando sSenha.</summary>
@@ -49,7 +55,7 @@ namespace appUseEasy.Tests
                 Form p = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormPassword");
                 if (p == null) return;
                 t.Stop();
-                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
+                Digita(Ui.Find<TextBox>(p, "txtSenha"), sSenha);
                 Ui.Find<Button>(p, "btnOK").PerformClick();
             };
             t.Start();
@@ -107,10 +113,10 @@ namespace appUseEasy.Tests
 
                     ata.Value = 85.5m;
                     SenhaAoAbrir("123");
-                    Chama(ep, "btnEnviarConfig_Click");
+                    Chama(ep, "btnEnviarConfig");
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
                     ata.Value = 60m;
-                    Chama(ep, "btnReceberConfig_Click");
+                    Chama(ep, "btnReceberConfig");
                     Assert.True(Recebeu("TransmissaoSucessoRecebida", 2), string.Join(" | ", Ui.Messages));
                     Assert.Equal(85.5m, ata.Value);
                 });
@@ -127,15 +133,15 @@ namespace appUseEasy.Tests
                     Assert.True(Recebeu("TransmissaoSucessoRecebida"));
                     NumericUpDown ata = Ui.Find<NumericUpDown>(ep, "nudATASEN1");
                     ArquivoAoAbrir(sArquivo);
-                    Chama(ep, "miPRSalvarArquivo_Click");
+                    Chama(ep, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo));
                     Assert.Equal("120", File.ReadAllLines(sArquivo)[0]);
                     ata.Value = 60m;
                     ArquivoAoAbrir(sArquivo);
-                    Chama(ep, "miPRAbrirArquivo_Click");
+                    Chama(ep, "miPRAbrirArquivo");
                     Assert.Equal(80.0m, ata.Value);
 
-                    string sRelatorio = Imprime(ep, "miPRImprimir_Click", "FormReportParametrizacaoEP_01");
+                    string sRelatorio = Imprime(ep, "miPRImprimir", "FormReportParametrizacaoEP_01");
                     Assert.Contains("rpSubTitulo=EP - Relé de Proteção Térmica", sRelatorio);
                     Assert.Contains("Valor=80", sRelatorio);
                 });
@@ -152,9 +158,9 @@ namespace appUseEasy.Tests
                     Form ep = AbreMonitor("FormEP");
                     Assert.True(Recebeu("TransmissaoSucessoRecebida"));
                     TextBox txt = Ui.Find<TextBox>(ep, "txtResult");
-                    Chama(ep, "btnStatusRun_Click");
+                    Ui.Find<Button>(ep, "btnStatusRun").PerformClick();
                     Assert.Contains("Temperatura máxima atingida pelo Sensor 1", txt.Text);
-                    Chama(ep, "btnStatusTReset_Click");
+                    Ui.Find<Button>(ep, "btnStatusTReset").PerformClick();
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
                     Assert.Contains("RX cmd=106", dev.Log());
                 });
@@ -174,18 +180,42 @@ namespace appUseEasy.Tests
                         Form p = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormPassword");
                         if (p == null) return;
                         if (Ui.Messages.Any(m => m.Contains(ClassLanguages.RetornaMensagem("SenhaInvalida")))) { t.Stop(); Ui.Find<Button>(p, "btnCancelar").PerformClick(); return; }
-                        Ui.Find<TextBox>(p, "txtSenha").Text = "999";
+                        Digita(Ui.Find<TextBox>(p, "txtSenha"), "999");
                         Ui.Find<Button>(p, "btnOK").PerformClick();
                     };
                     t.Start();
-                    Chama(ep, "btnEnviarConfig_Click");
+                    Chama(ep, "btnEnviarConfig");
                     Assert.DoesNotContain("RX cmd=1 ", dev.Log());
                 });
         }
 
+        /// <summary>Cada legenda do FormEP fica logo à esquerda do seu campo, na linha do sensor.</summary>
+        [Fact]
+        public void EP_EachCaptionStandsByItsField()
+        {
+            Ui.Run(() =>
+            {
+                FormUseEasy f = new FormUseEasy();
+                f.Show();
+                Ui.Pump(200);
+                f.cmbEquipamento.SelectedItem = 120;
+                f.btnAbrirSemEquipamento.PerformClick();
+                Form ep = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormEP");
+                for (int i = 1; i <= 9; i++)
+                    foreach (string s in new[] { "lblSensor{0}:pOnOffSensor{0}", "lblOF7T{0}:nudOF7TemperatureS{0}", "lblTARTitle{0}:nudTARG1SEN{0}",
+                        "lblDTATitle{0}:nudDTASEN{0}", "lblATATitle{0}:nudATASEN{0}", "lblHotTagS{0}:pnlOnOffHotUt1S{0}" })
+                    {
+                        Control a = Ui.Find<Control>(ep, string.Format(s.Split(':')[0], i)), v = Ui.Find<Control>(ep, string.Format(s.Split(':')[1], i));
+                        var ra = a.RectangleToScreen(a.ClientRectangle); var rv = v.RectangleToScreen(v.ClientRectangle);
+                        Assert.True(ra.Right <= rv.Left && rv.Left - ra.Right < 40 && Math.Abs((ra.Top + ra.Bottom) - (rv.Top + rv.Bottom)) < 16, a.Name + " " + ra + " / " + v.Name + " " + rv);
+                    }
+            });
+        }
+
         [Theory]
-        [InlineData("21", "FormEP3", "miPRImprimirOsValoresDoEP3_Click", "FormReportParametrizacaoEP3_01")]
-        [InlineData("31", "FormEP4", "miPRImprimirOsValoresDoMasterTemp_Click", "FormReportParametrizacaoEP4_01")]
+        [InlineData("21", "FormEP3", "miPRImprimirOsValoresDoEP3", "FormReportParametrizacaoEP3_01")]
+        [InlineData("31", "FormEP4", "miPRImprimirOsValoresDoMasterTemp", "FormReportParametrizacaoEP4_01")]
+        [InlineData("32", "FormEP4", "miPRImprimirOsValoresDoMasterTemp", "FormReportParametrizacaoEP4_01")]
         public void EP3_EP4_ReceiveSendReadBackAndPrint(string sId, string sForm, string sImprime, string sRelatorio)
         {
             using (Device.Start(sId))
@@ -196,10 +226,10 @@ namespace appUseEasy.Tests
                     NumericUpDown ata = Ui.Find<NumericUpDown>(ep, "nudATASEN1");
                     Assert.Equal(80.0m, ata.Value);
                     ata.Value = 91.5m;
-                    Chama(ep, "btnEnviarConfig_Click");
+                    Chama(ep, "btnEnviarConfig");
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
                     ata.Value = 60m;
-                    Chama(ep, "btnReceberConfig_Click");
+                    Chama(ep, "btnReceberConfig");
                     Assert.Equal(91.5m, ata.Value);
                     Assert.Contains("Valor=91", Imprime(ep, sImprime, sRelatorio));
                 });

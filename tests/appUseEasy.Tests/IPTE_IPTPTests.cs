@@ -2,18 +2,19 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
 namespace appUseEasy.Tests
 {
-    /// <summary>Tap-position indicators: FormIPTE (71), FormIPTE_73 (72, 73), FormIPTE_Interface2 (72), FormIPTP (110).</summary>
+    /// <summary>Tap-position indicators: FormIPTE (71), FormIPTE_73 (72, 73), FormIPTE_Interface2 (71, 72), FormIPTP (110).</summary>
     public class IPTE_IPTPTests
     {
         const string OPCOES = "--options";
         const string SW3 = "1,1,1,0,0,0,0,0,0,0,0,0,3,0";   // entries 1, command 1, box 1; software 3.00 (options 12, 13)
 
-        /// <summary>Answers the dialogs the monitors open: password, specification (OK), file dialogs (sArquivo).</summary>
+        /// <summary>Answers the dialogs the monitors open: password (typed), specification (OK), file dialogs (sArquivo).</summary>
         static Timer Responde(string sSenha = null, string sArquivo = null)
         {
             sRelatorio = null;
@@ -27,9 +28,9 @@ namespace appUseEasy.Tests
                     if (n == "FormPassword")
                     {
                         // One try a dialog: still open on the next tick (refused), it is cancelled.
-                        if (sSenha == null || f == fSenha) { f.DialogResult = DialogResult.Cancel; continue; }
+                        if (sSenha == null || f == fSenha) { Ui.Find<Button>(f, "btnCancelar").PerformClick(); continue; }
                         fSenha = f;
-                        Ui.Find<TextBox>(f, "txtSenha").Text = sSenha;
+                        Digita(Ui.Find<TextBox>(f, "txtSenha"), sSenha);
                         Ui.Find<Button>(f, "btnOK").PerformClick();
                     }
                     else if (n == "FormSpecification") Ui.Find<Button>(f, "btnOK").PerformClick();
@@ -52,6 +53,16 @@ namespace appUseEasy.Tests
             return t;
         }
 
+        /// <summary>
+        /// Types s into the box key by key, as a user does: the box takes no more than MaxLength characters.
+        /// (Mono's SendKeys needs a window manager's active window, which Xvfb has not.)
+        /// </summary>
+        static void Digita(TextBox c, string s)
+        {
+            c.Focus();
+            foreach (char ch in s) if (c.Text.Length < c.MaxLength) c.AppendText(ch.ToString());
+        }
+
         /// <summary>Connects in the main window and opens the monitor named sMonitor, as the user does.</summary>
         static Form Abre(string sMonitor)
         {
@@ -59,35 +70,35 @@ namespace appUseEasy.Tests
             f.Show();
             Ui.Pump(200);
             f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
-            return Mostra(f, () => f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty));
+            return Mostra(f.btnAbrirMonitor);
         }
 
-        /// <summary>Opens the monitor of equipment iId without a device (IModoExecucao 0).</summary>
-        static Form AbreSemEquipamento(int iId)
+        /// <summary>Opens the monitor sMonitor of equipment iId without a device (IModoExecucao 0).</summary>
+        static Form AbreSemEquipamento(int iId, string sMonitor = null)
         {
             FormUseEasy f = new FormUseEasy();
             f.Show();
             Ui.Pump(200);
             f.cmbEquipamento.SelectedItem = iId;
-            using (Responde()) return Mostra(f, () => f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty));
+            if (sMonitor != null) f.cmbMonitorSemEquipamento.SelectedItem = f.cmbMonitorSemEquipamento.Items.Cast<object>().First(m => m.ToString() == sMonitor);
+            using (Responde()) return Mostra(f.btnAbrirSemEquipamento);
         }
 
-        static Form Mostra(FormUseEasy f, Action abre)
+        static Form Mostra(Button abre)
         {
-            abre();
+            abre.PerformClick();
             Form m = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Namespace.StartsWith("appUseEasy.Monitor"));
             Ui.Pump(300);
             return m;
         }
 
-        /// <summary>Calls a handler of the monitor (menu items and buttons are wired to them).</summary>
-        static void Clica(Form m, string sHandler, object sender = null)
+        /// <summary>Presses the menu item or tool-bar button sItem of the monitor.</summary>
+        static void Clica(Form m, string sItem)
         {
-            m.GetType().GetMethod(sHandler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(m, new[] { sender ?? m, EventArgs.Empty });
+            ((ToolStripItem)m.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m)).PerformClick();
         }
 
         static System.Collections.Generic.IEnumerable<Control> Todos(Control c)
@@ -112,10 +123,10 @@ namespace appUseEasy.Tests
                     Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
                     Assert.Equal("1234", C<TextBox>(m, "txtPassword").Text);
                     C<NumericUpDown>(m, "nudCPAR").Value = 12.5m;
-                    using (Responde("1234")) Clica(m, "btnEnviarConfig_Click");
+                    using (Responde("1234")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     C<NumericUpDown>(m, "nudCPAR").Value = 5m;
-                    Clica(m, "btnReceberConfig_Click");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(12.5m, C<NumericUpDown>(m, "nudCPAR").Value);
                 }, 90);
         }
@@ -129,12 +140,12 @@ namespace appUseEasy.Tests
                 {
                     Form m = Abre("IPTE");
                     C<ComboBox>(m, "cmbParidade").SelectedIndex = 2;
-                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo_Click");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArq), string.Join(" | ", Ui.Messages));
                     C<ComboBox>(m, "cmbParidade").SelectedIndex = 0;
-                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(2, C<ComboBox>(m, "cmbParidade").SelectedIndex);
-                    using (Responde()) Clica(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    using (Responde()) Clica(m, "miPRImprimirOsValoresDoMasterTemp");
                     Assert.Contains("Parametro=PARI; Subparametro=PARI", sRelatorio);
                 }, 90);
         }
@@ -149,10 +160,10 @@ namespace appUseEasy.Tests
                     Assert.Equal(10m, C<NumericUpDown>(m, "nudCPAR").Value);
                     Assert.Equal("1234", C<TextBox>(m, "txtPassword").Text);
                     C<NumericUpDown>(m, "nudCommutionFullTime").Value = 42;
-                    using (Responde("1234")) Clica(m, "btnTX_Click");
+                    using (Responde("1234")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     C<NumericUpDown>(m, "nudCommutionFullTime").Value = 1;
-                    Clica(m, "btnRX_Click", "RX:SERIAL");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(42, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
                 }, 90);
         }
@@ -166,30 +177,48 @@ namespace appUseEasy.Tests
                 {
                     Form m = Abre("IPTE - Com comando");
                     C<NumericUpDown>(m, "nudERS").Value = 17;
-                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo_Click");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArq), string.Join(" | ", Ui.Messages));
                     C<NumericUpDown>(m, "nudERS").Value = 3;
-                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(17, C<NumericUpDown>(m, "nudERS").Value);
-                    using (Responde()) Clica(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    using (Responde()) Clica(m, "miPRImprimirParametros");
                     Assert.Contains("Valor=17", sRelatorio);
                 }, 90);
         }
 
+        /// <summary>Software 2.00 asks for a 3-digit password; the report of that version prints the chosen speed.</summary>
         [Fact]
         public void Interface2_ReceivesOnOpening_SendsAChangedValue_TheDeviceKeepsIt()
         {
-            using (Device.Start(OPCOES, SW3, "72"))
+            using (Device.Start("--software", "2.00", "--password", "123", "72"))
                 Ui.Run(() =>
                 {
                     Form m = Abre("IPTE - Interface 2");
                     Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
                     C<ComboBox>(m, "cmbParidade").SelectedIndex = 1;
-                    using (Responde("1234")) Clica(m, "btnEnviarConfig_Click");
+                    using (Responde("123")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     C<ComboBox>(m, "cmbParidade").SelectedIndex = 0;
-                    Clica(m, "btnReceberConfig_Click");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(1, C<ComboBox>(m, "cmbParidade").SelectedIndex);
+                    C<ComboBox>(m, "cmbVCS").SelectedIndex = 1;
+                    using (Responde()) Clica(m, "miPRImprimirParametros");
+                    Assert.Contains("Valor=2400 bps", sRelatorio);
+                }, 90);
+        }
+
+        [Fact]
+        public void Interface2Of71_ReportPrintsTheChosenSpeed()
+        {
+            // A 71 of the second interface answers the 18 words of a 72.
+            using (Device.Start("--registers", Device.Root + "/stubs/device/registers/72.txt", "71"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTE - Interface 2");
+                    C<ComboBox>(m, "cmbVCS").SelectedIndex = 6;
+                    using (Responde()) Clica(m, "miPRImprimirParametros");
+                    Assert.Contains("Parametro=VCS; Subparametro=VCS; Descricao=Velocidade da Comunicação Serial; Valor=57600 bps", sRelatorio);
                 }, 90);
         }
 
@@ -203,10 +232,10 @@ namespace appUseEasy.Tests
                     Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
                     Assert.Equal("783", C<TextBox>(m, "txtPassword").Text);
                     C<NumericUpDown>(m, "nudCommutionFullTime").Value = 99;
-                    using (Responde("783")) Clica(m, "btnTX_Click");
+                    using (Responde("783")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     C<NumericUpDown>(m, "nudCommutionFullTime").Value = 1;
-                    Clica(m, "btnRX_Click", "RX");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(99, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
                 }, 90);
         }
@@ -220,14 +249,65 @@ namespace appUseEasy.Tests
                 {
                     Form m = Abre("IPTP");
                     C<NumericUpDown>(m, "nudERS").Value = 17;
-                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo_Click_1");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArq), string.Join(" | ", Ui.Messages));
                     C<NumericUpDown>(m, "nudERS").Value = 3;
-                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(17, C<NumericUpDown>(m, "nudERS").Value);
-                    using (Responde()) Clica(m, "miPRImprimirParametros_Click");
+                    using (Responde()) Clica(m, "miPRImprimirParametros");
                     Assert.Contains("Valor=17", sRelatorio);
                 }, 90);
+        }
+
+        [Fact]
+        public void IPTP_StatusShowsTheTapPositions()
+        {
+            using (Device.Start(OPCOES, SW3, "110"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTP");
+                    Clica(m, "tsbStatusRun");
+                    TextBox t = C<TextBox>(m, "txtResult");
+                    Assert.Matches("Posição atual do TAP \\.+: 5\r?\n", t.Text);
+                    Assert.Matches("Posição máxima de TAP atingida \\.+: 12", t.Text);
+                    Assert.True(t.Multiline);
+                }, 90);
+        }
+
+        /// <summary>With parallelism on, master of a bank network: each report row has its own id.</summary>
+        [Fact]
+        public void IPTP_ReportOfTheNetworkNumbersEachRowOnce()
+        {
+            Ui.Run(() =>
+            {
+                Form m = AbreSemEquipamento(110);
+                C<RadioButton>(m, "rdbParallelismOn").PerformClick();
+                C<ComboBox>(m, "cmbNetworkTopology").SelectedIndex = 1;
+                C<ComboBox>(m, "cmbParallelismType").SelectedIndex = 1;
+                using (Responde()) Clica(m, "miPRImprimirParametros");
+                var ids = Regex.Matches(sRelatorio, "ID=(\\d+);").Cast<Match>().Select(x => x.Groups[1].Value).ToList();
+                Assert.True(ids.Count > 20, sRelatorio);
+                Assert.Equal(ids.Count, ids.Distinct().Count());
+            }, 90);
+        }
+
+        /// <summary>Each caption of the identity strip stands just left of its value, on its row.</summary>
+        [Theory]
+        [InlineData(72, "IPTE - Interface 2")]
+        [InlineData(73, "IPTE - Com comando")]
+        [InlineData(110, "IPTP")]
+        public void IdentityCaptionsStandByTheirValues(int iId, string sMonitor)
+        {
+            Ui.Run(() =>
+            {
+                Form m = AbreSemEquipamento(iId, sMonitor);
+                foreach (string s in new[] { "HardwareName:Hardware", "CalibrationDate:DataCalibragem", "FirmwareVersion:VersaoFirmware",
+                    "SerialNumber:NumeroSerie", "HardwareVersion:VersaoHardware", "ProductCode:CodigoProduto" })
+                {
+                    Label a = C<Label>(m, "lbl" + s.Split(':')[0]), v = C<Label>(m, "lbl" + s.Split(':')[1]);
+                    Assert.True(a.Top == v.Top && a.Right <= v.Left && v.Left - a.Right < 40, a.Name + " " + a.Bounds + " / " + v.Name + " " + v.Bounds);
+                }
+            }, 90);
         }
 
         [Theory]
@@ -252,7 +332,7 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     Form m = Abre("IPTP");
-                    using (Responde("784")) Clica(m, "btnTX_Click");
+                    using (Responde("784")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("SenhaInvalida"), string.Join(" | ", Ui.Messages));
                     Ui.Pump(1500);
                     Assert.DoesNotContain("RX cmd=1 ", d.Log());
@@ -267,7 +347,7 @@ namespace appUseEasy.Tests
             Ui.Run(() =>
             {
                 Form m = AbreSemEquipamento(73);
-                using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo_Click");
+                using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                 Assert.Contains(ClassLanguages.RetornaMensagem("PorFavorTenteOutroArquivo"), string.Join(" | ", Ui.Messages));
             }, 90);
         }

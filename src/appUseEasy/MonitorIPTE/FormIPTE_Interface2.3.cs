@@ -478,16 +478,13 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", sValor);
 
             sValor = "";
-            // In this table, VCS index 1 is 1200 bps. In GetParameterization_Portugues1 the same
-            // index is 2400 bps, so the lists behind the two mappings differ.
             if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sValor = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sValor = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sValor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sValor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sValor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sValor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sValor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) sValor = "57600 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sValor = "2400 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sValor = "4800 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sValor = "9600 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sValor = "19200 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sValor = "38400 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sValor = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", sValor);
             dt.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial.", nudERS.Value.ToString());
             dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");

@@ -195,13 +195,12 @@ namespace appUseEasy.MonitorIPTE
 
             string _sVCS = "";
             if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) _sVCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) _sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) _sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) _sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) _sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) _sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) _sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) _sVCS = "57600 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) _sVCS = "2400 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) _sVCS = "4800 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) _sVCS = "9600 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) _sVCS = "19200 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) _sVCS = "38400 bps";
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) _sVCS = "57600 bps";
             Table.Rows.Add(new object[] { 19, "VCS", "VCS", mTR("VelocidadeComunicacaoSerial"), _sVCS });
 
             string _PrI = "";

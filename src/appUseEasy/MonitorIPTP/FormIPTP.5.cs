@@ -466,13 +466,9 @@ namespace appUseEasy.MonitorIPTP
 					
 					for (int j2 = 0; j2 < this.dgvNet.RowCount; j2++)
 					{
-						// The ID here is id++ + j2, so the gap grows with each row. For three grid
-						// rows starting at id 10 the IDs are 10, 12, 14, while the counter ends at
-						// 13. The rows after the loop can then reuse values already given to these
-						// rows, so the ID is neither unique nor in order.
 						dataTable.Rows.Add(new object[]
 						{
-							id++ + j2,
+							id++,
 							"SEP",
 							"",
 							"     »" + this.dgvNet.Rows[j2].Cells[1].Value.ToString(),
@@ -516,11 +512,9 @@ namespace appUseEasy.MonitorIPTP
 					
 					for (int j2 = 0; j2 < this.dgvNet.RowCount; j2++)
 					{
-						// The same id++ + j2 numbering as the master/bank loop, with the same gaps
-						// and possible duplicate IDs.
 						dataTable.Rows.Add(new object[]
 						{
-							id++ + j2,
+							id++,
 							"SEP",
 							"",
 							"     »" + this.dgvNet.Rows[j2].Cells[1].Value.ToString(),
