@@ -13,6 +13,7 @@
  *             25: [eq][serial x3][cal d,m,yy][A maj][A min][B maj][B min][mode][mfg d,m,yy][sw maj][sw min][opt0..2]
  *                 with B = firmware, A = hardware for command 0 on equipment 41,42,51,61,91,92; else A = firmware, B = hardware
  *             31: [eq][serial x3][cal d,m,yy][mode][hw maj][hw min][fw maj][fw min][options 0..13]
+ *                 (IPTE/IPTP 71-73, 110: options 12 and 13 are the software version, which --software sets)
  *             33: as 31 with options 14 and 15 after
  *             10 with a 9-byte payload is the serial-number write [eq][sn lo][sn mid][sn hi][d][m][yy][fw maj][fw min]:
  *             stored, then answered with the greeting (command 10).
@@ -22,6 +23,8 @@
  *   2, 4, 21..32   reads: the stored payload (or the registers file, or n = 0 when nothing is known);
  *                  with the password word (--password-word, default for equipment 51, 91, 92 and 93) the password follows,
  *                  low byte first: at the end, or as word P (--password-word-at P; 36 by default for 91, 92 and 93).
+ *                  A line "password R=P" in the registers file names word P of read R as the one that holds the password
+ *                  (IPTE 72/73: 16, IPTP 110: 22): --password writes its value there.
  *   7         [eq][sw maj][sw min][hw maj][checksum lo][checksum hi]
  *   104, 114, .., 194, 195  status: the data from the registers file (a line "104 = ..." etc.), else for 104 fifteen
  *             16-bit words low byte first (words 0-5 flags = 0, words 6-14 maxima = 1250, i.e. 25.0 with +1000), for the
@@ -79,6 +82,8 @@ namespace DeviceStandIn
         static readonly Dictionary<int, byte[]> registers = new Dictionary<int, byte[]>();
         // Word positions in the read content that a write fills, in payload order (registers file: "words W=P,P-P,...").
         static readonly Dictionary<int, int[]> wordMap = new Dictionary<int, int[]>();
+        // Word of a read that holds the password (registers file: "password R=P").
+        static readonly Dictionary<int, int> passwordWord = new Dictionary<int, int>();
         // Status data (without the [eq][fw] header some ids put first), current and initial (key: status command).
         static readonly Dictionary<int, byte[]> status = new Dictionary<int, byte[]>();
         static readonly Dictionary<int, byte[]> statusInitial = new Dictionary<int, byte[]>();
@@ -89,6 +94,7 @@ namespace DeviceStandIn
             string sRegisters = null;
             string sLog = null;
             bool? bPwdWord = null;
+            bool bSenha = false, bSoftware = false;
             int? iLayout = null;
             var positional = new List<string>();
             try
@@ -114,10 +120,10 @@ namespace DeviceStandIn
                         case "--manufacturing": id.Fabricacao = ParseDate(next()); break;
                         case "--firmware": id.Firmware = ParseVersion(next()); break;
                         case "--hardware": id.Hardware = ParseVersion(next()); break;
-                        case "--software": id.Software = ParseVersion(next()); break;
+                        case "--software": id.Software = ParseVersion(next()); bSoftware = true; break;
                         case "--mode": id.ModoTransmissao = ParseByte(next()); break;
                         case "--options": id.Opcoes = ParseBytes(next()).Select(b => (int)b).ToArray(); break;
-                        case "--password": id.Senha = int.Parse(next(), CultureInfo.InvariantCulture) & 0xFFFF; break;
+                        case "--password": id.Senha = int.Parse(next(), CultureInfo.InvariantCulture) & 0xFFFF; bSenha = true; break;
                         case "--checksum": id.Checksum = int.Parse(next(), CultureInfo.InvariantCulture) & 0xFFFF; break;
                         case "--layout": iLayout = int.Parse(next(), CultureInfo.InvariantCulture); break;
                         case "--registers": sRegisters = next(); break;
@@ -150,6 +156,12 @@ namespace DeviceStandIn
             int[] opc = new int[iQtdOpcoes];
             if (id.Opcoes != null) Array.Copy(id.Opcoes, opc, Math.Min(opc.Length, id.Opcoes.Length));
             id.Opcoes = opc;
+            // IPTE/IPTP: the program reads the software version from options 12 and 13 of the greeting.
+            if (bSoftware && (id.Equipamento == 71 || id.Equipamento == 72 || id.Equipamento == 73 || id.Equipamento == 110))
+            {
+                opc[12] = id.Software[0];
+                opc[13] = id.Software[1];
+            }
             id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 51 || id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93);
             // MoniUni 91/92/93 give the password back as word 36 of read 2 (FormMoniUni.3.cs, FormMoniUni3.4.cs, FormMoniUni201.4.cs).
             if (id.PosicaoSenha < 0 && bPwdWord == null && (id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93)) id.PosicaoSenha = 36;
@@ -167,6 +179,13 @@ namespace DeviceStandIn
                 sRegisters = Path.Combine(Path.Combine(Path.Combine(sDir, ".."), "registers"), id.Equipamento + ".txt");
             }
             if (File.Exists(sRegisters)) LoadRegisters(sRegisters);
+            byte[] conteudo;
+            foreach (var kv in passwordWord)
+                if (bSenha && registers.TryGetValue(kv.Key, out conteudo) && conteudo.Length >= 2 * kv.Value + 2)
+                {
+                    conteudo[2 * kv.Value] = (byte)(id.Senha & 0xFF);
+                    conteudo[2 * kv.Value + 1] = (byte)(id.Senha >> 8);
+                }
 
             string sPort = positional[1];
             SerialPort sp = new SerialPort(sPort, 9600, Parity.None, 8, StopBits.One);
@@ -268,6 +287,11 @@ namespace DeviceStandIn
                     int a = int.Parse(ab[0].Trim(), CultureInfo.InvariantCulture), b = int.Parse(ab[ab.Length - 1].Trim(), CultureInfo.InvariantCulture);
                     return Enumerable.Range(a, b - a + 1);
                 }).ToArray();
+                return;
+            }
+            if (s.StartsWith("password "))
+            {
+                passwordWord[ParseByte(s.Substring(9, eq - 9))] = int.Parse(s.Substring(eq + 1).Trim(), CultureInfo.InvariantCulture);
                 return;
             }
             int cmd = ParseByte(s.Substring(0, eq));
