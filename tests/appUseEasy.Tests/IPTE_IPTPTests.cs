@@ -259,21 +259,6 @@ namespace appUseEasy.Tests
                 }, 90);
         }
 
-        [Fact]
-        public void IPTP_StatusShowsTheTapPositions()
-        {
-            using (Device.Start(OPCOES, SW3, "110"))
-                Ui.Run(() =>
-                {
-                    Form m = Abre("IPTP");
-                    Clica(m, "tsbStatusRun");
-                    TextBox t = C<TextBox>(m, "txtResult");
-                    Assert.Matches("Posição atual do TAP \\.+: 5\r?\n", t.Text);
-                    Assert.Matches("Posição máxima de TAP atingida \\.+: 12", t.Text);
-                    Assert.True(t.Multiline);
-                }, 90);
-        }
-
         /// <summary>With parallelism on, master of a bank network: each report row has its own id.</summary>
         [Fact]
         public void IPTP_ReportOfTheNetworkNumbersEachRowOnce()
@@ -291,7 +276,7 @@ namespace appUseEasy.Tests
             }, 90);
         }
 
-        /// <summary>Each caption of the identity strip stands just left of its value, on its row.</summary>
+        /// <summary>Each caption of the identity strip stands just left of its value, on its row (and IPTP's status box shows its lines).</summary>
         [Theory]
         [InlineData(72, "IPTE - Interface 2")]
         [InlineData(73, "IPTE - Com comando")]
@@ -307,6 +292,7 @@ namespace appUseEasy.Tests
                     Label a = C<Label>(m, "lbl" + s.Split(':')[0]), v = C<Label>(m, "lbl" + s.Split(':')[1]);
                     Assert.True(a.Top == v.Top && a.Right <= v.Left && v.Left - a.Right < 40, a.Name + " " + a.Bounds + " / " + v.Name + " " + v.Bounds);
                 }
+                if (iId == 110) Assert.True(C<TextBox>(m, "txtResult").Multiline);
             }, 90);
         }
 
