@@ -79,7 +79,7 @@ namespace appUseEasySettings
             if (bOk)
             {
                 iResultType = 1;
-                sMsg = T("TransmissaoSucesso");
+                sMsg = T("VarreduraStatusEstaCompleta");
             }
             else
             {
