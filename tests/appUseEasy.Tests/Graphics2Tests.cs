@@ -131,5 +131,55 @@ namespace appUseEasy.Tests
                 Directory.Delete(sBase, true);
             }
         }
+
+        /// <summary>
+        /// Log por tempo sem cache, na mesma janela depois de um LE: a primeira carga lista os meses e desenha,
+        /// e o DataLTGaa.csv que ela grava guarda as 4 colunas que o seu leitor lê.
+        /// </summary>
+        [Fact]
+        public void LogPorTempo_SemCacheDepoisDeUmLE_DesenhaEGravaOCache()
+        {
+            ClassModulo cm = new ClassModulo();
+            string sPathAnterior = cm.readRegistry("Path");
+            string sBase = Path.Combine(Path.GetTempPath(), "g2-" + Guid.NewGuid().ToString("N")), sAno = DateTime.Now.Year.ToString(), sAa = sAno.Substring(2);
+            string sGrph = sBase + "/raiz\\GrphData";
+            foreach (string sN in new[] { "/N0001", "/N0002" })
+            {
+                Directory.CreateDirectory(sGrph + sN);
+                File.WriteAllLines(sGrph + sN + "/LT" + sAa + "0110.MTF", new[] { "49,1253,1253,10/01/" + sAno + " 08:00:30", "49,1260,1260,10/01/" + sAno + " 09:00:30" });
+                File.WriteAllLines(sGrph + sN + "/LE" + sAa + "0110.MTF", new[] { "71,0,1,10/01/" + sAno + " 08:00:00" });
+            }
+            try
+            {
+                cm.saveRegistry("Path", sBase + "/raiz");
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Ui.MainWindow(false);
+                    Form g = Ui.Tool(f, "Gráficos do MasterTemp", "FormGraphics2");
+                    ListBox lst = Ui.Find<ListBox>(g, "lstIdentificacao");
+                    lst.SelectedIndex = 0;
+                    Ui.Find<RadioButton>(g, "rdbLE").PerformClick();
+                    Ui.Find<Button>(g, "btnCarregarDados").PerformClick();
+                    lst.SelectedIndex = 1;
+                    Assert.True(Ui.Find<RadioButton>(g, "rdbLT").Checked);
+                    Ui.Find<Button>(g, "btnCarregarDados").PerformClick();
+                    ComboBox cmbMes = Ui.Find<ComboBox>(g, "cmbMes"), cmbDia = Ui.Find<ComboBox>(g, "cmbDia");
+                    Assert.True(Ui.PumpUntil(() => cmbMes.Enabled && cmbMes.Items.Count == 1), string.Join(" | ", Ui.Messages));
+                    cmbMes.SelectedIndex = 0;
+                    cmbDia.SelectedIndex = 0;
+                    Ui.Find<Button>(g, "btnGrafico").PerformClick();
+                    Assert.Equal(new[] { 25.3, 26.0 }, Ui.Find<Chart>(g, "chtGraph").Series[0].Points.Select(p => p.YValues[0]));
+                    g.Close();
+                    f.Close();
+                });
+                Assert.Equal(new[] { "49,253,253,10/01/" + sAno + " 08:00:30", "49,260,260,10/01/" + sAno + " 09:00:30" },
+                    File.ReadAllLines(Directory.GetFiles(sGrph, "*DataLTG" + sAa + ".csv").Single()));
+            }
+            finally
+            {
+                cm.saveRegistry("Path", sPathAnterior ?? "");
+                Directory.Delete(sBase, true);
+            }
+        }
     }
 }

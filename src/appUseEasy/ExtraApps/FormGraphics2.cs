@@ -218,6 +218,7 @@ namespace appUseEasy.ExtraApps
             arrAno.Clear();
             arrMes.Clear();
             arrDia.Clear();
+            bGravaEmArquivoCSV = false;
             cmbMes.Enabled = false;
             cmbDia.Enabled = false;
             cmbHora.Enabled = false;
@@ -480,7 +481,7 @@ namespace appUseEasy.ExtraApps
                 int i = 0;
                 // The LT logs are searched in every subfolder. Their names must start with "LT"
                 // and end with the equipment version as the extension.
-                string[] sFileEntries = System.IO.Directory.GetFiles(sFile + "\\", "LT*." + sEquipmentVersion, System.IO.SearchOption.AllDirectories);
+                string[] sFileEntries = System.IO.Directory.GetFiles(sFile, "LT*." + sEquipmentVersion, System.IO.SearchOption.AllDirectories);
                 if (sFileEntries == null) { return; }
                 for (int x = 0; x < sFileEntries.Length; x++)
                 {
@@ -575,7 +576,7 @@ namespace appUseEasy.ExtraApps
                     return;
                 }
             }
-            else
+            // The cache, just built or found, is read to fill the chart table.
             {
                 try
                 {
