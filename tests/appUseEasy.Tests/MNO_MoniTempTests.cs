@@ -131,8 +131,10 @@ namespace appUseEasy.Tests
                     Assert.True(Recebido("TransmissaoSucessoRecebida", 2));
                     Assert.Equal(9m, tdr.Value);
 
+                    F<ComboBox>(m, "cmbVCS").SelectedIndex = 3;
                     string r = Relatorio(() => Menu(m, "miPRImprimirOsValoresDoMoniTemp"));
                     Assert.Contains("Parametro=TRD", r);
+                    Assert.Contains("Descricao=Velocidade de Comunicação Serial; Valor=" + F<ComboBox>(m, "cmbVCS").Text, r);
                     Assert.Contains("Valor=9", r);
                     Assert.True(F<RadioButton>(m, "rdbREL1Inversa").Checked);
                     Assert.Contains("Subparametro=REL1; Descricao=Relé de Refrigeração; Valor=Inversa", r);

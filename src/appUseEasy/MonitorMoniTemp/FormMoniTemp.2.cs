@@ -126,21 +126,21 @@ namespace appUseEasy.MonitorMoniTemp
                 Convert.ToBoolean(rdbOnSEN3.Checked) ? "Habilitado" : "Desabilitado");
 
             var PARI = "";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 0)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
                 PARI = "Automático";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 1)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
                 PARI = "1200 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
                 PARI = "2400 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
                 PARI = "4800 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
                 PARI = "9600 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
                 PARI = "19200 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
                 PARI = "38400 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
                 PARI = "57600 bps";
             tableParameterization.Rows.Add(23, "VCS", "---", "Velocidade de Comunicação Serial", PARI);
 
@@ -249,21 +249,21 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(22, "EXER", "---", "Refrigeration exercise", EXER);
 
             var PARI = "";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 0)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
                 PARI = "Automatic";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 1)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
                 PARI = "1200 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
                 PARI = "2400 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
                 PARI = "4800 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
                 PARI = "9600 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
                 PARI = "19200 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
                 PARI = "38400 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
                 PARI = "57600 bps";
             tableParameterization.Rows.Add(23, "VCS", "---", "Serial Communication Speed", PARI);
 
@@ -373,21 +373,21 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(22, "EXER", "---", "Habilitar Exercícios", EXER);
 
             var PARI = "";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 0)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
                 PARI = "Automático";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 1)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
                 PARI = "1200 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
                 PARI = "2400 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
                 PARI = "4800 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
                 PARI = "9600 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
                 PARI = "19200 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
                 PARI = "38400 bps";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2)
+            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
                 PARI = "57600 bps";
 
             tableParameterization.Rows.Add(23, "VCS", "---", "Velocidade de Comunicação", PARI);
