@@ -183,6 +183,7 @@ namespace appUseEasy.Tests
                     Clica(m, "btnParametersReceive");
                     Assert.Equal(2, Ui.Find<ComboBox>(m, "cmbMCO02").SelectedIndex);
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbTARCarr").SelectedIndex);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                 });
         }
 

@@ -70,10 +70,10 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 					makeLogRecordToTX(nudRANGS3I.Value, nudRANGS3I.DecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(nudRANGS3F.Value, nudRANGS3F.DecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					iPlus = 0;
-					// A fixed value is written with no offset and no scaling. It takes up its own
-					// slot between the range values and the corrections, so removing it would
-					// shift every later record.
-					makeLogRecordToTX(1807m, 0, 0, iLineBytesForExtraction, iLine, iPart);
+					// The password read from the device (word 33) goes back as it is, with no
+					// offset and no scaling, in its own slot between the range values and the
+					// corrections.
+					makeLogRecordToTX(Convert.ToDecimal(txtPassword.Text), 0, 0, iLineBytesForExtraction, iLine, iPart);
 					iPlus = 1000;
 					makeLogRecordToTX(nudCorrectionS1.Value, nudCorrectionS1.DecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(nudCorrectionS2.Value, nudCorrectionS2.DecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
