@@ -59,9 +59,10 @@ namespace appUseEasy.Tests
             Ui.Run(() =>
             {
                 FormUseEasy f = Principal(false);
-                Form s = Ferramenta(f, "Gravar número de série", "FormSerialNumber");
-                Assert.True(Mensagem(Tr("NenhumEquipamentoFoiEncontrado")));
-                Assert.True(Ui.PumpUntil(() => s.IsDisposed || !s.Visible));
+                // O aviso fecha o formulário antes que Ui.Tool o ache aberto: o item é pressionado aqui.
+                Campo<ToolStripMenuItem>(f, "miFerramentas").DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Gravar número de série").PerformClick();
+                Assert.True(Mensagem(Tr("NenhumEquipamentoFoiEncontrado")), string.Join(" | ", Ui.Messages));
+                Assert.True(Ui.PumpUntil(() => !Application.OpenForms.Cast<Form>().Any(x => x.Name == "FormSerialNumber")) && f.Visible);
             });
         }
 

@@ -135,7 +135,6 @@ namespace appUseEasy.SaveSerialNumber
 			}
 			lblTipoHardwareSelecionado.Text = sEquipamento;
 			nudNumeroSerie.Value = iNumeroSerie;
-			dtpDataCalibracao.Value = dCalibragem;
 			if (sVersao != null)
 			{
 				// sVersao must contain a dot, because both x[0] and x[1] are read.
@@ -154,6 +153,7 @@ namespace appUseEasy.SaveSerialNumber
 			else
 			{
 				lblUltimoGravado.Visible = false;
+				dtpDataCalibracao.Value = dCalibragem;
 			}
 			// The table must exist before dInfo adds rows to it.
 			dataTb = tbDrive();
