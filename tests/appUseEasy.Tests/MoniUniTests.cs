@@ -264,8 +264,9 @@ namespace appUseEasy.Tests
                     Form m = MoniUni.Abre("MoniUni 2", "FormMoniUni2");
                     Assert.True(Ui.PumpUntil(() => Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value == 80, 30000), string.Join(" | ", Ui.Messages));
                     Assert.Equal(w.Select(x => x.ToString()), MoniUni.AbreESalva(m, w));
+                    m.Close();
                     m = MoniUni.Abre("MoniUni 2", "FormMoniUni2", 92);
-                    MoniUni.AbreArquivo(m, w);
+                    Assert.Equal(w.Select(x => x.ToString()), MoniUni.AbreESalva(m, w));
                     Assert.Equal("2468", Ui.Find<TextBox>(m, "txtPassword").Text);
                 });
         }
