@@ -60,7 +60,10 @@ namespace appUseEasy.Tests
             using (Device.Start("--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() =>
                 {
-                    string s = MoniUni.Relatorio(AbreRecebido());
+                    Form m = AbreRecebido();
+                    Ui.Find<RadioButton>(m, "rdbOffSEN3").PerformClick();
+                    string s = MoniUni.Relatorio(m);
+                    MoniUni.Desligados(s, "SEN3", "1E3", "2E3");
                     Assert.Contains("rpNumeroSerie=", s);
                     Assert.Contains("Parametro=TRAA; Subparametro=AL1; Descricao=Tempo de Retardo de Acionamento do Alarme 1; Valor=5", s);
                     Assert.Contains("rpDadosVersao=2.04", s);

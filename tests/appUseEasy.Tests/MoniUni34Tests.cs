@@ -108,7 +108,9 @@ namespace appUseEasy.Tests
                 {
                     Form m = MoniUni.Abre(Monitor(sForm), sForm);
                     Assert.True(Ui.PumpUntil(() => Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value == 80, 30000));
+                    Ui.Find<RadioButton>(m, "rdbOffSEN3").PerformClick();
                     string s = MoniUni.Relatorio(m);
+                    MoniUni.Desligados(s, "SEN3", "1E3", "2E3");
                     Assert.Contains("Parametro=TSEN; Subparametro=SEN1; Descricao=Tipo de entrada do Sensor 1; Valor=PT100", s);
                     Assert.Contains("rpDadosVersao=2.00", s);
                 });

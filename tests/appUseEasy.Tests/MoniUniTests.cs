@@ -178,6 +178,12 @@ namespace appUseEasy.Tests
         }
 
         public static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave); }
+
+        /// <summary>Checks that the report's on/off rows of the given sensors and pairs say Desligado.</summary>
+        public static void Desligados(string sRelatorio, params string[] sub)
+        {
+            foreach (string x in sub) Assert.Matches("Parametro=(SEN|DIF); Subparametro=" + x + "; Descricao=[^;]*; Valor=Desligado", sRelatorio);
+        }
     }
 
     /// <summary>The older MoniUni monitors (FormMoniUni for 91, FormMoniUni2 for 92) opened from the main window.</summary>
@@ -247,7 +253,9 @@ namespace appUseEasy.Tests
                 {
                     Form m = MoniUni.Abre("MoniUni", "FormMoniUni");
                     Assert.True(Ui.PumpUntil(() => Ui.Find<NumericUpDown>(m, "nudALAAL1SEN1").Value == 80, 30000));
+                    Ui.Find<RadioButton>(m, "rdbOffSEN3").PerformClick();
                     string s = MoniUni.Relatorio(m);
+                    MoniUni.Desligados(s, "SEN3");
                     Assert.Contains("rpTitulo=", s);
                     Assert.Contains("ALA", s);
                     Assert.Contains("rpDadosVersao=2.05", s);
@@ -268,6 +276,7 @@ namespace appUseEasy.Tests
                     m = MoniUni.Abre("MoniUni 2", "FormMoniUni2", 92);
                     Assert.Equal(w.Select(x => x.ToString()), MoniUni.AbreESalva(m, w));
                     Assert.Equal("2468", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    MoniUni.Desligados(MoniUni.Relatorio(m), "1E3");
                 });
         }
     }

@@ -41,7 +41,7 @@ namespace appUseEasy.MonitorMoniUni
             strValue = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             tab.Rows.Add(35, "SEN", "SEN2", "Habilitar ou Desabilitar sensores", strValue);
 
-            strValue = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            strValue = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             tab.Rows.Add(36, "SEN", "SEN3", "Habilitar ou Desabilitar sensores", strValue);
 
             //Tipos de entrada dos Sensores

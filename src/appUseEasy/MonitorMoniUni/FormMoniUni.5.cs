@@ -31,7 +31,7 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(34, "SEN", "SEN1", "Enable Sensors", text);
             text = (rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             dataTable.Rows.Add(35, "SEN", "SEN2", "Enable Sensors", text);
-            text = (rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            text = (rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             dataTable.Rows.Add(36, "SEN", "SEN3", "Enable Sensors", text);
             // Combo indexes 0 to 5 map to the sensor type message keys in the order the items are
             // listed. Reordering the combo items without changing this mapping would print the

@@ -60,7 +60,7 @@ namespace appUseEasy.MonitorMoniUni
             Processed_Table.Rows.Add(2, "SEN", "SEN2", "Habilitar Sensor 2", Value);
 
             //3
-            if (rdbOnSEN1.Checked == false)
+            if (rdbOnSEN3.Checked == false)
                 Value = ClassLanguages.RetornaMensagem("Desligado");
             else
                 Value = ClassLanguages.RetornaMensagem("Ligado");
@@ -75,14 +75,14 @@ namespace appUseEasy.MonitorMoniUni
             Processed_Table.Rows.Add(4, "DIF", "1E2", "Habilitar Diferencial 1E2", Value);
 
             //5
-            if (rdbOnSEN2.Checked == false)
+            if (rdbOn1E3.Checked == false)
                 Value = ClassLanguages.RetornaMensagem("Desligado");
             else
                 Value = ClassLanguages.RetornaMensagem("Ligado");
             Processed_Table.Rows.Add(5, "DIF", "1E3", "Habilitar Diferencial 1E3", Value);
 
             //6
-            if (rdbOnSEN1.Checked == false)
+            if (rdbOn2E3.Checked == false)
                 Value = ClassLanguages.RetornaMensagem("Desligado");
             else
                 Value = ClassLanguages.RetornaMensagem("Ligado");

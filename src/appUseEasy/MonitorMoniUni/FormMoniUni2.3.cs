@@ -51,7 +51,7 @@ namespace appUseEasy.MonitorMoniUni
 
             dataTable.Rows.Add(35, "SEN", "SEN2", "Enable Sensors", laa);
 
-            if (rdbOnSEN1.Checked)
+            if (rdbOnSEN3.Checked)
                 laa = ClassLanguages.RetornaMensagem("Ligado");
             else
                 laa = ClassLanguages.RetornaMensagem("Desligado");

@@ -44,7 +44,7 @@ namespace appUseEasy.MonitorMoniUni
                 value = ClassLanguages.RetornaMensagem("Desligado"); 
             dataParameters.Rows.Add(2, "SEN", "SEN2", "Habilitar Sensor 2", value);
 
-            if (rdbOnSEN1.Checked)
+            if (rdbOnSEN3.Checked)
                 value = ClassLanguages.RetornaMensagem("Ligado");
             else
                 value = ClassLanguages.RetornaMensagem("Desligado"); 
@@ -57,13 +57,13 @@ namespace appUseEasy.MonitorMoniUni
                 value = ClassLanguages.RetornaMensagem("Desligado"); 
             dataParameters.Rows.Add(4, "DIF", "1E2", "Habilitar Diferencial 1E2", value);
 
-            if (rdbOnSEN2.Checked)
+            if (rdbOn1E3.Checked)
                 value = ClassLanguages.RetornaMensagem("Ligado");
             else
                 value = ClassLanguages.RetornaMensagem("Desligado"); 
             dataParameters.Rows.Add(5, "DIF", "1E3", "Habilitar Diferencial 1E3", value);
 
-            if (rdbOnSEN1.Checked)
+            if (rdbOn2E3.Checked)
                 value = ClassLanguages.RetornaMensagem("Ligado");
             else
                 value = ClassLanguages.RetornaMensagem("Desligado"); 

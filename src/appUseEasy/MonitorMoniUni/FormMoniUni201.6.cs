@@ -45,7 +45,7 @@ namespace appUseEasy.MonitorMoniUni
             // adicione a nova linha conforme necessário
             table.Rows.Add(new object[] { 2, "SEN", "SEN2", "Habilitar Sensor 2", Value });
 
-            if (rdbOnSEN1.Checked == true)
+            if (rdbOnSEN3.Checked == true)
                 Value = ClassLanguages.RetornaMensagem("Ligado");
             else
                 Value = ClassLanguages.RetornaMensagem("Desligado");
@@ -62,7 +62,7 @@ namespace appUseEasy.MonitorMoniUni
             // adicione a nova linha conforme necessário
             table.Rows.Add(new object[] { 4, "DIF", "1E2", "Habilitar Diferencial 1E2", Value });
 
-            if (rdbOnSEN2.Checked == true)
+            if (rdbOn1E3.Checked == true)
                 Value = ClassLanguages.RetornaMensagem("Ligado");
             else
                 Value = ClassLanguages.RetornaMensagem("Desligado");
@@ -70,7 +70,7 @@ namespace appUseEasy.MonitorMoniUni
             // adicione a nova linha conforme necessário
             table.Rows.Add(new object[] { 5, "DIF", "1E3", "Habilitar Diferencial 1E3", Value });
 
-            if (rdbOnSEN1.Checked == true)
+            if (rdbOn2E3.Checked == true)
                 Value = ClassLanguages.RetornaMensagem("Ligado");
             else
                 Value = ClassLanguages.RetornaMensagem("Desligado");

@@ -34,16 +34,16 @@ namespace appUseEasy.MonitorMoniUni
             retValue = (rdbOnSEN2.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             tableParameterization.Rows.Add(2, "SEN", "SEN2", "Enable Sensor 2", retValue);
 
-            retValue = (rdbOnSEN1.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            retValue = (rdbOnSEN3.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             tableParameterization.Rows.Add(3, "SEN", "SEN3", "Enable Sensor 3", retValue);
 
             retValue = (rdbOn1E2.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             tableParameterization.Rows.Add(4, "DIF", "1E2", "Enable Differential 1E2", retValue);
 
-            retValue = (rdbOnSEN2.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            retValue = (rdbOn1E3.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             tableParameterization.Rows.Add(5, "DIF", "1E3", "Enable Differential 1E3", retValue);
 
-            retValue = (rdbOnSEN1.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            retValue = (rdbOn2E3.Checked == true) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             tableParameterization.Rows.Add(6, "DIF", "2E3", "Enable Differential 2E3", retValue);
 
             // Rows guarded by Enabled are left out of the table entirely when the control is

@@ -37,15 +37,15 @@ namespace appUseEasy.MonitorMoniUni
             ltable.Rows.Add(1, "SEN", "SEN1", "Habilitar Sensor 1", lvalor);
             lvalor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             ltable.Rows.Add(2, "SEN", "SEN2", "Habilitar Sensor 2", lvalor);
-            lvalor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            lvalor = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             ltable.Rows.Add(3, "SEN", "SEN3", "Habilitar Sensor 3", lvalor);
 
             // ----- Dif Hab
             lvalor = rdbOn1E2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             ltable.Rows.Add(4, "DIF", "1E2", "Habilitar Diferencial 1E2", lvalor);
-            lvalor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            lvalor = rdbOn1E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             ltable.Rows.Add(5, "DIF", "1E3", "Habilitar Diferencial 1E3", lvalor);
-            lvalor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            lvalor = rdbOn2E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             ltable.Rows.Add(6, "DIF", "2E3", "Habilitar Diferencial 2E3", lvalor);
 
             // ----- Tipo Entrada

@@ -34,14 +34,14 @@ namespace appUseEasy.MonitorMoniUni
             table.Rows.Add(1, "SEN", "SEN1", "Habilitar Sensor 1", Valor);
             Valor = (rdbOnSEN2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             table.Rows.Add(2, "SEN", "SEN2", "Habilitar Sensor 2", Valor);
-            Valor = (rdbOnSEN1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            Valor = (rdbOnSEN3.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             table.Rows.Add(3, "SEN", "SEN3", "Habilitar Sensor 3", Valor);
 
             Valor = (rdbOn1E2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             table.Rows.Add(4, "DIF", "1E2", "Habilitar Diferencial 1E2", Valor);
-            Valor = (rdbOnSEN2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            Valor = (rdbOn1E3.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             table.Rows.Add(5, "DIF", "1E3", "Habilitar Diferencial 1E3", Valor);
-            Valor = (rdbOnSEN1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            Valor = (rdbOn2E3.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             table.Rows.Add(6, "DIF", "2E3", "Habilitar Diferencial 2E3", Valor);
 
             // Combo items are split on ']' and one side is kept. An item with no ']' gives a

@@ -41,17 +41,17 @@ namespace appUseEasy.MonitorMoniUni
             Valor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"); ;
             TableData.Rows.Add(2, "SEN", "SEN2", "Enable Sensor 2", Valor);
 
-            Valor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            Valor = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             TableData.Rows.Add(3, "SEN", "SEN3", "Enable Sensor 3", Valor);
 
             //'DIF1Ex'
             Valor = rdbOn1E2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             TableData.Rows.Add(4, "DIF", "1E2", "Enable Differential 1E2", Valor);
 
-            Valor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            Valor = rdbOn1E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             TableData.Rows.Add(5, "DIF", "1E3", "Enable Differential 1E3", Valor);
 
-            Valor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            Valor = rdbOn2E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             TableData.Rows.Add(6, "DIF", "2E3", "Enable Differential 2E3", Valor);
 
             //'TSENx'

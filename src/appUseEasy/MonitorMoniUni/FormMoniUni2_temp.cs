@@ -44,7 +44,7 @@ namespace appUseEasy.MonitorMoniUni
             else resultado = ClassLanguages.RetornaMensagem("DESLIGADO");
             dt.Rows.Add(35, "SEN", "SEN2", "Habilitar ou Desabilitar sensores", resultado);
 
-            if (rdbOnSEN1.Checked) resultado = ClassLanguages.RetornaMensagem("LIGADO");
+            if (rdbOnSEN3.Checked) resultado = ClassLanguages.RetornaMensagem("LIGADO");
             else resultado = ClassLanguages.RetornaMensagem("DESLIGADO");
             dt.Rows.Add(36, "SEN", "SEN3", "Habilitar ou Desabilitar sensores", resultado);
 

@@ -41,16 +41,16 @@ namespace appUseEasy.MonitorMoniUni
             valor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(2, "SEN", "SEN2", "Habilitar Sensor 2", valor);
 
-            valor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            valor = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(3, "SEN", "SEN3", "Habilitar Sensor 3", valor);
 
             valor = rdbOn1E2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(4, "DIF", "1E2", "Habilitar Diferencial 1E2", valor);
 
-            valor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            valor = rdbOn1E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(5, "DIF", "1E3", "Habilitar Diferencial 1E3", valor);
 
-            valor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            valor = rdbOn2E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(6, "DIF", "2E3", "Habilitar Diferencial 2E3", valor);
 
             // The combo item text is split at the first ']' and only the trimmed text after it is

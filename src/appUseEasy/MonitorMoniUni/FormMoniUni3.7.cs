@@ -56,7 +56,7 @@ namespace appUseEasy.MonitorMoniUni
             oParameterization.Rows.Add(2, "SEN", "SEN2", "Enable Sensor 2", strValor);
 
             //Sensor 3;
-            if (this.rdbOnSEN1.Checked)
+            if (this.rdbOnSEN3.Checked)
                 strValor = ClassLanguages.RetornaMensagem("Ligado");
             else
                 strValor = ClassLanguages.RetornaMensagem("Desligado");
@@ -72,7 +72,7 @@ namespace appUseEasy.MonitorMoniUni
             oParameterization.Rows.Add(4, "DIF", "1E2", "Enable Differential 1E2", strValor);
 
             //Diferencial 1 E 3;
-            if (this.rdbOnSEN2.Checked)
+            if (this.rdbOn1E3.Checked)
                 strValor = ClassLanguages.RetornaMensagem("Ligado");
             else
                 strValor = ClassLanguages.RetornaMensagem("Desligado");
@@ -80,7 +80,7 @@ namespace appUseEasy.MonitorMoniUni
             oParameterization.Rows.Add(5, "DIF", "1E3", "Enable Differential 1E3", strValor);
 
             //Diferencial 2 E 3;
-            if (this.rdbOnSEN1.Checked)
+            if (this.rdbOn2E3.Checked)
                 strValor = ClassLanguages.RetornaMensagem("Ligado");
             else
                 strValor = ClassLanguages.RetornaMensagem("Desligado");

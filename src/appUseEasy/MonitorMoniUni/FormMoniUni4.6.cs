@@ -39,14 +39,14 @@ namespace appUseEasy.MonitorMoniUni
             data.Rows.Add(1, "SEN", "SEN1", "Habilitar Sensor 1"            ,  strValor);
             strValor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             data.Rows.Add(2, "SEN", "SEN2", "Habilitar Sensor 2"            ,  strValor);
-            strValor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            strValor = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             data.Rows.Add(3, "SEN", "SEN3", "Habilitar Sensor 3"            ,  strValor);
 
             strValor = rdbOn1E2.Checked  ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             data.Rows.Add(4, "DIF", "1E2" , "Habilitar Diferencial 1E2"     ,  strValor);
-            strValor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            strValor = rdbOn1E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             data.Rows.Add(5, "DIF", "1E3" , "Habilitar Diferencial 1E3"     ,  strValor);
-            strValor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            strValor = rdbOn2E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             data.Rows.Add(6, "DIF", "2E3" , "Habilitar Diferencial 2E3"     ,  strValor);
           
             // A disabled combo gets no row at all. When enabled, SelectedItem must not be null, or

@@ -41,14 +41,14 @@ namespace appUseEasy.MonitorMoniUni
             dt.Rows.Add(1, "SEN", "SEN1", "Habilitar Sensor 1", Valor);
             Valor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(2, "SEN", "SEN2", "Habilitar Sensor 2", Valor);
-            Valor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            Valor = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(3, "SEN", "SEN3", "Habilitar Sensor 3", Valor);
             
             Valor = rdbOn1E2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(4, "DIF", "1E2", "Habilitar Diferencial 1E2", Valor);
-            Valor = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            Valor = rdbOn1E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(5, "DIF", "1E3", "Habilitar Diferencial 1E3", Valor);
-            Valor = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            Valor = rdbOn2E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(6, "DIF", "2E3", "Habilitar Diferencial 2E3", Valor);
 
             // arrValor is reused across all combo parsing blocks. It is always reassigned right

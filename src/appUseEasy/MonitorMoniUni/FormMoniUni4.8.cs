@@ -36,13 +36,13 @@ namespace appUseEasy.MonitorMoniUni
             dt.Rows.Add(1, "SEN", "SEN1", "Enable Sensor 1", v);
             v = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(2, "SEN", "SEN2", "Enable Sensor 2", v);
-            v = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            v = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(3, "SEN", "SEN3", "Enable Sensor 3", v);
             v = rdbOn1E2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(4, "DIF", "1E2", "Enable Differential 1E2", v);
-            v = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            v = rdbOn1E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(5, "DIF", "1E3", "Enable Differential 1E3", v);
-            v = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            v = rdbOn2E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(6, "DIF", "2E3", "Enable Differential 2E3", v);
 
             string[] vv;

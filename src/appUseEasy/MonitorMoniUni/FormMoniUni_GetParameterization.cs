@@ -31,7 +31,7 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(new object[] { 34, "SEN", "SEN1", "Habilitar ou Desabilitar sensores", valu });
             valu = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("LIGADO") : ClassLanguages.RetornaMensagem("DESLIGADO");
             dataTable.Rows.Add(new object[] { 35, "SEN", "SEN2", "Habilitar ou Desabilitar sensores", valu });
-            valu = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("LIGADO") : ClassLanguages.RetornaMensagem("DESLIGADO");
+            valu = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("LIGADO") : ClassLanguages.RetornaMensagem("DESLIGADO");
             dataTable.Rows.Add(new object[] { 36, "SEN", "SEN3", "Habilitar ou Desabilitar sensores", valu });
 
             if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 0) valu = ClassLanguages.RetornaMensagem("P100");

@@ -51,17 +51,17 @@ namespace appUseEasy.MonitorMoniUni
             txt_value = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(new object[] { 2, "SEN", "SEN2", "Habilitar Sensor 2", txt_value });
 
-            txt_value = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            txt_value = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(new object[] { 3, "SEN", "SEN3", "Habilitar Sensor 3", txt_value });
 
             //02. DIFx
             txt_value = rdbOn1E2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(new object[] { 4, "DIF", "1E2", "Habilitar Diferencial 1E2", txt_value });
 
-            txt_value = rdbOnSEN2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            txt_value = rdbOn1E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(new object[] { 5, "DIF", "1E3", "Habilitar Diferencial 1E3", txt_value });
 
-            txt_value = rdbOnSEN1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
+            txt_value = rdbOn2E3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado");
             dt.Rows.Add(new object[] { 6, "DIF", "2E3", "Habilitar Diferencial 2E3", txt_value });
 
             //03. TSENx

@@ -46,7 +46,7 @@ namespace appUseEasy.MonitorMoniUni
                 : ClassLanguages.RetornaMensagem("Desligado");
             Parameterizacao.Rows.Add(2, "SEN", "SEN2", "Enable Sensor 2", Valor);
 
-            Valor = rdbOnSEN1.Checked
+            Valor = rdbOnSEN3.Checked
                 ? ClassLanguages.RetornaMensagem("Ligado")
                 : ClassLanguages.RetornaMensagem("Desligado");
             Parameterizacao.Rows.Add(3, "SEN", "SEN3", "Enable Sensor 3", Valor);
@@ -56,12 +56,12 @@ namespace appUseEasy.MonitorMoniUni
                 : ClassLanguages.RetornaMensagem("Desligado");
             Parameterizacao.Rows.Add(4, "DIF", "1E2", "Enable Differential 1E2", Valor);
 
-            Valor = rdbOnSEN2.Checked
+            Valor = rdbOn1E3.Checked
                 ? ClassLanguages.RetornaMensagem("Ligado")
                 : ClassLanguages.RetornaMensagem("Desligado");
             Parameterizacao.Rows.Add(5, "DIF", "1E3", "Enable Differential 1E3", Valor);
 
-            Valor = rdbOnSEN1.Checked
+            Valor = rdbOn2E3.Checked
                 ? ClassLanguages.RetornaMensagem("Ligado")
                 : ClassLanguages.RetornaMensagem("Desligado");
             Parameterizacao.Rows.Add(6, "DIF", "2E3", "Enable Differential 2E3", Valor);
