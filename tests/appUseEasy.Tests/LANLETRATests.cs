@@ -37,7 +37,16 @@ namespace appUseEasy.Tests
         public void V0400ReceivesTheDevice()
         {
             using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
-                Ui.Run(() => Assert.Equal("4321", Ui.Find<TextBox>(Abre("MoniUni 2 (v04.00)", "FormMoniUni_v0400"), "txtPassword").Text));
+                Ui.Run(() =>
+                {
+                    Form m = Abre("MoniUni 2 (v04.00)", "FormMoniUni_v0400");
+                    Assert.Equal("4321", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.Equal(2, Ui.Find<NumericUpDown>(m, "nudDIFPlusAL1SEN1").Value);
+                    MoniUni.Desligados(MoniUni.Relatorio(m), "1E3", "2E3");
+                    // A file with pair 1E2 and its alarm on, opened after the device's pairs off.
+                    MoniUni.AbreArquivo(m, MoniUni.Palavras(1, 2468));
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOnAL11E2").Checked);
+                });
         }
 
         [Fact]
@@ -50,6 +59,7 @@ namespace appUseEasy.Tests
                     Assert.Equal("1113", Ui.Find<Label>(m, "lblCodigoProduto").Text);
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudT = Ui.Find<NumericUpDown>(m, "nudTRDA_AL1");
                     Assert.Equal(5, nudT.Value);
+                    Assert.Equal(2, Ui.Find<NumericUpDown>(m, "nudDIFPlusAL1SEN1").Value);
                     Assert.Equal("4321", Ui.Find<TextBox>(m, "txtPassword").Text);
                     nud.Value = 70;
                     nudT.Value = 9;
@@ -87,6 +97,10 @@ namespace appUseEasy.Tests
                     string sRelatorio = MoniUni.Relatorio(m);
                     Assert.Contains("Subparametro=AL2; Descricao=Tempo de Retardo de Acionamento do Alarme 2; Valor=9", sRelatorio);
                     Assert.Contains("rpDadosVersao=2.04", sRelatorio);
+                    MoniUni.Desligados(sRelatorio, "1E3", "2E3");
+                    // A file with pair 1E2 and its alarm on, opened after the device's pairs off.
+                    MoniUni.AbreArquivo(m, MoniUni.Palavras(1, 2468));
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOnAL11E2").Checked);
                 });
             File.Delete(sArquivo);
         }

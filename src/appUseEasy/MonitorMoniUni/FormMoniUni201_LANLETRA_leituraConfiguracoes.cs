@@ -49,6 +49,9 @@ namespace appUseEasy.MonitorMoniUni
             // hardware-level step, and only the warning is shown.
             if (!bVerifyPack.Contains(false))
             {
+                // The values are given back as they were read: the hysteresis/differential check
+                // of the user's edits is held (bOnlyOneTime) while they are filled.
+                bOnlyOneTime = true;
                 // The sensor types and decimal selections are set before
                 // doReturnOriginalParameters. Their indexes are also kept in locals, because every
                 // later PV call receives them as the decimal setting to convert with.
@@ -210,6 +213,17 @@ namespace appUseEasy.MonitorMoniUni
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[22]), 2).PadLeft(16, '0').Substring(12, 1) == "1") rdbREL4On.Checked = true;
                     else rdbREL4Off.Checked = true;
 
+                    // The pairs are set before the alarms: an alarm of a pair still off is dropped.
+                    // Only bit 0 of each of these three words is read.
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true;
+                    else rdbOff1E2.Checked = true;
+
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true;
+                    else rdbOff1E3.Checked = true;
+
+                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true;
+                    else rdbOff2E3.Checked = true;
+
                     // Bits 0 to 2 are the three sensors. Bits 3 to 5 are the combined pairs 1E2,
                     // 1E3 and 2E3, and the same layout is used for AL2 and AL3.
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[23]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOnAL1SEN1.Checked = true;
@@ -333,16 +347,6 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN1.SelectedIndex, iValueOriginal_PDECSEN1, nudSPAAL31E2, Convert.ToDecimal(listDadosDecimalParaLer[64]) - 1000) == -9999999) return;
                     if (PV(cmbTSEN1.SelectedIndex, iValueOriginal_PDECSEN1, nudSPAAL31E3, Convert.ToDecimal(listDadosDecimalParaLer[65]) - 1000) == -9999999) return;
                     if (PV(cmbTSEN2.SelectedIndex, iValueOriginal_PDECSEN2, nudSPAAL32E3, Convert.ToDecimal(listDadosDecimalParaLer[66]) - 1000) == -9999999) return;
-
-                    // Only bit 0 of each of these three words is read.
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E2.Checked = true;
-                    else rdbOff1E2.Checked = true;
-
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn1E3.Checked = true;
-                    else rdbOff1E3.Checked = true;
-
-                    if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOn2E3.Checked = true;
-                    else rdbOff2E3.Checked = true;
 
                     // The meaning is inverted here: a clear bit checks the "On" button and a set
                     // bit checks "Off".
@@ -825,6 +829,7 @@ namespace appUseEasy.MonitorMoniUni
             // only when the handler reaches this point.
             if (sp.IsOpen) sp.Close();
             isLoading = false;
+            bOnlyOneTime = false;
         }
     }
 }

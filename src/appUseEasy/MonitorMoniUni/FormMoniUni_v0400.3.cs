@@ -64,6 +64,9 @@ namespace appUseEasy.MonitorMoniUni
             // A single false package flag rejects the whole reception.
             if (!bVerifyPack.Contains(false))
             {
+                // The values are given back as they were read: the hysteresis/differential check
+                // of the user's edits is held (bOnlyOneTime) while they are filled.
+                bOnlyOneTime = true;
                 #region[ TYPE WIRE SENSOR ]
                 // Sensor type and decimal places are set first because every PV call below takes
                 // them as parameters. They are assigned again later (154, 298) from the same
@@ -248,6 +251,21 @@ namespace appUseEasy.MonitorMoniUni
                     rdbREL4On.Checked = true;
                 else
                     rdbREL4Off.Checked = true;
+
+                // The pairs are set before the alarms: an alarm of a pair still off is dropped.
+                // Indices 67 to 69 each hold a single flag in bit 0.
+                if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
+                    rdbOn1E2.Checked = true;
+                else
+                    rdbOff1E2.Checked = true;
+                if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
+                    rdbOn1E3.Checked = true;
+                else
+                    rdbOff1E3.Checked = true;
+                if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
+                    rdbOn2E3.Checked = true;
+                else
+                    rdbOff2E3.Checked = true;
 
                 if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[23]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
                     rdbOnAL1SEN1.Checked = true;
@@ -456,20 +474,6 @@ namespace appUseEasy.MonitorMoniUni
                     return;
 
                 #endregion
-
-                // Indices 67 to 69 each hold a single flag in bit 0.
-                if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[67]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
-                    rdbOn1E2.Checked = true;
-                else
-                    rdbOff1E2.Checked = true;
-                if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[68]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
-                    rdbOn1E3.Checked = true;
-                else
-                    rdbOff1E3.Checked = true;
-                if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[69]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
-                    rdbOn2E3.Checked = true;
-                else
-                    rdbOff2E3.Checked = true;
 
                 // The meaning is inverted here: a clear bit selects the On button and a set bit
                 // selects Off.
@@ -996,6 +1000,7 @@ namespace appUseEasy.MonitorMoniUni
 
             // isLoading is cleared only when the handler reaches its end.
             isLoading = false;
+            bOnlyOneTime = false;
         }
     }
 
