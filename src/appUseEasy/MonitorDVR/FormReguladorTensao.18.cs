@@ -263,7 +263,7 @@ namespace appUseEasy.MonitorDVR
                         txtResult.Text += System.Environment.NewLine;
                         txtResult.Text += "STATUS DO SENSOR E RELÉS ========== ========== ========== ========== ========== ========== ========== ==========" + System.Environment.NewLine;
                         // Packet 1 layout as read here: index 1 is firmware, 2 is the sensor
-                        // channel, and 3 to 15 are the relay states.
+                        // channel, and 3 to 16 are the relay states.
                         txtResult.Text += "Canal do sensor ........................................: " + listDataToRead01[2] + System.Environment.NewLine;
                         txtResult.Text += System.Environment.NewLine;
                         // Each relay line combines the configured function shown in that relay's
@@ -287,9 +287,7 @@ namespace appUseEasy.MonitorDVR
                         txtResult.Text += "Condições no Relé 11 ...................................: " + makeInterpretationRelay(cmbFunctionRelay11, listDataToRead01[13]) + System.Environment.NewLine;
                         txtResult.Text += "Condições no Relé 12 ...................................: " + makeInterpretationRelay(cmbFunctionRelay12, listDataToRead01[14]) + System.Environment.NewLine;
                         txtResult.Text += "Condições no Relé 13 ...................................: " + makeInterpretationRelay(cmbFunctionRelay13, listDataToRead01[15]) + System.Environment.NewLine;
-                        // This line reads index 16 of packet 2, not packet 1. Packet 2 is also
-                        // read from index 0 in the next block.
-                        txtResult.Text += "Condições no Relé 14 ...................................: " + makeInterpretationRelay(cmbFunctionRelay14, listDataToRead02[16]) + System.Environment.NewLine;
+                        txtResult.Text += "Condições no Relé 14 ...................................: " + makeInterpretationRelay(cmbFunctionRelay14, listDataToRead01[16]) + System.Environment.NewLine;
                         txtResult.Text += System.Environment.NewLine;
                         break;
                     case "es-ES":
@@ -324,7 +322,7 @@ namespace appUseEasy.MonitorDVR
                         txtResult.Text += "Conditions in Relay 11 .................................: " + makeInterpretationRelay(cmbFunctionRelay11, listDataToRead01[13]) + System.Environment.NewLine;
                         txtResult.Text += "Conditions in Relay 12 .................................: " + makeInterpretationRelay(cmbFunctionRelay12, listDataToRead01[14]) + System.Environment.NewLine;
                         txtResult.Text += "Conditions in Relay 13 .................................: " + makeInterpretationRelay(cmbFunctionRelay13, listDataToRead01[15]) + System.Environment.NewLine;
-                        txtResult.Text += "Conditions in Relay 14 .................................: " + makeInterpretationRelay(cmbFunctionRelay14, listDataToRead02[16]) + System.Environment.NewLine;
+                        txtResult.Text += "Conditions in Relay 14 .................................: " + makeInterpretationRelay(cmbFunctionRelay14, listDataToRead01[16]) + System.Environment.NewLine;
                         txtResult.Text += System.Environment.NewLine;
                         break;
                     default:
