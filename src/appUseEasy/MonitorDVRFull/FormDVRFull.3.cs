@@ -628,6 +628,8 @@ namespace appUseEasy.MonitorDVRFull
 
                             btnPage12.Enabled = false;
 
+                            makeTheLanguage();
+
                             // Default values must be loaded before the standby handler runs, since
                             // the handler reads the control values.
                             makeDefaultValues();

@@ -1684,7 +1684,7 @@ namespace appUseEasy.MonitorDVRFull {
 				chk.CheckNumericUpDown(nudHorimeterMP, listDataToRead09[4], 0, 59, 0, 1, 0);
 				chk.CheckNumericUpDown(nudHorimeterHP, listDataToRead09[5], 0, 23, 0, 1, 0);
 				chk.CheckNumericUpDown(nudHorimeterMT, listDataToRead09[6], 0, 59, 0, 1, 0);
-				chk.CheckNumericUpDown(nudHorimeterMT, listDataToRead09[7], 0, 23, 0, 1, 0);
+				chk.CheckNumericUpDown(nudHorimeterHT, listDataToRead09[7], 0, 23, 0, 1, 0);
 				
 				// Seven bytes are concatenated with entry 8 at the right-hand end, giving 56
 				// characters. Character 55 is bit 0 of entry 8.

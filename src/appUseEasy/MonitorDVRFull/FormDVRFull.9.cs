@@ -76,7 +76,7 @@ namespace appUseEasy.MonitorDVRFull
             {
                 table.Rows.Add(7, "", "", "   OLED display - Contrast", nudContraste2.Value.ToString());
                 table.Rows.Add(8, "", "", "   Display show mode", rdbDisplayWhite.Checked ? "White" : "Black");
-                table.Rows.Add(9, "", "", "   Language", cmbIdioma.SelectedItem.ToString());
+                table.Rows.Add(9, "", "", "   Language", cmbIdioma2.SelectedItem.ToString());
                 // Under code 101, ID 10 goes both to this scan-mode row and to the blank separator
                 // that follows. Readers therefore see two rows with ID 10.
                 table.Rows.Add(10, "", "", "   Presentation mode in variable 1", rdbDisplayScan.Checked ? "Scan" : "Fixed");

@@ -99,7 +99,7 @@ namespace appUseEasy.MonitorDVRFull
             {
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("DisplayOLEDContraste"), nudContraste2.Value.ToString());
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("ModoApresentacaoDisplay"), rdbDisplayWhite.Checked ? "White" : "Black");
-                dataTable.Rows.Add(num++, "", "", "   " + mTR("Idioma"), cmbIdioma.SelectedItem.ToString());
+                dataTable.Rows.Add(num++, "", "", "   " + mTR("Idioma"), cmbIdioma2.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("ModoapresentacaoVariavel1"), rdbDisplayScan.Checked ? "Scan" : mTR("Fixo"));
                 // The standby row is added only when the integer part of the firmware version is 5
                 // or higher.
