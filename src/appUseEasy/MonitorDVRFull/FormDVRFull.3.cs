@@ -628,6 +628,8 @@ namespace appUseEasy.MonitorDVRFull
 
                             btnPage12.Enabled = false;
 
+                            // makeTheLanguage lists the parallelism types of the selected topology: the default one.
+                            cmbNetworkTopology.SelectedIndex = 0;
                             makeTheLanguage();
 
                             // Default values must be loaded before the standby handler runs, since

@@ -78,8 +78,7 @@ namespace appUseEasy.MonitorDVRFull
             cmbFunctionRelay09.SelectedIndex = 0;
             cmbFunctionRelay10.SelectedIndex = 0;
             cmbFunctionRelay11.SelectedIndex = 0;
-            // Relay 12 has no function combo set here, but its logic and type combos are reset
-            // below.
+            cmbFunctionRelay12.SelectedIndex = 0;
             cmbFunctionRelay13.SelectedIndex = 0;
             cmbFunctionRelay14.SelectedIndex = 0;
 
