@@ -36,9 +36,11 @@ namespace appUseEasy.Tests
 
         static void Clica(Form f, string sBotao) { ((ToolStripItem)f.GetType().GetField(sBotao, Todos).GetValue(f)).PerformClick(); }
 
-        static void Chama(Form f, string sMetodo, object sender = null)
+        /// <summary>Payload of the stand-in's first logged frame "sSentido cmd=iCmd" (TX: its reply, RX: the program's request).</summary>
+        static string Dados(Device dev, string sSentido, int iCmd)
         {
-            f.GetType().GetMethod(sMetodo, Todos).Invoke(f, new[] { sender ?? new object(), EventArgs.Empty });
+            string s = dev.Log().Split('\n').First(l => l.Contains(sSentido + " cmd=" + iCmd + " "));
+            return s.Substring(s.IndexOf("data=") + 5).Split(' ')[0];
         }
 
         /// <summary>Quando o diálogo de arquivo abrir, escolhe sCaminho nele.</summary>
@@ -59,7 +61,7 @@ namespace appUseEasy.Tests
             f.Show();
             Ao("FormSpecification", d => Ui.Find<Button>(d, "btnOK").PerformClick());
             f.cmbEquipamento.SelectedItem = 102;
-            f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+            f.btnAbrirSemEquipamento.PerformClick();
             Form m = null;
             Assert.True(Ui.PumpUntil(() => (m = Monitor()) != null && m.Visible && m.Opacity == 1));
             return m;
@@ -72,9 +74,9 @@ namespace appUseEasy.Tests
             f.Show();
             Ui.Pump(200);
             f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            f.btnConectar.PerformClick();
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
             return Monitor();
         }
@@ -94,10 +96,19 @@ namespace appUseEasy.Tests
                     Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = "4321"; Ui.Find<Button>(d, "btnOK").PerformClick(); });
                     Clica(m, "btnParametersSend");
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                    // Each write gives back what the matching read gave, but the contrast (first byte of 1).
+                    Assert.Equal("77" + Dados(dev, "TX", 2).Substring(3), Dados(dev, "RX", 1));
+                    for (int c = 11; c <= 19; c++) Assert.Equal(Dados(dev, "TX", c + 10), Dados(dev, "RX", c));
                     contraste.Value = 5m;
                     Clica(m, "btnParametersReceive");
                     Assert.True(Recebeu("TransmissaoSucessoRecebida", 2), string.Join(" | ", Ui.Messages));
                     Assert.Equal(77m, contraste.Value);
+
+                    string sTexto = null;
+                    Ao("FormReportParametrizacaoDVR_01", r => { sTexto = Ui.Find<TextBox>(r, "txtReport").Text; r.Close(); });
+                    Clica(m, "miImprimirParametros");
+                    Assert.True(Ui.PumpUntil(() => sTexto != null));
+                    Assert.Contains("Contraste do display OLED; Valor=77", sTexto);
                 });
         }
 
@@ -131,26 +142,27 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     Form m = AbreSemEquipamento();
+                    Assert.Equal("2400 bps", Ui.Find<ComboBox>(m, "cmbVCS").Items[1]);
                     NumericUpDown contraste = Ui.Find<NumericUpDown>(m, "nudContraste2");
                     NumericUpDown tensao = Ui.Find<NumericUpDown>(m, "nudSet02Tension");
                     contraste.Value = 123m;
                     decimal dTensao = tensao.Value = tensao.Maximum;
                     ArquivoAoAbrir(sArquivo);
-                    Chama(m, "miPRSalvarArquivo_Click");
+                    Clica(m, "miPRSalvarArquivo");
                     Assert.True(Recebeu("FoiGravado"), string.Join(" | ", Ui.Messages));
                     Assert.Equal(71 + 78 + 58 + 33 + 38 + 42 + 32 + 18 + 15 + 17, File.ReadAllLines(sArquivo).Length);
 
                     contraste.Value = 1m;
                     tensao.Value = tensao.Minimum;
                     ArquivoAoAbrir(sArquivo);
-                    Chama(m, "miPRAbrirArquivo_Click");
+                    Clica(m, "miPRAbrirArquivo");
                     Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
                     Assert.Equal(123m, contraste.Value);
                     Assert.Equal(dTensao, tensao.Value);
 
                     string sTexto = null;
                     Ao("FormReportParametrizacaoDVR_01", r => { sTexto = Ui.Find<TextBox>(r, "txtReport").Text; r.Close(); });
-                    Chama(m, "miImprimirParametros_Click");
+                    Clica(m, "miImprimirParametros");
                     Assert.True(Ui.PumpUntil(() => sTexto != null));
                     Assert.Contains("123", sTexto);
                 });

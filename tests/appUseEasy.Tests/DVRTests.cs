@@ -1,7 +1,9 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using appUseEasy.MonitorDVR;
 using Xunit;
@@ -22,24 +24,43 @@ namespace appUseEasy.Tests
             if (iEquipamento == 0)
             {
                 f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-                f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+                f.btnConectar.PerformClick();
                 Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
                 f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString().StartsWith("DVR"));
-                f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+                f.btnAbrirMonitor.PerformClick();
             }
             else
             {
                 f.cmbEquipamento.SelectedItem = iEquipamento;
                 QuandoAbrir(x => x.GetType().Name == "FormSpecification", d => Ui.Find<Button>(d, "btnOK").PerformClick());
-                f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                f.btnAbrirSemEquipamento.PerformClick();
             }
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormReguladorTensao>().Any(m => m.Visible), 30000), string.Join(" | ", Ui.Messages));
             return Application.OpenForms.OfType<FormReguladorTensao>().First();
         }
 
-        static void Chama(Form f, string sMetodo, object sender = null)
+        /// <summary>Presses the form's menu or tool strip item named sItem.</summary>
+        static void Clica(Form f, string sItem)
         {
-            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { sender, EventArgs.Empty });
+            ((ToolStripItem)f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string sDisplay);
+        [DllImport("libX11.so.6")] static extern int XSendEvent(IntPtr d, IntPtr w, bool bPropagate, long lMask, long[] evento);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr d);
+
+        /// <summary>The left mouse button pressed and released on the control (X ButtonPress and ButtonRelease).</summary>
+        static void Mouse(Control c)
+        {
+            IntPtr d = XOpenDisplay(null);
+            foreach (long t in new long[] { 4, 5 })
+            {
+                // XButtonEvent: type, ..., window (8 bytes each), ..., x and y, ..., state and button, same_screen.
+                long[] evento = new long[24];
+                evento[0] = t; evento[4] = (long)c.Handle; evento[8] = 5 | (5L << 32); evento[10] = 1L << 32; evento[11] = 1;
+                XSendEvent(d, c.Handle, false, t == 4 ? 4 : 8, evento);
+            }
+            XCloseDisplay(d);
         }
 
         static void QuandoAbrir(Func<Form, bool> qual, Action<Form> acao)
@@ -106,10 +127,10 @@ namespace appUseEasy.Tests
                     Assert.Equal(12M, Nud(m, "nudContraste2").Value);
                     Nud(m, "nudERS").Value = 9;
                     Senha("1234");
-                    Chama(m, "btnEnviarConfig_Click", m);
+                    Clica(m, "btnEnviarConfig");
                     Assert.True(Ui.Messages.Contains(Msg("TransmissaoSucesso")), string.Join(" | ", Ui.Messages) + dev.Log());
                     Nud(m, "nudERS").Value = 3;
-                    Chama(m, "btnReceberConfig_Click", m);
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(9M, Nud(m, "nudERS").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     foreach (int c in new[] { 1, 11, 12, 13, 14, 15, 16, 17 }) Assert.Contains("cmd=" + c + " ", dev.Log());
@@ -130,10 +151,46 @@ namespace appUseEasy.Tests
                         Ui.Find<Button>(p, "btnOK").PerformClick();
                         Ui.Find<Button>(p, "btnCancelar").PerformClick();
                     });
-                    Chama(m, "btnEnviarConfig_Click", m);
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("SenhaInvalida"), string.Join(" | ", Ui.Messages));
                     Assert.DoesNotContain("cmd=1 ", dev.Log());
                 });
+        }
+
+        [Fact]
+        public void EachPageButtonShowsItsPage()
+        {
+            Ui.Run(() =>
+            {
+                var m = Abre(100);
+                Control pnlID = Ui.Find<Panel>(m, "pnlID");
+                Point pPagina = new Point(pnlID.Left + 20, pnlID.Bottom + 20);
+                foreach (var p in new[] { new[] { "btnPage04", "pnlSetupRelay" }, new[] { "btnPage10", "pnlAutoDiagnostico" }, new[] { "btnPage01", "pnlSetupDisplay" } })
+                {
+                    Mouse(Ui.Find<Button>(m, p[0]));
+                    Assert.True(Ui.PumpUntil(() => m.GetChildAtPoint(pPagina)?.Name == p[1], 5000), p[0] + ": " + m.GetChildAtPoint(pPagina)?.Name);
+                }
+            });
+        }
+
+        [Fact]
+        public void StatusRunReportsRelay14FromThePacketOfTheRelays()
+        {
+            // Relay 14 (failure function) reports a commutation failure in word 16 of status packet 104; word 16 of packet 114 is a power.
+            string sRegistros = Path.Combine(Path.GetTempPath(), "dvr-status-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/101.txt"))
+                .Select(l => !l.StartsWith("104 =") ? l : "104 = " + string.Join(",", l.Substring(6).Split(',').Select((v, i) => i == 32 ? "4" : v))));
+            using (Device.Start("--registers", sRegistros, "--options", OPCOES, "101"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
+                    Ui.Find<Button>(m, "btnStatusRun").PerformClick();
+                    TextBox txt = Ui.Find<TextBox>(m, "txtResult");
+                    Assert.True(Ui.PumpUntil(() => txt.Text.Contains("Relé 14"), 30000), txt.Text + string.Join(" | ", Ui.Messages));
+                    Assert.EndsWith(": Falha de Comutação", txt.Lines.First(l => l.Contains("Relé 14")));
+                });
+            File.Delete(sRegistros);
         }
 
         [Fact]
@@ -146,11 +203,11 @@ namespace appUseEasy.Tests
                 Assert.False(Ui.Find<ToolStrip>(m, "myToolStripLite").Items["btnEnviarConfig"].Enabled);
                 Nud(m, "nudERS").Value = 42;
                 Arquivo(sArquivo);
-                Chama(m, "miPRSalvarArquivo_Click");
+                Clica(m, "miPRSalvarArquivo");
                 Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                 Nud(m, "nudERS").Value = 1;
                 Arquivo(sArquivo);
-                Chama(m, "miPRAbrirArquivo_Click");
+                Clica(m, "miPRAbrirArquivo");
                 Assert.Equal(42M, Nud(m, "nudERS").Value);
             });
             File.Delete(sArquivo);
@@ -170,7 +227,7 @@ namespace appUseEasy.Tests
                     sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
                     r.Close();
                 });
-                Chama(m, "miImprimirParametros_Click");
+                Clica(m, "miImprimirParametros");
                 Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                 Assert.DoesNotContain("Report error", sRelatorio);
                 Assert.Contains("42", sRelatorio);
