@@ -164,12 +164,13 @@ namespace appUseEasy.MonitorMasterTempFullLCD
         private void nudHSMultiply_ValueChanged(object sender, EventArgs e)
         {
             // Multiply above 1 and Plus above 0 exclude each other. Each handler writes a value
-            // that fails the other's test, so they don't loop.
-            if (nudHSMultiply.Value > 1 ) nudHSPlus.Value = 0;
+            // that fails the other's test, so they don't loop. Plus is shown in the form's scale,
+            // so its zero is 0 °C (32 °F, 273.15 K).
+            if (nudHSMultiply.Value > 1 ) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0);
         }
         private void nudHSPlus_ValueChanged(object sender, EventArgs e)
         {
-            if (nudHSPlus.Value > 0) nudHSMultiply.Value = 1;
+            if (ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1;
         }
 
         protected override void Dispose(bool disposing)

@@ -131,10 +131,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     if (CultureInfo.CurrentUICulture.Name == "en-US") { miPRImprimirOsValoresDoMasterTemp.Text = "Print the MasterTemp parameter values"; }
                     sEquipamento = "MasterTemp Full LCD";           // MasterTemp Full LCD - Ampliado
 
+                    // The display-mode combo keeps the mode read from the device while its group
+                    // is disabled, so a send gives it back.
                     gpbDSPT.Enabled = false;
-                    // With SelectedIndex at -1 the display-mode combo holds no selection while its
-                    // group is disabled, so no mode is chosen for this model.
-                    cmbModoDisplay.SelectedIndex = -1;
                     #endregion
                     break;
                 default:
@@ -145,7 +144,6 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     sEquipamento = "MasterTemp Full LCD";           // MasterTemp Full LCD - Ampliado
 
                     gpbDSPT.Enabled = false;
-                    cmbModoDisplay.SelectedIndex = -1;
                     #endregion
                     break;
             }
@@ -385,8 +383,6 @@ namespace appUseEasy.MonitorMasterTempFullLCD
         // @brief: Envia o telegrama EnviaConfiguracoesGlobalModoTransmissao para o relé com os valores dos setups.
         private void btnEnviarConfig_Click(object sender, EventArgs e)
         {
-            // The scale value is reset to 0 before the setup data is collected and sent.
-            iEscalaCFK = 0;
             btnEnviarConfig.ForeColor = System.Drawing.Color.White;
             
             // The list must be emptied before ColherDados_Full refills it. Otherwise this press

@@ -349,7 +349,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             //Dias da semana para operar o exercicio
             ResetVariavel();
             // The stored value is built from SelectedIndex in binary on the uniByte line below.
-            // The per-day bits set here do not go into it.
+            // The per-day bits set here do not go into it. A cleared combo (exercises off) sends
+            // the weekday the device held.
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
@@ -357,7 +358,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
-            uniByte = Convert.ToString(Math.Max(cmbDiaDaSemana.SelectedIndex, 0), 2);
+            uniByte = Convert.ToString(cmbDiaDaSemana.SelectedIndex < 0 ? iRememberWeekday : cmbDiaDaSemana.SelectedIndex, 2);
             Save8Bits(uniByte);
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
 
@@ -384,23 +385,23 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dtValues.Rows.Add((factotum(nudERS.Value, nudERS.DecimalPlaces)));
 
 
-            // The scale selection itself is stored as the raw iEscalaCFK value, after every
-            // temperature above has already been converted from it to Celsius.
-            Save16Bits(TheValueWithoutComma(iEscalaCFK.ToString()));
-            dtValues.Rows.Add((factotum(iEscalaCFK)));
+            // The device scale is iEscalaRX, fixed in Celsius by the read; every temperature above
+            // has already been converted from iEscalaCFK to Celsius.
+            Save16Bits(TheValueWithoutComma(iEscalaRX.ToString()));
+            dtValues.Rows.Add((factotum(iEscalaRX)));
 
             // These extra registers go at the end of the image, only for version 1.2 or 1.3, so
             // earlier versions keep the shorter layout.
             if (sVersao == "1.2" || sVersao == "1.3")
             {
-                Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value).ToString(), nudDTA_CARR_E1.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value)), Convert.ToInt32(nudDTA_CARR_E1.DecimalPlaces))));
+                Save16Bits(TheValueWithoutComma(nudDTA_CARR_E1.Value.ToString(), nudDTA_CARR_E1.DecimalPlaces));
+                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E1.Value), Convert.ToInt32(nudDTA_CARR_E1.DecimalPlaces))));
 
-                Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value).ToString(), nudDTA_CARR_E2.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value)), Convert.ToInt32(nudDTA_CARR_E2.DecimalPlaces))));
+                Save16Bits(TheValueWithoutComma(nudDTA_CARR_E2.Value.ToString(), nudDTA_CARR_E2.DecimalPlaces));
+                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E2.Value), Convert.ToInt32(nudDTA_CARR_E2.DecimalPlaces))));
 
-                Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value).ToString(), nudDTA_CARR_E3.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value)), Convert.ToInt32(nudDTA_CARR_E3.DecimalPlaces))));
+                Save16Bits(TheValueWithoutComma(nudDTA_CARR_E3.Value.ToString(), nudDTA_CARR_E3.DecimalPlaces));
+                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E3.Value), Convert.ToInt32(nudDTA_CARR_E3.DecimalPlaces))));
 
                 // These two values are built through cm2's helpers instead of this form's own.
                 // DoValuesRow16 receives dtValues, the table the row is added to.

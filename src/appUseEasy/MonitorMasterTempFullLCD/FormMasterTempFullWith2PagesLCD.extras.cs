@@ -121,10 +121,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                 // outside the item count makes SelectedIndex throw.
                                 cmbIAG.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[34]);
                                 cmbValorSaida.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[35]);
-                                // Display mode is taken from the device only for model 14 with
-                                // display type 1. Display type 2 clears the selection.
-                                if (iEquipamento == 14 && iDisplay == 1) cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[36]);
-                                if (iEquipamento == 14 && iDisplay == 2) cmbModoDisplay.SelectedIndex = -1;
+                                // Display mode is taken from the device for every display type
+                                // (the group is disabled for the LCD), so a send gives it back.
+                                cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[36]);
                                 // Only 0 (average) and 1 (independent) change the radio buttons.
                                 // Other values leave the previous choice.
                                 if (Convert.ToInt32(listDadosDecimalParaLer[37]) == 0) rdbLeitura2PontosMedia.Checked = true;
@@ -385,9 +384,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                 // controls unchanged.
                                 if (sVersao == "1.2" || sVersao == "1.20" || sVersao == "1.3" || sVersao == "1.30")
                                 {
-                                    nudDTA_CARR_E1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[85], 1));
-                                    nudDTA_CARR_E2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[86], 1));
-                                    nudDTA_CARR_E3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[87], 1));
+                                    nudDTA_CARR_E1.Value = Reverte_CasasDecimais(listDadosDecimalParaLer[85], 1);
+                                    nudDTA_CARR_E2.Value = Reverte_CasasDecimais(listDadosDecimalParaLer[86], 1);
+                                    nudDTA_CARR_E3.Value = Reverte_CasasDecimais(listDadosDecimalParaLer[87], 1);
                                     cmbVCS.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[88]);
                                     cmbParidade.SelectedIndex = Convert.ToInt16(listDadosDecimalParaLer[89]);
                                     // Same 1-or-3 mapping as the TAR enable above.
