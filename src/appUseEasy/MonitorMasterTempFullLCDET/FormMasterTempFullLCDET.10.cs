@@ -470,12 +470,13 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
         }
 
         /// <summary>
-        /// Converting a scale to itself, or using an unknown code, returns 0, not the input value.
+        /// Converting a scale to itself returns the input value; an unknown code returns 0.
         /// </summary>
         private Decimal ConvertScaleCelsiusFahrenheitKelvin(int iEscalaOrigem, int iEscalaDestino, Decimal dValue)
         {
             decimal dValueReturn;
             dValueReturn = 0;
+            if (iEscalaOrigem == iEscalaDestino) dValueReturn = dValue;
 
             //ATENÇÃO ! Celsius para Fahrenheit --> (0°C × 9/5) + 32 = 32°F
             if (iEscalaOrigem == 0) //Celsius para ...

@@ -156,13 +156,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     cmbIAG.SelectedIndex = Convert.ToInt32(listDataToRead01[34]); //ALARM_TEMP_HOTSPOT_AUXILIAR_RELAY
                     cmbValorSaida.SelectedIndex = Convert.ToInt32(listDataToRead01[35]); //MAX_OR_MEDIUM_TEMP_TO_SERIAL_OUTPUT.Checked)
 
-                    if (iEquipamento == 14 &&
-                        iDisplay == 1)
-                        cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead01[36]); //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
-
-                    if (iEquipamento == 14 &&
-                        iDisplay == 2)
-                        cmbModoDisplay.SelectedIndex = -1;
+                    // The display mode is kept for every display (its group is disabled for the LCD),
+                    // so a send gives it back.
+                    cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead01[36]); //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
 
                     if (Convert.ToInt32(listDataToRead01[37]) == 0)
                         rdbLeitura2PontosMedia.Checked = true; //SQUARED_CONVERSION
@@ -516,9 +512,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         sVersaoFirmware == "1.20" ||
                         sVersaoFirmware == "1.30")
                     {
-                        nudDTA_CARR_E1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[85], 1)); // nudDTA_CARR_E1.Value
-                        nudDTA_CARR_E2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[86], 1)); // nudDTA_CARR_E2.Value
-                        nudDTA_CARR_E3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[87], 1)); // nudDTA_CARR_E3.Value
+                        nudDTA_CARR_E1.Value = Reverte_CasasDecimais(listDataToRead01[85], 1); // nudDTA_CARR_E1.Value
+                        nudDTA_CARR_E2.Value = Reverte_CasasDecimais(listDataToRead01[86], 1); // nudDTA_CARR_E2.Value
+                        nudDTA_CARR_E3.Value = Reverte_CasasDecimais(listDataToRead01[87], 1); // nudDTA_CARR_E3.Value
 
                         cmbVCS.SelectedIndex = Convert.ToInt32(listDataToRead01[88]);
                         cmbParidade.SelectedIndex = Convert.ToInt16(listDataToRead01[89]);
@@ -776,13 +772,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     cmbIAG.SelectedIndex = Convert.ToInt32(listDataToRead02[11]); //ALARM_TEMP_HOTSPOT_AUXILIAR_RELAY
                     cmbValorSaida.SelectedIndex = Convert.ToInt32(listDataToRead02[12]); //MAX_OR_MEDIUM_TEMP_TO_SERIAL_OUTPUT.Checked)
 
-                    if (iEquipamento == 16 &&
-                        iDisplay == 1)
-                        cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead02[13]); //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
-
-                    if (iEquipamento == 16 &&
-                        iDisplay == 2)
-                        cmbModoDisplay.SelectedIndex = -1;
+                    // The display mode is kept for every display (its group is disabled for the LCD),
+                    // so a send gives it back.
+                    cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead02[13]); //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
 
                     if (Convert.ToInt32(listDataToRead02[14]) == 0)
                         rdbLeitura2PontosMedia.Checked = true; //SQUARED_CONVERSION
@@ -1092,7 +1084,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     lblHorimetroG2.Text = Convert.ToInt16(sHorD2).ToString("00") + "d " + Convert.ToInt16(sHorH2).ToString("00") + "h " + Convert.ToInt16(sHorM2).ToString("00") + "m ";
                     nudERS.Value = Convert.ToInt32(listDataToRead04[14]); //TRESHOLD_TEMPERATURE_VALUE_BETWEEN_COOLERS_STEEP_ON            
 
-                    iEscalaCFK = Convert.ToInt32(listDataToRead04[15]);
+                    // The device scale is kept to be sent back; the values above are shown in iEscalaCFK.
+                    iEscalaRX = Convert.ToInt32(listDataToRead04[15]);
 
                     // Besides the listed version strings, any firmware with an integer part of 2
                     // or more is also accepted.
@@ -1104,9 +1097,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         sVersaoFirmware == "2.00" ||
                         iInteiraDaVersaoFirmware >= 2)
                     {
-                        nudDTA_CARR_E1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[16], 1)); // nudDTA_CARR_E1.Value
-                        nudDTA_CARR_E2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[17], 1)); // nudDTA_CARR_E2.Value
-                        nudDTA_CARR_E3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[18], 1)); // nudDTA_CARR_E3.Value
+                        nudDTA_CARR_E1.Value = Reverte_CasasDecimais(listDataToRead04[16], 1); // nudDTA_CARR_E1.Value
+                        nudDTA_CARR_E2.Value = Reverte_CasasDecimais(listDataToRead04[17], 1); // nudDTA_CARR_E2.Value
+                        nudDTA_CARR_E3.Value = Reverte_CasasDecimais(listDataToRead04[18], 1); // nudDTA_CARR_E3.Value
 
                         cmbVCS.SelectedIndex = Convert.ToInt32(listDataToRead04[19]);
                         cmbParidade.SelectedIndex = Convert.ToInt16(listDataToRead04[20]);

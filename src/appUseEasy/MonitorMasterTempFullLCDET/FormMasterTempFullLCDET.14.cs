@@ -38,10 +38,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                 if (iEquipamento == (int)ClassModulo.eEquipamentos.MasterTemp)
                 {
-                    // Celsius is forced before the data is gathered, so the values sent use that
-                    // scale.
-                    iEscalaCFK = 0; // Forçar escala em Celsius
-
                     listDadosBinario.Clear();
                     // The list is cleared first so the file gets only the data gathered now.
                     ColherDados_Full(iCommand);

@@ -260,14 +260,12 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 case 2: //Indica que o display é LCD.
                     sEquipamento = "MasterTemp Full LCD ET";
                     gpbDSPT.Enabled = false;
-                    cmbModoDisplay.SelectedIndex = -1;
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == "pt-BR") miParametersPrint.Text = "Imprimir os Valores de parâmetros do MasterTemp";
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == "en-US") miParametersPrint.Text = "Print the MasterTemp parameter values";
                     break;
                 default:
                     sEquipamento = "MasterTemp Full LCD";
                     gpbDSPT.Enabled = false;
-                    cmbModoDisplay.SelectedIndex = -1;
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == "pt-BR") miParametersPrint.Text = "Imprimir os Valores de parâmetros do MasterTemp";
                     if (System.Globalization.CultureInfo.CurrentUICulture.Name == "en-US") miParametersPrint.Text = "Print the MasterTemp parameter values";
                     break;

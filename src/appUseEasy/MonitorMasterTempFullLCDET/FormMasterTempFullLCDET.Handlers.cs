@@ -184,9 +184,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
         private void nudGravacaoLogs_ValueChanged(object sender, EventArgs e) { lblGravacaoLogOff.Visible = nudGravacaoLogs.Value == 0; }
         private void nudERS_ValueChanged(object sender, EventArgs e) { lblERSOff.Visible = nudERS.Value == 0; }
-        // Multiplicativo acima de 1 e aditivo acima de 0 se excluem.
-        private void nudHSMultiply_ValueChanged(object sender, EventArgs e) { if (nudHSMultiply.Value > 1) nudHSPlus.Value = 0; }
-        private void nudHSPlus_ValueChanged(object sender, EventArgs e) { if (nudHSPlus.Value > 0) nudHSMultiply.Value = 1; }
+        // Multiplicativo acima de 1 e aditivo acima de 0 °C se excluem (o aditivo está na escala do formulário).
+        private void nudHSMultiply_ValueChanged(object sender, EventArgs e) { if (nudHSMultiply.Value > 1) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0); }
+        private void nudHSPlus_ValueChanged(object sender, EventArgs e) { if (ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1; }
 
         #endregion
 
@@ -209,9 +209,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
         {
             FormTemperatureScale fTS = new FormTemperatureScale { IEscalaCFK = Convert.ToInt16(cm.readRegistry("TemperatureScale")) };
             if (fTS.ShowDialog() != DialogResult.OK) return;
+            // Como o FormMasterTempFullWith2PagesLCD: os valores da tabela de escalas passam da escala
+            // anterior para a nova, e a escala é gravada.
+            int iEscalaAnterior = iEscalaCFK;
             iEscalaCFK = fTS.IEscalaCFK;
+            if (dtTScala.Columns.Count == 0) DoTemperatureScaleTable();
+            NumericUpDown[] nuds = dtTScala.Rows.Cast<System.Data.DataRow>().Select(dr => (NumericUpDown)Controls.Find(dr["Variable"].ToString(), true)[0]).ToArray();
+            decimal[] dValores = nuds.Select(n => n.Value).ToArray();
+            isValidateRun = false;
             displayScale(iEscalaCFK, "Label", this);
             setsScale(iEscalaCFK, this);
+            for (int i = 0; i < nuds.Length; i++) nuds[i].Value = ConvertScaleCelsiusFahrenheitKelvin(iEscalaAnterior, iEscalaCFK, dValores[i]);
+            isValidateRun = true;
+            cm.saveRegistry("TemperatureScale", iEscalaCFK.ToString());
         }
 
         #endregion

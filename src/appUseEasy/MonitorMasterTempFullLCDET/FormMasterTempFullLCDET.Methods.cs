@@ -387,10 +387,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
 
                 ResetVariavel();
-                // The weekday is saved as its index in text, not as a bit string. For example,
-                // index 3 gives "3", and the table shows it as "0000000000000003".
-                uniByte = cmbDiaDaSemana.SelectedIndex.ToString();
-                Save8Bits(uniByte);
+                // The weekday index goes out as a bit string; the table keeps it in text. For
+                // example, index 3 sends "11", and the table shows it as "0000000000000003". A
+                // cleared combo (exercises off) sends the weekday the device held.
+                uniByte = (cmbDiaDaSemana.SelectedIndex < 0 ? iWeekDay : cmbDiaDaSemana.SelectedIndex).ToString();
+                Save8Bits(Convert.ToString(Convert.ToInt32(uniByte), 2));
                 dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
 
                 // Exercise start and end times are saved as whole numbers, with hours and minutes
@@ -407,10 +408,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 dtValues.Rows.Add(factotum(nudGravacaoLogs.Value, nudGravacaoLogs.DecimalPlaces, 0));
                 Save16Bits(TheValueWithoutComma(nudERS.Value.ToString(), 0));
                 dtValues.Rows.Add(factotum(nudERS.Value, nudERS.DecimalPlaces, 0));
-                // The scale selection itself is sent, so the receiver can read the converted
-                // temperatures above.
-                Save16Bits(TheValueWithoutComma(iEscalaCFK.ToString(), 0));
-                dtValues.Rows.Add(factotum(iEscalaCFK, 0, 0));
+                // The device scale is iEscalaRX, fixed in Celsius by the read; the temperatures
+                // above are already converted to Celsius.
+                Save16Bits(TheValueWithoutComma(iEscalaRX.ToString(), 0));
+                dtValues.Rows.Add(factotum(iEscalaRX, 0, 0));
 
                 // Firmware is compared as literal text, so "1.2" and "1.20" are both listed. A
                 // version written any other way skips these fields.
@@ -419,15 +420,15 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     sVersaoFirmware == "1.20" ||
                     sVersaoFirmware == "1.30")
                 {
-                    // The DTA carrier values are converted by scale but have no offset.
-                    Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value).ToString(),
+                    // The DTA carrier values are percentages: no scale, no offset.
+                    Save16Bits(TheValueWithoutComma(nudDTA_CARR_E1.Value.ToString(),
                        nudDTA_CARR_E1.DecimalPlaces));
-                    dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value), nudDTA_CARR_E1.DecimalPlaces, 0));
-                    Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value).ToString(),
+                    dtValues.Rows.Add(factotum(nudDTA_CARR_E1.Value, nudDTA_CARR_E1.DecimalPlaces, 0));
+                    Save16Bits(TheValueWithoutComma(nudDTA_CARR_E2.Value.ToString(),
                        nudDTA_CARR_E2.DecimalPlaces));
-                    dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value), nudDTA_CARR_E2.DecimalPlaces, 0));
-                    Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value).ToString(), nudDTA_CARR_E3.DecimalPlaces));
-                    dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), nudDTA_CARR_E3.DecimalPlaces, 0));
+                    dtValues.Rows.Add(factotum(nudDTA_CARR_E2.Value, nudDTA_CARR_E2.DecimalPlaces, 0));
+                    Save16Bits(TheValueWithoutComma(nudDTA_CARR_E3.Value.ToString(), nudDTA_CARR_E3.DecimalPlaces));
+                    dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
                     // VCS and parity rows come from cm2.DoValuesRow16, which is given the table
                     // itself.
                     Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
@@ -837,9 +838,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                     // Here the weekday is a 16-bit field built by cm2, not the 8-bit text used for
                     // equipment 14.
-                    // With exercises off the combo is cleared (-1); 0 is sent so that the read sets a valid index.
-                    Save16Bits(cm2.TheValueWithoutComma(Math.Max(cmbDiaDaSemana.SelectedIndex, 0).ToString(), 0));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(Math.Max(cmbDiaDaSemana.SelectedIndex, 0), 0, 0, dtValues));
+                    // With exercises off the combo is cleared (-1); the weekday the device held is sent.
+                    Save16Bits(cm2.TheValueWithoutComma((cmbDiaDaSemana.SelectedIndex < 0 ? iWeekDay : cmbDiaDaSemana.SelectedIndex).ToString(), 0));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(cmbDiaDaSemana.SelectedIndex < 0 ? iWeekDay : cmbDiaDaSemana.SelectedIndex, 0, 0, dtValues));
 
                     Save16Bits(TheValueWithoutComma(nudExerciciosInicialHora.Value.ToString(), 0));
                     dtValues.Rows.Add(factotum(nudExerciciosInicialHora.Value, nudExerciciosInicialHora.DecimalPlaces, 0));
@@ -910,8 +911,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                     Save16Bits(TheValueWithoutComma(nudERS.Value.ToString(), 0));
                     dtValues.Rows.Add(factotum(nudERS.Value, nudERS.DecimalPlaces, 0));
-                    Save16Bits(TheValueWithoutComma(iEscalaCFK.ToString(), 0));
-                    dtValues.Rows.Add(factotum(iEscalaCFK, 0, 0));
+                    // The device scale read (iEscalaRX) goes back as it was; the temperatures are
+                    // already converted to Celsius.
+                    Save16Bits(TheValueWithoutComma(iEscalaRX.ToString(), 0));
+                    dtValues.Rows.Add(factotum(iEscalaRX, 0, 0));
 
                     // Besides the listed strings, any firmware whose whole part is 2 or more also
                     // gets these fields.
@@ -924,14 +927,14 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         iInteiraDaVersaoFirmware >= 2
                         )
                     {
-                        Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value).ToString(),
+                        Save16Bits(TheValueWithoutComma(nudDTA_CARR_E1.Value.ToString(),
                         nudDTA_CARR_E1.DecimalPlaces));
-                        dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value), nudDTA_CARR_E1.DecimalPlaces, 0));
-                        Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value).ToString(),
+                        dtValues.Rows.Add(factotum(nudDTA_CARR_E1.Value, nudDTA_CARR_E1.DecimalPlaces, 0));
+                        Save16Bits(TheValueWithoutComma(nudDTA_CARR_E2.Value.ToString(),
                         nudDTA_CARR_E2.DecimalPlaces));
-                        dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value), nudDTA_CARR_E2.DecimalPlaces, 0));
-                        Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value).ToString(), nudDTA_CARR_E3.DecimalPlaces));
-                        dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), nudDTA_CARR_E3.DecimalPlaces, 0));
+                        dtValues.Rows.Add(factotum(nudDTA_CARR_E2.Value, nudDTA_CARR_E2.DecimalPlaces, 0));
+                        Save16Bits(TheValueWithoutComma(nudDTA_CARR_E3.Value.ToString(), nudDTA_CARR_E3.DecimalPlaces));
+                        dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
                         Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
                         Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
