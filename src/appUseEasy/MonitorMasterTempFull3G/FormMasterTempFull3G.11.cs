@@ -585,6 +585,23 @@ namespace appUseEasy.MonitorMasterTempFull3G
 						// Uint16 "pacote[43]" -> MULTIPLEXHISTERESE -> H.
 						Decimal temp3 = Convert.ToInt32(listDataToRead02[0x14]);
 
+						// "pacote[40]" a "pacote[43]" vão para os controles do relé auxiliar 1, como os do relé auxiliar 2 abaixo.
+						if (sTemp0.Substring(0x0F, 0x01) == "1") rdbRA1_On.Checked = true; else rdbRA1_Off.Checked = true;
+						if (sTemp0.Substring(0x0E, 0x01) == "1") rdbRA1_OnS1.Checked = true; else rdbRA1_OffS1.Checked = true;
+						if (sTemp0.Substring(0x0D, 0x01) == "1") rdbRA1_OnS2.Checked = true; else rdbRA1_OffS2.Checked = true;
+						if (sTemp0.Substring(0x0C, 0x01) == "1") rdbRA1_OnE1.Checked = true; else rdbRA1_OffE1.Checked = true;
+						if (sTemp0.Substring(0x0B, 0x01) == "1") rdbRA1_OnE2.Checked = true; else rdbRA1_OffE2.Checked = true;
+						if (sTemp0.Substring(0x0A, 0x01) == "1") rdbRA1_OnE3.Checked = true; else rdbRA1_OffE3.Checked = true;
+						if (sTemp0.Substring(0x09, 0x01) == "1") rdbRA1_OnDT.Checked = true; else rdbRA1_OffDT.Checked = true;
+						if (sTemp0.Substring(0x08, 0x01) == "1") rdbRA1_OnAM.Checked = true; else rdbRA1_OffAM.Checked = true;
+						if (sTemp0.Substring(0x07, 0x01) == "1") rdbRA1_OnPVE1.Checked = true; else rdbRA1_OffPVE1.Checked = true;
+						if (sTemp0.Substring(0x06, 0x01) == "1") rdbRA1_OnPVE2.Checked = true; else rdbRA1_OffPVE2.Checked = true;
+						if (sTemp0.Substring(0x05, 0x01) == "1") rdbRA1_OnPVE3.Checked = true; else rdbRA1_OffPVE3.Checked = true;
+						if (rdbRA1_Off.Checked) pnlRA1.Enabled = false;
+						nudTemperaturaAcionamentoReleAux1.Value = temp1;
+						nudTemperaturaHistereseReleAux1.Value = temp2;
+						if (temp3 == 0x01) ckbTempoRetardoOnReleAux1.Checked = true; else ckbTempoRetardoOffReleAux1.Checked = true;
+
 						// Uint16 "pacote[44]" -> RA2.
 						String sTemp1 = Convert.ToString(Convert.ToInt32(listDataToRead02[0x15]), 0x02).PadLeft(0x10, '0');
 
@@ -706,47 +723,47 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 						// Uint16 "pacote[49]" -> Greatness -> Variable 1.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x03]));
-						// Rows 1 to 5 of dtGreatness are temperatures. They take the offset of 100
-						// and the scale conversion, while the rows filled later from packet 6 on
-						// take neither. Convert.ToInt16 throws above 32767, and the outer catch
+						// Rows 1 to 5 of dtGreatness are temperatures. They take the offset of 100,
+						// while the rows filled later from packet 6 on do not; the table is kept in
+						// °C (its unit and limits), so none is scale-converted. Convert.ToInt16 throws above 32767, and the outer catch
 						// then stops the filling partway through.
-						dtGreatness.Rows[0x01]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x01]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x01]["valueMin"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x01]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[50]" -> Greatness -> Variable 1.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x04]));
-						dtGreatness.Rows[0x01]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x01]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x01]["valueMax"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x01]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[51]" -> Greatness -> Variable 2.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x05]));
-						dtGreatness.Rows[0x02]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x02]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x02]["valueMin"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x02]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[52]" -> Greatness -> Variable 2.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x06]));
-						dtGreatness.Rows[0x02]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x02]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x02]["valueMax"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x02]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[53]" -> Greatness -> Variable 3.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x07]));
-						dtGreatness.Rows[0x03]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x03]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x03]["valueMin"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x03]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[54]" -> Greatness -> Variable 3.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x08]));
-						dtGreatness.Rows[0x03]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x03]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x03]["valueMax"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x03]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[55]" -> Greatness -> Variable 4.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x09]));
-						dtGreatness.Rows[0x04]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x04]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x04]["valueMin"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x04]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[56]" -> Greatness -> Variable 4.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x0A]));
-						dtGreatness.Rows[0x04]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x04]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x04]["valueMax"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x04]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[57]" -> Greatness -> Variable 5.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x0B]));
-						dtGreatness.Rows[0x05]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x05]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x05]["valueMin"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x05]["DecimalPlaces"])) - 0x64;
 
 						// Uint16 "pacote[58]" -> Greatness -> Variable 5.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead03[0x0C]));
-						dtGreatness.Rows[0x05]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x05]["DecimalPlaces"])) - 0x64);
+						dtGreatness.Rows[0x05]["valueMax"] = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(dtGreatness.Rows[0x05]["DecimalPlaces"])) - 0x64;
 
 						// "pacote[59]" (Uint16 -> 2 bytes) -> Protocolo.
 						if (Convert.ToString(Convert.ToInt32(listDataToRead03[0x0D]), 0x02).PadLeft(0x08, '0').Substring(0x07, 0x01) == "0")
@@ -927,16 +944,17 @@ namespace appUseEasy.MonitorMasterTempFull3G
 						nudERS.Value = Convert.ToInt32(listDataToRead04[0x0E]);
 
 						// Uint16 "pacote[84]" -> Scale C / F / K.
-						iEscalaCFK = Convert.ToInt32(listDataToRead04[0x0F]);
+						// Kept to be sent back: the values are shown in the form's scale iEscalaCFK.
+						iEscalaRX = Convert.ToInt32(listDataToRead04[0x0F]);
 
 						// Uint32 "pacote[85]" -> Temperature of cooler E1.
-						nudDTA_CARR_E1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[0x10], 0x01));
+						nudDTA_CARR_E1.Value = Reverte_CasasDecimais(listDataToRead04[0x10], 0x01);
 
 						// Uint32 "pacote[86]" -> Temperature of cooler E2.
-						nudDTA_CARR_E2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[0x11], 0x01));
+						nudDTA_CARR_E2.Value = Reverte_CasasDecimais(listDataToRead04[0x11], 0x01);
 
 						// Uint32 "pacote[87]" -> Temperature of cooler E3.
-						nudDTA_CARR_E3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[0x12], 0x01));
+						nudDTA_CARR_E3.Value = Reverte_CasasDecimais(listDataToRead04[0x12], 0x01);
 
 						// Uint32 "pacote[88]" -> cmbVCS.
 						cmbVCS.SelectedIndex = Convert.ToInt32(listDataToRead04[0x13]);

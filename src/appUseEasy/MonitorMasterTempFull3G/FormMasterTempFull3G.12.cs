@@ -174,17 +174,18 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
                 // Measurement ranges come from dtGreatness rows 1 to 5, as a min/max pair per row.
                 // The table must have those rows, and the columns must hold decimal and int
-                // exactly, or the unboxing casts throw.
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[1]["valueMin"]), (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[1]["valueMax"]), (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[2]["valueMin"]), (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[2]["valueMax"]), (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[3]["valueMin"]), (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[3]["valueMax"]), (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[4]["valueMin"]), (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[4]["valueMax"]), (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[5]["valueMin"]), (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[5]["valueMax"]), (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000));
+                // exactly, or the unboxing casts throw. The table is kept in °C (its unit and
+                // limits), so it is not scale-converted.
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[1]["valueMin"], (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[1]["valueMax"], (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[2]["valueMin"], (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[2]["valueMax"], (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[3]["valueMin"], (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[3]["valueMax"], (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[4]["valueMin"], (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[4]["valueMax"], (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[5]["valueMin"], (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[5]["valueMax"], (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000));
                 ResetVariavel();
                 // One bit: 0 for DNP, 1 for Modbus. If neither button is checked, the value after
                 // ResetVariavel is used.
@@ -200,13 +201,12 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 b02 = cmbRefrigeracaoForcadaGrupo3.SelectedIndex == 1 ? "1" : "0";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
-                string binPassword = string.Empty;
-                foreach (char chr in txtPassword.Text)
-                    binPassword = binPassword + Convert.ToString((int)chr, 2).PadLeft(8, '0');
+                // The device keeps the password as a number (the read gives 1807), so its word is
+                // the number in 16 binary digits.
+                string binPassword = Convert.ToString(Convert.ToInt32(txtPassword.Text), 2).PadLeft(16, '0');
                 // The password is written as a hand-built row rather than through factotum. The
-                // first column is the next sequence number (current row count plus one), text is
-                // stored as typed, and the last column holds each character as 8 binary digits,
-                // e.g. 'A' (65) gives "01000001". An empty password gives an empty binary string.
+                // first column is the next sequence number (current row count plus one), and text
+                // is stored as typed.
                 dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1,
                     txtPassword.Text,
                     0,
@@ -267,14 +267,13 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 dtValues.Rows.Add(factotum(nudHorimetroG2H.Value, 0, 0));
                 dtValues.Rows.Add(factotum(nudHorimetroG2M.Value, 0, 0));
                 dtValues.Rows.Add(factotum(nudERS.Value, nudERS.DecimalPlaces, 0));
-                // The scale selection itself is sent, so the device knows the unit that setpoints
-                // were entered in. The values above are already converted to Celsius.
-                dtValues.Rows.Add(factotum(iEscalaCFK, 0, 0));
-                // CARR differentials are converted to Celsius with 0 as the third argument, like
-                // the hystereses.
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value), nudDTA_CARR_E1.DecimalPlaces, 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value), nudDTA_CARR_E2.DecimalPlaces, 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), nudDTA_CARR_E3.DecimalPlaces, 0));
+                // The device scale read (iEscalaRX) goes back as it was. The values above are
+                // already converted to Celsius.
+                dtValues.Rows.Add(factotum(iEscalaRX, 0, 0));
+                // The DTA load values are percentages, not converted, with 0 as the third argument.
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E1.Value, nudDTA_CARR_E1.DecimalPlaces, 0));
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E2.Value, nudDTA_CARR_E2.DecimalPlaces, 0));
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
@@ -407,32 +406,32 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 dtValues.Rows.Add(factotum(nudVariationCurrent.Value, nudVariationCurrent.DecimalPlaces, 0));
                 // Ranges for dtGreatness rows 6 to 11. These use 0 as factotum's third argument
                 // where rows 1 to 5 use 1000, so each group keeps its own setting.
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[6]["valueMin"]), (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[6]["valueMax"]), (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[7]["valueMin"]), (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[7]["valueMax"]), (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[8]["valueMin"]), (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[8]["valueMax"]), (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[9]["valueMin"]), (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[9]["valueMax"]), (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[10]["valueMin"]), (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[10]["valueMax"]), (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[11]["valueMin"]), (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[11]["valueMax"]), (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[6]["valueMin"], (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[6]["valueMax"], (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[7]["valueMin"], (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[7]["valueMax"], (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[8]["valueMin"], (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[8]["valueMax"], (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[9]["valueMin"], (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[9]["valueMax"], (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[10]["valueMin"], (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[10]["valueMax"], (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[11]["valueMin"], (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[11]["valueMax"], (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));
             }
             // GREATNESS
             if (iPart == 16)
             {
                 // Rows 12 to 14 use 0, while row 15 below uses 1000. The argument differs within
                 // this block, so copy it per row rather than per block.
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[12]["valueMin"]), (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[12]["valueMax"]), (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[13]["valueMin"]), (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[13]["valueMax"]), (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[14]["valueMin"]), (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[14]["valueMax"]), (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[15]["valueMin"]), (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[15]["valueMax"]), (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[12]["valueMin"], (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[12]["valueMax"], (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[13]["valueMin"], (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[13]["valueMax"], (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[14]["valueMin"], (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[14]["valueMax"], (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[15]["valueMin"], (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000));
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[15]["valueMax"], (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000));
                 ResetVariavel();
                 if (rdbRefrigerationOn.Checked) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;

@@ -308,6 +308,10 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtTScala.Rows.Add(25, "nudResfriadoresG2E1", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(26, "nudResfriadoresG2E2", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(27, "nudResfriadoresG2E3", 250, -50, 482, -58, 523.15, 223.15);
+            dtTScala.Rows.Add(37, "nudResfriadoresG3S2", 250, -50, 482, -58, 523.15, 223.15);
+            dtTScala.Rows.Add(38, "nudResfriadoresG3E1", 250, -50, 482, -58, 523.15, 223.15);
+            dtTScala.Rows.Add(39, "nudResfriadoresG3E2", 250, -50, 482, -58, 523.15, 223.15);
+            dtTScala.Rows.Add(40, "nudResfriadoresG3E3", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.25, 273.15);
             
             dtTScala.Rows.Add(29, "nudTemperaturaAcionamentoReleAux1", 250, -50, 482, -58, 523.15, 223.15);

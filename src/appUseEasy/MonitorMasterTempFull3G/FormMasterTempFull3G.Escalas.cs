@@ -97,8 +97,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
         private decimal ConvertScaleCelsiusFahrenheitKelvin(int iEscalaOrigem, int iEscalaDestino, decimal dValue)
         {
             decimal dForReturn = new decimal();
-            // When the source and target scales are the same, or any index is outside 0..2, the
-            // result is 0, not the input.
+            // The same scale gives the input back; any index outside 0..2 gives 0.
+            if (iEscalaOrigem == iEscalaDestino) dForReturn = dValue;
             if (iEscalaOrigem == 0)
             {
                 if (iEscalaDestino == 1) dForReturn = (dValue) * (Convert.ToDecimal(1.8)) + 32;

@@ -49,6 +49,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
         private string sVersaoHardware;
         private string sVersaoSoftware;
         private int iEscalaCFK;
+        private int iEscalaRX;
         /* variables to verify the mode power supply: 2 = rechargeable battery */
         private int iModoTransmissao;
 

@@ -194,17 +194,18 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
 
                 // The limits come from dtGreatness rows 1 to 5 by fixed index. Reordering that
-                // table changes which limits are sent here.
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[1]["valueMin"]), (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000)); // Código 12 - G1_S2_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[1]["valueMax"]), (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000)); // Código 13 - G1_S2_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[2]["valueMin"]), (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000)); // Código 14 - G1_E1_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[2]["valueMax"]), (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000)); // Código 15 - G1_E1_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[3]["valueMin"]), (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000)); // Código 16 - G1_E2_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[3]["valueMax"]), (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000)); // Código 17 - G1_E2_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[4]["valueMin"]), (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000)); // Código 18 - G1_E3_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[4]["valueMax"]), (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000)); // Código 19 - G1_E3_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[5]["valueMin"]), (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000)); // Código 20 - DTA_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[5]["valueMax"]), (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000)); // Código 21 - DTA_MAX
+                // table changes which limits are sent here. The table is kept in °C (its unit and
+                // limits), so it is not scale-converted.
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[1]["valueMin"], (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000)); // Código 12 - G1_S2_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[1]["valueMax"], (int)dtGreatness.Rows[1]["DecimalPlaces"], 1000)); // Código 13 - G1_S2_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[2]["valueMin"], (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000)); // Código 14 - G1_E1_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[2]["valueMax"], (int)dtGreatness.Rows[2]["DecimalPlaces"], 1000)); // Código 15 - G1_E1_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[3]["valueMin"], (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000)); // Código 16 - G1_E2_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[3]["valueMax"], (int)dtGreatness.Rows[3]["DecimalPlaces"], 1000)); // Código 17 - G1_E2_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[4]["valueMin"], (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000)); // Código 18 - G1_E3_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[4]["valueMax"], (int)dtGreatness.Rows[4]["DecimalPlaces"], 1000)); // Código 19 - G1_E3_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[5]["valueMin"], (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000)); // Código 20 - DTA_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[5]["valueMax"], (int)dtGreatness.Rows[5]["DecimalPlaces"], 1000)); // Código 21 - DTA_MAX
 
                 ResetVariavel();
                 // Only b00 differs: DNP gives 0 and Modbus gives 1.
@@ -301,11 +302,12 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
                 dtValues.Rows.Add(factotum(nudERS.Value, nudERS.DecimalPlaces, 0));
 
-                // The scale index itself is sent unconverted, next to values converted with it.
-                dtValues.Rows.Add(factotum(iEscalaCFK, 0, 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E1.Value), nudDTA_CARR_E1.DecimalPlaces, 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E2.Value), nudDTA_CARR_E2.DecimalPlaces, 0));
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), nudDTA_CARR_E3.DecimalPlaces, 0));
+                // The device scale read (iEscalaRX) goes back as it was; the temperatures are sent in
+                // Celsius. The DTA load values are percentages, not converted.
+                dtValues.Rows.Add(factotum(iEscalaRX, 0, 0));
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E1.Value, nudDTA_CARR_E1.DecimalPlaces, 0));
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E2.Value, nudDTA_CARR_E2.DecimalPlaces, 0));
+                dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
 
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
@@ -442,31 +444,31 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
                 // These limits use dtGreatness rows 6 to 11 with 0 as the third factotum argument,
                 // unlike the 1000 used for rows 1 to 5 in part 12.
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[6]["valueMin"]), (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));   // Código 74 - ERS_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[6]["valueMax"]), (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));   // Código 75 - ERS_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[7]["valueMin"]), (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));   // Código 76 - S1_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[7]["valueMax"]), (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));   // Código 77 - S1_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[8]["valueMin"]), (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));   // Código 78 - S2_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[8]["valueMax"]), (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));   // Código 79 - S2_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[9]["valueMin"]), (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));   // Código 80 - E1_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[9]["valueMax"]), (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));   // Código 81 - E1_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[10]["valueMin"]), (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));  // Código 82 - E2_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[10]["valueMax"]), (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));  // Código 83 - E2_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[11]["valueMin"]), (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));  // Código 84 - E3_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[11]["valueMax"]), (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));  // Código 85 - E3_MAX                
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[6]["valueMin"], (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));   // Código 74 - ERS_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[6]["valueMax"], (int)dtGreatness.Rows[6]["DecimalPlaces"], 0));   // Código 75 - ERS_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[7]["valueMin"], (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));   // Código 76 - S1_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[7]["valueMax"], (int)dtGreatness.Rows[7]["DecimalPlaces"], 0));   // Código 77 - S1_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[8]["valueMin"], (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));   // Código 78 - S2_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[8]["valueMax"], (int)dtGreatness.Rows[8]["DecimalPlaces"], 0));   // Código 79 - S2_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[9]["valueMin"], (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));   // Código 80 - E1_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[9]["valueMax"], (int)dtGreatness.Rows[9]["DecimalPlaces"], 0));   // Código 81 - E1_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[10]["valueMin"], (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));  // Código 82 - E2_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[10]["valueMax"], (int)dtGreatness.Rows[10]["DecimalPlaces"], 0));  // Código 83 - E2_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[11]["valueMin"], (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));  // Código 84 - E3_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[11]["valueMax"], (int)dtGreatness.Rows[11]["DecimalPlaces"], 0));  // Código 85 - E3_MAX                
             }
             
             if (iPart == 16)
             {
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[12]["valueMin"]), (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));  // Código 86 - TC1_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[12]["valueMax"]), (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));  // Código 87 - TC1_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[13]["valueMin"]), (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));  // Código 88 - TC2_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[13]["valueMax"]), (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));  // Código 89 - TC2_MAX
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[14]["valueMin"]), (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));  // Código 90 - TC3_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[14]["valueMax"]), (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));  // Código 91 - TC3_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[12]["valueMin"], (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));  // Código 86 - TC1_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[12]["valueMax"], (int)dtGreatness.Rows[12]["DecimalPlaces"], 0));  // Código 87 - TC1_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[13]["valueMin"], (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));  // Código 88 - TC2_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[13]["valueMax"], (int)dtGreatness.Rows[13]["DecimalPlaces"], 0));  // Código 89 - TC2_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[14]["valueMin"], (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));  // Código 90 - TC3_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[14]["valueMax"], (int)dtGreatness.Rows[14]["DecimalPlaces"], 0));  // Código 91 - TC3_MAX
                 // Row 15 uses 1000, while rows 12 to 14 above use 0.
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[15]["valueMin"]), (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000)); // Código 92 - FRC_ERS_MIN
-                dtValues.Rows.Add(factotum(ConvertScaleCelsius(iEscalaCFK, (decimal)dtGreatness.Rows[15]["valueMax"]), (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000)); // Código 93 - FRC_ERS_MAX
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[15]["valueMin"], (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000)); // Código 92 - FRC_ERS_MIN
+                dtValues.Rows.Add(factotum((decimal)dtGreatness.Rows[15]["valueMax"], (int)dtGreatness.Rows[15]["DecimalPlaces"], 1000)); // Código 93 - FRC_ERS_MAX
 
                 ResetVariavel();
                 { if (rdbRefrigerationOn.Checked) b00 = "1"; }

@@ -57,6 +57,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         string sVersaoHardware;
         string sSoftwareVersion;
         int iEscalaCFK;
+        int iEscalaRX;
         int iModoTransmissao;
 
         #endregion

@@ -496,42 +496,43 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                         //-------------------------------------
                         // Pacote 10 - ENGRAS
                         //-------------------------------------
+                        // The output-range table is kept in °C (its unit and limits), not in the form's scale.
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[3]));
-                        dtGreatness.Rows[1]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[1]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[1]["valueMin"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[1]["DecimalPlaces"]) - 100;
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[4]));
-                        dtGreatness.Rows[1]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[1]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[1]["valueMax"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[1]["DecimalPlaces"]) - 100;
 
                         //-------------------------------------
                         // Pacote 10 - OLEO
                         //-------------------------------------
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[5]));
-                        dtGreatness.Rows[2]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[2]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[2]["valueMin"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[2]["DecimalPlaces"]) - 100;
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[6]));
-                        dtGreatness.Rows[2]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[2]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[2]["valueMax"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[2]["DecimalPlaces"]) - 100;
 
                         //-------------------------------------
                         // Pacote 10 - ENB GRP1
                         //-------------------------------------
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[7]));
-                        dtGreatness.Rows[3]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[3]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[3]["valueMin"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[3]["DecimalPlaces"]) - 100;
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[8]));
-                        dtGreatness.Rows[3]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[3]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[3]["valueMax"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[3]["DecimalPlaces"]) - 100;
 
                         //-------------------------------------
                         // Pacote 10 - ENB GRP2
                         //-------------------------------------
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[9]));
-                        dtGreatness.Rows[4]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[4]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[4]["valueMin"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[4]["DecimalPlaces"]) - 100;
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[10]));
-                        dtGreatness.Rows[4]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[4]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[4]["valueMax"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[4]["DecimalPlaces"]) - 100;
 
                         //-------------------------------------
                         // Ressalto
                         //-------------------------------------
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[11]));
-                        dtGreatness.Rows[5]["valueMin"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[5]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[5]["valueMin"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[5]["DecimalPlaces"]) - 100;
                         sDataRx = Convert.ToString(Convert.ToInt16(listDataToRead03[12]));
-                        dtGreatness.Rows[5]["valueMax"] = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[5]["DecimalPlaces"]) - 100);
+                        dtGreatness.Rows[5]["valueMax"] = cm.Reverte_CasasDecimais(sDataRx, (int)dtGreatness.Rows[5]["DecimalPlaces"]) - 100;
 
                         //-------------------------------------
                         // Pacote 10 - Protocolo DNP/Modbus
@@ -719,14 +720,15 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                         //-------------------------------------
                         // (Pacote 11) - Temp Escala CFK
                         //-------------------------------------
-                        iEscalaCFK = Convert.ToInt32(listDataToRead04[15]);
+                        // Kept to be sent back: the values are shown in the form's scale iEscalaCFK.
+                        iEscalaRX = Convert.ToInt32(listDataToRead04[15]);
 
                         //-------------------------------------
                         // (Pacote 11) - Temp Escala (DTA Carregamento)
                         //-------------------------------------
-                        nudDTA_CARR_E1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[16], 1));
-                        nudDTA_CARR_E2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[17], 1));
-                        nudDTA_CARR_E3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead04[18], 1));
+                        nudDTA_CARR_E1.Value = Reverte_CasasDecimais(listDataToRead04[16], 1);
+                        nudDTA_CARR_E2.Value = Reverte_CasasDecimais(listDataToRead04[17], 1);
+                        nudDTA_CARR_E3.Value = Reverte_CasasDecimais(listDataToRead04[18], 1);
 
                         //-------------------------------------
                         // (Pacote 11) - VCS
