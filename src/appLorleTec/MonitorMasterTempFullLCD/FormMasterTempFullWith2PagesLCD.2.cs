@@ -109,9 +109,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     i++;
                 }
 
+                // The limits change first and clamp the old values, so isValidateRun is false
+                // from here until every converted value is written back.
+                isValidateRun = false;
                 displayScale(formTemperatureScale.IEscalaCFK, "Label", this);
                 setsScale(formTemperatureScale.IEscalaCFK, this);
-                isValidateRun = false;
                 i = 0;
                 foreach(DataRow drT in dtTScala.Rows)
                 {
@@ -166,11 +168,12 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Multiply above 1 and Plus above 0 exclude each other. Each handler writes a value
             // that fails the other's test, so they don't loop. Plus is shown in the form's scale,
             // so its zero is 0 °C (32 °F, 273.15 K).
-            if (nudHSMultiply.Value > 1 ) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0);
+            // Not while the scale changes (isValidateRun false).
+            if (isValidateRun && nudHSMultiply.Value > 1 ) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0);
         }
         private void nudHSPlus_ValueChanged(object sender, EventArgs e)
         {
-            if (ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1;
+            if (isValidateRun && ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1;
         }
 
         protected override void Dispose(bool disposing)

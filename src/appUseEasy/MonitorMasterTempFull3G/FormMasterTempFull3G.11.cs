@@ -485,9 +485,10 @@ namespace appUseEasy.MonitorMasterTempFull3G
 						// Uint8 "pacote[25]" -> HOURSLEEP + PLUS.
 						dTemp = Convert.ToDecimal(listDataToRead02[0x02]);
 						// Raw values from 0 to 200 are kept and divided by ten, so 35 gives 3.5.
-						// Anything outside that range falls back to 100, which gives 10.0.
+						// Anything outside that range falls back to 100, which gives 10.0. The
+						// field is in the form's scale, as in the scale table and the send.
 						dTemp = ((dTemp >= 0x00 && dTemp <= 0xC8) ? dTemp : 0x64) / 0x0A;
-						nudHSPlus.Value = dTemp;
+						nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, dTemp);
 
 						// Uint8 "pacote[26]" -> HOURSLEEP * MULTIPLY.
 						dTemp = Convert.ToDecimal(listDataToRead02[0x03]);

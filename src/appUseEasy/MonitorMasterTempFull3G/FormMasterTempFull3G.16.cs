@@ -153,12 +153,13 @@ namespace appUseEasy.MonitorMasterTempFull3G {
         private void nudHSMultiply_ValueChanged(object sender, EventArgs e) {
             // The multiplier and the offset are mutually exclusive. Setting the other field to 0
             // or 1 does not trigger its own handler's condition, so the two handlers do not loop.
-            // The offset is shown in the form's scale, so its zero is 0 °C (32 °F, 273.15 K).
-            if (nudHSMultiply.Value > 1) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0);
+            // The offset is shown in the form's scale, so its zero is 0 °C (32 °F, 273.15 K); not
+            // while the scale changes.
+            if (isValidateRun && nudHSMultiply.Value > 1) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0);
         }
 
         private void nudHSPlus_ValueChanged(object sender, EventArgs e) {
-            if (ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1;
+            if (isValidateRun && ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1;
         }
 
         private void btnStatusTReset_Click(object sender, EventArgs e) {

@@ -275,19 +275,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
 	        dtTScala.Columns.Add("MinimumK", typeof(decimal));
 
             // The Variable column holds the control name, so renaming a control breaks the match
-            // with its row.
-            dtTScala.Rows.Add(1, "nudRANGEMinS1", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(2, "nudRANGEMinS2", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(3, "nudRANGEMinS3", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(4, "nudRANGEMinS4", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(5, "nudRANGEMinS5", 250, -50, 482, -58, 523.15, 223.15);
-
-            dtTScala.Rows.Add(6, "nudRANGEMaxS1", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(7, "nudRANGEMaxS2", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(8, "nudRANGEMaxS3", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(9, "nudRANGEMaxS4", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(10, "nudRANGEMaxS5", 250, -50, 482, -58, 523.15, 223.15);
-
+            // with its row. The output ranges (nudRANGEMin/Max) follow the output-range table,
+            // kept in °C, so they have no row here.
             dtTScala.Rows.Add(11, "nudATAS2", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(12, "nudATAE1", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(13, "nudATAE2", 250, -50, 482, -58, 523.15, 223.15);

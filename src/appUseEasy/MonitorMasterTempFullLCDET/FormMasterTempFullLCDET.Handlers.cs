@@ -184,9 +184,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
         private void nudGravacaoLogs_ValueChanged(object sender, EventArgs e) { lblGravacaoLogOff.Visible = nudGravacaoLogs.Value == 0; }
         private void nudERS_ValueChanged(object sender, EventArgs e) { lblERSOff.Visible = nudERS.Value == 0; }
-        // Multiplicativo acima de 1 e aditivo acima de 0 °C se excluem (o aditivo está na escala do formulário).
-        private void nudHSMultiply_ValueChanged(object sender, EventArgs e) { if (nudHSMultiply.Value > 1) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0); }
-        private void nudHSPlus_ValueChanged(object sender, EventArgs e) { if (ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1; }
+        // Multiplicativo acima de 1 e aditivo acima de 0 °C se excluem (o aditivo está na escala do formulário); não enquanto a escala muda.
+        private void nudHSMultiply_ValueChanged(object sender, EventArgs e) { if (isValidateRun && nudHSMultiply.Value > 1) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0); }
+        private void nudHSPlus_ValueChanged(object sender, EventArgs e) { if (isValidateRun && ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1; }
 
         #endregion
 

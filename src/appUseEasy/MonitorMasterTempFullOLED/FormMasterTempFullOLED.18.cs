@@ -548,13 +548,13 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // The multiplier and the offset exclude each other. A multiplier of 3 sets the offset
             // to 0, and an offset of 5 sets the multiplier back to 1. Neither reset triggers the
             // other handler again, because 0 > 0 and 1 > 1 are false. The offset is shown in the
-            // form's scale, so its zero is 0 °C (32 °F, 273.15 K).
-            if (nudHSMultiply.Value > 1) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0m);
+            // form's scale, so its zero is 0 °C (32 °F, 273.15 K); not while the scale changes.
+            if (isValidateRun && nudHSMultiply.Value > 1) nudHSPlus.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, 0m);
         }
 
         private void nudHSPlus_ValueChanged(object sender, EventArgs e)
         {
-            if (ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1m;
+            if (isValidateRun && ConvertScaleCelsius(iEscalaCFK, nudHSPlus.Value) > 0) nudHSMultiply.Value = 1m;
         }
 
         private void btnStatusTReset_Click(object sender, EventArgs e)

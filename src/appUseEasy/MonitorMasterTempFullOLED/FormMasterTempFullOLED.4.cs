@@ -223,17 +223,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dtTScala.Columns.Add("MinimumK", typeof(decimal));
             // Each row holds limits in °C with their °F and K equivalents (F = C×9/5+32, K =
             // C+273.15). For example, 250 °C gives 482 °F and 523.15 K, and -50 °C gives -58 °F
-            // and 223.15 K.
-            dtTScala.Rows.Add(new Object[] { 1, "nudRANGEMinS1", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 2, "nudRANGEMinS2", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 3, "nudRANGEMinS3", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 4, "nudRANGEMinS4", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 5, "nudRANGEMinS5", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 6, "nudRANGEMaxS1", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 7, "nudRANGEMaxS2", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 8, "nudRANGEMaxS3", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 9, "nudRANGEMaxS4", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 10, "nudRANGEMaxS5", 250, -50, 482, -58, 523.15, 223.15 });
+            // and 223.15 K. The output ranges (nudRANGEMin/Max) follow the output-range table,
+            // kept in °C, so they have no row here.
             dtTScala.Rows.Add(new Object[] { 11, "nudATAS2", 250, -50, 482, -58, 523.15, 223.15 });
             dtTScala.Rows.Add(new Object[] { 12, "nudATAE1", 250, -50, 482, -58, 523.15, 223.15 });
             dtTScala.Rows.Add(new Object[] { 13, "nudATAE2", 250, -50, 482, -58, 523.15, 223.15 });

@@ -543,11 +543,12 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                     dtTScala.Rows[iRow]["Value"] = nud.Value;
                     iRow++;
                 }
+                // isValidateRun stays false while the limits change (they clamp the old values) and
+                // the converted values are written back, and is set to true again only after every
+                // field has been set.
+                isValidateRun = false;
                 displayScale(fTS_Temp.IEscalaCFK, "Label", this);
                 setsScale(fTS_Temp.IEscalaCFK, this);
-                // isValidateRun stays false while the converted values are written back, and is
-                // set to true again only after every field has been set.
-                isValidateRun = false;
                 iRow = 0;
                 foreach (DataRow dr in dtTScala.Rows)
                 {
