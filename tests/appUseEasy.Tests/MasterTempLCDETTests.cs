@@ -15,23 +15,29 @@ namespace appUseEasy.Tests
 
         static FormMasterTempFullLCDET Abre()
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            FormUseEasy f = Ui.MainWindow(true);
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == Nome);
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(), 30000));
             var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First();
             Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
             return m;
         }
 
-        static void Chama(Form f, string sMetodo, object sender = null)
+        /// <summary>Presses the form's tool strip or menu item (or button) of that name.</summary>
+        static void Clica(Form f, string sItem)
         {
-            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { sender, EventArgs.Empty });
+            object c = f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
+        }
+
+        /// <summary>The 16-bit words of the last frame of the stand-in's log that starts with sQuadro ("TX cmd=2 ").</summary>
+        static int[] Palavras(string sLog, string sQuadro)
+        {
+            string s = sLog.Split('\n').Last(l => l.Contains(sQuadro));
+            int[] b = s.Substring(s.IndexOf("data=") + 5).Split(' ')[0].Split(',').Select(int.Parse).ToArray();
+            return Enumerable.Range(0, b.Length / 2).Select(i => b[2 * i] | b[2 * i + 1] << 8).ToArray();
         }
 
         /// <summary>Runs acao once on the next visible form that matches (modal dialogs opened by the code under test).</summary>
@@ -59,9 +65,9 @@ namespace appUseEasy.Tests
 
         static void Senha(string sSenha)
         {
-            QuandoAbrir(x => x is appUseEasy.ExtraApps.FormPassword, p =>
+            Ui.WhenShown("FormPassword", p =>
             {
-                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
+                Ui.Type(Ui.Find<TextBox>(p, "txtSenha"), sSenha);
                 Ui.Find<Button>(p, "btnOK").PerformClick();
                 if (p.Visible) Ui.Find<Button>(p, "btnCancelar").PerformClick();
             });
@@ -86,7 +92,58 @@ namespace appUseEasy.Tests
                     Assert.Equal(15M, Nud(m, "nudContraste").Value);
                     Assert.Contains(Msg("TransmissaoSucessoRecebida"), Ui.Messages);
                     Assert.Contains("RX cmd=24 ", d.Log());
+                    // The status result is a box of several readable lines.
+                    Clica(m, "btnStatusRun");
+                    TextBox txt = Ui.Find<TextBox>(m, "txtResult");
+                    Assert.True(Ui.PumpUntil(() => txt.Lines.Length > 3, 30000), string.Join(" | ", Ui.Messages));
+                    Assert.True(txt.Multiline && txt.Height > 5 * txt.Font.Height);
                 });
+        }
+
+        [Fact]
+        public void Et14ASendGivesTheDeviceWhatItHeld()
+        {
+            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "14"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Nud(m, "nudATAOleo").Value = 90.5M;
+                    Senha("1234");
+                    Clica(m, "btnParametersSend");
+                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    // Command 1 writes the 92 words of the read but the password (61) and the hour meters (77-82).
+                    int[] iLido = Palavras(d.Log(), "TX cmd=2 "), iEnviado = Palavras(d.Log(), "RX cmd=1 ");
+                    int[] iEnvio = Enumerable.Range(0, 61).Concat(Enumerable.Range(62, 15)).Concat(Enumerable.Range(83, 9)).ToArray();
+                    Assert.Equal(1905, iEnviado[0]);
+                    Assert.Equal(iEnvio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
+                });
+        }
+
+        [Fact]
+        public void Oled16ASendInFahrenheitGivesTheDeviceWhatItHeld()
+        {
+            using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "16"))
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        var m = Abre();
+                        Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, "rdbFahrenheit").PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
+                        Clica(m, "miTemperatureScales");
+                        Assert.Equal(185.0M, Nud(m, "nudATAOleo").Value);
+                        Senha("1234");
+                        Clica(m, "btnParametersSend");
+                        Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                        string sLog = d.Log();
+                        foreach (var c in new[] { Tuple.Create(2, 1), Tuple.Create(21, 11), Tuple.Create(22, 12), Tuple.Create(23, 13), Tuple.Create(24, 14) })
+                        {
+                            // Command 12 leaves out the password word (15) of the read.
+                            var iLido = Palavras(sLog, "TX cmd=" + c.Item1 + " ").Where((w, i) => c.Item2 != 12 || i != 15);
+                            Assert.Equal(iLido, Palavras(sLog, "RX cmd=" + c.Item2 + " "));
+                        }
+                    });
+                }
+                finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // the scale chosen is saved; the next tests start in °C
         }
 
         [Fact]
@@ -103,7 +160,7 @@ namespace appUseEasy.Tests
                     Nud(m, "nudERS").Value = 20;                // comando 13
                     Nud(m, "nudCorrectionTempE1").Value = -1.5M; // comando 14
                     Senha("1234");
-                    Chama(m, "btnParametersSend_Click");
+                    Clica(m, "btnParametersSend");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     foreach (int c in new[] { 1, 11, 12, 13, 14 }) Assert.Contains("RX cmd=" + c + " ", d.Log());
                     Nud(m, "nudATAOleo").Value = 10;
@@ -112,7 +169,7 @@ namespace appUseEasy.Tests
                     Nud(m, "nudERS").Value = 1;
                     Nud(m, "nudCorrectionTempE1").Value = 0;
                     Ui.Find<TextBox>(m, "txtPassword").Text = "";
-                    Chama(m, "btnParametersReceive_Click", "RX:SERIAL");
+                    Clica(m, "btnParametersReceive");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(2.5M, Nud(m, "nudCorrenteE1").Value);
                     Assert.Equal(190M, Nud(m, "nudRANGEFinalE3").Value);
@@ -133,12 +190,12 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Nud(m, "nudAgingE2").Value = 1.25M;
                     Arquivo(sArquivo);
-                    Chama(m, "miFileSave_Click");
+                    Clica(m, "miFileSave");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Nud(m, "nudAgingE2").Value = 1;
                     Arquivo(sArquivo);
-                    Chama(m, "miFileOpen_Click");
+                    Clica(m, "miFileOpen");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
@@ -150,10 +207,10 @@ namespace appUseEasy.Tests
                         sRelatorio = string.Join("\n", Todos(r).OfType<TextBox>().Select(t => t.Text));
                         r.Close();
                     });
-                    Chama(m, "miParametersPrint_Click");
+                    Clica(m, "miParametersPrint");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.DoesNotContain("Report error", sRelatorio);
-                    Assert.Contains("77.7", sRelatorio);
+                    Assert.Contains(77.7M.ToString(), sRelatorio);
                 });
             File.Delete(sArquivo);
         }
@@ -164,10 +221,9 @@ namespace appUseEasy.Tests
             using (Device d = Device.Start("15"))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = new FormUseEasy();
-                    f.Show();
+                    FormUseEasy f = Ui.MainWindow(false);
                     f.cmbEquipamento.SelectedItem = 15;
-                    f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                    f.btnAbrirSemEquipamento.PerformClick();
                     Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(x => x.Visible), 30000), string.Join(" | ", Ui.Messages));
                     var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First(x => x.Visible);
                     Assert.False(Ui.Find<Control>(m, "pnlID").Visible);

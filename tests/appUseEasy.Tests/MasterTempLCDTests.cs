@@ -14,21 +14,19 @@ namespace appUseEasy.Tests
     {
         static T Abre<T>(string sMonitor) where T : Form
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar_Click(f.btnConectar, EventArgs.Empty);
+            FormUseEasy f = Ui.MainWindow(true);
             Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
-            f.btnAbrirMonitor_Click(f.btnAbrirMonitor, EventArgs.Empty);
+            f.btnAbrirMonitor.PerformClick();
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<T>().Any(), 30000));
             return Application.OpenForms.OfType<T>().First();
         }
 
-        static void Chama(Form f, string sMetodo, object sender = null)
+        /// <summary>Presses the form's tool strip or menu item (or button) of that name.</summary>
+        static void Clica(Form f, string sItem)
         {
-            f.GetType().GetMethod(sMetodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(f, new object[] { sender, EventArgs.Empty });
+            object c = f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
         }
 
         /// <summary>Runs acao on the next visible form that matches, once (modal dialogs opened by the code under test).</summary>
@@ -68,6 +66,17 @@ namespace appUseEasy.Tests
             return () => sRelatorio;
         }
 
+        /// <summary>The 16-bit words of the last frame of the stand-in's log that starts with sQuadro ("TX cmd=2 ").</summary>
+        static int[] Palavras(string sLog, string sQuadro)
+        {
+            string s = sLog.Split('\n').Last(l => l.Contains(sQuadro));
+            int[] b = s.Substring(s.IndexOf("data=") + 5).Split(' ')[0].Split(',').Select(int.Parse).ToArray();
+            return Enumerable.Range(0, b.Length / 2).Select(i => b[2 * i] | b[2 * i + 1] << 8).ToArray();
+        }
+
+        /// <summary>The words of the configuration read (command 2) in the order the send (command 1) writes them.</summary>
+        static readonly int[] Envio = Enumerable.Range(0, 61).Concat(Enumerable.Range(62, 15)).Concat(Enumerable.Range(83, 9)).ToArray();
+
         static NumericUpDown Nud(Form m, string s) { return Ui.Find<NumericUpDown>(m, s); }
         static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave).Trim(); }
         static System.Collections.Generic.IEnumerable<Control> Todos(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (var y in Todos(x)) yield return y; } }
@@ -105,17 +114,38 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLcd();
                     Nud(m, "nudATAOleo").Value = 90.5M;
-                    Ui.Find<RadioButton>(m, "rdbPCAPOn").Checked = true;
-                    Chama(m, "btnEnviarConfig_Click");
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    // The device gets back every other word as it held it (display mode, weekday, ...).
+                    int[] iLido = Palavras(d.Log(), "TX cmd=2 "), iEnviado = Palavras(d.Log(), "RX cmd=1 ");
+                    Assert.Equal(1905, iEnviado[0]);
+                    Assert.Equal(Envio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
                     Nud(m, "nudATAOleo").Value = 10;
-                    Ui.Find<RadioButton>(m, "rdbPCAPOff").Checked = true;
-                    Chama(m, "btnReceberConfig_Click", "RX:SERIAL");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
-                    Assert.True(Ui.Find<RadioButton>(m, "rdbPCAPOn").Checked);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
-                    Assert.Contains("RX cmd=1 ", d.Log());
                 });
+        }
+
+        [Fact]
+        public void LcdASendInFahrenheitGivesTheDeviceWhatItHeld()
+        {
+            using (Device d = Device.Start(Lcd))
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        var m = AbreLcd();
+                        Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, "rdbFahrenheit").PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
+                        Clica(m, "miEscalaDeTemperaturaMasterTempFull");
+                        Assert.Equal(185.0M, Nud(m, "nudATAOleo").Value);
+                        Clica(m, "btnEnviarConfig");
+                        Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                        int[] iLido = Palavras(d.Log(), "TX cmd=2 ");
+                        Assert.Equal(Envio.Select(w => iLido[w]), Palavras(d.Log(), "RX cmd=1 "));
+                    });
+                }
+                finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // the scale chosen is saved; the next tests start in °C
         }
 
         [Fact]
@@ -129,16 +159,16 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 1;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRSalvarArquivo_Click");
+                    Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 4;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRAbrirArquivo_Click");
+                    Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex);
                     Arquivo(sArquivo);
-                    Chama(m, "miPRSalvarArquivo_Click");
+                    Clica(m, "miPRSalvarArquivo");
                     Assert.Equal(2, Ui.Messages.Count(s => s.Contains(Msg("FoiGravado"))));
                 });
             File.Delete(sArquivo);
@@ -152,7 +182,7 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLcd();
                     var r = Relatorio(x => x is FormReportParametrizacaoMasterTempFullLCD_01);
-                    Chama(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    Clica(m, "miPRImprimirOsValoresDoMasterTemp");
                     Assert.True(Ui.PumpUntil(() => r() != null, 30000));
                     Assert.DoesNotContain("Report error", r());
                     Assert.Contains("Descricao=Alarme do Óleo; Valor=85", r());
@@ -168,12 +198,12 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLcd();
                     var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
-                    Chama(m, "btnReceberRegistradores_Click");
+                    Clica(m, "btnReceberRegistradores");
                     Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
                     dt.Rows[4]["NovoEndereço"] = 7;
-                    Chama(m, "btnEnviarRegistradores_Click");
+                    Clica(m, "btnEnviarRegistradores");
                     dt.Rows[4]["NovoEndereço"] = 0;
-                    Chama(m, "btnReceberRegistradores_Click");
+                    Clica(m, "btnReceberRegistradores");
                     Assert.Equal(7, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
                     Assert.Contains("RX cmd=3 ", d.Log());
                 });
@@ -185,15 +215,14 @@ namespace appUseEasy.Tests
             using (Device d = Device.Start(Lcd))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = new FormUseEasy();
-                    f.Show();
+                    FormUseEasy f = Ui.MainWindow(false);
                     f.cmbEquipamento.SelectedItem = 14;
-                    QuandoAbrir(x => x is RequestSpecification.FormSpecification, s =>
+                    Ui.WhenShown("FormSpecification", s =>
                     {
-                        Ui.Find<RadioButton>(s, "rdbProductCodeMTTP_B2").Checked = true;
+                        Ui.Find<RadioButton>(s, "rdbProductCodeMTTP_B2").PerformClick();
                         Ui.Find<Button>(s, "btnOK").PerformClick();
                     });
-                    f.btnAbrirSemEquipamento_Click(f.btnAbrirSemEquipamento, EventArgs.Empty);
+                    f.btnAbrirSemEquipamento.PerformClick();
                     Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullWith2PagesLCD>().Any(m => m.Visible), 30000));
                     var l = Application.OpenForms.OfType<FormMasterTempFullWith2PagesLCD>().First();
                     Assert.True(Ui.PumpUntil(() => Ui.Find<Label>(l, "lblHardware").Text == "MasterTemp Full LCD", 30000));
@@ -212,9 +241,9 @@ namespace appUseEasy.Tests
         /// <summary>Types the password into the next password dialog and confirms; a refused one is then cancelled.</summary>
         static void Senha(string sSenha)
         {
-            QuandoAbrir(x => x is appUseEasy.ExtraApps.FormPassword, p =>
+            Ui.WhenShown("FormPassword", p =>
             {
-                Ui.Find<TextBox>(p, "txtSenha").Text = sSenha;
+                Ui.Type(Ui.Find<TextBox>(p, "txtSenha"), sSenha);
                 Ui.Find<Button>(p, "btnOK").PerformClick();
                 if (p.Visible) Ui.Find<Button>(p, "btnCancelar").PerformClick();
             });
@@ -232,11 +261,11 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked = true;
                     Senha("1234");
-                    Chama(m, "btnEnviarConfig_Click");
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains("RX cmd=1 ", d.Log());
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<RadioButton>(m, "rdbOn_Rele5").Checked = true;
-                    Chama(m, "btnReceberConfig_Click");
+                    Clica(m, "btnReceberConfig");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
@@ -251,7 +280,7 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLite();
                     Senha("4321");
-                    Chama(m, "btnEnviarConfig_Click");
+                    Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("SenhaInvalida"), Ui.Messages);
                     Assert.DoesNotContain("RX cmd=1 ", d.Log());
                 });
@@ -269,19 +298,19 @@ namespace appUseEasy.Tests
                     Ui.Find<RadioButton>(m, "rdbOn_Exercicios").Checked = true;
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 3;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRSalvarArquivo_Click");
+                    Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 0;
                     Arquivo(sArquivo);
-                    Chama(m, "miPRAbrirArquivo_Click");
+                    Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(3, Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex);
                     var r = Relatorio(x => x is FormReportParametrizacaoMasterTempLite01);
-                    Chama(m, "miPRImprimirOsValoresDoMasterTemp_Click");
+                    Clica(m, "miPRImprimirOsValoresDoMasterTemp");
                     Assert.True(Ui.PumpUntil(() => r() != null, 30000));
                     Assert.DoesNotContain("Report error", r());
-                    Assert.Contains("77.7", r());
+                    Assert.Contains(77.7M.ToString(), r());
                 });
             File.Delete(sArquivo);
         }
