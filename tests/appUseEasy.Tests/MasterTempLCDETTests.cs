@@ -120,6 +120,28 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void Et14ASavedFileOpensWithTheSameValues()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtet-" + Guid.NewGuid().ToString("N") + ".MTF");
+            using (Device.Start("--firmware", "1.3", "--options", "0,2", "14"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Nud(m, "nudATAOleo").Value = 77.7M;
+                    Arquivo(sArquivo);
+                    Clica(m, "miFileSave");
+                    Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Arquivo(sArquivo);
+                    Clica(m, "miFileOpen");
+                    Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
+                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                    Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("Corrompido")));
+                });
+            File.Delete(sArquivo);
+        }
+
+        [Fact]
         public void Oled16ASendInFahrenheitGivesTheDeviceWhatItHeld()
         {
             using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "16"))
