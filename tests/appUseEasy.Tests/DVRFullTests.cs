@@ -81,6 +81,76 @@ namespace appUseEasy.Tests
             return Monitor();
         }
 
+        /// <summary>Os registradores do 102 com os valores dados (registrador, posição, valor, ...), num arquivo temporário.</summary>
+        static string Registradores(params int[] rpv)
+        {
+            string sArquivo = Path.GetTempFileName();
+            File.WriteAllLines(sArquivo, File.ReadAllLines(Path.Combine(Device.Root, "stubs", "device", "registers", "102.txt")).Select(l =>
+            {
+                string[] p = l.Split('=');
+                if (l.StartsWith("#") || p.Length != 2) return l;
+                string[] v = p[1].Trim().Split(',');
+                for (int i = 0; i < rpv.Length; i += 3) if (p[0].Trim() == rpv[i].ToString()) v[rpv[i + 1]] = rpv[i + 2].ToString();
+                return p[0] + "= " + string.Join(",", v);
+            }));
+            return sArquivo;
+        }
+
+        /// <summary>Envia com a senha do aparelho: o pacote 2 gravado (comando 11) deve ser o lido (21).</summary>
+        static void EnviaEConferePacote2(Form m, Device dev)
+        {
+            Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = "4321"; Ui.Find<Button>(d, "btnOK").PerformClick(); });
+            Clica(m, "btnParametersSend");
+            Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+            Assert.Equal(Dados(dev, "TX", 21), Dados(dev, "RX", 11));
+        }
+
+        [Fact]
+        public void DVRFull_ParallelismTypeChosenShowsItsControls()
+        {
+            Ui.Run(() =>
+            {
+                Form m = AbreSemEquipamento();
+                ComboBox tipo = Ui.Find<ComboBox>(m, "cmbParallelismType");
+                Assert.True(tipo.Visible);
+                DataGridView grade = Ui.Find<DataGridView>(m, "dgvNet");
+                // Mestre em rede trifásica, software abaixo de 7: o número de seguidores e a grade do status.
+                tipo.SelectedIndex = 1;
+                Assert.True(Ui.Find<NumericUpDown>(m, "nudNetNrMachine").Visible && grade.Visible);
+                // Individual: só o endereço.
+                tipo.SelectedIndex = 2;
+                Assert.True(Ui.Find<NumericUpDown>(m, "nudNetAddressMachineBank").Visible && !grade.Visible);
+            });
+        }
+
+        [Fact]
+        public void DVRFull_BanksTypeIndividualPhaseReadThenSentKeepsAddressAndBankCount()
+        {
+            // Tipo 4 (índice 3) em bancos, endereço 9, 5 bancos, leitura por coroa ligada.
+            string sRegistros = Registradores(21, 33, 4, 21, 76, 1, 21, 32, 9, 21, 77, 5, 22, 8, 16);
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--registers", sRegistros, "102"))
+                Ui.Run(() => EnviaEConferePacote2(AbreMonitor(), dev));
+            File.Delete(sRegistros);
+        }
+
+        [Fact]
+        public void DVRFull_ParallelismTypeReadAgainTurnsParallelismOn()
+        {
+            // Mestre (tipo 1) em rede trifásica, leitura por coroa ligada.
+            string sRegistros = Registradores(21, 33, 1, 22, 8, 16);
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--registers", sRegistros, "102"))
+                Ui.Run(() =>
+                {
+                    Form m = AbreMonitor();
+                    // Desligado pelo usuário, o paralelismo volta com o tipo que a nova leitura traz.
+                    Ui.Find<RadioButton>(m, "rdbParallelismOff").PerformClick();
+                    Clica(m, "btnParametersReceive");
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida", 2), string.Join(" | ", Ui.Messages));
+                    EnviaEConferePacote2(m, dev);
+                });
+            File.Delete(sRegistros);
+        }
+
         [Fact]
         public void DVRFull_ReceivesSendsAndReadsBackTheDevice()
         {

@@ -542,6 +542,9 @@ namespace appUseEasy.MonitorDVRFull {
                 // Entry 76 of packet 2 is read ahead of entries 32 and 33. The topology must be
                 // known before the address limits and the parallelism items are set.
                 cmbNetworkTopology.SelectedIndex = Convert.ToInt16(listDataToRead02[76]);  //Network Topology        
+                // The topology read is the one applied: a later pass must not take it for the user's change
+                // (makeNoticeAgain would put the defaults in place of the address and counts read).
+                iNetworkTopologyOld = cmbNetworkTopology.SelectedIndex;
 				// The parallelism item list depends on the topology just selected. It has to be
 				// rebuilt before SelectedIndex is assigned below.
 				UpdateTheParallelismItems();                                                             
@@ -801,6 +804,8 @@ namespace appUseEasy.MonitorDVRFull {
 				rdbCrownReadingOn.Checked = bits.Substring(3, 1) == "1"; rdbCrownReadingOff.Checked = !rdbCrownReadingOn.Checked;
 				rdbCommutionBlockReverseOn.Checked = bits.Substring(2, 1) == "1"; rdbCommutionBlockReverseOff.Checked = !rdbCommutionBlockReverseOn.Checked;
 				rdbCommutionBlockFailureOn.Checked = bits.Substring(1, 1) == "1"; rdbCommutionBlockFailureOff.Checked = !rdbCommutionBlockFailureOn.Checked;
+				// Every type but 3 is parallelism on, as the status read takes it (only with crown reading on).
+				if (Convert.ToInt32(listDataToRead02[33]) != 3 && rdbCrownReadingOn.Checked) rdbParallelismOn.Checked = true;
 				// With parallelism on, crown reading is forced on whatever the device sent.
 				if (rdbParallelismOn.Checked && rdbCrownReadingOff.Checked) rdbCrownReadingOn.Checked = true;
 				chk.CheckComboBox(cmbVCS, listDataToRead03[9], 0);

@@ -38,6 +38,22 @@ namespace appUseEasy.MonitorDVRFull
             // Os do paralelismo, que makeDefaultValues também seleciona, com os textos de makeTheLanguage.
             this.cmbParallelismType.Items.AddRange(new object[] { mTR("Seguidor"), mTR("Mestre"), mTR("Individual"), mTR("Desligado") });
             this.cmbNetworkTopology.Items.AddRange(new object[] { mTR("Trifasico"), mTR("BancoMonofasico") });
+            // Os eventos da página de paralelismo, que só este trecho ligava, e o contador que o do tipo soma.
+            this.txtTest3.Text = "0";
+            this.pnlSetupParallelism.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSetupParallelism_Paint);
+            this.rdbParallelismOn.CheckedChanged += new System.EventHandler(this.rdbParallelismOn_CheckedChanged);
+            this.rdbParallelismOff.CheckedChanged += new System.EventHandler(this.rdbParallelismOff_CheckedChanged);
+            this.cmbParallelismType.SelectedIndexChanged += new System.EventHandler(this.cmbParallelismType_SelectedIndexChanged);
+            this.cmbNetworkTopology.SelectedIndexChanged += new System.EventHandler(this.cmbNetworkTopology_SelectedIndexChanged);
+            this.nudNetAddressMachineBank.ValueChanged += new System.EventHandler(this.nudNetAddressMachineBank_ValueChanged);
+            this.nudNetNrMachine.ValueChanged += new System.EventHandler(this.nudNetNrMachine_ValueChanged);
+            this.nudNetNrBank.ValueChanged += new System.EventHandler(this.nudNetNrBank_ValueChanged);
+            this.dgvNet.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvNet_CellClick);
+            this.dgvNet.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvNet_CellEnter);
+            this.dgvNet.Click += new System.EventHandler(this.dgvNet_Click);
+            this.dgvNet.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvNet_DataError);
+            this.dgvNet.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgvNet_MouseClick);
+            this.dgvNet.MouseMove += new System.Windows.Forms.MouseEventHandler(this.dgvNet_MouseMove);
             // Os controles que só este trecho nomeava recebem o nome do campo (o código os procura com
             // Controls.Find), e os do grupo 1 sem contêiner vão para o contêiner equivalente ao do seu par
             // no grupo 2 (lblSet01LDCSubsequent fica onde lblSet02LDCSubsequent está, no painel do grupo 1).
