@@ -113,6 +113,14 @@ namespace appUseEasy.Tests
                 Form m = AbreSemEquipamento();
                 ComboBox tipo = Ui.Find<ComboBox>(m, "cmbParallelismType");
                 Assert.True(tipo.Visible);
+                // Os seletores e os botões da página ficam à vista: cada um é o de cima no seu centro, até o painel.
+                foreach (string s in new[] { "cmbParallelismType", "cmbNetworkTopology", "rdbParallelismOn", "rdbParallelismOff" })
+                {
+                    Control c = Ui.Find<Control>(m, s);
+                    System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+                    for (Control x = c; x.Name != "pnlSetupParallelism"; x = x.Parent)
+                        Assert.Same(x, x.Parent.GetChildAtPoint(x.Parent.PointToClient(p)));
+                }
                 DataGridView grade = Ui.Find<DataGridView>(m, "dgvNet");
                 // Mestre em rede trifásica, software abaixo de 7: o número de seguidores e a grade do status.
                 tipo.SelectedIndex = 1;
