@@ -78,7 +78,7 @@ namespace appUseEasy.Tests
         public void LANLETRASavesAFileOpensItAndPrintsTheReport()
         {
             string sArquivo = Path.GetTempPath() + "LP-lan" + Guid.NewGuid().ToString("N") + ".MNU";
-            using (Device.Start("--firmware", "2.4", "93"))
+            using (Device.Start("--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() =>
                 {
                     Form m = Abre();
