@@ -13,8 +13,9 @@ namespace appUseEasy.Tests
         static FieldInfo Campo(Form f, string sNome) { return f.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic); }
 
         /// <summary>Opens the monitor online from the main window and receives; the port-rescan timer, which would greet
-        /// every serial port of this shared machine, is held back and given the port it would find.</summary>
-        static Form Abre(string sMonitor = "MoniUni 2 (LAN)", string sForm = "FormMoniUni201_LANLETRA")
+        /// every serial port of this shared machine, is held back and given the port it would find (bProcura: it
+        /// finds the device itself, and the device stays found after the other ports).</summary>
+        static Form Abre(string sMonitor = "MoniUni 2 (LAN)", string sForm = "FormMoniUni201_LANLETRA", bool bProcura = false)
         {
             FormUseEasy f = new FormUseEasy();
             f.Show();
@@ -25,8 +26,12 @@ namespace appUseEasy.Tests
             f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(o => o.ToString() == sMonitor);
             f.btnAbrirMonitor.PerformClick();
             Form m = Application.OpenForms.Cast<Form>().First(x => x.GetType().Name == sForm);
-            ((Timer)Campo(m, "myTimer").GetValue(m)).Interval = int.MaxValue;
-            Campo(m, "sPort").SetValue(m, Device.Link);
+            if (bProcura) Assert.True(Ui.PumpUntil(() => (bool)Campo(m, "bAlreadyIdentified").GetValue(m)), string.Join(" | ", Ui.Messages));
+            else
+            {
+                ((Timer)Campo(m, "myTimer").GetValue(m)).Interval = int.MaxValue;
+                Campo(m, "sPort").SetValue(m, Device.Link);
+            }
             Assert.True(Ui.PumpUntil(() => m.Visible));
             MoniUni.Clica(m, "btnReceberConfig");
             Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
@@ -55,7 +60,7 @@ namespace appUseEasy.Tests
             using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() =>
                 {
-                    Form m = Abre();
+                    Form m = Abre(bProcura: true);
                     Assert.Equal("1113", Ui.Find<Label>(m, "lblCodigoProduto").Text);
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudT = Ui.Find<NumericUpDown>(m, "nudTRDA_AL1");
                     Assert.Equal(5, nudT.Value);

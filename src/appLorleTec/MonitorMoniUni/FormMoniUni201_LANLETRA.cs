@@ -404,6 +404,7 @@ namespace appUseEasy.MonitorMoniUni
                             {
                                 bAlreadyIdentified = true;
                                 makeIdentificationPanel();
+                                break;
                             }
                         }
                     }
