@@ -67,6 +67,8 @@ namespace appUseEasy.Tests
                     Assert.Contains("rpNumeroSerie=", s);
                     Assert.Contains("Parametro=TRAA; Subparametro=AL1; Descricao=Tempo de Retardo de Acionamento do Alarme 1; Valor=5", s);
                     Assert.Contains("rpDadosVersao=2.04", s);
+                    // The display mode row prints the code of the combo item, "[ n] text".
+                    Assert.Matches(@"(?m)Parametro=DSPT;.*; Valor=\d+\r?$", s);
                 });
         }
 
