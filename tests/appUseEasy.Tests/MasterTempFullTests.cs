@@ -353,6 +353,55 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>
+        /// An LE log (address|previous|current|time) of a card folder: the chart of view 0 (address 71) plots bit i of each
+        /// event of the chosen day in series i, from the log and again from the cache the first load wrote.
+        /// </summary>
+        [Fact]
+        public void TheLogPagePlotsTheBitsOfAnLELog()
+        {
+            string sBase = new ClassModulo().readRegistry("Path"), sAno = DateTime.Now.Year.ToString();
+            string sNome = "N" + new Random().Next(1000000, 9999999), sPasta = Path.Combine(sBase, sNome);
+            Directory.CreateDirectory(sPasta);
+            File.WriteAllLines(Path.Combine(sPasta, "LE" + sAno.Substring(2) + "0110.MTF"), new[] { "71|0|1|10/01/" + sAno + " 08:00:00",
+                "73|0|3|10/01/" + sAno + " 08:15:00", "71|1|5|10/01/" + sAno + " 09:30:00", "71|5|0|10/01/" + sAno + " 11:00:00" });
+            try
+            {
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    f.cmbEquipamento.SelectedItem = 12;
+                    f.btnAbrirSemEquipamento.PerformClick();
+                    Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFulle_Abas>().Any(), 30000));
+                    var m = Application.OpenForms.OfType<FormMasterTempFulle_Abas>().First();
+                    ListBox lst = Ui.Find<ListBox>(m, "lstIdentificacao");
+                    TabControl tc = Todos(m).OfType<TabControl>().First(t => Todos(t).Contains(lst));
+                    tc.SelectedTab = tc.TabPages.Cast<TabPage>().First(t => Todos(t).Contains(lst));
+                    for (int i = 0; i < 2; i++)
+                    {
+                        lst.SelectedItem = lst.Items.Cast<string>().First(x => x.EndsWith(sNome));
+                        Assert.True(Ui.Find<RadioButton>(m, "rdbLE").Checked);
+                        Ui.Find<Button>(m, "btnCarregarDados").PerformClick();
+                        Ui.Find<ComboBox>(m, "cmbMes").SelectedIndex = 0;
+                        Ui.Find<ComboBox>(m, "cmbDia").SelectedItem = "10/01/" + sAno;
+                        Ui.Find<Button>(m, "btnGrafico").PerformClick();
+                        var cht = Ui.Find<System.Windows.Forms.DataVisualization.Charting.Chart>(m, "chtGraph");
+                        Assert.Equal(new[] { 1.0, 1.0, 0.0 }, cht.Series[0].Points.Select(p => p.YValues[0]));
+                        Assert.Equal(new[] { 0.0, 1.0, 0.0 }, cht.Series[2].Points.Select(p => p.YValues[0]));
+                        Assert.True(File.Exists(Path.Combine(sBase, sNome + "\\DataLEG" + sAno.Substring(2) + ".csv")));
+                    }
+                    Assert.Empty(Ui.Messages);
+                    m.Close();
+                });
+            }
+            finally
+            {
+                foreach (string s in Directory.GetFiles(sBase, sNome + "*")) File.Delete(s);
+                Directory.Delete(sPasta, true);
+            }
+        }
+
         [Fact]
         public void TheSynchronisationCopiesACardAndReadsItsReadings()
         {

@@ -356,12 +356,7 @@ namespace appUseEasy.MonitorMasterTempFull
             if (rdbLE.Checked)
             {
                 ConfigGraphicsForLE();
-                // Cada visualização é um endereço do log (71 alarmes, 73 desligamento, 74 e 75 grupos de
-                // ventilação, 76 falhas dos sensores); o bit i do dia escolhido vai na série i.
-                int iEndereco = new[] { 71, 73, 74, 75, 76 }[cmbVisualizar.SelectedIndex];
-                foreach (DataRow dr in ds.Tables["LogEscolhidoLE"].Rows)
-                    if (Convert.ToInt32(dr["Endereco"]) == iEndereco && Convert.ToDateTime(dr["DataHora"]).ToString().Substring(0, 10) == cmbDia.SelectedItem.ToString())
-                        chtGraph.Series[Convert.ToInt32(dr["Sensor"])].Points.AddXY(Convert.ToDateTime(dr["DataHora"]), Convert.ToDouble(dr["ValorAtual"]));
+                appUseEasy.ExtraApps.FormGraphics2.AdicionaPontosLE(chtGraph, ds.Tables["LogEscolhidoLE"], cmbVisualizar.SelectedIndex, cmbDia.SelectedItem.ToString());
             }
             btnImprimirGrafico.Enabled = true;
             chkGrafics3D.Enabled = true;

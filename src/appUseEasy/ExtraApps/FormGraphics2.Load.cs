@@ -129,17 +129,25 @@ namespace appUseEasy.ExtraApps
             if (rdbLE.Checked)
             {
                 ConfigGraphicsForLE();
-                // Cada visualização é um endereço do log (71 alarmes, 73 desligamento, 74 e 75 grupos de
-                // ventilação, 76 falhas dos sensores); o bit i do dia escolhido vai na série i.
-                int iEndereco = new[] { 71, 73, 74, 75, 76 }[cmbVisualizar.SelectedIndex];
-                foreach (DataRow dr in ds.Tables["LogEscolhidoLE"].Rows)
-                    if (Convert.ToInt32(dr["Endereco"]) == iEndereco && Convert.ToDateTime(dr["DataHora"]).ToString().Substring(0, 10) == cmbDia.SelectedItem.ToString())
-                        chtGraph.Series[Convert.ToInt32(dr["Sensor"])].Points.AddXY(Convert.ToDateTime(dr["DataHora"]), Convert.ToDouble(dr["ValorAtual"]));
+                AdicionaPontosLE(chtGraph, ds.Tables["LogEscolhidoLE"], cmbVisualizar.SelectedIndex, cmbDia.SelectedItem.ToString());
             }
             btnImprimirGrafico.Enabled = true;
             btnSaveGraphics.Enabled = true;
             chkGrafics3D.Enabled = true;
             chkValueShow.Enabled = true;
+        }
+
+        /// <summary>
+        /// Cada visualização é um endereço do log (71 alarmes, 73 desligamento, 74 e 75 grupos de
+        /// ventilação, 76 falhas dos sensores); o bit i do dia escolhido vai na série i. Serve também
+        /// à aba de gráficos do FormMasterTempFulle_Abas.
+        /// </summary>
+        internal static void AdicionaPontosLE(Chart chtGraph, DataTable dtLE, int iVisualizar, string sDia)
+        {
+            int iEndereco = new[] { 71, 73, 74, 75, 76 }[iVisualizar];
+            foreach (DataRow dr in dtLE.Rows)
+                if (Convert.ToInt32(dr["Endereco"]) == iEndereco && Convert.ToDateTime(dr["DataHora"]).ToString().Substring(0, 10) == sDia)
+                    chtGraph.Series[Convert.ToInt32(dr["Sensor"])].Points.AddXY(Convert.ToDateTime(dr["DataHora"]), Convert.ToDouble(dr["ValorAtual"]));
         }
 
         private void chkGrafics3D_CheckedChanged(object sender, EventArgs e)
