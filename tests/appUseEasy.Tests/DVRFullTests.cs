@@ -70,13 +70,7 @@ namespace appUseEasy.Tests
         /// <summary>Conecta na janela principal e abre o monitor, que lê o aparelho ao aparecer.</summary>
         static Form AbreMonitor()
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar.PerformClick();
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(null);
             Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
             return Monitor();
         }

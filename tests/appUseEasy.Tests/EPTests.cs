@@ -15,13 +15,7 @@ namespace appUseEasy.Tests
         /// <summary>Conecta na janela principal e abre o monitor do equipamento (modo 1, lê o aparelho).</summary>
         static Form AbreMonitor(string sForm)
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar.PerformClick();
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(null);
             Form m = null;
             Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sForm)) != null));
             return m;

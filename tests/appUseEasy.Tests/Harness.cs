@@ -169,6 +169,31 @@ namespace appUseEasy.Tests
             return f;
         }
 
+        /// <summary>Connects the main window to the stand-in, chooses monitor sMonitor (null: the one offered first) and presses "Abrir monitor".</summary>
+        public static FormUseEasy OpenMonitor(string sMonitor)
+        {
+            FormUseEasy f = MainWindow(true);
+            Assert.True(f.bConectado, string.Join(" | ", Messages));
+            if (sMonitor != null) f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
+            f.btnAbrirMonitor.PerformClick();
+            return f;
+        }
+
+        /// <summary>Presses the form's tool strip or menu item, or button, of that name.</summary>
+        public static void Press(Form f, string sItem)
+        {
+            object c = f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
+        }
+
+        /// <summary>The 16-bit words (low byte first) of the last frame of the stand-in's log that starts with sFrame ("TX cmd=2 ").</summary>
+        public static int[] Words(string sLog, string sFrame)
+        {
+            string s = sLog.Split('\n').Last(l => l.Contains(sFrame));
+            int[] b = s.Substring(s.IndexOf("data=") + 5).Split(' ')[0].Split(',').Select(int.Parse).ToArray();
+            return Enumerable.Range(0, b.Length / 2).Select(i => b[2 * i] | b[2 * i + 1] << 8).ToArray();
+        }
+
         /// <summary>Presses the entry of the main window's tools menu and gives the form it opened.</summary>
         public static Form Tool(FormUseEasy f, string text, string formName)
         {

@@ -17,14 +17,7 @@ namespace appUseEasy.Tests
         /// finds the device itself, and the device stays found after the other ports).</summary>
         static Form Abre(string sMonitor = "MoniUni 2 (LAN)", string sForm = "FormMoniUni201_LANLETRA", bool bProcura = false)
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar.PerformClick();
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(o => o.ToString() == sMonitor);
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(sMonitor);
             Form m = Application.OpenForms.Cast<Form>().First(x => x.GetType().Name == sForm);
             if (bProcura) Assert.True(Ui.PumpUntil(() => (bool)Campo(m, "bAlreadyIdentified").GetValue(m)), string.Join(" | ", Ui.Messages));
             else

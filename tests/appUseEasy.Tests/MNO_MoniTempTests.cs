@@ -20,13 +20,7 @@ namespace appUseEasy.Tests
 
         static Form Abre(string sNome)
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar.PerformClick();
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(null);
             Form m = null;
             Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sNome)) != null));
             return m;

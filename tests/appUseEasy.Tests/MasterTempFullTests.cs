@@ -13,14 +13,7 @@ namespace appUseEasy.Tests
     {
         static T Abre<T>(string sMonitor) where T : Form
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar.PerformClick();
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(sMonitor);
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<T>().Any(), 30000));
             return Application.OpenForms.OfType<T>().First();
         }
@@ -325,22 +318,29 @@ namespace appUseEasy.Tests
             });
         }
 
+        /// <summary>Opens the tabbed monitor without a device, shows its log page and picks the card folder sNome there.</summary>
+        static FormMasterTempFulle_Abas PaginaDosLogs(string sNome)
+        {
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            f.cmbEquipamento.SelectedItem = 12;
+            f.btnAbrirSemEquipamento.PerformClick();
+            Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFulle_Abas>().Any(), 30000));
+            var m = Application.OpenForms.OfType<FormMasterTempFulle_Abas>().First();
+            ListBox lst = Ui.Find<ListBox>(m, "lstIdentificacao");
+            TabControl tc = Todos(m).OfType<TabControl>().First(t => Todos(t).Contains(lst));
+            tc.SelectedTab = tc.TabPages.Cast<TabPage>().First(t => Todos(t).Contains(lst));
+            lst.SelectedItem = lst.Items.Cast<string>().First(x => x.EndsWith(sNome));
+            return m;
+        }
+
         [Fact]
         public void TheLogPageLoadsTheLTLogOfACardFolder()
         {
             using (var c = new Cartao(new ClassModulo().readRegistry("Path")))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = new FormUseEasy();
-                    f.Show();
-                    f.cmbEquipamento.SelectedItem = 12;
-                    f.btnAbrirSemEquipamento.PerformClick();
-                    Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFulle_Abas>().Any(), 30000));
-                    var m = Application.OpenForms.OfType<FormMasterTempFulle_Abas>().First();
-                    ListBox lst = Ui.Find<ListBox>(m, "lstIdentificacao");
-                    TabControl tc = Todos(m).OfType<TabControl>().First(t => Todos(t).Contains(lst));
-                    tc.SelectedTab = tc.TabPages.Cast<TabPage>().First(t => Todos(t).Contains(lst));
-                    lst.SelectedItem = lst.Items.Cast<string>().First(x => x.EndsWith(c.Nome));
+                    var m = PaginaDosLogs(c.Nome);
                     Assert.Equal("20" + c.Ano, Ui.Find<ListBox>(m, "lstAnoPastas").SelectedItem);
                     Ui.Find<RadioButton>(m, "rdbLT").Checked = true;
                     // A load that never ends is cancelled through its own button after 20 s.
@@ -363,24 +363,16 @@ namespace appUseEasy.Tests
             string sBase = new ClassModulo().readRegistry("Path"), sAno = DateTime.Now.Year.ToString();
             string sNome = "N" + new Random().Next(1000000, 9999999), sPasta = Path.Combine(sBase, sNome);
             Directory.CreateDirectory(sPasta);
-            File.WriteAllLines(Path.Combine(sPasta, "LE" + sAno.Substring(2) + "0110.MTF"), new[] { "71|0|1|10/01/" + sAno + " 08:00:00",
+            string sLog = Path.Combine(sPasta, "LE" + sAno.Substring(2) + "0110.MTF");
+            File.WriteAllLines(sLog, new[] { "71|0|1|10/01/" + sAno + " 08:00:00",
                 "73|0|3|10/01/" + sAno + " 08:15:00", "71|1|5|10/01/" + sAno + " 09:30:00", "71|5|0|10/01/" + sAno + " 11:00:00" });
             try
             {
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = new FormUseEasy();
-                    f.Show();
-                    f.cmbEquipamento.SelectedItem = 12;
-                    f.btnAbrirSemEquipamento.PerformClick();
-                    Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFulle_Abas>().Any(), 30000));
-                    var m = Application.OpenForms.OfType<FormMasterTempFulle_Abas>().First();
-                    ListBox lst = Ui.Find<ListBox>(m, "lstIdentificacao");
-                    TabControl tc = Todos(m).OfType<TabControl>().First(t => Todos(t).Contains(lst));
-                    tc.SelectedTab = tc.TabPages.Cast<TabPage>().First(t => Todos(t).Contains(lst));
                     for (int i = 0; i < 2; i++)
                     {
-                        lst.SelectedItem = lst.Items.Cast<string>().First(x => x.EndsWith(sNome));
+                        var m = PaginaDosLogs(sNome);
                         Assert.True(Ui.Find<RadioButton>(m, "rdbLE").Checked);
                         Ui.Find<Button>(m, "btnCarregarDados").PerformClick();
                         Ui.Find<ComboBox>(m, "cmbMes").SelectedIndex = 0;
@@ -389,10 +381,11 @@ namespace appUseEasy.Tests
                         var cht = Ui.Find<System.Windows.Forms.DataVisualization.Charting.Chart>(m, "chtGraph");
                         Assert.Equal(new[] { 1.0, 1.0, 0.0 }, cht.Series[0].Points.Select(p => p.YValues[0]));
                         Assert.Equal(new[] { 0.0, 1.0, 0.0 }, cht.Series[2].Points.Select(p => p.YValues[0]));
-                        Assert.True(File.Exists(Path.Combine(sBase, sNome + "\\DataLEG" + sAno.Substring(2) + ".csv")));
+                        m.Close();
+                        // The second opening reads the cache the first wrote: an event added to the log since is not in it.
+                        File.AppendAllText(sLog, "71|0|1|10/01/" + sAno + " 12:00:00\r\n");
                     }
                     Assert.Empty(Ui.Messages);
-                    m.Close();
                 });
             }
             finally

@@ -15,29 +15,11 @@ namespace appUseEasy.Tests
 
         static FormMasterTempFullLCDET Abre()
         {
-            FormUseEasy f = Ui.MainWindow(true);
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == Nome);
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(Nome);
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(), 30000));
             var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First();
             Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
             return m;
-        }
-
-        /// <summary>Presses the form's tool strip or menu item (or button) of that name.</summary>
-        static void Clica(Form f, string sItem)
-        {
-            object c = f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
-            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
-        }
-
-        /// <summary>The 16-bit words of the last frame of the stand-in's log that starts with sQuadro ("TX cmd=2 ").</summary>
-        static int[] Palavras(string sLog, string sQuadro)
-        {
-            string s = sLog.Split('\n').Last(l => l.Contains(sQuadro));
-            int[] b = s.Substring(s.IndexOf("data=") + 5).Split(' ')[0].Split(',').Select(int.Parse).ToArray();
-            return Enumerable.Range(0, b.Length / 2).Select(i => b[2 * i] | b[2 * i + 1] << 8).ToArray();
         }
 
         /// <summary>Runs acao once on the next visible form that matches (modal dialogs opened by the code under test).</summary>
@@ -93,7 +75,7 @@ namespace appUseEasy.Tests
                     Assert.Contains(Msg("TransmissaoSucessoRecebida"), Ui.Messages);
                     Assert.Contains("RX cmd=24 ", d.Log());
                     // The status result is a box of several readable lines.
-                    Clica(m, "btnStatusRun");
+                    Ui.Press(m, "btnStatusRun");
                     TextBox txt = Ui.Find<TextBox>(m, "txtResult");
                     Assert.True(Ui.PumpUntil(() => txt.Lines.Length > 3, 30000), string.Join(" | ", Ui.Messages));
                     Assert.True(txt.Multiline && txt.Height > 5 * txt.Font.Height);
@@ -109,10 +91,10 @@ namespace appUseEasy.Tests
                     var m = Abre();
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Senha("1234");
-                    Clica(m, "btnParametersSend");
+                    Ui.Press(m, "btnParametersSend");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     // Command 1 writes the 92 words of the read but the password (61) and the hour meters (77-82).
-                    int[] iLido = Palavras(d.Log(), "TX cmd=2 "), iEnviado = Palavras(d.Log(), "RX cmd=1 ");
+                    int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
                     int[] iEnvio = Enumerable.Range(0, 61).Concat(Enumerable.Range(62, 15)).Concat(Enumerable.Range(83, 9)).ToArray();
                     Assert.Equal(1905, iEnviado[0]);
                     Assert.Equal(iEnvio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
@@ -129,11 +111,11 @@ namespace appUseEasy.Tests
                     var m = Abre();
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Arquivo(sArquivo);
-                    Clica(m, "miFileSave");
+                    Ui.Press(m, "miFileSave");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Arquivo(sArquivo);
-                    Clica(m, "miFileOpen");
+                    Ui.Press(m, "miFileOpen");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
                     Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("Corrompido")));
@@ -151,17 +133,17 @@ namespace appUseEasy.Tests
                     {
                         var m = Abre();
                         Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, "rdbFahrenheit").PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
-                        Clica(m, "miTemperatureScales");
+                        Ui.Press(m, "miTemperatureScales");
                         Assert.Equal(185.0M, Nud(m, "nudATAOleo").Value);
                         Senha("1234");
-                        Clica(m, "btnParametersSend");
+                        Ui.Press(m, "btnParametersSend");
                         Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                         string sLog = d.Log();
                         foreach (var c in new[] { Tuple.Create(2, 1), Tuple.Create(21, 11), Tuple.Create(22, 12), Tuple.Create(23, 13), Tuple.Create(24, 14) })
                         {
                             // Command 12 leaves out the password word (15) of the read.
-                            var iLido = Palavras(sLog, "TX cmd=" + c.Item1 + " ").Where((w, i) => c.Item2 != 12 || i != 15);
-                            Assert.Equal(iLido, Palavras(sLog, "RX cmd=" + c.Item2 + " "));
+                            var iLido = Ui.Words(sLog, "TX cmd=" + c.Item1 + " ").Where((w, i) => c.Item2 != 12 || i != 15);
+                            Assert.Equal(iLido, Ui.Words(sLog, "RX cmd=" + c.Item2 + " "));
                         }
                     });
                 }
@@ -182,7 +164,7 @@ namespace appUseEasy.Tests
                     Nud(m, "nudERS").Value = 20;                // comando 13
                     Nud(m, "nudCorrectionTempE1").Value = -1.5M; // comando 14
                     Senha("1234");
-                    Clica(m, "btnParametersSend");
+                    Ui.Press(m, "btnParametersSend");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     foreach (int c in new[] { 1, 11, 12, 13, 14 }) Assert.Contains("RX cmd=" + c + " ", d.Log());
                     Nud(m, "nudATAOleo").Value = 10;
@@ -191,7 +173,7 @@ namespace appUseEasy.Tests
                     Nud(m, "nudERS").Value = 1;
                     Nud(m, "nudCorrectionTempE1").Value = 0;
                     Ui.Find<TextBox>(m, "txtPassword").Text = "";
-                    Clica(m, "btnParametersReceive");
+                    Ui.Press(m, "btnParametersReceive");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(2.5M, Nud(m, "nudCorrenteE1").Value);
                     Assert.Equal(190M, Nud(m, "nudRANGEFinalE3").Value);
@@ -212,12 +194,12 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Nud(m, "nudAgingE2").Value = 1.25M;
                     Arquivo(sArquivo);
-                    Clica(m, "miFileSave");
+                    Ui.Press(m, "miFileSave");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Nud(m, "nudAgingE2").Value = 1;
                     Arquivo(sArquivo);
-                    Clica(m, "miFileOpen");
+                    Ui.Press(m, "miFileOpen");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
@@ -229,7 +211,7 @@ namespace appUseEasy.Tests
                         sRelatorio = string.Join("\n", Todos(r).OfType<TextBox>().Select(t => t.Text));
                         r.Close();
                     });
-                    Clica(m, "miParametersPrint");
+                    Ui.Press(m, "miParametersPrint");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.DoesNotContain("Report error", sRelatorio);
                     Assert.Contains(77.7M.ToString(), sRelatorio);

@@ -14,19 +14,9 @@ namespace appUseEasy.Tests
     {
         static T Abre<T>(string sMonitor) where T : Form
         {
-            FormUseEasy f = Ui.MainWindow(true);
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(sMonitor);
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<T>().Any(), 30000));
             return Application.OpenForms.OfType<T>().First();
-        }
-
-        /// <summary>Presses the form's tool strip or menu item (or button) of that name.</summary>
-        static void Clica(Form f, string sItem)
-        {
-            object c = f.GetType().GetField(sItem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
-            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
         }
 
         /// <summary>Runs acao on the next visible form that matches, once (modal dialogs opened by the code under test).</summary>
@@ -64,14 +54,6 @@ namespace appUseEasy.Tests
                 r.Close();
             });
             return () => sRelatorio;
-        }
-
-        /// <summary>The 16-bit words of the last frame of the stand-in's log that starts with sQuadro ("TX cmd=2 ").</summary>
-        static int[] Palavras(string sLog, string sQuadro)
-        {
-            string s = sLog.Split('\n').Last(l => l.Contains(sQuadro));
-            int[] b = s.Substring(s.IndexOf("data=") + 5).Split(' ')[0].Split(',').Select(int.Parse).ToArray();
-            return Enumerable.Range(0, b.Length / 2).Select(i => b[2 * i] | b[2 * i + 1] << 8).ToArray();
         }
 
         /// <summary>The words of the configuration read (command 2) in the order the send (command 1) writes them.</summary>
@@ -114,14 +96,14 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLcd();
                     Nud(m, "nudATAOleo").Value = 90.5M;
-                    Clica(m, "btnEnviarConfig");
+                    Ui.Press(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     // The device gets back every other word as it held it (display mode, weekday, ...).
-                    int[] iLido = Palavras(d.Log(), "TX cmd=2 "), iEnviado = Palavras(d.Log(), "RX cmd=1 ");
+                    int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
                     Assert.Equal(1905, iEnviado[0]);
                     Assert.Equal(Envio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
                     Nud(m, "nudATAOleo").Value = 10;
-                    Clica(m, "btnReceberConfig");
+                    Ui.Press(m, "btnReceberConfig");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                 });
@@ -137,12 +119,12 @@ namespace appUseEasy.Tests
                     {
                         var m = AbreLcd();
                         Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, "rdbFahrenheit").PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
-                        Clica(m, "miEscalaDeTemperaturaMasterTempFull");
+                        Ui.Press(m, "miEscalaDeTemperaturaMasterTempFull");
                         Assert.Equal(185.0M, Nud(m, "nudATAOleo").Value);
-                        Clica(m, "btnEnviarConfig");
+                        Ui.Press(m, "btnEnviarConfig");
                         Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
-                        int[] iLido = Palavras(d.Log(), "TX cmd=2 ");
-                        Assert.Equal(Envio.Select(w => iLido[w]), Palavras(d.Log(), "RX cmd=1 "));
+                        int[] iLido = Ui.Words(d.Log(), "TX cmd=2 ");
+                        Assert.Equal(Envio.Select(w => iLido[w]), Ui.Words(d.Log(), "RX cmd=1 "));
                     });
                 }
                 finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // the scale chosen is saved; the next tests start in °C
@@ -159,16 +141,16 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 1;
                     Arquivo(sArquivo);
-                    Clica(m, "miPRSalvarArquivo");
+                    Ui.Press(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 4;
                     Arquivo(sArquivo);
-                    Clica(m, "miPRAbrirArquivo");
+                    Ui.Press(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex);
                     Arquivo(sArquivo);
-                    Clica(m, "miPRSalvarArquivo");
+                    Ui.Press(m, "miPRSalvarArquivo");
                     Assert.Equal(2, Ui.Messages.Count(s => s.Contains(Msg("FoiGravado"))));
                 });
             File.Delete(sArquivo);
@@ -182,7 +164,7 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLcd();
                     var r = Relatorio(x => x is FormReportParametrizacaoMasterTempFullLCD_01);
-                    Clica(m, "miPRImprimirOsValoresDoMasterTemp");
+                    Ui.Press(m, "miPRImprimirOsValoresDoMasterTemp");
                     Assert.True(Ui.PumpUntil(() => r() != null, 30000));
                     Assert.DoesNotContain("Report error", r());
                     Assert.Contains("Descricao=Alarme do Óleo; Valor=85", r());
@@ -198,12 +180,12 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLcd();
                     var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
-                    Clica(m, "btnReceberRegistradores");
+                    Ui.Press(m, "btnReceberRegistradores");
                     Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
                     dt.Rows[4]["NovoEndereço"] = 7;
-                    Clica(m, "btnEnviarRegistradores");
+                    Ui.Press(m, "btnEnviarRegistradores");
                     dt.Rows[4]["NovoEndereço"] = 0;
-                    Clica(m, "btnReceberRegistradores");
+                    Ui.Press(m, "btnReceberRegistradores");
                     Assert.Equal(7, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
                     Assert.Contains("RX cmd=3 ", d.Log());
                 });
@@ -261,11 +243,11 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked = true;
                     Senha("1234");
-                    Clica(m, "btnEnviarConfig");
+                    Ui.Press(m, "btnEnviarConfig");
                     Assert.Contains("RX cmd=1 ", d.Log());
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<RadioButton>(m, "rdbOn_Rele5").Checked = true;
-                    Clica(m, "btnReceberConfig");
+                    Ui.Press(m, "btnReceberConfig");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
@@ -280,7 +262,7 @@ namespace appUseEasy.Tests
                 {
                     var m = AbreLite();
                     Senha("4321");
-                    Clica(m, "btnEnviarConfig");
+                    Ui.Press(m, "btnEnviarConfig");
                     Assert.Contains(Msg("SenhaInvalida"), Ui.Messages);
                     Assert.DoesNotContain("RX cmd=1 ", d.Log());
                 });
@@ -298,16 +280,16 @@ namespace appUseEasy.Tests
                     Ui.Find<RadioButton>(m, "rdbOn_Exercicios").Checked = true;
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 3;
                     Arquivo(sArquivo);
-                    Clica(m, "miPRSalvarArquivo");
+                    Ui.Press(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 0;
                     Arquivo(sArquivo);
-                    Clica(m, "miPRAbrirArquivo");
+                    Ui.Press(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(3, Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex);
                     var r = Relatorio(x => x is FormReportParametrizacaoMasterTempLite01);
-                    Clica(m, "miPRImprimirOsValoresDoMasterTemp");
+                    Ui.Press(m, "miPRImprimirOsValoresDoMasterTemp");
                     Assert.True(Ui.PumpUntil(() => r() != null, 30000));
                     Assert.DoesNotContain("Report error", r());
                     Assert.Contains(77.7M.ToString(), r());

@@ -13,14 +13,7 @@ namespace appUseEasy.Tests
     {
         static FormMoniTempPlus Abre()
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar.PerformClick();
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == "MoniTemp Plus");
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor("MoniTemp Plus");
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMoniTempPlus>().Any(), 30000));
             var m = Application.OpenForms.OfType<FormMoniTempPlus>().First();
             Assert.True(Ui.PumpUntil(() => Nud(m, "nudATASenOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));

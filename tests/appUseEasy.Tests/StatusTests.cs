@@ -12,14 +12,7 @@ namespace appUseEasy.Tests
         /// <summary>Connects from the main window, opens monitor sMonitor, waits for its form sForm and for the read it does on opening.</summary>
         static Form Abre(Device dev, string sMonitor, string sForm)
         {
-            FormUseEasy f = new FormUseEasy();
-            f.Show();
-            Ui.Pump(200);
-            f.cmbPorta.SelectedItem = f.cmbPorta.Items.Cast<string>().First(s => s == Device.Link);
-            f.btnConectar.PerformClick();
-            Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
-            f.cmbMonitor.SelectedItem = f.cmbMonitor.Items.Cast<object>().First(m => m.ToString() == sMonitor);
-            f.btnAbrirMonitor.PerformClick();
+            Ui.OpenMonitor(sMonitor);
             Form r = null;
             Assert.True(Ui.PumpUntil(() => (r = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == sForm && x.Visible)) != null));
             // The read on opening is over when the stand-in has answered it and then heard nothing for a while.
