@@ -96,6 +96,10 @@ namespace appUseEasy.Tests
             t.IsBackground = true;
             t.Start();
             Assert.True(t.Join(iTimeoutSeconds * 1000), "UI test timed out");
+            // Mono's libgdiplus frees a font on the finalizer thread; one freed while the next test's forms make
+            // theirs has crashed the test host (double free in GdipDeleteFont), so each test's forms are finalized here.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (erro != null) throw new Exception("UI test failed", erro);
         }
 
