@@ -19,9 +19,10 @@
  *             stored, then answered with the greeting (command 10).
  *   1, 3, 11..19   writes: payload stored for the read 2, 4, 21..29; reply [eq]. With a line "words W=P,P-P,..." in the
  *                  registers file, the payload of write W is taken as 16-bit words that replace, in order, those word
- *                  positions of the read content (the others, e.g. counters the device keeps, stay).
+ *                  positions of the read content (the others, e.g. counters the device keeps, stay). Without one, a
+ *                  write shorter than the read content replaces its start and the rest stays.
  *   2, 4, 21..32   reads: the stored payload (or the registers file, or n = 0 when nothing is known);
- *                  with the password word (--password-word, default for equipment 51, 91, 92 and 93) the password follows,
+ *                  with the password word (--password-word, default for equipment 11, 51, 91, 92 and 93) the password follows,
  *                  low byte first: at the end, or as word P (--password-word-at P; 36 by default for 91, 92 and 93).
  *                  A line "password R=P" in the registers file names word P of read R as the one that holds the password
  *                  (IPTE 72/73: 16, IPTP 110: 22): --password writes its value there.
@@ -162,7 +163,7 @@ namespace DeviceStandIn
                 opc[12] = id.Software[0];
                 opc[13] = id.Software[1];
             }
-            id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 51 || id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93);
+            id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 11 || id.Equipamento == 51 || id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93);
             // MoniUni 91/92/93 give the password back as word 36 of read 2 (FormMoniUni.3.cs, FormMoniUni3.4.cs, FormMoniUni201.4.cs).
             if (id.PosicaoSenha < 0 && bPwdWord == null && (id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93)) id.PosicaoSenha = 36;
 
@@ -450,6 +451,13 @@ namespace DeviceStandIn
                         r[2 * pos[k] + 1] = data[2 * k + 1];
                     }
                     registers[rd] = r.ToArray();
+                }
+                else if (registers.TryGetValue(rd, out atual) && atual.Length > data.Length)
+                {
+                    // A shorter write covers only the start of what the read gives back; the device keeps the rest.
+                    byte[] r = (byte[])atual.Clone();
+                    Array.Copy(data, r, data.Length);
+                    registers[rd] = r;
                 }
                 else
                     registers[rd] = (byte[])data.Clone();
