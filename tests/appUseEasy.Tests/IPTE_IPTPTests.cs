@@ -30,7 +30,7 @@ namespace appUseEasy.Tests
                         // One try a dialog: still open on the next tick (refused), it is cancelled.
                         if (sSenha == null || f == fSenha) { Ui.Find<Button>(f, "btnCancelar").PerformClick(); continue; }
                         fSenha = f;
-                        Digita(Ui.Find<TextBox>(f, "txtSenha"), sSenha);
+                        Ui.Type(Ui.Find<TextBox>(f, "txtSenha"), sSenha);
                         Ui.Find<Button>(f, "btnOK").PerformClick();
                     }
                     else if (n == "FormSpecification") Ui.Find<Button>(f, "btnOK").PerformClick();
@@ -51,16 +51,6 @@ namespace appUseEasy.Tests
             };
             t.Start();
             return t;
-        }
-
-        /// <summary>
-        /// Types s into the box key by key, as a user does: the box takes no more than MaxLength characters.
-        /// (Mono's SendKeys needs a window manager's active window, which Xvfb has not.)
-        /// </summary>
-        static void Digita(TextBox c, string s)
-        {
-            c.Focus();
-            foreach (char ch in s) if (c.Text.Length < c.MaxLength) c.AppendText(ch.ToString());
         }
 
         /// <summary>Connects in the main window and opens the monitor named sMonitor, as the user does.</summary>
@@ -123,7 +113,8 @@ namespace appUseEasy.Tests
                     Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
                     Assert.Equal("1234", C<TextBox>(m, "txtPassword").Text);
                     C<NumericUpDown>(m, "nudCPAR").Value = 12.5m;
-                    using (Responde("1234")) Clica(m, "btnEnviarConfig");
+                    // The password box takes four digits: the fifth is not typed.
+                    using (Responde("12345")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     C<NumericUpDown>(m, "nudCPAR").Value = 5m;
                     Clica(m, "btnReceberConfig");
@@ -168,11 +159,14 @@ namespace appUseEasy.Tests
                 }, 90);
         }
 
-        [Fact]
-        public void IPTE73_SavesAFileOpensItAgainAndPrintsTheReport()
+        /// <summary>A 72 has no rows for the 73's sensor type and output offset: its file holds the rows it read.</summary>
+        [Theory]
+        [InlineData("72")]
+        [InlineData("73")]
+        public void IPTE_ComComando_SavesAFileOpensItAgainAndPrintsTheReport(string sId)
         {
             string sArq = Temp(".IPT");
-            using (Device.Start(OPCOES, SW3, "73"))
+            using (Device.Start(OPCOES, SW3, sId))
                 Ui.Run(() =>
                 {
                     Form m = Abre("IPTE - Com comando");
@@ -209,13 +203,15 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void Interface2Of71_ReportPrintsTheChosenSpeed()
+        public void Interface2Of71_ReceivesOnOpeningAndReportPrintsTheChosenSpeed()
         {
-            // A 71 of the second interface answers the 18 words of a 72.
+            // A 71 of the second interface answers the 18 words of a 72 (README, Notes).
             using (Device.Start("--registers", Device.Root + "/stubs/device/registers/72.txt", "71"))
                 Ui.Run(() =>
                 {
                     Form m = Abre("IPTE - Interface 2");
+                    Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
+                    Assert.Equal(10, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
                     C<ComboBox>(m, "cmbVCS").SelectedIndex = 6;
                     using (Responde()) Clica(m, "miPRImprimirParametros");
                     Assert.Contains("Parametro=VCS; Subparametro=VCS; Descricao=Velocidade da Comunicação Serial; Valor=57600 bps", sRelatorio);
@@ -237,6 +233,8 @@ namespace appUseEasy.Tests
                     C<NumericUpDown>(m, "nudCommutionFullTime").Value = 1;
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(99, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
+                    Clica(m, "miPRFechar");
+                    Assert.True(m.IsDisposed);
                 }, 90);
         }
 

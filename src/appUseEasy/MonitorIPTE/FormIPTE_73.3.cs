@@ -541,12 +541,14 @@ namespace appUseEasy.MonitorIPTE
 
             iLine = makeLogRecordToTX(Convert.ToInt32(cmbMODO.SelectedIndex), iDecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
 
-            // cmbSEN is always written here regardless of model, so dtCMD01_02 must have a row for
-            // it.
-            iLine = makeLogRecordToTX(cmbSEN.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
+            // Only equipment 73 has rows for cmbSEN and nudOF7COUT, as the read fills them.
+            if (iEquipamento == 73)
+            {
+                iLine = makeLogRecordToTX(cmbSEN.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
 
-            iPlus = 1000;
-            iLine = makeLogRecordToTX(nudOF7COUT.Value, nudOF7COUT.DecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
+                iPlus = 1000;
+                iLine = makeLogRecordToTX(nudOF7COUT.Value, nudOF7COUT.DecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
+            }
         }
 
         public int makeLogRecordToTX(decimal dValue, int iDecimalPlaces, int iPlus1000, int iLineNumbersForExtraction, int iLine, int iPart)

@@ -641,6 +641,7 @@ namespace appUseEasy.MonitorIPTP
             // 
             this.miPRFechar.Name = "miPRFechar";
             resources.ApplyResources(this.miPRFechar, "miPRFechar");
+            this.miPRFechar.Click += new System.EventHandler(this.miPRFechar_Click);
             // 
             // myToolStripLite
             // 
