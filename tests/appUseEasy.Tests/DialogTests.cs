@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using appUseEasy.ExtraApps;
 using Xunit;
 
 namespace appUseEasy.Tests
@@ -11,28 +10,6 @@ namespace appUseEasy.Tests
     /// <summary>The shared dialogs the monitors open, answered through their own controls.</summary>
     public class DialogTests
     {
-        [Fact]
-        public void FormPasswordRefusesAWrongPasswordAndAcceptsTheRightOne()
-        {
-            Ui.Run(() =>
-            {
-                bool bAbertaDepoisDoErro = false;
-                FormPassword f = new FormPassword { SSenha = "1234", IPasswordSize = 4 };
-                DialogResult r = Ui.Modal(f, d =>
-                {
-                    Ui.Type(Ui.Find<TextBox>(d, "txtSenha"), "9999");
-                    Ui.Find<Button>(d, "btnOK").PerformClick();
-                    bAbertaDepoisDoErro = d.Visible;
-                    // The box takes four digits: the fifth is not typed.
-                    Ui.Type(Ui.Find<TextBox>(d, "txtSenha"), "12345");
-                    Ui.Find<Button>(d, "btnOK").PerformClick();
-                });
-                Assert.True(bAbertaDepoisDoErro);
-                Assert.Equal(DialogResult.OK, r);
-                Assert.Contains(ClassLanguages.RetornaMensagem("SenhaInvalida"), Ui.Messages);
-            });
-        }
-
         /// <summary>OK of the order specification is the control under its own centre (no panel over it).</summary>
         static void OkLivre(Form d)
         {

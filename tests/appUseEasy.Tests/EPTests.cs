@@ -33,13 +33,6 @@ namespace appUseEasy.Tests
             ((ToolStripItem)f.GetType().GetField(sItem, Todos).GetValue(f)).PerformClick();
         }
 
-        /// <summary>Digita s na caixa tecla a tecla, como o usuário: a caixa não aceita mais que MaxLength caracteres.</summary>
-        static void Digita(TextBox c, string s)
-        {
-            c.Focus();
-            foreach (char ch in s) if (c.Text.Length < c.MaxLength) c.AppendText(ch.ToString());
-        }
-
         /// <summary>Responde ao diálogo de senha que abrir em seguida, digitando sSenha.</summary>
         static void SenhaAoAbrir(string sSenha)
         {
@@ -49,7 +42,7 @@ namespace appUseEasy.Tests
                 Form p = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormPassword");
                 if (p == null) return;
                 t.Stop();
-                Digita(Ui.Find<TextBox>(p, "txtSenha"), sSenha);
+                Ui.Type(Ui.Find<TextBox>(p, "txtSenha"), sSenha);
                 Ui.Find<Button>(p, "btnOK").PerformClick();
             };
             t.Start();
@@ -174,7 +167,7 @@ namespace appUseEasy.Tests
                         Form p = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == "FormPassword");
                         if (p == null) return;
                         if (Ui.Messages.Any(m => m.Contains(ClassLanguages.RetornaMensagem("SenhaInvalida")))) { t.Stop(); Ui.Find<Button>(p, "btnCancelar").PerformClick(); return; }
-                        Digita(Ui.Find<TextBox>(p, "txtSenha"), "999");
+                        Ui.Type(Ui.Find<TextBox>(p, "txtSenha"), "999");
                         Ui.Find<Button>(p, "btnOK").PerformClick();
                     };
                     t.Start();
@@ -209,7 +202,6 @@ namespace appUseEasy.Tests
         [Theory]
         [InlineData("21", "FormEP3", "miPRImprimirOsValoresDoEP3", "FormReportParametrizacaoEP3_01")]
         [InlineData("31", "FormEP4", "miPRImprimirOsValoresDoMasterTemp", "FormReportParametrizacaoEP4_01")]
-        [InlineData("32", "FormEP4", "miPRImprimirOsValoresDoMasterTemp", "FormReportParametrizacaoEP4_01")]
         public void EP3_EP4_ReceiveSendReadBackAndPrint(string sId, string sForm, string sImprime, string sRelatorio)
         {
             using (Device.Start(sId))

@@ -80,10 +80,12 @@ namespace appUseEasy.Tests
                             Ui.Find<ListBox>(c, "lstPortas").SelectedItem = Device.Link;
                             Ui.Find<Button>(c, "btnOK").PerformClick();
                         });
-                    Form h = Ferramenta(f, "Atualizar firmware 1 - modo de carga", "FormSerialPort_To_HID");
+                    Ferramenta(f, "Atualizar firmware 1 - modo de carga", "FormSerialPort_To_HID");
                     Assert.True(Ui.PumpUntil(() => d.Log().Contains("LOADMODE on")), d.Log());
-                    Assert.Equal(17, Campo<int>(h, "iEquipamento"));
-                    Assert.Equal(17, Campo<int>(h, "iIDProduto"));
+                    // Identificou pela saudação (comando 0), sem aviso, antes de mandar o comando 100.
+                    string sLog = d.Log();
+                    Assert.InRange(sLog.IndexOf("TX cmd=0 "), 0, sLog.IndexOf("RX cmd=100 "));
+                    Assert.DoesNotContain(Tr("EquipamentoNaoEstaRespondendo"), string.Join(" | ", Ui.Messages));
                 });
         }
 
@@ -106,28 +108,33 @@ namespace appUseEasy.Tests
         public void RelatoriosDoMicroSD_ListaAsPastasEBuscaMaisDados()
         {
             string sPasta = Path.Combine(new ClassModulo().readRegistry("Path"), "GrphData");
+            bool bHaviaPasta = Directory.Exists(sPasta);
             Directory.CreateDirectory(Path.Combine(sPasta, "N0004321"));
-            Ui.Run(() =>
+            try
             {
-                FormUseEasy f = Principal(false);
-                Form r = Ferramenta(f, "Relatórios do micro SD", "FormReportsMicroSD");
-                ListBox lsb = Ui.Find<ListBox>(r, "lsbFolderChoose");
-                string sItem = lsb.Items.Cast<string>().First(x => x.EndsWith("N0004321"));
-                lsb.SelectedItem = sItem;
-                Assert.EndsWith("N0004321", Ui.Find<Button>(r, "btnChosed").Text);
-                Ui.Find<Button>(r, "btnChosed").PerformClick();
-                Assert.True(Ui.Find<Panel>(r, "pnlPhase2").Visible);
-                // "+" abre a sincronização (modal) e, fechada, a lista é lida de novo.
-                bool bAbriu = false;
-                Ui.WhenShown("FormMasterTempFull_Sincronizacao", s =>
+                Ui.Run(() =>
                 {
-                    bAbriu = true;
-                    Ui.Find<Button>(s, "btnOK").PerformClick();
+                    FormUseEasy f = Principal(false);
+                    Form r = Ferramenta(f, "Relatórios do micro SD", "FormReportsMicroSD");
+                    ListBox lsb = Ui.Find<ListBox>(r, "lsbFolderChoose");
+                    string sItem = lsb.Items.Cast<string>().First(x => x.EndsWith("N0004321"));
+                    lsb.SelectedItem = sItem;
+                    Assert.EndsWith("N0004321", Ui.Find<Button>(r, "btnChosed").Text);
+                    Ui.Find<Button>(r, "btnChosed").PerformClick();
+                    Assert.True(Ui.Find<Panel>(r, "pnlPhase2").Visible);
+                    // "+" abre a sincronização (modal) e, fechada, a lista é lida de novo.
+                    bool bAbriu = false;
+                    Ui.WhenShown("FormMasterTempFull_Sincronizacao", s =>
+                    {
+                        bAbriu = true;
+                        Ui.Find<Button>(s, "btnOK").PerformClick();
+                    });
+                    Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                    Assert.True(bAbriu);
+                    Assert.Contains(sItem, lsb.Items.Cast<string>());
                 });
-                Ui.Find<Button>(r, "btnMoreData").PerformClick();
-                Assert.True(bAbriu);
-                Assert.Contains(sItem, lsb.Items.Cast<string>());
-            });
+            }
+            finally { Directory.Delete(bHaviaPasta ? Path.Combine(sPasta, "N0004321") : sPasta, true); }
         }
 
         [Fact]

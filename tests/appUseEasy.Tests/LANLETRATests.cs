@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,22 +9,14 @@ namespace appUseEasy.Tests
     /// <summary>The MoniUni 2 variant that watches the serial ports (equipment 92/93).</summary>
     public class LANLETRATests
     {
-        static FieldInfo Campo(Form f, string sNome) { return f.GetType().GetField(sNome, BindingFlags.Instance | BindingFlags.NonPublic); }
-
-        /// <summary>Opens the monitor online from the main window and receives; the port-rescan timer, which would greet
-        /// every serial port of this shared machine, is held back and given the port it would find (bProcura: it
-        /// finds the device itself, and the device stays found after the other ports).</summary>
-        static Form Abre(string sMonitor = "MoniUni 2 (LAN)", string sForm = "FormMoniUni201_LANLETRA", bool bProcura = false)
+        /// <summary>Opens the monitor online from the main window: the form's own port scan greets the ports in turn, stops
+        /// at the device and reads it (its "received" message); then "Receber" reads it again.</summary>
+        static Form Abre(string sMonitor = "MoniUni 2 (LAN)", string sForm = "FormMoniUni201_LANLETRA")
         {
             Ui.OpenMonitor(sMonitor);
             Form m = Application.OpenForms.Cast<Form>().First(x => x.GetType().Name == sForm);
-            if (bProcura) Assert.True(Ui.PumpUntil(() => (bool)Campo(m, "bAlreadyIdentified").GetValue(m)), string.Join(" | ", Ui.Messages));
-            else
-            {
-                ((Timer)Campo(m, "myTimer").GetValue(m)).Interval = int.MaxValue;
-                Campo(m, "sPort").SetValue(m, Device.Link);
-            }
-            Assert.True(Ui.PumpUntil(() => m.Visible));
+            string sRecebido = ClassLanguages.RetornaMensagem("TransmissaoSucessoRecebida");
+            Assert.True(Ui.PumpUntil(() => { lock (Ui.Messages) return m.Visible && Ui.Messages.Contains(sRecebido); }, 120000), string.Join(" | ", Ui.Messages));
             MoniUni.Clica(m, "btnReceberConfig");
             Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
             return m;
@@ -53,7 +44,7 @@ namespace appUseEasy.Tests
             using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() =>
                 {
-                    Form m = Abre(bProcura: true);
+                    Form m = Abre();
                     Assert.Equal("1113", Ui.Find<Label>(m, "lblCodigoProduto").Text);
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudT = Ui.Find<NumericUpDown>(m, "nudTRDA_AL1");
                     Assert.Equal(5, nudT.Value);
