@@ -22,8 +22,8 @@
  *                      [11].[12] versão de hardware, [13].[14] versão de firmware, [15..28] IArrayOpcoes[0..13].
  *   33 bytes (n = 28): como o de 31, com IArrayOpcoes[14..15] em [29..30] (equipamentos 151-153).
  *   Versão de software, níveis de hardware e saídas analógicas: no de 25 bytes dos equipamentos 41, 42, 51, 61,
- *   91, 92 hardware em [10].[11], fabricação em [15..17], software em [18].[19] e nível de hardware de cada sensor
- *   em [20..22]; no de 31 bytes software nas opções 12 e 13 (IPTE/IPTP 71, 72, 73, 110) e, para 92 e 93, níveis de
+ *   91, 92 hardware em [10].[11] (comando 0) ou [12].[13] (comando 9), fabricação em [15..17], software em
+ *   [18].[19] e nível de hardware de cada sensor em [20..22]; no de 31 bytes software nas opções 12 e 13 (IPTE/IPTP 71, 72, 73, 110) e, para 92 e 93, níveis de
  *   hardware em [15..17] e saídas analógicas em [18]. Nos demais quadros ficam "" e 0.
  *
  *  Status 104 (e 114, 124, ... 195): dados = [equipamento][firmware maior][firmware menor][valores...].
@@ -256,9 +256,10 @@ namespace appUseEasy
                         sVersaoFirmware = b[12].ToString() + "." + b[13].ToString("D2");
                     iModoTransmissao = b[14];
                     // Os chamadores não mostram os deslocamentos destes campos (FormSerialPort_To_HID só os copia):
-                    // hardware em 10-11, fabricação em 15-17, software em 18-19 e o nível de hardware de cada sensor
-                    // (0 = sensor ausente) em 20-22.
-                    sVersaoHardware = b[10].ToString() + "." + b[11].ToString("D2");
+                    // hardware nos dois bytes que o firmware não ocupa (10-11 no comando 0, 12-13 no 9), fabricação
+                    // em 15-17, software em 18-19 e o nível de hardware de cada sensor (0 = sensor ausente) em 20-22.
+                    int h = iComando == 9 ? 12 : 10;
+                    sVersaoHardware = b[h].ToString() + "." + b[h + 1].ToString("D2");
                     dFabricacao = MontaData(b[15], b[16], b[17], dFabricacao);
                     sVersaoSoftware = b[18].ToString() + "." + b[19].ToString("D2");
                     iNivelHardware1 = b[20];
