@@ -47,9 +47,10 @@ namespace appUseEasy.MonitorMoniTemp
 
             if (bSucess)
             {
-                // Software versions below 2, or a missing version string, leave the screen without
-                // loading anything and without showing a message.
-                if (ftSoftwareVersion < 2 || sVersaoSoftware == null)
+                // A device whose software version is below 2, or missing, leaves the screen without
+                // loading anything and without showing a message. Without a device (mode 0) there is
+                // no version to check: a file is loaded as it was saved.
+                if (iModoExecucao == 1 && (ftSoftwareVersion < 2 || sVersaoSoftware == null))
                 {
                     Cursor.Current = Cursors.Default;    //volta cursor padrão
                     return;                             //Se entrar aqui... o programa está em uma versão que não tem suporte            
@@ -188,7 +189,9 @@ namespace appUseEasy.MonitorMoniTemp
                     txtPassword.Text = Convert.ToInt64(tempView[26]["VL"]).ToString();
                     sPasswordSave = txtPassword.Text;
                 }
-                if (ftFirmwareVersion >= 3)
+                // Without a device, a file that holds the extra acquisition rows (saved from a
+                // firmware 3 device) loads them too.
+                if (ftFirmwareVersion >= 3 || (iModoExecucao == 0 && bVerifyPack[1]))
                 {
                     //Aquisição Extra
                     rowFilter = String.Format("MP = {0}", 21.ToString());

@@ -119,8 +119,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             {
                 case ("pt-BR"):
                     {
-                        // The table is stored in the form field dt instead of being returned, so
-                        // the printing code reads it from there.
+                        // The table is stored in the form field dt, which the report below reads.
                         dt = GetParameterization_Portugues();
                         break;
                     }
@@ -141,6 +140,15 @@ namespace appUseEasy.MonitorMoniTempPlus2
                         break;
                     }
             }
+
+            FormReportParametrizacaoMoniTempPlus2_01 formReportParametrizacao = new FormReportParametrizacaoMoniTempPlus2_01();
+            formReportParametrizacao.DT = dt;
+            formReportParametrizacao.ILanguage = Convert.ToInt16(cm.readRegistry("LanguageNumber"));
+            formReportParametrizacao.DCalibragem = dCalibragem;
+            formReportParametrizacao.SVersao = sVersao == null ? " " : sVersao;
+            formReportParametrizacao.INumeroSerie = iNumeroSerie;
+            formReportParametrizacao.IEquipmentModel = 2;
+            formReportParametrizacao.ShowDialog();
         }
 
         /// <summary>

@@ -129,11 +129,11 @@ namespace appUseEasy.MonitorMoniUni
 
             //OF7S
             //19
-            Processed_Table.Rows.Add(19, "OF7S", "SEN1", "Offset da Leitura do Sensor 1", nudFLSMinSEN1.Value.ToString());
+            Processed_Table.Rows.Add(19, "OF7S", "SEN1", "Offset da Leitura do Sensor 1", nudOF7SSEN1.Value.ToString());
             //20
-            Processed_Table.Rows.Add(20, "OF7S", "SEN2", "Offset da Leitura do Sensor 2", nudFLSMinSEN2.Value.ToString());
+            Processed_Table.Rows.Add(20, "OF7S", "SEN2", "Offset da Leitura do Sensor 2", nudOF7SSEN2.Value.ToString());
             //21
-            Processed_Table.Rows.Add(21, "OF7S", "SEN3", "Offset da Leitura do Sensor 3", nudFLSMinSEN3.Value.ToString());
+            Processed_Table.Rows.Add(21, "OF7S", "SEN3", "Offset da Leitura do Sensor 3", nudOF7SSEN3.Value.ToString());
 
             //DSPT 
             Value = cmbDSPT.SelectedItem.ToString();
@@ -262,9 +262,9 @@ namespace appUseEasy.MonitorMoniUni
             //40
             Processed_Table.Rows.Add(40, "SPA", "AL1 SEN1", "Set Point do Alarme 1. Sensor 1", nudSPAAL1SEN1.Value.ToString());
             //41
-            Processed_Table.Rows.Add(41, "SPA", "AL1 SEN2", "Set Point do Alarme 1. Sensor 1", nudSPAAL1SEN2.Value.ToString());
+            Processed_Table.Rows.Add(41, "SPA", "AL1 SEN2", "Set Point do Alarme 1. Sensor 2", nudSPAAL1SEN2.Value.ToString());
             //42
-            Processed_Table.Rows.Add(42, "SPA", "AL1 SEN3", "Set Point do Alarme 1. Sensor 1", nudSPAAL1SEN3.Value.ToString());
+            Processed_Table.Rows.Add(42, "SPA", "AL1 SEN3", "Set Point do Alarme 1. Sensor 3", nudSPAAL1SEN3.Value.ToString());
 
             //43
             Processed_Table.Rows.Add(43, "SPA", "AL1 1E2", "Set Point do Alarme 1. Diferencial 1E2", nudSPAAL11E2.Value.ToString());
@@ -285,7 +285,7 @@ namespace appUseEasy.MonitorMoniUni
             //50
             Processed_Table.Rows.Add(50, "SPA", "AL2 1E3", "Set Point do Alarme 2. Diferencial 1E3", nudSPAAL21E3.Value.ToString());
             //51
-            Processed_Table.Rows.Add(51, "SPA", "AL2 2E3", "Set Point do Alarme 3. Diferencial 2E3", nudSPAAL22E3.Value.ToString());
+            Processed_Table.Rows.Add(51, "SPA", "AL2 2E3", "Set Point do Alarme 2. Diferencial 2E3", nudSPAAL22E3.Value.ToString());
 
             //52
             Processed_Table.Rows.Add(52, "SPA", "AL3 SEN1", "Set Point do Alarme 3. Sensor 1", nudSPAAL3SEN1.Value.ToString());
