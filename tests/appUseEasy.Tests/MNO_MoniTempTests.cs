@@ -132,6 +132,23 @@ namespace appUseEasy.Tests
                     Assert.Contains("Valor=9", r);
                     Assert.True(F<RadioButton>(m, "rdbREL1Inversa").Checked);
                     Assert.Contains("Subparametro=REL1; Descricao=Relé de Refrigeração; Valor=Inversa", r);
+
+                    // Saved, then opened by a MoniTemp without a device: the file's values, the extra
+                    // acquisition's offset and the password come back.
+                    F<NumericUpDown>(m, "nudOF7TemperatureS1").Value = 2.5m;
+                    string sArquivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MNT" + Guid.NewGuid().ToString("N") + ".MNT");
+                    MoniUni.EscolheArquivo(sArquivo);
+                    Menu(m, "miPRSalvarArquivo");
+                    Assert.True(System.IO.File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    m.Close();
+                    Form o = MoniUni.Abre("MoniTemp", "FormMoniTemp", 61);
+                    MoniUni.EscolheArquivo(sArquivo);
+                    Menu(o, "miPRAbrirArquivo");
+                    System.IO.File.Delete(sArquivo);
+                    Assert.Equal(9m, F<NumericUpDown>(o, "nudTDR").Value);
+                    Assert.Equal(85.0m, F<NumericUpDown>(o, "nudATASEN1").Value);
+                    Assert.Equal(2.5m, F<NumericUpDown>(o, "nudOF7TemperatureS1").Value);
+                    Assert.Equal("1234", F<TextBox>(o, "txtPassword").Text);
                 });
         }
     }

@@ -215,6 +215,16 @@ namespace appUseEasy.Tests
                     Arquivo(sArquivo);
                     Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(7, Nud(m, "nudTDR").Value);
+                    string sRelatorio = null;
+                    QuandoAbrir(x => x is appUseEasy.MonitorMoniTempPlus2.FormReportParametrizacaoMoniTempPlus2_01, r =>
+                    {
+                        Ui.PumpUntil(() => Ui.Find<TextBox>(r, "txtReport").Text.Length > 0, 30000);
+                        sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
+                        r.Close();
+                    });
+                    Clica(m, "miPRImprimirOsValoresDoMoniTempPlus2");
+                    Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
+                    Assert.Contains("ID=10; Parametro=TRD; Subparametro=TRD; Descricao=Tempo de Retardo para o Desligamento em minutos; Valor=7", MoniUni.Linhas(sRelatorio));
                     Clica(m, "miPRFechar");
                     Assert.True(m.IsDisposed);
                 });
@@ -261,8 +271,7 @@ namespace appUseEasy.Tests
                     Clica(m, "miParametersPrint");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.DoesNotContain("Report error", sRelatorio);
-                    Assert.Contains("ATA", sRelatorio);
-                    Assert.Contains("85", sRelatorio);
+                    Assert.Contains("ID=9; Parametro=ATA; Subparametro=SEN1; Descricao=Temperatura de alarme do Sensor 1; Valor=85°C", MoniUni.Linhas(sRelatorio));
                 });
         }
 

@@ -64,8 +64,7 @@ namespace appUseEasy.Tests
                     Ui.Find<RadioButton>(m, "rdbOffSEN3").PerformClick();
                     string s = MoniUni.Relatorio(m);
                     MoniUni.Desligados(s, "SEN3", "1E3", "2E3");
-                    Assert.Contains("rpNumeroSerie=", s);
-                    Assert.Contains("Parametro=TRAA; Subparametro=AL1; Descricao=Tempo de Retardo de Acionamento do Alarme 1; Valor=5", s);
+                    Assert.Contains("ID=115; Parametro=TRAA; Subparametro=AL1; Descricao=Tempo de Retardo de Acionamento do Alarme 1; Valor=5", MoniUni.Linhas(s));
                     Assert.Contains("rpDadosVersao=2.04", s);
                     // The display mode row prints the code of the combo item, "[ n] text".
                     Assert.Matches(@"(?m)Parametro=DSPT;.*; Valor=\d+\r?$", s);

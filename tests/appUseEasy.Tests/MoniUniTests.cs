@@ -87,8 +87,9 @@ namespace appUseEasy.Tests
             {
                 if (sCodigo == null) { Ui.Find<Button>(d, "btnCancel").PerformClick(); return; }
                 DataGridView g = Ui.Find<DataGridView>(d, "dgvTemplates");
-                var nomes = typeof(FormUseEasy).Assembly.GetManifestResourceNames().Where(n => n.IndexOf(".MNU") >= 1).OrderBy(n => n, StringComparer.Ordinal).ToList();
-                g.CurrentCell = g.Rows[nomes.FindIndex(n => n.EndsWith("-" + sCodigo + ".MNU"))].Cells[1];
+                // The row that reads as the code: the three sensor types and the outputs.
+                string[] v = { Msg("TipoDeSensor" + sCodigo[0]), Msg("TipoDeSensor" + sCodigo[1]), Msg("TipoDeSensor" + sCodigo[2]), Msg("TipoDeSaida" + sCodigo[3]) };
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Enumerable.Range(1, 4).All(i => r.Cells[i].FormattedValue.ToString() == v[i - 1])).Cells[1];
                 Ui.Find<Button>(d, "btnOK").PerformClick();
             });
         }
@@ -179,6 +180,9 @@ namespace appUseEasy.Tests
 
         public static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave); }
 
+        /// <summary>The report's lines, each trimmed: a row of the data set is one line.</summary>
+        public static string[] Linhas(string s) { return s.Split('\n').Select(l => l.Trim()).ToArray(); }
+
         /// <summary>Checks that the report's on/off rows of the given sensors and pairs say Desligado.</summary>
         public static void Desligados(string sRelatorio, params string[] sub)
         {
@@ -256,8 +260,7 @@ namespace appUseEasy.Tests
                     Ui.Find<RadioButton>(m, "rdbOffSEN3").PerformClick();
                     string s = MoniUni.Relatorio(m);
                     MoniUni.Desligados(s, "SEN3");
-                    Assert.Contains("rpTitulo=", s);
-                    Assert.Contains("ALA", s);
+                    Assert.Contains("ID=1; Parametro=ALA; Subparametro=AL1 SEN1; Descricao=Acionamentos dos alarmes; Valor=80", MoniUni.Linhas(s));
                     Assert.Contains("rpDadosVersao=2.05", s);
                 });
         }
@@ -276,7 +279,18 @@ namespace appUseEasy.Tests
                     m = MoniUni.Abre("MoniUni 2", "FormMoniUni2", 92);
                     Assert.Equal(w.Select(x => x.ToString()), MoniUni.AbreESalva(m, w));
                     Assert.Equal("2468", Ui.Find<TextBox>(m, "txtPassword").Text);
-                    MoniUni.Desligados(MoniUni.Relatorio(m), "1E3");
+                    string s = MoniUni.Relatorio(m);
+                    MoniUni.Desligados(s, "1E3");
+                    // The offsets print the offset boxes (not the range minimums -5/-4/-3); each set point says its sensor and alarm.
+                    Assert.Equal(new[]
+                    {
+                        "ID=19; Parametro=OF7S; Subparametro=SEN1; Descricao=Offset da Leitura do Sensor 1; Valor=-7",
+                        "ID=20; Parametro=OF7S; Subparametro=SEN2; Descricao=Offset da Leitura do Sensor 2; Valor=8",
+                        "ID=21; Parametro=OF7S; Subparametro=SEN3; Descricao=Offset da Leitura do Sensor 3; Valor=-9",
+                        "ID=41; Parametro=SPA; Subparametro=AL1 SEN2; Descricao=Set Point do Alarme 1. Sensor 2; Valor=82",
+                        "ID=42; Parametro=SPA; Subparametro=AL1 SEN3; Descricao=Set Point do Alarme 1. Sensor 3; Valor=83",
+                        "ID=51; Parametro=SPA; Subparametro=AL2 2E3; Descricao=Set Point do Alarme 2. Diferencial 2E3; Valor=95",
+                    }, MoniUni.Linhas(s).Where(l => Regex.IsMatch(l, "^ID=(19|20|21|41|42|51); Parametro=(OF7S|SPA);")));
                 });
         }
     }
