@@ -13,7 +13,7 @@ namespace appUseEasy.Tests
     public class Graphics2Tests
     {
         /// <summary>
-        /// Uma pasta de equipamento como a sincronização deixa sob readRegistry("Path") + "\GrphData":
+        /// Uma pasta de equipamento como a sincronização deixa em GrphData sob readRegistry("Path"):
         /// o log por tempo copiado (LTaa....MTF) e o DataLTGaa.csv (endereço, valor anterior, valor
         /// atual, data e hora, separados por vírgula); o programa usa datas dd/MM/yyyy (pt-BR).
         /// Abre o visualizador, carrega o log, escolhe mês e dia e desenha; grava a imagem.
@@ -26,7 +26,7 @@ namespace appUseEasy.Tests
             CultureInfo ciAnterior = CultureInfo.DefaultThreadCurrentCulture;
             string sBase = Path.Combine(Path.GetTempPath(), "g2-" + Guid.NewGuid().ToString("N")), sRaiz = sBase + "/raiz";
             string sAno = DateTime.Now.Year.ToString();
-            string sPasta = sRaiz + "\\GrphData/N0001";
+            string sPasta = Path.Combine(sRaiz, "GrphData", "N0001");
             Directory.CreateDirectory(sPasta);
             string[] sLinhas =
             {
@@ -37,7 +37,7 @@ namespace appUseEasy.Tests
             File.WriteAllLines(sPasta + "/LT" + sAno.Substring(2) + "0110.MTF", sLinhas);
             // com LT e LE em .MTF a pasta é lida como .MTF (senão .MTP)
             File.WriteAllText(sPasta + "/LE" + sAno.Substring(2) + "0110.MTF", "");
-            File.WriteAllLines(sPasta + "\\DataLTG" + sAno.Substring(2) + ".csv", sLinhas);
+            File.WriteAllLines(Path.Combine(sPasta, "DataLTG" + sAno.Substring(2) + ".csv"), sLinhas);
             try
             {
                 cm.saveRegistry("Path", sRaiz);
@@ -92,7 +92,7 @@ namespace appUseEasy.Tests
             ClassModulo cm = new ClassModulo();
             string sPathAnterior = cm.readRegistry("Path");
             string sBase = Path.Combine(Path.GetTempPath(), "g2-" + Guid.NewGuid().ToString("N")), sAno = DateTime.Now.Year.ToString();
-            string sPasta = sBase + "/raiz\\GrphData/N0002", sLog = sPasta + "/LE" + sAno.Substring(2) + "0110.MTP";
+            string sPasta = Path.Combine(sBase, "raiz", "GrphData", "N0002"), sLog = Path.Combine(sPasta, "LE" + sAno.Substring(2) + "0110.MTP");
             Directory.CreateDirectory(sPasta);
             File.WriteAllLines(sLog, new[] { "71,0,1,10/01/" + sAno + " 08:00:00", "71,1,5,10/01/" + sAno + " 09:30:00",
                 "73,0,3,10/01/" + sAno + " 08:15:00", "71,5,0,10/01/" + sAno + " 11:00:00", "71,0,4,11/01/" + sAno + " 07:30:00" });
@@ -142,7 +142,7 @@ namespace appUseEasy.Tests
             ClassModulo cm = new ClassModulo();
             string sPathAnterior = cm.readRegistry("Path");
             string sBase = Path.Combine(Path.GetTempPath(), "g2-" + Guid.NewGuid().ToString("N")), sAno = DateTime.Now.Year.ToString(), sAa = sAno.Substring(2);
-            string sGrph = sBase + "/raiz\\GrphData";
+            string sGrph = Path.Combine(sBase, "raiz", "GrphData");
             foreach (string sN in new[] { "/N0001", "/N0002" })
             {
                 Directory.CreateDirectory(sGrph + sN);
@@ -173,7 +173,7 @@ namespace appUseEasy.Tests
                     f.Close();
                 });
                 Assert.Equal(new[] { "49,253,253,10/01/" + sAno + " 08:00:30", "49,260,260,10/01/" + sAno + " 09:00:30" },
-                    File.ReadAllLines(Directory.GetFiles(sGrph, "*DataLTG" + sAa + ".csv").Single()));
+                    File.ReadAllLines(Path.Combine(sGrph, "N0002", "DataLTG" + sAa + ".csv")));
             }
             finally
             {

@@ -279,7 +279,7 @@ namespace appUseEasy.Tests
             File.Delete(sRegistros);
         }
 
-        /// <summary>A card folder N&lt;serial&gt; with one LT log of this year, and where the jobs put what they make from it.</summary>
+        /// <summary>A card folder N&lt;serial&gt; with an LT and an LE log of this year, and where the jobs put what they make from it.</summary>
         sealed class Cartao : IDisposable
         {
             public readonly string Nome = "N" + new Random().Next(1000000, 9999999);
@@ -287,14 +287,15 @@ namespace appUseEasy.Tests
             public readonly string Base = new ClassModulo().readRegistry("Path");
             public readonly string Pasta;
 
-            public Cartao(string sPai)
+            public Cartao(string sPai, string sDia = "01")
             {
                 Pasta = Path.Combine(sPai, Nome);
                 Directory.CreateDirectory(Pasta);
                 // Position 53 (oil, +1000): -5.0 before, 2.0 now; 10000 marks the end of a block of readings.
-                string sData = "01/12/" + DateTime.Now.Year + " 10:00:0";
-                File.WriteAllText(Path.Combine(Pasta, "LT" + Ano + "1201.MTF"),
+                string sData = sDia + "/12/" + DateTime.Now.Year + " 10:00:0";
+                File.WriteAllText(Path.Combine(Pasta, "LT" + Ano + "12" + sDia + ".MTF"),
                     "10000|0|0|" + sData + "0\r\n53|995|1002|" + sData + "1\r\n50|1850|1855|" + sData + "1\r\n10000|0|0|" + sData + "2\r\n");
+                File.WriteAllText(Path.Combine(Pasta, "LE" + Ano + "12" + sDia + ".MTF"), "71|0|1|" + sData + "3\r\n");
             }
 
             public void Dispose()
@@ -350,6 +351,7 @@ namespace appUseEasy.Tests
                     Ui.Find<Button>(m, "btnCarregarDados").PerformClick();
                     Assert.True(sw.ElapsedMilliseconds < 20000, "the first load never ended");
                     Assert.True(Ui.Find<ComboBox>(m, "cmbMes").Items.Contains("12/" + DateTime.Now.Year), string.Join(" | ", Ui.Messages));
+                    Assert.True(File.Exists(Path.Combine(c.Pasta, "DataLTG" + c.Ano + ".csv")));
                 });
         }
 
@@ -418,13 +420,30 @@ namespace appUseEasy.Tests
                     Assert.True(File.Exists(Path.Combine(sAlvo, "LT" + c.Ano + "1201.MTF")), string.Join(" | ", Ui.Messages));
                     Assert.Contains("53,-5,2,", File.ReadAllText(Path.Combine(sAlvo, "DataLTG" + c.Ano + ".csv")));
                     Assert.Contains(Ui.Find<ListBox>(r, "lsbFolderChoose").Items.Cast<string>(), x => x.EndsWith(c.Nome));
+                    Assert.Single(Directory.GetFiles(sAlvo, "RelatorioDaSincronizacao_*.txt"));
+                    // The graph viewer lists the card and plots it from the cache the synchronisation wrote.
+                    Form g = Ui.Tool(f, "Gráficos do MasterTemp", "FormGraphics2");
+                    ListBox lst = Ui.Find<ListBox>(g, "lstIdentificacao");
+                    lst.SelectedItem = lst.Items.Cast<string>().First(x => x.EndsWith(c.Nome));
+                    Ui.Find<Button>(g, "btnCarregarDados").PerformClick();
+                    ComboBox cmbMes = Ui.Find<ComboBox>(g, "cmbMes");
+                    Assert.True(Ui.PumpUntil(() => cmbMes.Enabled), string.Join(" | ", Ui.Messages));
+                    cmbMes.SelectedItem = "12/" + DateTime.Now.Year;
+                    Ui.Find<ComboBox>(g, "cmbDia").SelectedItem = "01/12/" + DateTime.Now.Year;
+                    Ui.Find<Button>(g, "btnGrafico").PerformClick();
+                    var cht = Ui.Find<System.Windows.Forms.DataVisualization.Charting.Chart>(g, "chtGraph");
+                    // Positions 50 (series 1) and 53 (series 4), current values: 1855 - 1000 and 1002 - 1000, in tenths.
+                    Assert.Equal(85.5, cht.Series[1].Points.Single().YValues[0]);
+                    Assert.Equal(0.2, cht.Series[4].Points.Single().YValues[0]);
+                    Assert.Equal(2, cht.Series.Sum(x => x.Points.Count));
                 });
         }
 
         [Fact]
-        public void TheExportTakesTheOffsetOffBothReadings()
+        public void TheExportTakesTheOffsetOffBothReadingsAndASecondCardExportsItsOwnFiles()
         {
             using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop)))
+            using (var c2 = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "02"))
                 Ui.Run(() =>
                 {
                     FormUseEasy f = new FormUseEasy();
@@ -438,6 +457,15 @@ namespace appUseEasy.Tests
                     string sCsv = Path.Combine(c.Base, "DataExport", c.Nome, "DataExport_" + c.Ano + "12.csv");
                     Assert.True(File.Exists(sCsv), string.Join(" | ", Ui.Messages));
                     Assert.Contains("53,-5,2,", File.ReadAllText(sCsv));
+                    // A second card taken in the same window: only its own log is listed and exported.
+                    Pasta(c2.Nome);
+                    Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                    Assert.Equal("1 arquivo", Ui.Find<Label>(e, "lblQTArquivos").Text);
+                    Ui.Find<Button>(e, "btnExportation").PerformClick();
+                    string sAlvo2 = Path.Combine(c2.Base, "DataExport", c2.Nome);
+                    Assert.Equal(new[] { "LT" + c2.Ano + "1202.MTF" }, Directory.GetFiles(sAlvo2, "LT*").Select(Path.GetFileName));
+                    Assert.Single(Directory.GetFiles(sAlvo2, "RelatorioDaExportacaoDeDados_*.txt"));
+                    Assert.Equal("O procedimento de tratamento dos dados foi um sucesso!", Ui.Messages.Last());
                 });
         }
 

@@ -773,7 +773,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     string sTabela = "";
                     if (rdbLT.Checked)
                     {
-                        sDirectory = "\\DataLTG";
+                        sDirectory = Path.DirectorySeparatorChar + "DataLTG";
                         sTabela = "GraficoHoras";
                     }
                     if (rdbLE.Checked)
@@ -854,7 +854,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
             if (rdbLT.Checked)
             {
-                sDirectory = "\\DataLTG";
+                sDirectory = Path.DirectorySeparatorChar + "DataLTG";
                 sTabela = "LogEscolhido";
             }
             if (rdbLE.Checked)
@@ -959,7 +959,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     sTabela = "";
                     if (rdbLT.Checked)
                     {
-                        sDirectory = "\\DataLTG";
+                        sDirectory = Path.DirectorySeparatorChar + "DataLTG";
                         sTabela = "LogEscolhido";
                     }
                     if (rdbLE.Checked)
@@ -997,7 +997,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                     sDirectory = "";
                     if (rdbLT.Checked)
-                        sDirectory = "\\DataLTG";
+                        sDirectory = Path.DirectorySeparatorChar + "DataLTG";
                     sDay = DateTime.Now.ToShortDateString().Substring(8, 2);
                     vPath = sFile + sDirectory + sDay + ".csv";
                     if (File.Exists(vPath))

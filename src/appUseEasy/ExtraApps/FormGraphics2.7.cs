@@ -198,7 +198,7 @@ namespace appUseEasy.ExtraApps
             // The list is cleared first, so repeated syncs don't add duplicate entries.
             this.lstIdentificacao.Items.Clear();
 
-            di = new DirectoryInfo(this.cm.readRegistry("Path") + @"\GrphData");
+            di = new DirectoryInfo(Path.Combine(this.cm.readRegistry("Path"), "GrphData"));
             // The folder is created when missing, so GetDirectories gets an existing path. The
             // list is then empty.
             if (!di.Exists)

@@ -267,7 +267,7 @@ namespace appUseEasy.ExtraApps
                 cmbVisualizar.Items.Add("Falhas dos Sensores");
                 cmbVisualizar.SelectedIndex = 0;
 
-                if (!File.Exists(sFile + "\\DataLEG" + DateTime.Now.ToShortDateString().Substring(8, 2) + ".csv"))
+                if (!File.Exists(Path.Combine(sFile, "DataLEG" + DateTime.Now.ToShortDateString().Substring(8, 2) + ".csv")))
                 {
                     string[] f = Directory.GetFiles(sFile, "LE*" + "." + sEquipmentVersion, SearchOption.AllDirectories);
                     if (ds.Tables["LogEscolhidoLE"].Rows.Count > 0) ds.Tables["LogEscolhidoLE"].Rows.Clear();
@@ -338,7 +338,7 @@ namespace appUseEasy.ExtraApps
                     try
                     {
                         sSubFolder = "";
-                        if (rdbLE.Checked) sSubFolder = "\\DataLEG";
+                        if (rdbLE.Checked) sSubFolder = Path.DirectorySeparatorChar + "DataLEG";
                         str = DateTime.Now.ToShortDateString().Substring(8, 2);
                         sFilename = sFile + sSubFolder + str + ".csv";
                         if (System.IO.File.Exists(sFilename))
@@ -410,12 +410,12 @@ namespace appUseEasy.ExtraApps
                     string sSelectedDs = "";
                     if (rdbLT.Checked)
                     {
-                        sSubFolder = "\\DataLTG";
+                        sSubFolder = Path.DirectorySeparatorChar + "DataLTG";
                         sSelectedDs = "GraficoHoras";
                     }
                     if (rdbLE.Checked)
                     {
-                        sSubFolder = "\\DataLEG";
+                        sSubFolder = Path.DirectorySeparatorChar + "DataLEG";
                         sSelectedDs = "LogEscolhidoLT";
                     }
 
@@ -464,7 +464,7 @@ namespace appUseEasy.ExtraApps
             string sTableName = "";
             if (rdbLT.Checked)
             {
-                sSubFolder = "\\DataLTG";
+                sSubFolder = Path.DirectorySeparatorChar + "DataLTG";
                 sTableName = "LogEscolhidoLT";
             }
             if (rdbLE.Checked)
@@ -550,7 +550,7 @@ namespace appUseEasy.ExtraApps
                     sTableName = "";
                     if (rdbLT.Checked)
                     {
-                        sSubFolder = "\\DataLTG";
+                        sSubFolder = Path.DirectorySeparatorChar + "DataLTG";
                         sTableName = "LogEscolhidoLT";
                     }
                     if (rdbLE.Checked)
@@ -582,7 +582,7 @@ namespace appUseEasy.ExtraApps
                 {
                     if (ds.Tables["GraficoHoras"].Rows.Count > 0) ds.Tables["GraficoHoras"].Rows.Clear();
                     sSubFolder = "";
-                    if (rdbLT.Checked) sSubFolder = "\\DataLTG";
+                    if (rdbLT.Checked) sSubFolder = Path.DirectorySeparatorChar + "DataLTG";
                     sDirName = System.DateTime.Now.ToShortDateString().Substring(8, 2);
                     sFilename = sFile + sSubFolder + sDirName + ".csv";
                     if (System.IO.File.Exists(sFilename))

@@ -324,6 +324,8 @@ namespace appUseEasy.MonitorMasterTempFull
 
             string sIN = DateTime.Now.ToString();
 
+            // Each export counts the files of its own list; DoConsistency walks that many rows.
+            iLE = iLT = iLP = iLR = iLV = 0;
             int views = dtSyncPC2PC.Rows.Count;
 
             if (views > 0)
@@ -389,11 +391,11 @@ namespace appUseEasy.MonitorMasterTempFull
             // The report name takes fixed character positions of DateTime.Now.ToString(): 0-1, 3-4
             // and 8-9, then 11-12 and 14-15. Under dd/MM/yyyy HH:mm:ss this gives DDMMYY_HHMM;
             // other formats shift the positions.
-            string sFileName = "\\RelatorioDaExportacaoDeDados_";
+            string sFileName = "RelatorioDaExportacaoDeDados_";
             string sFileName2 = sIN.Substring(0, 2) + sIN.Substring(3, 2) + sIN.Substring(8, 2);
             sFileName2 = sFileName2 + "_" + sIN.Substring(11, 2) + sIN.Substring(14, 2);
 
-            sPathWithFileReport = path_1 + sFileName + sFileName2 + ".txt";
+            sPathWithFileReport = Path.Combine(path_1, sFileName + sFileName2 + ".txt");
 
 
             // Append mode means a second run in the same minute adds to the same report.
@@ -441,6 +443,8 @@ namespace appUseEasy.MonitorMasterTempFull
             if (lDrivesFixedRemovable.IndexOf(cmbForderBrowseDialog_Source.SelectedItem.ToString()) != -1 && isNewPathSource == true)
             {
                 isNewPathSource = false;
+                // The list holds the files of this source only, not those of a source taken before.
+                dtSyncPC2PC.Rows.Clear();
 
                 sRootSource = cmbForderBrowseDialog_Source.SelectedItem.ToString().TrimEnd();
                 string[] sRootSourceName = { Path.GetFileName(sRootSource) };
@@ -547,7 +551,7 @@ namespace appUseEasy.MonitorMasterTempFull
             string[] sP1 = { Path.GetFileName(cmbForderBrowseDialog_Source.SelectedItem.ToString()) };
             string[] sP2 = { Path.GetFileName(cmbForderBrowseDialog_Target.SelectedItem.ToString()) };
 
-            // A drive root such as "E:\" splits with an empty last segment, so selecting it never
+            // A drive root such as "E:\" (or "/") has an empty folder name, so selecting it never
             // enables export.
             if (sP1[sP1.Length - 1].Length != 0)
             {

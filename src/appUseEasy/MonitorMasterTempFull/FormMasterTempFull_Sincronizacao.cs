@@ -357,7 +357,7 @@ namespace appUseEasy.MonitorMasterTempFull
             // The report goes to the selected target folder, which after browsing is the device
             // folder under GrphData.
             string Mlocation = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd();
-            string MfileName = "\\RelatorioDaSincronizacao_";
+            string MfileName = "RelatorioDaSincronizacao_";
 
             // The stamp is cut from DateTime.Now.ToString(). The positions assume a dd/MM/yyyy
             // HH:mm:ss culture, which yields ddMMyy_HHmm; another format shifts the slices or
@@ -365,7 +365,7 @@ namespace appUseEasy.MonitorMasterTempFull
             string DateTimeStamp = DataHora.Substring(0, 2) + DataHora.Substring(3, 2) + DataHora.Substring(8, 2);
                    DateTimeStamp = DateTimeStamp + "_" + DataHora.Substring(11, 2) + DataHora.Substring(14, 2);
 
-            sPathWithFileReport = Mlocation + MfileName + DateTimeStamp + ".txt";
+            sPathWithFileReport = Path.Combine(Mlocation, MfileName + DateTimeStamp + ".txt");
 
             // Append mode, so two runs in the same minute write into one report. DoConsistency
             // appends its sections to the same path.
@@ -516,7 +516,7 @@ namespace appUseEasy.MonitorMasterTempFull
             /// </summary>
             string[] PathSplitSource = { Path.GetFileName(cmbForderBrowseDialog_Source.SelectedItem.ToString()) };
             string[] PathSplitTarget = { Path.GetFileName(cmbForderBrowseDialog_Target.SelectedItem.ToString()) };
-            // A drive root such as E:\ splits into an empty last segment, so drive entries never
+            // A drive root such as E:\ (or /) has an empty folder name, so drive entries never
             // enable the button.
             if (PathSplitSource[PathSplitSource.Length-1].Length != 0)
             {                                   //Comment: Key: "Pasta N..."
