@@ -398,9 +398,10 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void TheSynchronisationCopiesACardAndReadsItsReadings()
+        public void TheSynchronisationCopiesEachCardAndTheGraphViewerPlotsIt()
         {
             using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop)))
+            using (var c2 = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "02"))
                 Ui.Run(() =>
                 {
                     FormUseEasy f = new FormUseEasy();
@@ -410,9 +411,12 @@ namespace appUseEasy.Tests
                     Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
                     QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
                     {
-                        Pasta(c.Nome);
-                        Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
-                        Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                        foreach (string sNome in new[] { c.Nome, c2.Nome })
+                        {
+                            Pasta(sNome);
+                            Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                            Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                        }
                         s.Close();
                     });
                     Ui.Find<Button>(r, "btnMoreData").PerformClick();
@@ -421,6 +425,9 @@ namespace appUseEasy.Tests
                     Assert.Contains("53,-5,2,", File.ReadAllText(Path.Combine(sAlvo, "DataLTG" + c.Ano + ".csv")));
                     Assert.Contains(Ui.Find<ListBox>(r, "lsbFolderChoose").Items.Cast<string>(), x => x.EndsWith(c.Nome));
                     Assert.Single(Directory.GetFiles(sAlvo, "RelatorioDaSincronizacao_*.txt"));
+                    // The second card, taken in the same window, gets its own logs only.
+                    Assert.Equal(new[] { "LE" + c2.Ano + "1202.MTF", "LT" + c2.Ano + "1202.MTF" },
+                        Directory.GetFiles(Path.Combine(c2.Base, "GrphData", c2.Nome), "*.MTF").Select(Path.GetFileName).OrderBy(x => x));
                     // The graph viewer lists the card and plots it from the cache the synchronisation wrote.
                     Form g = Ui.Tool(f, "Gráficos do MasterTemp", "FormGraphics2");
                     ListBox lst = Ui.Find<ListBox>(g, "lstIdentificacao");

@@ -295,8 +295,9 @@ namespace appUseEasy.MonitorMasterTempFull
             txtListaInformacoes.Text = "";
             string DataHora = DateTime.Now.ToString();
 
-            // iLE, iLT, iLP, iLR and iLV are fields and are only added to here. DoConsistency uses
-            // iLT and iLE as the number of LT and LE rows to process.
+            // iLE, iLT, iLP, iLR and iLV count the files of this list. DoConsistency uses iLT and
+            // iLE as the number of LT and LE rows to process.
+            iLE = iLT = iLP = iLR = iLV = 0;
             int iTRows = dtSyncPC2PC.Rows.Count;
 
             if (iTRows > 0)
@@ -412,6 +413,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 // last path segment, e.g. N0123456, which names the per-device folder under
                 // GrphData.
                 isNewPathSource = false;
+                // The list holds the files of this source only, not those of a source taken before.
+                dtSyncPC2PC.Rows.Clear();
                 /// <summary>
                 /// Commentary "03"
                 /// 'PathX' - It is the full folder path where the data files may be with suffixes ("MTP"/"MTF"), or the target folder.
@@ -436,8 +439,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 #region Source (Comment: With filename "LTxx... or LExx...")
                 if (null != RawFiles)
                 {
-                    // Rows.Find needs a primary key. Rows from earlier scans stay in the table,
-                    // and new names are added to them.
+                    // Rows.Find needs a primary key.
                     dcKeys[0] = dtSyncPC2PC.Columns["SourceFile"];
                     dtSyncPC2PC.PrimaryKey = dcKeys;
 
