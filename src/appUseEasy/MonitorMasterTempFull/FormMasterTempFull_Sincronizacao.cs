@@ -295,8 +295,9 @@ namespace appUseEasy.MonitorMasterTempFull
             txtListaInformacoes.Text = "";
             string DataHora = DateTime.Now.ToString();
 
-            // iLE, iLT, iLP, iLR and iLV are fields and are only added to here. DoConsistency uses
-            // iLT and iLE as the number of LT and LE rows to process.
+            // iLE, iLT, iLP, iLR and iLV count the files of this list. DoConsistency uses iLT and
+            // iLE as the number of LT and LE rows to process.
+            iLE = iLT = iLP = iLR = iLV = 0;
             int iTRows = dtSyncPC2PC.Rows.Count;
 
             if (iTRows > 0)
@@ -357,7 +358,7 @@ namespace appUseEasy.MonitorMasterTempFull
             // The report goes to the selected target folder, which after browsing is the device
             // folder under GrphData.
             string Mlocation = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd();
-            string MfileName = "\\RelatorioDaSincronizacao_";
+            string MfileName = "RelatorioDaSincronizacao_";
 
             // The stamp is cut from DateTime.Now.ToString(). The positions assume a dd/MM/yyyy
             // HH:mm:ss culture, which yields ddMMyy_HHmm; another format shifts the slices or
@@ -365,7 +366,7 @@ namespace appUseEasy.MonitorMasterTempFull
             string DateTimeStamp = DataHora.Substring(0, 2) + DataHora.Substring(3, 2) + DataHora.Substring(8, 2);
                    DateTimeStamp = DateTimeStamp + "_" + DataHora.Substring(11, 2) + DataHora.Substring(14, 2);
 
-            sPathWithFileReport = Mlocation + MfileName + DateTimeStamp + ".txt";
+            sPathWithFileReport = Path.Combine(Mlocation, MfileName + DateTimeStamp + ".txt");
 
             // Append mode, so two runs in the same minute write into one report. DoConsistency
             // appends its sections to the same path.
@@ -412,6 +413,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 // last path segment, e.g. N0123456, which names the per-device folder under
                 // GrphData.
                 isNewPathSource = false;
+                // The list holds the files of this source only, not those of a source taken before.
+                dtSyncPC2PC.Rows.Clear();
                 /// <summary>
                 /// Commentary "03"
                 /// 'PathX' - It is the full folder path where the data files may be with suffixes ("MTP"/"MTF"), or the target folder.
@@ -436,8 +439,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 #region Source (Comment: With filename "LTxx... or LExx...")
                 if (null != RawFiles)
                 {
-                    // Rows.Find needs a primary key. Rows from earlier scans stay in the table,
-                    // and new names are added to them.
+                    // Rows.Find needs a primary key.
                     dcKeys[0] = dtSyncPC2PC.Columns["SourceFile"];
                     dtSyncPC2PC.PrimaryKey = dcKeys;
 
@@ -516,7 +518,7 @@ namespace appUseEasy.MonitorMasterTempFull
             /// </summary>
             string[] PathSplitSource = { Path.GetFileName(cmbForderBrowseDialog_Source.SelectedItem.ToString()) };
             string[] PathSplitTarget = { Path.GetFileName(cmbForderBrowseDialog_Target.SelectedItem.ToString()) };
-            // A drive root such as E:\ splits into an empty last segment, so drive entries never
+            // A drive root such as E:\ (or /) has an empty folder name, so drive entries never
             // enable the button.
             if (PathSplitSource[PathSplitSource.Length-1].Length != 0)
             {                                   //Comment: Key: "Pasta N..."
