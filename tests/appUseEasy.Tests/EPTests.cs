@@ -203,6 +203,28 @@ namespace appUseEasy.Tests
                         var ra = a.RectangleToScreen(a.ClientRectangle); var rv = v.RectangleToScreen(v.ClientRectangle);
                         Assert.True(ra.Right <= rv.Left && rv.Left - ra.Right < 40 && Math.Abs((ra.Top + ra.Bottom) - (rv.Top + rv.Bottom)) < 16, a.Name + " " + ra + " / " + v.Name + " " + rv);
                     }
+                // The status box shows its lines, inside the window.
+                TextBox st = Ui.Find<TextBox>(ep, "txtResult");
+                Assert.True(st.Multiline && st.Height >= 200 && ep.RectangleToScreen(ep.ClientRectangle).Contains(st.RectangleToScreen(st.ClientRectangle)), st.Bounds.ToString());
+                // Each value of the identity strip of FormEP, FormEP3 and FormEP4 has its caption just left of it, on its row.
+                var legendas = new System.Collections.Generic.Dictionary<string, string> { { "lblHardware", "Nome do hardware" }, { "lblDataCalibragem", "Data de calibração" },
+                    { "lblVersaoFirmware", "Versão do firmware" }, { "lblNumeroSerie", "Número de série" }, { "lblVersaoHardware", "Versão do hardware" }, { "lblCodigoProduto", "Código do produto" } };
+                foreach (int iId in new[] { 120, 21, 31 })
+                {
+                    Form m = ep;
+                    if (iId != 120)
+                    {
+                        f.cmbEquipamento.SelectedItem = iId;
+                        f.btnAbrirSemEquipamento.PerformClick();
+                        m = Application.OpenForms.Cast<Form>().Last(x => x.Name == (iId == 21 ? "FormEP3" : "FormEP4"));
+                    }
+                    Control id = Ui.Find<Control>(m, "pnlID");
+                    foreach (Label v in id.Controls.OfType<Label>().Where(x => legendas.ContainsKey(x.Name)))
+                    {
+                        Label a = id.Controls.OfType<Label>().Where(x => x != v && x.Top == v.Top && x.Right <= v.Left).OrderBy(x => x.Right).LastOrDefault();
+                        Assert.True(a != null && a.Text.StartsWith(legendas[v.Name]) && v.Left - a.Right < 40, m.Name + " " + v.Name + " " + v.Bounds + " / " + a?.Name + " '" + a?.Text + "' " + a?.Bounds);
+                    }
+                }
             });
         }
 

@@ -276,8 +276,13 @@ namespace appUseEasy.Tests
             }, 90);
         }
 
-        /// <summary>Each caption of the identity strip stands just left of its value, on its row (and IPTP's status box shows its lines).</summary>
+        /// <summary>
+        /// Each value of the identity strip has its caption just left of it, on its row; the status box shows its lines;
+        /// on the RS485 page each control with a text, and the commutator page's title and button, are seen whole inside
+        /// the window, nothing over them.
+        /// </summary>
         [Theory]
+        [InlineData(71, "IPTE")]
         [InlineData(72, "IPTE - Interface 2")]
         [InlineData(73, "IPTE - Com comando")]
         [InlineData(110, "IPTP")]
@@ -286,13 +291,41 @@ namespace appUseEasy.Tests
             Ui.Run(() =>
             {
                 Form m = AbreSemEquipamento(iId, sMonitor);
-                foreach (string s in new[] { "HardwareName:Hardware", "CalibrationDate:DataCalibragem", "FirmwareVersion:VersaoFirmware",
-                    "SerialNumber:NumeroSerie", "HardwareVersion:VersaoHardware", "ProductCode:CodigoProduto" })
+                Control id = C<Control>(m, "pnlID");
+                // Captions as the IPTP translates them (its offline screen keeps the designer's English ones).
+                var legendas = new System.Collections.Generic.Dictionary<string, string> { { "lblHardware", "Nome do hardware|Hardware Name" },
+                    { "lblDataCalibragem", "Data de calibração|Calibration Date" }, { "lblVersaoFirmware", "Versão do firmware|Firmware Version" },
+                    { "lblNumeroSerie", "Número de série|Serial Number" }, { "lblVersaoHardware", "Versão do hardware|Hardware Version" },
+                    { "lblCodigoProduto", "Código do produto|Product Code" }, { "lblVersaoSoftware", "Versão do software|Software Version" } };
+                foreach (Label v in id.Controls.OfType<Label>().Where(x => legendas.ContainsKey(x.Name)))
                 {
-                    Label a = C<Label>(m, "lbl" + s.Split(':')[0]), v = C<Label>(m, "lbl" + s.Split(':')[1]);
-                    Assert.True(a.Top == v.Top && a.Right <= v.Left && v.Left - a.Right < 40, a.Name + " " + a.Bounds + " / " + v.Name + " " + v.Bounds);
+                    Label a = id.Controls.OfType<Label>().Where(x => x != v && x.Top == v.Top && x.Right <= v.Left).OrderBy(x => x.Right).LastOrDefault();
+                    Assert.True(a != null && legendas[v.Name].Split('|').Any(a.Text.StartsWith) && v.Left - a.Right < 40, v.Name + " " + v.Bounds + " / " + a?.Name + " '" + a?.Text + "' " + a?.Bounds);
                 }
-                if (iId == 110) Assert.True(C<TextBox>(m, "txtResult").Multiline);
+                if (iId == 71) return;
+                TextBox st = C<TextBox>(m, "txtResult");
+                Assert.True(st.Multiline && (iId == 110 || st.Height >= 200), st.Bounds.ToString());
+                if (iId == 110) return;
+                C<NumericUpDown>(m, "nudERS").Value = 0;   // address 0 shows "Desligado" beside it
+                // Seen whole: inside the window, and the topmost control at its centre and at four inner points, up to its page.
+                var janela = m.RectangleToScreen(m.ClientRectangle);
+                var vistos = Todos(C<Control>(m, "pnlSetupRS485")).Where(x => x.Visible && !(x is GroupBox) && !(x is Panel) && (x.Parent is GroupBox || x.Parent is Panel)
+                    && !(x is Label && x.Text.Trim() == "")).Concat(new[] { C<Control>(m, "lblSettingCommutator"), C<Control>(m, "btnPage01") });
+                foreach (Control c in vistos)
+                {
+                    var r = c.RectangleToScreen(c.ClientRectangle);
+                    Assert.True(janela.Contains(r), c.Name + " " + r + " fora de " + janela);
+                    for (int i = 0; i < 5; i++)
+                    {
+                        var p = new System.Drawing.Point(r.X + r.Width * new[] { 2, 1, 3, 1, 3 }[i] / 4, r.Y + r.Height * new[] { 2, 1, 1, 3, 3 }[i] / 4);
+                        for (Control x = c; ; x = x.Parent)
+                        {
+                            Control t = x.Parent.GetChildAtPoint(x.Parent.PointToClient(p));
+                            Assert.True(t == x, c.Name + " coberto em " + p + " por " + t?.Name);
+                            if (x.Parent == m || x.Parent.Name.StartsWith("pnlSetup")) break;
+                        }
+                    }
+                }
             }, 90);
         }
 
