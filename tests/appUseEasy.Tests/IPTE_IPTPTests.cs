@@ -278,8 +278,8 @@ namespace appUseEasy.Tests
 
         /// <summary>
         /// Each value of the identity strip has its caption just left of it, on its row; the status box shows its lines;
-        /// on the RS485 page each control with a text, and the commutator page's title and button, are seen whole inside
-        /// the window, nothing over them.
+        /// on the RS485 page each control with a text, the page buttons and the commutator page's title are seen whole
+        /// inside the window, nothing over them.
         /// </summary>
         [Theory]
         [InlineData(71, "IPTE")]
@@ -310,7 +310,7 @@ namespace appUseEasy.Tests
                 // Seen whole: inside the window, and the topmost control at its centre and at four inner points, up to its page.
                 var janela = m.RectangleToScreen(m.ClientRectangle);
                 var vistos = Todos(C<Control>(m, "pnlSetupRS485")).Where(x => x.Visible && !(x is GroupBox) && !(x is Panel) && (x.Parent is GroupBox || x.Parent is Panel)
-                    && !(x is Label && x.Text.Trim() == "")).Concat(new[] { C<Control>(m, "lblSettingCommutator"), C<Control>(m, "btnPage01") });
+                    && !(x is Label && x.Text.Trim() == "")).Concat(m.Controls.OfType<Button>().Where(x => x.Name.StartsWith("btnPage"))).Concat(new[] { C<Control>(m, "lblSettingCommutator") });
                 foreach (Control c in vistos)
                 {
                     var r = c.RectangleToScreen(c.ClientRectangle);
