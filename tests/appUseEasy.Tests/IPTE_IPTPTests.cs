@@ -278,8 +278,8 @@ namespace appUseEasy.Tests
 
         /// <summary>
         /// Each value of the identity strip has its caption just left of it, on its row; the status box shows its lines;
-        /// on the RS485 and commutator pages each control with a text, the page buttons, the commutator and status pages' titles and the status box are seen whole
-        /// inside the window, nothing over them.
+        /// on the RS485 and commutator pages each control with a text, the page buttons, the commutator and status pages'
+        /// titles and the status box are seen whole inside the window, nothing over them.
         /// </summary>
         [Theory]
         [InlineData(71, "IPTE")]
@@ -309,8 +309,10 @@ namespace appUseEasy.Tests
                 C<NumericUpDown>(m, "nudERS").Value = 0;   // address 0 shows "Desligado" beside it
                 // Seen whole: inside the window, and the topmost control at its centre and at four inner points, up to its page.
                 var janela = m.RectangleToScreen(m.ClientRectangle);
-                var vistos = Todos(C<Control>(m, "pnlSetupRS485")).Concat(Todos(C<Control>(m, "pnlSetupComutator"))).Where(x => x.Visible && !(x is GroupBox) && !(x is Panel) && (x.Parent is GroupBox || x.Parent is Panel)
-                    && !(x is Label && x.Text.Trim() == "")).Concat(m.Controls.OfType<Button>().Where(x => x.Name.StartsWith("btnPage"))).Concat(new[] { C<Control>(m, "lblSettingCommutator"), C<Control>(m, "lblStatus"), st });
+                var vistos = Todos(C<Control>(m, "pnlSetupRS485")).Concat(Todos(C<Control>(m, "pnlSetupComutator")))
+                    .Where(x => x.Visible && !(x is GroupBox) && !(x is Panel) && (x.Parent is GroupBox || x.Parent is Panel) && !(x is Label && x.Text.Trim() == ""))
+                    .Concat(m.Controls.OfType<Button>().Where(x => x.Name.StartsWith("btnPage")))
+                    .Concat(new[] { C<Control>(m, "lblSettingCommutator"), C<Control>(m, "lblStatus"), st });
                 foreach (Control c in vistos)
                 {
                     var r = c.RectangleToScreen(c.ClientRectangle);
