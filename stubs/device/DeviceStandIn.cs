@@ -22,7 +22,8 @@
  *                  positions of the read content (the others, e.g. counters the device keeps, stay). Without one, a
  *                  write shorter than the read content replaces its start and the rest stays.
  *   2, 4, 21..32   reads: the stored payload (or the registers file, or n = 0 when nothing is known);
- *                  with the password word (--password-word, default for equipment 11, 51, 91, 92 and 93) the password follows,
+ *                  with the password word (--password-word, default for equipment 11, 51, 61, 71, 91, 92 and 93
+ *                  unless the registers file puts the password inside read 2) the password follows,
  *                  low byte first: at the end, or as word P (--password-word-at P; 36 by default for 91, 92 and 93).
  *                  A line "password R=P" in the registers file names word P of read R as the one that holds the password
  *                  (IPTE 72/73: 16, IPTP 110: 22): --password writes its value there.
@@ -163,7 +164,6 @@ namespace DeviceStandIn
                 opc[12] = id.Software[0];
                 opc[13] = id.Software[1];
             }
-            id.SenhaNaLeitura = bPwdWord ?? (id.Equipamento == 11 || id.Equipamento == 51 || id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93);
             // MoniUni 91/92/93 give the password back as word 36 of read 2 (FormMoniUni.3.cs, FormMoniUni3.4.cs, FormMoniUni201.4.cs).
             if (id.PosicaoSenha < 0 && bPwdWord == null && (id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93)) id.PosicaoSenha = 36;
 
@@ -180,6 +180,8 @@ namespace DeviceStandIn
                 sRegisters = Path.Combine(Path.Combine(Path.Combine(sDir, ".."), "registers"), id.Equipamento + ".txt");
             }
             if (File.Exists(sRegisters)) LoadRegisters(sRegisters);
+            // A registers file that holds the password inside read 2 ("password 2=P") sends no word after it.
+            id.SenhaNaLeitura = bPwdWord ?? (!passwordWord.ContainsKey(2) && new[] { 11, 51, 61, 71, 91, 92, 93 }.Contains(id.Equipamento));
             byte[] conteudo;
             foreach (var kv in passwordWord)
                 if (bSenha && registers.TryGetValue(kv.Key, out conteudo) && conteudo.Length >= 2 * kv.Value + 2)
