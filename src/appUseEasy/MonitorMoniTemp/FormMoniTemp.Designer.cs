@@ -3248,8 +3248,8 @@ namespace appUseEasy.MonitorMoniTemp
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             BackColor = System.Drawing.Color.FromArgb(188, 199, 216);
-            Controls.Add(pnlActivationSettings);
             Controls.Add(pnlGeneralSettings);
+            Controls.Add(pnlActivationSettings);
             Controls.Add(pnlID);
             Controls.Add(pnlSetupIoT);
             Controls.Add(pnlSetupRS485);
