@@ -151,5 +151,48 @@ namespace appUseEasy.Tests
                     Assert.Equal("1234", F<TextBox>(o, "txtPassword").Text);
                 });
         }
+
+        /// <summary>Presses a page button as the mouse does (button down and up through its own message handling).</summary>
+        static void Clique(Control c)
+        {
+            foreach (int iMsg in new[] { 0x201, 0x202 })
+            {
+                Message x = Message.Create(c.Handle, iMsg, (IntPtr)(iMsg == 0x201 ? 1 : 0), (IntPtr)(10 << 16 | 10));
+                c.WindowTarget.OnMessage(ref x);
+            }
+        }
+
+        [Fact]
+        public void MoniTempEachPageButtonShowsItsPage()
+        {
+            using (var dev = Device.Start("--layout", "25", "--firmware", "3.0", "--software", "2.0", "--password-word", "--password", "1234", "61"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("FormMoniTemp");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    Assert.True(Ui.Find<Panel>(m, "pnlID").Visible);
+                    foreach (var p in new[] {
+                        new[] { "btnPage01", "cmbDSPT", "rdbOnEXER", "nudRANGInicial", "nudRANGFinal", "rdbOnSEN3", "nudOF7TemperatureS3", "nudOF7CurrentOutput" },
+                        new[] { "btnPage02", "nudHDR", "nudTARSEN1", "nudDTASEN3", "nudATASEN1", "nudHDA", "nudTDR", "rdbREL4Inversa" },
+                        new[] { "btnPage03", "rdbPROT_MDB", "cmbVCS", "cmbPARI", "txtPassword", "nudERS", "rdbPCAPOn" },
+                        new[] { "btnPage04", "txtLatitude", "cmbAvailableNetworks", "nudCommPort" },
+                        new[] { "btnPage05", "btnStatusRun", "btnStatusFSave", "btnResetMinimumTemperaturesReached", "txtResult" } })
+                    {
+                        Clique(Ui.Find<Button>(m, p[0]));
+                        Ui.Pump(100);
+                        // Each control is the topmost at its centre, and inside its parent's client area, up to the window.
+                        foreach (string s in p.Skip(1))
+                        {
+                            Control c = Ui.Find<Control>(m, s);
+                            System.Drawing.Point pt = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+                            for (Control x = c; x != m; x = x.Parent)
+                            {
+                                Assert.True(x.Parent.ClientRectangle.Contains(x.Bounds), p[0] + ": " + x.Name + " " + x.Bounds);
+                                Assert.True(x == x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt)), p[0] + ": " + s + " under " + x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt))?.Name);
+                            }
+                        }
+                    }
+                });
+        }
     }
 }
