@@ -275,6 +275,15 @@ namespace appUseEasy.Tests
                     Clica(m, "btnMapaRegistradores");
                     Assert.True(bHabilitado);
                     Assert.Equal(5, iEndereco);
+                    // "Imprimir": the report prints the editor's register table.
+                    string sRelatorio = null;
+                    QuandoAbrir(x => x is FormReportValoresMasterTempFull, r =>
+                    {
+                        sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
+                        r.Close();
+                    });
+                    Clica(m, "miImprimirOsValoresDoMasterTemp");
+                    Assert.Contains("  Endereço Original=2; Descrição=2. Limite de temperatura de alarme do sensor do Óleo; NovoEndereço=0\r\n", sRelatorio);
                 });
             File.Delete(sRegistros);
         }

@@ -17,8 +17,7 @@ namespace appUseEasy.MonitorMasterTempFull
         }
         private void FormReportValoresMasterTempFull_Load(object sender, EventArgs e)
         {
-            // dt is only counted here. Each tab's viewer renders its own embedded report and
-            // dataset.
+            // An empty table shows a message and no report.
             int i = dt.Rows.Count;
             if (i == 0)
             {
@@ -32,6 +31,11 @@ namespace appUseEasy.MonitorMasterTempFull
                             MessageBoxIcon.Exclamation);
                 return;
             }
+
+            // Each tab's report prints the table the editor handed over.
+            rvRegistradores1.LocalReport.DataSources[0].Value = dt;
+            rvRegistradores2.LocalReport.DataSources[0].Value = dt;
+            rvRegistradores3.LocalReport.DataSources[0].Value = dt;
 
             // Show the report viewer control
             rvRegistradores1.SetDisplayMode(DisplayMode.PrintLayout);

@@ -165,7 +165,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             pDataTable.Rows.Add(89, "", "", "   " + mTR("Grupo") + " 2", cmbRefrigeracaoForcadaGrupo2.SelectedItem, "");
             pDataTable.Rows.Add(90, "", "", "   " + mTR("Grupo") + " 2 - " + mTR("Horimetro"), "" + nudHorimetroG2D.Value + " d / " + nudHorimetroG2H.Value + " h / " + nudHorimetroG2M.Value + " m", "");
             pDataTable.Rows.Add(89, "", "", "   " + mTR("Grupo") + " 3", cmbRefrigeracaoForcadaGrupo3.SelectedItem, "");
-            pDataTable.Rows.Add(90, "", "", "   " + mTR("Grupo") + " 3 - " + mTR("Horimetro"), "" + nudHorimetroG3D.Value + " d / " + nudHorimetroG2H.Value + " h / " + nudHorimetroG3M.Value + " m", "");
+            pDataTable.Rows.Add(90, "", "", "   " + mTR("Grupo") + " 3 - " + mTR("Horimetro"), "" + nudHorimetroG3D.Value + " d / " + nudHorimetroG3H.Value + " h / " + nudHorimetroG3M.Value + " m", "");
             pDataTable.Rows.Add(91, "", "", " " + mTR("AcionamentoRefrigeracao") + " - " + mTR("PorTemperatura"), "", "");
             pDataTable.Rows.Add(92, "", "", "   " + mTR("Grupo") + " 1 - " + mTR("SensorOleo"), "" + nudResfriadoresG1S2.Value + " " + lblEscalaTemperaturaTAR_G1S2.Text + "", "");
             pDataTable.Rows.Add(93, "", "", "   " + mTR("Grupo") + " 1 - " + mTR("Enrolamento") + " 1", "" + nudResfriadoresG1E1.Value + " " + lblEscalaTemperaturaTAR_G1E1.Text + "", "");
@@ -227,7 +227,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             pDataTable.Rows.Add(123, "", "", "   " + mTR("TempoRetardoReleDesligamento"), "" + nudTDR.Value + " " + lblMinuto01.Text + "", "");
             pDataTable.Rows.Add(135, "", "", " " + mTR("ReleAuxiliar") + " - " + mTR("Status"), "" + (rdbRA2_On.Checked == false ? mTR("Desligado") : mTR("Ligado")) + "", "");
 
-            if (rdbRA1_On.Checked)
+            if (rdbRA2_On.Checked)
             {
                 // These are on/off flags for each source of the auxiliary relay. The checked "on"
                 // radio prints Ligado and any other state prints Desligado.
