@@ -234,12 +234,18 @@ namespace appUseEasy.Tests
         [Fact]
         public void LiteReceivesSendsAndReadsBack()
         {
-            using (Device d = Device.Start("--password-word", "11"))
+            using (Device d = Device.Start("11"))
                 Ui.Run(() =>
                 {
                     var m = AbreLite();
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbLeitura2PontosDiferencial").Checked);
+                    // Each GEO box stands under its own caption.
+                    foreach (string sCampo in new[] { "GradienteE1", "GradienteE2", "GradienteE3", "ConstanteE1", "ConstanteE2", "ConstanteE3" })
+                    {
+                        Control lbl = Ui.Find<Label>(m, "lbl" + sCampo), nud = Nud(m, "nud" + sCampo);
+                        Assert.True(nud.Left == lbl.Left && nud.Top > lbl.Top, sCampo);
+                    }
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked = true;
                     Senha("1234");
@@ -257,7 +263,7 @@ namespace appUseEasy.Tests
         [Fact]
         public void LiteAWrongPasswordSendsNothing()
         {
-            using (Device d = Device.Start("--password-word", "11"))
+            using (Device d = Device.Start("11"))
                 Ui.Run(() =>
                 {
                     var m = AbreLite();
@@ -272,7 +278,7 @@ namespace appUseEasy.Tests
         public void LiteASavedFileOpensWithTheSameValuesAndPrints()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtl-" + Guid.NewGuid().ToString("N") + ".MTL");
-            using (Device.Start("--password-word", "11"))
+            using (Device.Start("11"))
                 Ui.Run(() =>
                 {
                     var m = AbreLite();
