@@ -446,7 +446,7 @@ namespace appUseEasy.MonitorDVR
 
             if (cmbTopology.SelectedIndex == 0)
             {
-                bs.DataSource = dgvNet.DataSource;
+                bs.DataSource = dtParallelism;
                 // Unit ids start at 0, so a count of N shows ids 0 to N-1; for example 3 units
                 // show ids 0, 1 and 2.
                 bs.Filter = "id <= " + (nudNetNrMachine.Value - 1).ToString();
@@ -677,7 +677,7 @@ namespace appUseEasy.MonitorDVR
 
             if (cmbTopology.SelectedIndex == 0)
             {
-                bs.DataSource = dgvNet.DataSource;
+                bs.DataSource = dtParallelism;
                 bs.Filter = "id <= " + (nudNetNrMachine.Value - 1).ToString();
                 dgvNet.DataSource = bs;
             }
