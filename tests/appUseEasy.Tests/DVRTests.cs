@@ -103,20 +103,6 @@ namespace appUseEasy.Tests
         static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave).Trim(); }
 
         [Fact]
-        public void OpeningOnlineReceivesTheStoredRegisters()
-        {
-            using (Device.Start("--options", OPCOES, "100"))
-                Ui.Run(() =>
-                {
-                    var m = Abre();
-                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
-                    Assert.Equal(15M, Nud(m, "nudContraste").Value);
-                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
-                    Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbFunctionRelay01").SelectedIndex);
-                });
-        }
-
-        [Fact]
         public void SendingStoresTheChangedValueAndKeepsThePassword()
         {
             using (var dev = Device.Start("--options", OPCOES, "101"))
@@ -125,6 +111,8 @@ namespace appUseEasy.Tests
                     var m = Abre();
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
                     Assert.Equal(12M, Nud(m, "nudContraste2").Value);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbFunctionRelay01").SelectedIndex);
                     Nud(m, "nudERS").Value = 9;
                     Senha("1234");
                     Clica(m, "btnEnviarConfig");
@@ -134,6 +122,35 @@ namespace appUseEasy.Tests
                     Assert.Equal(9M, Nud(m, "nudERS").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     foreach (int c in new[] { 1, 11, 12, 13, 14, 15, 16, 17 }) Assert.Contains("cmd=" + c + " ", dev.Log());
+                    // The read leaves the bank count (topology 0) at the form's default, which is what the device holds.
+                    Assert.Equal("1", dev.Log().Split('\n').Last(l => l.Contains("RX cmd=11 ")).Split(new[] { "data=" }, StringSplitOptions.None)[1].Split(' ')[0].Split(',')[77]);
+                });
+        }
+
+        [Fact]
+        public void TypingTheFollowerCountShowsThatManyRows()
+        {
+            // Parallelism option on; net type 1 (nEP) in topology 0 lists the followers in the grid.
+            using (Device.Start("--options", "0,1,1,1,0,0,1,0", "101"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
+                    Mouse(Ui.Find<Button>(m, "btnPage09"));
+                    Ui.Pump(500);
+                    Ui.Find<RadioButton>(m, "rdbParallelismOn").PerformClick();
+                    Ui.Find<ComboBox>(m, "cmbTopology").SelectedIndex = 0;
+                    Ui.Find<ComboBox>(m, "cmbNetType").SelectedIndex = 1;
+                    NumericUpDown n = Nud(m, "nudNetNrMachine");
+                    TextBox txt = n.Controls.OfType<TextBox>().First();
+                    txt.Focus();
+                    txt.SelectAll();
+                    Ui.Type(txt, "3\r");
+                    Ui.Pump(500);
+                    DataGridView dgv = Ui.Find<DataGridView>(m, "dgvNet");
+                    Assert.True(dgv.Visible);
+                    Assert.Equal(new[] { "Endereço do Trafo 1", "Endereço do Trafo 2", "Endereço do Trafo 3" },
+                        dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToArray());
                 });
         }
 
@@ -145,6 +162,7 @@ namespace appUseEasy.Tests
                 {
                     var m = Abre();
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal(15M, Nud(m, "nudContraste").Value);
                     QuandoAbrir(x => x is appUseEasy.ExtraApps.FormPassword, p =>
                     {
                         Ui.Find<TextBox>(p, "txtSenha").Text = "9999";
@@ -230,7 +248,7 @@ namespace appUseEasy.Tests
                 Clica(m, "miImprimirParametros");
                 Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                 Assert.DoesNotContain("Report error", sRelatorio);
-                Assert.Contains("42", sRelatorio);
+                Assert.Contains("ID=13; Parametro=; Subparametro=; Descricao=   Endereço de Rede Serial; Valor=42", sRelatorio.Split('\n').Select(l => l.Trim()));
             });
         }
     }
