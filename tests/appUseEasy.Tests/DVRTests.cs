@@ -188,6 +188,13 @@ namespace appUseEasy.Tests
                     Mouse(Ui.Find<Button>(m, p[0]));
                     Assert.True(Ui.PumpUntil(() => m.GetChildAtPoint(pPagina)?.Name == p[1], 5000), p[0] + ": " + m.GetChildAtPoint(pPagina)?.Name);
                 }
+                // The relay panels stand in their two columns inside the relay group, none on another.
+                Panel[] rele = Enumerable.Range(1, 14).Select(i => Ui.Find<Panel>(m, "pnlGroupRelay" + i.ToString("00"))).ToArray();
+                foreach (Panel a in rele)
+                {
+                    Assert.True(a.Left >= 0 && a.Right <= a.Parent.ClientSize.Width, a.Name + " " + a.Bounds);
+                    Assert.DoesNotContain(rele, b => b != a && b.Bounds.IntersectsWith(a.Bounds));
+                }
             });
         }
 
