@@ -251,6 +251,9 @@ namespace appUseEasy.MonitorMasterTempFull
 
         bool isValidateRun = true;
 
+        // O dia da semana lido; enviado quando a leitura limpa o combo.
+        int iWeekDay = 0;
+
         int iSelectionRAux1 = 0;
         int iSelectionRAux2 = 0;
 

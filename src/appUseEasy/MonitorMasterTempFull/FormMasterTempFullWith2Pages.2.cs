@@ -416,6 +416,7 @@ namespace appUseEasy.MonitorMasterTempFull
                             // and enable logic below.
                             cmbFrequenciaExercicios.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[70].ToString());
                             cmbDiaDaSemana.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[71]);
+                            iWeekDay = cmbDiaDaSemana.SelectedIndex;
                             // Weekly (index 0) enables the day picker, and daily clears it. The
                             // rdbOn block below then disables it in either case.
                             if (cmbFrequenciaExercicios.SelectedIndex == 0) cmbDiaDaSemana.Enabled = true;

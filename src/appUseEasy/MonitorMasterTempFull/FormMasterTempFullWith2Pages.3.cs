@@ -338,10 +338,9 @@ namespace appUseEasy.MonitorMasterTempFull
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
             // The stored value is the selected index written in base 2, not the one-hot bits set
-            // above. For example, index 5 gives "101" and index 0 gives "0". With nothing
-            // selected, the index is -1, and Convert.ToString gives a 32-character
-            // two's-complement string.
-            uniByte = Convert.ToString(Math.Max(cmbDiaDaSemana.SelectedIndex, 0), 2);
+            // above. For example, index 5 gives "101" and index 0 gives "0". A combo the read
+            // cleared sends the weekday read, as the LCD ET form does.
+            uniByte = Convert.ToString(cmbDiaDaSemana.SelectedIndex < 0 ? iWeekDay : cmbDiaDaSemana.SelectedIndex, 2);
             Save8Bits(uniByte);
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));//Exercícios dia da semana
             //id 54 a 57

@@ -25,6 +25,8 @@ namespace appUseEasy.MonitorMasterTempFull
         private void miPRImprimirOsValoresDoMasterTemp_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+            // The report's table is its own: the form's dt holds the register page.
+            DataTable dt;
             switch (System.Globalization.CultureInfo.CurrentUICulture.Name)
             {
                 case "pt-BR":

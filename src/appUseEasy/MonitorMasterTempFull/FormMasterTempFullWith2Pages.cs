@@ -89,6 +89,8 @@ namespace appUseEasy.MonitorMasterTempFull {
 
         private int iEscalaRX = 0;
         bool isValidateRun = true;
+        // O dia da semana lido; enviado quando a leitura limpa o combo.
+        int iWeekDay = 0;
         int iSelectionRAux1 = 0;
         int iSelectionRAux2 = 0;
 

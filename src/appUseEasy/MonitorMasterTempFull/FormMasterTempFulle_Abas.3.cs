@@ -58,6 +58,9 @@ public partial class FormMasterTempFulle_Abas : Form
 							cm.saveRegistry("TemperatureScale", iEscalaRX.ToString());
 							iEscalaCFK = iEscalaRX;
 						}
+						// The scale and the read ranges are set with the range check off, as the
+						// scale handler does: a start written before its end is no user's entry.
+						isValidateRun = false;
 						displayScala(iEscalaCFK, "Label", this);
 						setsScala(iEscalaCFK, this);
 						// Temperatures are stored with one decimal and offset by 100, so a stored
@@ -340,6 +343,7 @@ public partial class FormMasterTempFulle_Abas : Form
 						nudRANGEFinalE2.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[56], 1) - 100m);
 						nudRANGEInicialE3.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[57], 1) - 100m);
 						nudRANGEFinalE3.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[58], 1) - 100m);
+						isValidateRun = true;
 						// Bit 0 of slot 59 chooses the protocol: 0 is DNP, 1 is Modbus.
 						if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[59]), 2).PadLeft(8, '0').Substring(7, 1) == "0")
 						{
@@ -393,6 +397,7 @@ public partial class FormMasterTempFulle_Abas : Form
 						rdbOff_Exercicios.Checked = !Convert.ToBoolean(Convert.ToInt32(listDadosDecimalParaLer[69]));
 						cmbFrequenciaExercicios.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[70].ToString());
 						cmbDiaDaSemana.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[71]);
+						iWeekDay = cmbDiaDaSemana.SelectedIndex;
 						// Choosing frequency index 1 clears the weekday, so it is meaningful only
 						// for index 0.
 						if (cmbFrequenciaExercicios.SelectedIndex == 0)

@@ -501,8 +501,8 @@ namespace appUseEasy.MonitorMasterTempFull
             if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
             // The value stored is the selected index written in base 2 with no padding. For
             // example, index 5 gives "101" and index 0 gives "0". BinaryValue pads this to 16
-            // digits.
-            uniByte = Convert.ToString(Math.Max(cmbDiaDaSemana.SelectedIndex, 0), 2);
+            // digits. A combo the read cleared sends the weekday read, as the LCD ET form does.
+            uniByte = Convert.ToString(cmbDiaDaSemana.SelectedIndex < 0 ? iWeekDay : cmbDiaDaSemana.SelectedIndex, 2);
             // 8 bit
             Save8Bits(uniByte);
             dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });

@@ -26,6 +26,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
         private void miPRImprimirOsValoresDoMasterTemp_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
+            // The report's table is its own: the form's dt holds the register page.
+            DataTable dt = null;
             // The report table is chosen by UI culture. Cultures other than pt-BR, es-ES and en-US
             // fall back to Portuguese. es-ES does not check the equipment or display.
             switch (CultureInfo.CurrentUICulture.Name)

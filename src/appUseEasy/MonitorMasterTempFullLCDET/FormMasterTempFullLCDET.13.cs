@@ -932,6 +932,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     else
                         rdbOff_Rele11.Checked = true;
 
+                    // Os limites lidos entram sem a verificação de faixa, como na troca de escala.
+                    isValidateRun = false;
                     nudRANGEInicialSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[3], 1) - 100); //GRAPH_MIN_TE_TEMP
                     nudRANGEFinalSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[4], 1) - 100); //GRAPH_MAX_TE_TEMP
                     nudRANGEInicialOleo.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[5], 1) - 100); //GRAPH_MIN_TO_TEMP
@@ -942,6 +944,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     nudRANGEFinalE2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[10], 1) - 100); //GRAPH_MAX_CTE2_TEMP
                     nudRANGEInicialE3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[11], 1) - 100); //GRAPH_MIN_CTE3_TEMP
                     nudRANGEFinalE3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[12], 1) - 100); //GRAPH_MAX_CTE3_TEMP
+                    isValidateRun = true;
 
                     if (Convert.ToString(Convert.ToInt32(listDataToRead03[13]), 2).PadLeft(8, '0').Substring(7, 1) == "0")
                         rdbProtocoloDNP.Checked = true;

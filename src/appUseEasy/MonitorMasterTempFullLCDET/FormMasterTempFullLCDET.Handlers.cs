@@ -255,14 +255,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 foreach (System.Data.DataRow dr in dtValues.Rows) lLinhas.Add(dr["TXValue"].ToString());
             }
             iFileOrTransmission = 2;
-            // O 14 é lido como as 92 palavras da leitura: os bytes de bits vão como número e os
-            // horímetros (palavras 77-82), que o envio não leva, vêm da última leitura.
-            if (iEquipamento == 14)
-            {
-                for (int i = 10; i < lLinhas.Count; i++)
-                    if (lLinhas[i].Length == 8 && lLinhas[i].All(c => c == '0' || c == '1')) lLinhas[i] = Convert.ToInt32(lLinhas[i], 2).ToString();
-                lLinhas.InsertRange(10 + 77, Enumerable.Range(77, 6).Select(i => listDataToRead01.Count > i ? listDataToRead01[i] : "0"));
-            }
             File.WriteAllLines(sfd.FileName, lLinhas);
 
             MessageBox.Show("     " + ClassLanguages.RetornaMensagem("OArquivo") + " '" + Path.GetFileName(sfd.FileName) + "' " + ClassLanguages.RetornaMensagem("FoiGravado") + "... \r\n \r\n     " + sfd.FileName,

@@ -154,9 +154,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
                 // Bit fields get a row built by hand and not by factotum. The number column is
-                // Rows.Count + 1, and the last column is the bit string padded on the left to 16
-                // characters.
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                // Rows.Count + 1, the value column holds the byte as a number (as the read gives
+                // it, so the file opens again), and the last column is the bit string padded on
+                // the left to 16 characters.
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 // Combo selections are saved as their index with 0 decimal places. An index of -1
                 // is passed as it stands.
@@ -173,7 +174,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (rdbLeitura2PontosIndependente.Checked) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 // MDTE is saved with a fixed 1 decimal place.
                 Save16Bits(TheValueWithoutComma(nudMDTE.Value.ToString(), 1));
@@ -190,7 +191,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (rdbOn_Enrolamento3.Checked) b04 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 //RELE1 ALM EX NORMAL ACIONAMENTO
                 int iAux;
@@ -216,7 +217,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (ckbTempoRetardoOnReleAux1.Checked) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 //RELE2 ALM EX NORMAL ACIONAMENTO
                 iAux = SelectionShowRAux(2);
@@ -235,7 +236,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (ckbTempoRetardoOnReleAux2.Checked) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 //RELE3 ALM EX NORMAL[0]    
 
@@ -254,7 +255,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 // The 16-character string puts b15 on the left and b00 on the right.
                 uniByte = b15 + b14 + b13 + b12 + b11 + b10 + b09 + b08 + b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 //RangeInicialS1 ALM EX NORMAL[0]    
                 Save16Bits(TheValueWithoutComma(ConvertScaleCelsius(iEscalaCFK, nudRANGEInicialSensor1.Value).ToString(), nudRANGEInicialSensor1.DecimalPlaces) + 1000);
@@ -294,7 +295,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (rdbProtocoloModbus.Checked) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 //Carrier Fail Safe                     
                 if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
@@ -375,7 +376,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (rdbOn_Exercicios.Checked) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 ResetVariavel();
                 // Exercise frequency: b00 is 0 for index 0 and 1 for index 1. Other indexes leave
@@ -384,7 +385,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
-                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 ResetVariavel();
                 // The weekday index goes out as a bit string; the table keeps it in text. For
@@ -406,6 +407,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 dtValues.Rows.Add(factotum(nudExerciciosFinalMinutos.Value, nudExerciciosFinalMinutos.DecimalPlaces, 0));
                 Save16Bits(TheValueWithoutComma(nudGravacaoLogs.Value.ToString(), 0));
                 dtValues.Rows.Add(factotum(nudGravacaoLogs.Value, nudGravacaoLogs.DecimalPlaces, 0));
+                // O arquivo leva as 92 palavras da leitura: os horímetros (palavras 77-82), que o
+                // envio não leva, vêm da última leitura.
+                if (iFileOrTransmission == 1)
+                    for (int i = 77; i <= 82; i++) dtValues.Rows.Add(factotum(listDataToRead01.Count > i ? Convert.ToDecimal(listDataToRead01[i]) : 0, 0, 0));
                 Save16Bits(TheValueWithoutComma(nudERS.Value.ToString(), 0));
                 dtValues.Rows.Add(factotum(nudERS.Value, nudERS.DecimalPlaces, 0));
                 // The device scale is iEscalaRX, fixed in Celsius by the read; the temperatures
@@ -454,7 +459,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     if (rdbPCAPOff.Checked) b00 = "0";
                     uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                     Save8Bits(uniByte);
-                    dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
+                    dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
                 }
 
             }
