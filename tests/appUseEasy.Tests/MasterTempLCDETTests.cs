@@ -13,12 +13,12 @@ namespace appUseEasy.Tests
     {
         const string Nome = "MasterTemp Full LCD ET";
 
-        static FormMasterTempFullLCDET Abre()
+        static FormMasterTempFullLCDET Abre(decimal dATAOleo = 85.0M)
         {
             Ui.OpenMonitor(Nome);
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(), 30000));
             var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First();
-            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == dATAOleo, 30000), string.Join(" | ", Ui.Messages));
             return m;
         }
 
@@ -110,13 +110,23 @@ namespace appUseEasy.Tests
                 {
                     var m = Abre();
                     Nud(m, "nudATAOleo").Value = 77.7M;
+                    // The relay bits (relays 3 and 4) and a password reminder that reads like a bit string.
+                    Ui.Find<RadioButton>(m, "rdbOn_Rele3").PerformClick();
+                    Ui.Find<RadioButton>(m, "rdbOn_Rele4").PerformClick();
+                    TextBox txtSenha = Ui.Find<TextBox>(m, "txtPassword");
+                    txtSenha.SelectAll();
+                    Ui.Type(txtSenha, "10101010");
                     Arquivo(sArquivo);
                     Ui.Press(m, "miFileSave");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
+                    Ui.Find<RadioButton>(m, "rdbOff_Rele3").PerformClick();
                     Arquivo(sArquivo);
                     Ui.Press(m, "miFileOpen");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
+                    Assert.Equal("10101010", txtSenha.Text);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOn_Rele3").Checked && Ui.Find<RadioButton>(m, "rdbOn_Rele4").Checked);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked && Ui.Find<RadioButton>(m, "rdbOff_Rele6").Checked);
                     Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
                     Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("Corrompido")));
                 });
@@ -124,14 +134,17 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void Oled16ASendInFahrenheitGivesTheDeviceWhatItHeld()
+        public void Oled16OpenedInKelvinAndSentInFahrenheitGivesTheDeviceWhatItHeld()
         {
+            new ClassModulo().saveRegistry("TemperatureScale", "2"); // Kelvin, chosen in an earlier session
             using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "16"))
                 try
                 {
                     Ui.Run(() =>
                     {
-                        var m = Abre();
+                        var m = Abre(358.15M);
+                        // The read ranges (starts 0 °C, ends 200 °C) come in without the start-before-end box.
+                        Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("ValorInicialMaiorQueFinal")));
                         Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, "rdbFahrenheit").PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
                         Ui.Press(m, "miTemperatureScales");
                         Assert.Equal(185.0M, Nud(m, "nudATAOleo").Value);
