@@ -63,19 +63,25 @@ namespace appUseEasy.Tests
 
         static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave).Trim(); }
 
-        [Fact]
-        public void OpeningOnlineReceivesTheStoredRegisters()
+        /// <summary>The words of the configuration read (command 2) in the order the send (command 1) writes them.</summary>
+        static readonly int[] Envio = Enumerable.Range(0, 61).Concat(Enumerable.Range(62, 15)).Concat(Enumerable.Range(83, 8)).ToArray();
+
+        /// <summary>
+        /// Gives row iLinha of the register map the address iNovo as a user does in the "Novo Endereço" list: Delete on
+        /// the row that holds the address frees it, then the address is picked in the row's list.
+        /// </summary>
+        internal static void NovoEndereco(DataGridView g, int iLinha, int iNovo)
         {
-            using (Device.Start("--firmware", "1.2", "12"))
-                Ui.Run(() =>
-                {
-                    var m = Abre<FormMasterTempFulle_Abas>("MasterTemp Full");
-                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
-                    Assert.Equal(65.0M, Nud(m, "nudResfriadoresG1Oleo").Value);
-                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
-                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
-                    Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex);
-                });
+            string sColuna = ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco");
+            int iDono = Enumerable.Range(0, g.Rows.Count).First(i => g.Rows[i].Cells[sColuna].FormattedValue.ToString() == iNovo.ToString());
+            g.CurrentCell = g.Rows[iDono].Cells[sColuna];
+            Message k = Message.Create(g.Handle, 0x100, (IntPtr)Keys.Delete, IntPtr.Zero);
+            g.WindowTarget.OnMessage(ref k);
+            g.CurrentCell = g.Rows[iLinha].Cells[sColuna];
+            Assert.True(g.BeginEdit(true));
+            var cmb = (ComboBox)g.EditingControl;
+            cmb.SelectedIndex = cmb.Items.Cast<object>().Select(cmb.GetItemText).ToList().IndexOf(iNovo.ToString());
+            g.EndEdit();
         }
 
         [Fact]
@@ -85,11 +91,20 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     var m = Abre<FormMasterTempFulle_Abas>("MasterTemp Full");
-                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal(65.0M, Nud(m, "nudResfriadoresG1Oleo").Value);
+                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                    Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex);
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Senha("1234");
                     Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    // The device gets back every other word as it held it: with exercises off the weekday (71) read is 1.
+                    int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
+                    Assert.Equal(1905, iEnviado[0]);
+                    Assert.Equal(1, iLido[71]);
+                    Assert.Equal(Envio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
                     Nud(m, "nudATAOleo").Value = 10;
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
@@ -123,16 +138,17 @@ namespace appUseEasy.Tests
                     var m = Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
                     Nud(m, "nudATAOleo").Value = 77.7M;
-                    Ui.Find<RadioButton>(m, "rdbOn_Exercicios").Checked = true;
+                    Ui.Find<RadioButton>(m, "rdbOn_Exercicios").PerformClick();
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 3;
                     Arquivo(sArquivo);
                     Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
-                    Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 0;
+                    Ui.Find<RadioButton>(m, "rdbOff_Exercicios").PerformClick();
                     Arquivo(sArquivo);
                     Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOn_Exercicios").Checked);
                     Assert.Equal(3, Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                 });
@@ -145,24 +161,26 @@ namespace appUseEasy.Tests
             using (Device.Start("--firmware", "1.2", "12"))
                 Ui.Run(() =>
                 {
-                    var m = Abre<FormMasterTempFulle_Abas>("MasterTemp Full");
-                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
-                    string sRelatorio = null;
-                    QuandoAbrir(x => x is FormReportParametrizacaoMasterTempFull_01, r =>
+                    foreach (bool bAbas in new[] { true, false })
                     {
-                        Ui.PumpUntil(() => Ui.Find<TextBox>(r, "txtReport").Text.Length > 0, 30000);
-                        sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
-                        r.Close();
-                    });
-                    Clica(m, "miPRImprimirOsValoresDoMasterTemp");
-                    Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
-                    Assert.DoesNotContain("Report error", sRelatorio);
-                    Assert.Contains("ATA", sRelatorio);
-                    Assert.Contains("85", sRelatorio);
-                    // The report's table is its own: the register page still reads the map.
-                    Clica(m, "btnReceberRegistradores");
-                    var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
-                    Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
+                        Form m = bAbas ? (Form)Abre<FormMasterTempFulle_Abas>("MasterTemp Full") : Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
+                        Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                        string sRelatorio = null;
+                        QuandoAbrir(x => x is FormReportParametrizacaoMasterTempFull_01, r =>
+                        {
+                            Ui.PumpUntil(() => Ui.Find<TextBox>(r, "txtReport").Text.Length > 0, 30000);
+                            sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
+                            r.Close();
+                        });
+                        Clica(m, "miPRImprimirOsValoresDoMasterTemp");
+                        Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
+                        Assert.DoesNotContain("Report error", sRelatorio);
+                        Assert.Contains("Parametro=ATA; Subparametro=SEN2; Descricao=Temperatura de alarme do Óleo; Valor=85\n", sRelatorio.Replace("\r", ""));
+                        // The report's table is its own: the register page still reads the map.
+                        Clica(m, "btnReceberRegistradores");
+                        Assert.Equal(5, Convert.ToInt32(Ui.Find<DataGridView>(m, "dgvRealocation").Rows[4].Cells["NovoEndereço"].Value));
+                        m.Close();
+                    }
                 });
         }
 
@@ -174,14 +192,16 @@ namespace appUseEasy.Tests
                 {
                     var m = Abre<FormMasterTempFulle_Abas>("MasterTemp Full");
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
-                    var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
+                    var g = Ui.Find<DataGridView>(m, "dgvRealocation");
+                    ((TabControl)g.Parent.Parent).SelectedTab = (TabPage)g.Parent; // the register page, as a user opens it
+                    Ui.Pump(300);
                     Clica(m, "btnReceberRegistradores");
-                    Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
-                    dt.Rows[4]["NovoEndereço"] = 7;
+                    Assert.Equal(5, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
+                    NovoEndereco(g, 4, 7);
                     Clica(m, "btnEnviarRegistradores");
-                    dt.Rows[4]["NovoEndereço"] = 0;
                     Clica(m, "btnReceberRegistradores");
-                    Assert.Equal(7, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
+                    Assert.Equal(7, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
+                    Assert.Equal(0, Convert.ToInt32(g.Rows[6].Cells["NovoEndereço"].Value));
                     Assert.Contains("RX cmd=3 ", d.Log());
                 });
         }

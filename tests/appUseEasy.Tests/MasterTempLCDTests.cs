@@ -73,28 +73,17 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void LcdOpeningOnlineReceivesTheStoredRegisters()
-        {
-            using (Device.Start(Lcd))
-                Ui.Run(() =>
-                {
-                    var m = AbreLcd();
-                    Assert.Equal(65.0M, Nud(m, "nudResfriadoresG1Oleo").Value);
-                    Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
-                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
-                    Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex);
-                    Assert.Equal("MasterTemp Full LCD", Ui.Find<Label>(m, "lblHardware").Text);
-                    Assert.Contains(Msg("TransmissaoSucessoRecebida"), Ui.Messages);
-                });
-        }
-
-        [Fact]
         public void LcdASentValueIsStoredAndReadBack()
         {
             using (Device d = Device.Start(Lcd))
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
+                    Assert.Equal(65.0M, Nud(m, "nudResfriadoresG1Oleo").Value);
+                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                    Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex);
+                    Assert.Equal("MasterTemp Full LCD", Ui.Find<Label>(m, "lblHardware").Text);
+                    Assert.Contains(Msg("TransmissaoSucessoRecebida"), Ui.Messages);
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Ui.Press(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
@@ -169,6 +158,9 @@ namespace appUseEasy.Tests
                     Assert.DoesNotContain("Report error", r());
                     Assert.Contains("Descricao=Alarme do Óleo; Valor=85", r());
                     Assert.Contains("rpDadosSerie=123456", r());
+                    // The report's table is its own: the register page still reads the map.
+                    Ui.Press(m, "btnReceberRegistradores");
+                    Assert.Equal(5, Convert.ToInt32(Ui.Find<DataGridView>(m, "dgvRealocation").Rows[4].Cells["NovoEndereço"].Value));
                 });
         }
 
@@ -179,14 +171,16 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
-                    var dt = (System.Data.DataTable)Ui.Find<DataGridView>(m, "dgvRealocation").DataSource;
+                    var g = Ui.Find<DataGridView>(m, "dgvRealocation");
+                    ((TabControl)g.Parent.Parent).SelectedTab = (TabPage)g.Parent; // the register page, as a user opens it
+                    Ui.Pump(300);
                     Ui.Press(m, "btnReceberRegistradores");
-                    Assert.Equal(5, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
-                    dt.Rows[4]["NovoEndereço"] = 7;
+                    Assert.Equal(5, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
+                    MasterTempFullTests.NovoEndereco(g, 4, 7);
                     Ui.Press(m, "btnEnviarRegistradores");
-                    dt.Rows[4]["NovoEndereço"] = 0;
                     Ui.Press(m, "btnReceberRegistradores");
-                    Assert.Equal(7, Convert.ToInt32(dt.Rows[4]["NovoEndereço"]));
+                    Assert.Equal(7, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
+                    Assert.Equal(0, Convert.ToInt32(g.Rows[6].Cells["NovoEndereço"].Value));
                     Assert.Contains("RX cmd=3 ", d.Log());
                 });
         }

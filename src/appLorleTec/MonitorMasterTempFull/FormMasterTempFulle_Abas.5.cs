@@ -355,11 +355,14 @@ namespace appUseEasy.MonitorMasterTempFull
         /// <summary>
         /// Applies the limits of scale iScala (0 °C, 1 °F, 2 K) to every control listed in
         /// dtTScala; any other scale value changes nothing. Changing Minimum or Maximum can clamp a
-        /// control's current Value, which raises ValueChanged.
+        /// control's current Value, which raises ValueChanged; the range check is off meanwhile,
+        /// since the limits move starts and ends together.
         /// </summary>
         private void setsScala(int iScala, Control controls)
         {
             if (dtTScala.Columns.Count == 0) DoTemperatureScalaTable();
+            bool bValidate = isValidateRun;
+            isValidateRun = false;
             foreach (DataRow row in dtTScala.Rows)
             {
                 // Find also searches nested containers, and the first match is taken.
@@ -380,6 +383,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     value.Minimum = Convert.ToDecimal(row["MinimumK"]);
                 }
             }
+            isValidateRun = bValidate;
         }
 
 

@@ -821,6 +821,9 @@ namespace appUseEasy.MonitorMasterTempFull
             if (dtTScala.Columns.Count == 0)
                 DoTemperatureScalaTable();
 
+            // The new limits move starts and ends together: the range check is off meanwhile.
+            bool bValidate = isValidateRun;
+            isValidateRun = false;
             foreach (DataRow row in dtTScala.Rows)
             {
                 // The search goes through nested containers. Every Variable name must exist as a
@@ -846,6 +849,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     nud.Minimum = System.Convert.ToDecimal(row["MinimumK"]);
                 }
             }
+            isValidateRun = bValidate;
         }
     }
 }

@@ -339,6 +339,9 @@ namespace appUseEasy.MonitorMasterTempFull
                             else
                                 rdbOff_Rele11.Checked = true;
 
+                            // The read ranges are set with the range check off, as the scale
+                            // handler does: a start written before its end is no user's entry.
+                            isValidateRun = false;
                             nudRANGEInicialSensor1.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[49], 1) - 100M);
 
                             nudRANGEFinalSensor1.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[50], 1) - 100M);
@@ -358,6 +361,7 @@ namespace appUseEasy.MonitorMasterTempFull
                             nudRANGEInicialE3.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[57], 1) - 100M);
 
                             nudRANGEFinalE3.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[58], 1) - 100M);
+                            isValidateRun = true;
 
                             // Only bit 0 of slot 59 is used: 0 selects DNP and 1 selects Modbus.
                             if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[59]), 2).PadLeft(8, '0').Substring(7, 1) == "0")
