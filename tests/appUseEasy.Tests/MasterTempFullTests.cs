@@ -227,7 +227,7 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void ASendInFahrenheitGivesTheDeviceCelsius()
+        public void OpenedInKelvinASendInFahrenheitGivesTheDeviceCelsius()
         {
             using (Device d = Device.Start("--firmware", "1.2", "12"))
                 try
@@ -236,8 +236,11 @@ namespace appUseEasy.Tests
                     {
                         foreach (bool bAbas in new[] { true, false })
                         {
+                            new ClassModulo().saveRegistry("TemperatureScale", "2"); // Kelvin, chosen in an earlier session
                             Form m = bAbas ? (Form)Abre<FormMasterTempFulle_Abas>("MasterTemp Full") : Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
                             Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                            // The read puts the form in °C: the limits and ranges move without the start-before-end box.
+                            Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("ValorInicialMaiorQueFinal")));
                             // Each GEO box, sent in its own place, stands under its own caption.
                             foreach (string sCampo in new[] { "GradienteE1", "GradienteE2", "GradienteE3", "ConstanteE1", "ConstanteE2", "ConstanteE3" })
                             {
@@ -257,6 +260,8 @@ namespace appUseEasy.Tests
                             string sEnvio = d.Log().Split('\n').Last(l => l.Contains("RX cmd=1 "));
                             Assert.Contains("data=58,7,", sEnvio);
                             Assert.Contains(",0,0,50,0,50,0,50,0,", sEnvio);
+                            // With exercises off the read clears the weekday box; the weekday read (1) goes back.
+                            Assert.Equal(1, Ui.Words(d.Log(), "RX cmd=1 ")[Array.IndexOf(Envio, 71)]);
                             m.Close();
                         }
                     });
