@@ -83,12 +83,14 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void Et14ASendGivesTheDeviceWhatItHeld()
+        public void Et14OpenedInKelvinASendGivesTheDeviceWhatItHeld()
         {
+            new ClassModulo().saveRegistry("TemperatureScale", "2"); // Kelvin, chosen in an earlier session; the 14 read puts it back to °C
             using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "14"))
                 Ui.Run(() =>
                 {
                     var m = Abre();
+                    Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("ValorInicialMaiorQueFinal")));
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Senha("1234");
                     Ui.Press(m, "btnParametersSend");

@@ -99,14 +99,17 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void LcdASendInFahrenheitGivesTheDeviceWhatItHeld()
+        public void LcdOpenedInKelvinASendInFahrenheitGivesTheDeviceWhatItHeld()
         {
+            new ClassModulo().saveRegistry("TemperatureScale", "2"); // Kelvin, chosen in an earlier session
             using (Device d = Device.Start(Lcd))
                 try
                 {
                     Ui.Run(() =>
                     {
                         var m = AbreLcd();
+                        // The read puts the form in °C: the limits and ranges move without the start-before-end box.
+                        Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("ValorInicialMaiorQueFinal")));
                         Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, "rdbFahrenheit").PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
                         Ui.Press(m, "miEscalaDeTemperaturaMasterTempFull");
                         Assert.Equal(185.0M, Nud(m, "nudATAOleo").Value);

@@ -769,6 +769,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // The table is filled on first use only. Calling DoTemperatureScaleTable a second time
             // would add the columns again and fail.
             if (dtTScala.Columns.Count == 0) DoTemperatureScaleTable();
+            // The new limits move starts and ends together: the range check is off meanwhile.
+            bool bValidate = isValidateRun;
+            isValidateRun = false;
             
             foreach (DataRow dr in dtTScala.Rows)
             {
@@ -777,7 +780,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 var Sensor = (controls.Controls.Find((string)dr["Variable"], true)).FirstOrDefault() as NumericUpDown;
 
                 // Maximum is set before Minimum. The control moves Value into the new limits,
-                // which raises ValueChanged and can run ValidateRange.
+                // which raises ValueChanged.
                 if (iScale == 0)
                 {
                     Sensor.Maximum = Convert.ToDecimal(dr["MaximumC"]);
@@ -794,6 +797,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     Sensor.Minimum = Convert.ToDecimal(dr["MinimumK"]);
                 }  
             }
+            isValidateRun = bValidate;
         }
 
         /// <summary>

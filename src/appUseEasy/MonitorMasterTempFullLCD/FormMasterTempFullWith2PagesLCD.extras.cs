@@ -244,7 +244,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                 if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[48]), 2).PadLeft(16, '0').Substring(7, 1) == "1") rdbOn_Rele11.Checked = true;
                                 else rdbOff_Rele11.Checked = true;
                                 // Sensor range limits are absolute temperatures, so each one has
-                                // the offset subtracted.
+                                // the offset subtracted. They are set with the range check off, as
+                                // the scale handler does.
+                                isValidateRun = false;
                                 nudRANGEInicialSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[49], 1) - 100);
                                 nudRANGEFinalSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[50], 1) - 100);
                                 nudRANGEInicialOleo.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[51], 1) - 100);
@@ -255,6 +257,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                 nudRANGEFinalE2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[56], 1) - 100);
                                 nudRANGEInicialE3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[57], 1) - 100);
                                 nudRANGEFinalE3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[58], 1) - 100);
+                                isValidateRun = true;
                                 // Only bit 0 of field 59 is used: 0 selects DNP, 1 selects Modbus.
                                 if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[59]), 2).PadLeft(8, '0').Substring(7, 1) == "0")
                                     rdbProtocoloDNP.Checked = true;

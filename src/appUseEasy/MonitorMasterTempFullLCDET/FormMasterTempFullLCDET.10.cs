@@ -410,6 +410,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
         private void setsScale(int iScale, Control controls)
         {
             if (dtTScala.Columns.Count == 0) DoTemperatureScaleTable();
+            // The new limits move starts and ends together: the range check is off meanwhile.
+            bool bValidate = isValidateRun;
+            isValidateRun = false;
 
             foreach (DataRow a in dtTScala.Rows)
             {
@@ -430,6 +433,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     o.Minimum = System.Convert.ToDecimal(a["MinimumK"]);
                 }
             }
+            isValidateRun = bValidate;
         }
 
         /// <summary>

@@ -334,6 +334,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     else
                         rdbOff_Rele11.Checked = true;
 
+                    // Os limites lidos entram sem a verificação de faixa, como na troca de escala.
+                    isValidateRun = false;
                     nudRANGEInicialSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[49], 1) - 100); //GRAPH_MIN_TE_TEMP
                     nudRANGEFinalSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[50], 1) - 100); //GRAPH_MAX_TE_TEMP
                     nudRANGEInicialOleo.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[51], 1) - 100); //GRAPH_MIN_TO_TEMP
@@ -344,6 +346,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     nudRANGEFinalE2.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[56], 1) - 100); //GRAPH_MAX_CTE2_TEMP
                     nudRANGEInicialE3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[57], 1) - 100); //GRAPH_MIN_CTE3_TEMP
                     nudRANGEFinalE3.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[58], 1) - 100); //GRAPH_MAX_CTE3_TEMP
+                    isValidateRun = true;
 
                     // Only the low bit selects the protocol: 0 selects DNP and any odd value
                     // selects Modbus.

@@ -457,12 +457,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             cmbTARHabilitaCARR.SelectedIndex = 0;
 
             // The temperature scale is applied to the labels and settings before the tables below
-            // are built, with the range check off, as the scale handler does: the new limits move
-            // starts and ends together.
-            isValidateRun = false;
+            // are built.
             displayScale(iEscalaCFK, "Label", this);
             setsScale(iEscalaCFK, this);
-            isValidateRun = true;
 
             cm.spSucess.Play();
             // Only pt-BR, es-ES and en-US have their own relocation tables. Any other culture
