@@ -58,9 +58,6 @@ public partial class FormMasterTempFulle_Abas : Form
 							cm.saveRegistry("TemperatureScale", iEscalaRX.ToString());
 							iEscalaCFK = iEscalaRX;
 						}
-						// The scale and the read ranges are set with the range check off, as the
-						// scale handler does: a start written before its end is no user's entry.
-						isValidateRun = false;
 						displayScala(iEscalaCFK, "Label", this);
 						setsScala(iEscalaCFK, this);
 						// Temperatures are stored with one decimal and offset by 100, so a stored
@@ -333,6 +330,9 @@ public partial class FormMasterTempFulle_Abas : Form
 						{
 							rdbOff_Rele11.Checked = true;
 						}
+						// The read ranges are set with the range check off, as the scale handler
+						// does: a start written before its end is no user's entry.
+						isValidateRun = false;
 						nudRANGEInicialSensor1.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[49], 1) - 100m);
 						nudRANGEFinalSensor1.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[50], 1) - 100m);
 						nudRANGEInicialOleo.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[51], 1) - 100m);
