@@ -100,10 +100,10 @@ namespace appUseEasy.Tests
                     Senha("1234");
                     Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
-                    // The device gets back every other word as it held it: with exercises off the weekday (71) read is 1.
+                    // The device gets back every other word as it held it: with exercises off the frequency (70) and weekday (71) read are 1.
                     int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
                     Assert.Equal(1905, iEnviado[0]);
-                    Assert.Equal(1, iLido[71]);
+                    Assert.Equal(new[] { 1, 1 }, new[] { iLido[70], iLido[71] });
                     Assert.Equal(Envio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
                     Nud(m, "nudATAOleo").Value = 10;
                     Clica(m, "btnReceberConfig");
@@ -260,8 +260,9 @@ namespace appUseEasy.Tests
                             string sEnvio = d.Log().Split('\n').Last(l => l.Contains("RX cmd=1 "));
                             Assert.Contains("data=58,7,", sEnvio);
                             Assert.Contains(",0,0,50,0,50,0,50,0,", sEnvio);
-                            // With exercises off the read clears the weekday box; the weekday read (1) goes back.
-                            Assert.Equal(1, Ui.Words(d.Log(), "RX cmd=1 ")[Array.IndexOf(Envio, 71)]);
+                            // With exercises off the read clears the frequency and weekday boxes; what was read (1, 1) goes back.
+                            int[] iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
+                            Assert.Equal(new[] { 1, 1 }, new[] { iEnviado[Array.IndexOf(Envio, 70)], iEnviado[Array.IndexOf(Envio, 71)] });
                             m.Close();
                         }
                     });
@@ -422,6 +423,7 @@ namespace appUseEasy.Tests
                         File.AppendAllText(sLog, "71|0|1|10/01/" + sAno + " 12:00:00\r\n");
                     }
                     Assert.Empty(Ui.Messages);
+                    Assert.True(File.Exists(Path.Combine(sPasta, "DataLEG" + DateTime.Now.ToShortDateString().Substring(8, 2) + ".csv")));
                 });
             }
             finally

@@ -778,7 +778,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     }
                     if (rdbLE.Checked)
                     {
-                        sDirectory = "\\DataLEG";
+                        sDirectory = Path.DirectorySeparatorChar + "DataLEG";
                         sTabela = "LogEscolhido";
                     }
 
@@ -859,7 +859,7 @@ namespace appUseEasy.MonitorMasterTempFull
             }
             if (rdbLE.Checked)
             {
-                sDirectory = "\\DataLEG";
+                sDirectory = Path.DirectorySeparatorChar + "DataLEG";
                 sTabela = "LogEscolhidoLE";
             }
 
@@ -964,7 +964,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     }
                     if (rdbLE.Checked)
                     {
-                        sDirectory = "\\DataLEG";
+                        sDirectory = Path.DirectorySeparatorChar + "DataLEG";
                         sTabela = "LogEscolhidoLE";
                     }
 

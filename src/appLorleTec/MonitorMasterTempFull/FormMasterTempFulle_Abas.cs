@@ -251,8 +251,9 @@ namespace appUseEasy.MonitorMasterTempFull
 
         bool isValidateRun = true;
 
-        // O dia da semana lido; enviado quando a leitura limpa o combo.
+        // O dia da semana e a frequência lidos; enviados quando a leitura limpa os combos.
         int iWeekDay = 0;
+        int iFrequencyExercise = 0;
 
         int iSelectionRAux1 = 0;
         int iSelectionRAux2 = 0;

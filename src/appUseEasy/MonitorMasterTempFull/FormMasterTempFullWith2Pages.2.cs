@@ -419,6 +419,7 @@ namespace appUseEasy.MonitorMasterTempFull
                             // When this is set, the combo's change handler may run before the day
                             // and enable logic below.
                             cmbFrequenciaExercicios.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[70].ToString());
+                            iFrequencyExercise = cmbFrequenciaExercicios.SelectedIndex;
                             cmbDiaDaSemana.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[71]);
                             iWeekDay = cmbDiaDaSemana.SelectedIndex;
                             // Weekly (index 0) enables the day picker, and daily clears it. The

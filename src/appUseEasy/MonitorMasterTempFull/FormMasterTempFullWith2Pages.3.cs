@@ -322,9 +322,9 @@ namespace appUseEasy.MonitorMasterTempFull
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
             //id 52
             ResetVariavel();
-            // The frequency combo only has an effect at index 0 or 1, which sets b00 to 0 or 1.
+            // The frequency is bit b00; a combo the read cleared sends the frequency read.
             if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-            if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+            if ((cmbFrequenciaExercicios.SelectedIndex < 0 ? iFrequencyExercise : cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);//Save
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));

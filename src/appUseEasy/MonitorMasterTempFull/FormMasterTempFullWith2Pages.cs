@@ -89,8 +89,9 @@ namespace appUseEasy.MonitorMasterTempFull {
 
         private int iEscalaRX = 0;
         bool isValidateRun = true;
-        // O dia da semana lido; enviado quando a leitura limpa o combo.
+        // O dia da semana e a frequência lidos; enviados quando a leitura limpa os combos.
         int iWeekDay = 0;
+        int iFrequencyExercise = 0;
         int iSelectionRAux1 = 0;
         int iSelectionRAux2 = 0;
 

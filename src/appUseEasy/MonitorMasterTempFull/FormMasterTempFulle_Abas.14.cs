@@ -20,7 +20,7 @@ namespace appUseEasy.MonitorMasterTempFull
             string sSubDir = "";
             if (rdbLE.Checked == true)
             {
-                sSubDir = "\\DataLEG";
+                sSubDir = Path.DirectorySeparatorChar + "DataLEG";
             }
             // The two characters at positions 8 and 9 of the current culture's short date become
             // the cache file suffix. With a "dd/MM/yyyy" format, "05/03/2024" gives "24". Every
@@ -28,7 +28,7 @@ namespace appUseEasy.MonitorMasterTempFull
             // will not be found.
             string sDataHora = DateTime.Now.ToShortDateString().Substring(8, 2);
             // The cache path is the folder path with the subfolder name and suffix appended
-            // directly, with no separator, e.g. sFile + "\\DataLEG" + "24" + ".csv".
+            // directly after a separator, e.g. sFile + "/DataLEG" + "24" + ".csv" (inside the card folder).
             string sArchive = sFile + sSubDir + sDataHora + ".csv";
             // When no cache file exists, every LE*.MTF file under the folder and its subfolders is
             // parsed. Otherwise only the cache file is read.
@@ -117,7 +117,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     sSubDir = "";
                     if (rdbLE.Checked == true)
                     {
-                        sSubDir = "\\DataLEG";
+                        sSubDir = Path.DirectorySeparatorChar + "DataLEG";
                     }
                     sDataHora = DateTime.Now.ToShortDateString().Substring(8, 2);
                     sArchive = sFile + sSubDir + sDataHora + ".csv";
@@ -345,7 +345,7 @@ namespace appUseEasy.MonitorMasterTempFull
                         sSubDir = "";
                         if (rdbLE.Checked == true)
                         {
-                            sSubDir = "\\DataLEG";
+                            sSubDir = Path.DirectorySeparatorChar + "DataLEG";
                         }
                         sDataHora = DateTime.Now.ToShortDateString().Substring(8, 2);
                         sArchiveToday = sFile + sSubDir + sDataHora + ".csv";
@@ -427,12 +427,12 @@ namespace appUseEasy.MonitorMasterTempFull
                     sRetornaTabela = "";
                     if (rdbLT.Checked == true)
                     {
-                        sSubDir = "\\DataLTG";
+                        sSubDir = Path.DirectorySeparatorChar + "DataLTG";
                         sRetornaTabela = "GraficoHoras";
                     }
                     if (rdbLE.Checked == true)
                     {
-                        sSubDir = "\\DataLEG";
+                        sSubDir = Path.DirectorySeparatorChar + "DataLEG";
                         sRetornaTabela = "LogEscolhidoLE";
                     }
                     // The StreamWriter truncates any existing file for today's suffix.
@@ -488,12 +488,12 @@ namespace appUseEasy.MonitorMasterTempFull
             string sCarregaTabela = "";
             if (rdbLT.Checked == true)
             {
-                sSubDir = "\\DataLTG";
+                sSubDir = Path.DirectorySeparatorChar + "DataLTG";
                 sCarregaTabela = "LogEscolhido";
             }
             if (rdbLE.Checked == true)
             {
-                sSubDir = "\\DataLEG";
+                sSubDir = Path.DirectorySeparatorChar + "DataLEG";
                 sCarregaTabela = "LogEscolhidoLE";
             }
             string sDataHora = DateTime.Now.ToShortDateString().Substring(8, 2);
@@ -578,12 +578,12 @@ namespace appUseEasy.MonitorMasterTempFull
                     sCarregaTabela = "";
                     if (rdbLT.Checked == true)
                     {
-                        sSubDir = "\\DataLTG";
+                        sSubDir = Path.DirectorySeparatorChar + "DataLTG";
                         sCarregaTabela = "LogEscolhido";
                     }
                     if (rdbLE.Checked == true)
                     {
-                        sSubDir = "\\DataLEG";
+                        sSubDir = Path.DirectorySeparatorChar + "DataLEG";
                         sCarregaTabela = "LogEscolhidoLE";
                     }
                     sDataHora = DateTime.Now.ToShortDateString().Substring(8, 2);
@@ -615,7 +615,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     sSubDir = "";
                     if (rdbLT.Checked == true)
                     {
-                        sSubDir = "\\DataLTG";
+                        sSubDir = Path.DirectorySeparatorChar + "DataLTG";
                     }
                     sDataHora = DateTime.Now.ToShortDateString().Substring(8, 2);
                     sArchive = sFile + sSubDir + sDataHora + ".csv";

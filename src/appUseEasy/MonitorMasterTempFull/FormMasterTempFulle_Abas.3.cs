@@ -396,6 +396,7 @@ public partial class FormMasterTempFulle_Abas : Form
 						rdbOn_Exercicios.Checked = Convert.ToBoolean(Convert.ToInt32(listDadosDecimalParaLer[69]));
 						rdbOff_Exercicios.Checked = !Convert.ToBoolean(Convert.ToInt32(listDadosDecimalParaLer[69]));
 						cmbFrequenciaExercicios.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[70].ToString());
+						iFrequencyExercise = cmbFrequenciaExercicios.SelectedIndex;
 						cmbDiaDaSemana.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[71]);
 						iWeekDay = cmbDiaDaSemana.SelectedIndex;
 						// Choosing frequency index 1 clears the weekday, so it is meaningful only

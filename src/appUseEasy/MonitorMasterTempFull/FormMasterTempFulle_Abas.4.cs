@@ -482,8 +482,8 @@ namespace appUseEasy.MonitorMasterTempFull
             //b02 = 0 Fixo;
             //b01 = 0 Fixo;
             if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-            // The frequency choice is a single bit. An index other than 0 or 1 leaves b00 at "0".
-            if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+            // The frequency choice is a single bit; a combo the read cleared sends the frequency read.
+            if ((cmbFrequenciaExercicios.SelectedIndex < 0 ? iFrequencyExercise : cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
 
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);
