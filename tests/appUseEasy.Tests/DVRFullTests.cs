@@ -99,6 +99,43 @@ namespace appUseEasy.Tests
             Assert.Equal(Dados(dev, "TX", 21), Dados(dev, "RX", 11));
         }
 
+        /// <summary>A linha do relatório do parâmetro sParametro, a partir do seu nome.</summary>
+        static string Linha(string sTexto, string sParametro)
+        {
+            string s = sTexto.Split('\n').Single(l => l.Contains("   " + sParametro + ";")).Trim();
+            return s.Substring(s.IndexOf(sParametro));
+        }
+
+        [Fact]
+        public void DVRFull_100_ReadsWholeAfterTheDVRMonitorSentAndReportsTheContrastRead()
+        {
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "100"))
+                Ui.Run(() =>
+                {
+                    // O monitor DVR grava 13, 15 e 17 mais curtos que as leituras 23, 25 e 27: o aparelho guarda o resto.
+                    Ui.OpenMonitor("DVR - Regulador de Tensão");
+                    Form r = null;
+                    Assert.True(Ui.PumpUntil(() => (r = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is MonitorDVR.FormReguladorTensao)) != null
+                        && Ui.Find<NumericUpDown>(r, "nudERS").Value == 7, 60000), string.Join(" | ", Ui.Messages));
+                    Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = "1234"; Ui.Find<Button>(d, "btnOK").PerformClick(); });
+                    Ui.Press(r, "btnEnviarConfig");
+                    Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                    Assert.Contains("RX cmd=17 n=8 ", dev.Log());
+                    r.Close();
+                    lock (Ui.Messages) Ui.Messages.Clear();
+
+                    // O DVR Full lê tudo (a mensagem só vem depois do último pacote) e o relatório traz o contraste lido.
+                    Ui.OpenMonitor("DVR Full - Regulador de Tensão");
+                    Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    Form m = Monitor();
+                    string sTexto = null;
+                    Ao("FormReportParametrizacaoDVR_01", x => { sTexto = Ui.Find<TextBox>(x, "txtReport").Text; x.Close(); });
+                    Clica(m, "miImprimirParametros");
+                    Assert.True(Ui.PumpUntil(() => sTexto != null));
+                    Assert.Equal("Contraste do display OLED; Valor=" + (Ui.Words(dev.Log(), "TX cmd=2 ")[0] & 0xFF), Linha(sTexto, "Contraste do display OLED"));
+                });
+        }
+
         [Fact]
         public void DVRFull_ParallelismTypeChosenShowsItsControls()
         {
@@ -236,7 +273,7 @@ namespace appUseEasy.Tests
                     Ao("FormReportParametrizacaoDVR_01", r => { sTexto = Ui.Find<TextBox>(r, "txtReport").Text; r.Close(); });
                     Clica(m, "miImprimirParametros");
                     Assert.True(Ui.PumpUntil(() => sTexto != null));
-                    Assert.Contains("123", sTexto);
+                    Assert.Equal("Contraste do display OLED; Valor=123", Linha(sTexto, "Contraste do display OLED"));
                 });
             }
             finally { File.Delete(sArquivo); }
