@@ -76,10 +76,11 @@ namespace appUseEasy.MonitorDVRFull
                 Control c = fi.GetValue(this) as Control;
                 if (c == null || c.Parent != null || c is Form || c == pnlSetupParallelism || c == pnlSetupDataLog) continue;
                 if (new[] { "Net", "Parallelism", "Topology", "PLL" }.Any(fi.Name.Contains)) (c == gpbParallelism || c == lblSetupParallelism ? (Control)pnlSetupParallelism : gpbParallelism).Controls.Add(c);
-                else if (new[] { "Log", "DTL", "Datalog", "DataVariation" }.Any(fi.Name.Contains)) pnlSetupDataLog.Controls.Add(c);
+                else if (new[] { "Log", "DTL", "Datalog", "DataVariation" }.Any(fi.Name.Contains)) (c == gpbDatalog || c == lblSetupDataLog ? (Control)pnlSetupDataLog : gpbDatalog).Controls.Add(c);
             }
-            // A página de paralelismo: o título e o grupo no painel, os campos no grupo, a disposição no .resx.
+            // As páginas de paralelismo e de datalog: o título e o grupo no painel, os campos no grupo, a disposição no .resx.
             foreach (Control c in this.pnlSetupParallelism.Controls.Cast<Control>().Concat(this.gpbParallelism.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
+            foreach (Control c in this.pnlSetupDataLog.Controls.Cast<Control>().Concat(this.gpbDatalog.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
             this.Controls.Add(this.pnlSetupParallelism);
             this.Controls.Add(this.pnlSetupDataLog);
         }
