@@ -81,6 +81,17 @@ namespace appUseEasy.MonitorDVRFull
             // As páginas de paralelismo e de datalog: o título e o grupo no painel, os campos no grupo, a disposição no .resx.
             foreach (Control c in this.pnlSetupParallelism.Controls.Cast<Control>().Concat(this.gpbParallelism.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
             foreach (Control c in this.pnlSetupDataLog.Controls.Cast<Control>().Concat(this.gpbDatalog.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
+            // O grupo 1: os botões de opção nos seus painéis (os gêmeos do grupo 2 estão nos do grupo 2) e a
+            // disposição no .resx, a mesma dos outros grupos.
+            this.panel2.Controls.AddRange(new Control[] { this.rdbSet01On, this.rdbSet01Off });
+            this.pnlSet01YesNo.Controls.AddRange(new Control[] { this.rdbSet01Yes, this.rdbSet01No });
+            Action<Control> aplica = null;
+            aplica = c => { resources.ApplyResources(c, c.Name); foreach (Control x in c.Controls) aplica(x); };
+            aplica(this.pnlGroupSet1);
+            resources.ApplyResources(this.lblSetupRegulation, "lblSetupRegulation");
+            // A variável 1 (combo no modo fixo, lista no modo scan) fica na linha dela, à frente do grupo das variáveis.
+            this.cmbVariableDisplay1.BringToFront();
+            this.clbVariableDisplay1.BringToFront();
             this.Controls.Add(this.pnlSetupParallelism);
             this.Controls.Add(this.pnlSetupDataLog);
         }
