@@ -20,8 +20,9 @@ namespace appUseEasy.MonitorDVRFull
 
         /// <summary>
         /// O trecho 13 do designer se perdeu; os controles que ele ajustava já são criados nos outros
-        /// trechos e ficam com as propriedades padrão. Só os itens dos combos que o Load e os valores
-        /// padrão já selecionam são refeitos aqui: os do grupo 1 com os textos dos combos do grupo 2.
+        /// trechos. Aqui são refeitos os itens dos combos que o Load e os valores padrão já selecionam
+        /// (os do grupo 1 com os textos dos combos do grupo 2) e a disposição, tirada do .resx, das
+        /// páginas de paralelismo e de datalog e do grupo 1 de regulação.
         /// </summary>
         private void InitializeComponentPart13()
         {
