@@ -20,8 +20,9 @@ namespace appUseEasy.MonitorDVRFull
 
         /// <summary>
         /// O trecho 13 do designer se perdeu; os controles que ele ajustava já são criados nos outros
-        /// trechos e ficam com as propriedades padrão. Só os itens dos combos que o Load e os valores
-        /// padrão já selecionam são refeitos aqui: os do grupo 1 com os textos dos combos do grupo 2.
+        /// trechos. Aqui são refeitos os itens dos combos que o Load e os valores padrão já selecionam
+        /// (os do grupo 1 com os textos dos combos do grupo 2) e a disposição, tirada do .resx, das
+        /// páginas de paralelismo e de datalog e do grupo 1 de regulação.
         /// </summary>
         private void InitializeComponentPart13()
         {
@@ -76,10 +77,22 @@ namespace appUseEasy.MonitorDVRFull
                 Control c = fi.GetValue(this) as Control;
                 if (c == null || c.Parent != null || c is Form || c == pnlSetupParallelism || c == pnlSetupDataLog) continue;
                 if (new[] { "Net", "Parallelism", "Topology", "PLL" }.Any(fi.Name.Contains)) (c == gpbParallelism || c == lblSetupParallelism ? (Control)pnlSetupParallelism : gpbParallelism).Controls.Add(c);
-                else if (new[] { "Log", "DTL", "Datalog", "DataVariation" }.Any(fi.Name.Contains)) pnlSetupDataLog.Controls.Add(c);
+                else if (new[] { "Log", "DTL", "Datalog", "DataVariation" }.Any(fi.Name.Contains)) (c == gpbDatalog || c == lblSetupDataLog ? (Control)pnlSetupDataLog : gpbDatalog).Controls.Add(c);
             }
-            // A página de paralelismo: o título e o grupo no painel, os campos no grupo, a disposição no .resx.
+            // As páginas de paralelismo e de datalog: o título e o grupo no painel, os campos no grupo, a disposição no .resx.
             foreach (Control c in this.pnlSetupParallelism.Controls.Cast<Control>().Concat(this.gpbParallelism.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
+            foreach (Control c in this.pnlSetupDataLog.Controls.Cast<Control>().Concat(this.gpbDatalog.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
+            // O grupo 1: os botões de opção nos seus painéis (os gêmeos do grupo 2 estão nos do grupo 2) e a
+            // disposição no .resx, a mesma dos outros grupos.
+            this.panel2.Controls.AddRange(new Control[] { this.rdbSet01On, this.rdbSet01Off });
+            this.pnlSet01YesNo.Controls.AddRange(new Control[] { this.rdbSet01Yes, this.rdbSet01No });
+            Action<Control> aplica = null;
+            aplica = c => { resources.ApplyResources(c, c.Name); foreach (Control x in c.Controls) aplica(x); };
+            aplica(this.pnlGroupSet1);
+            resources.ApplyResources(this.lblSetupRegulation, "lblSetupRegulation");
+            // A variável 1 (combo no modo fixo, lista no modo scan) fica na linha dela, à frente do grupo das variáveis.
+            this.cmbVariableDisplay1.BringToFront();
+            this.clbVariableDisplay1.BringToFront();
             this.Controls.Add(this.pnlSetupParallelism);
             this.Controls.Add(this.pnlSetupDataLog);
         }
