@@ -1458,7 +1458,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                 // This reads the copies that the export placed in the target folder, not the
                 // source files. sRootTarget and sPastaQ come from the last source scan.
-                string[] files = Directory.GetFiles(sRootTarget + "\\" + sPastaQ, "LT*." + sEquipmentVersion, SearchOption.AllDirectories);
+                string[] files = Directory.GetFiles(Path.Combine(sRootTarget, sPastaQ), "LT*." + sEquipmentVersion, SearchOption.AllDirectories);
                 if (files == null)
                     return;
 
