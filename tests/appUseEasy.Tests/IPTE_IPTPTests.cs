@@ -161,9 +161,9 @@ namespace appUseEasy.Tests
 
         /// <summary>A 72 has no rows for the 73's sensor type and output offset: its file holds the rows it read.</summary>
         [Theory]
-        [InlineData("72")]
-        [InlineData("73")]
-        public void IPTE_ComComando_SavesAFileOpensItAgainAndPrintsTheReport(string sId)
+        [InlineData("72", "ID=18; Parametro=ERS; Subparametro=ERS; Descricao=Endereço na rede serial; Valor=17")]
+        [InlineData("73", "ID=10; Parametro=ErS; Subparametro=ErS; Descricao=Endereço na rede serial; Valor=17")]
+        public void IPTE_ComComando_SavesAFileOpensItAgainAndPrintsTheReport(string sId, string sLinha)
         {
             string sArq = Temp(".IPT");
             using (Device.Start(OPCOES, SW3, sId))
@@ -177,7 +177,7 @@ namespace appUseEasy.Tests
                     using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(17, C<NumericUpDown>(m, "nudERS").Value);
                     using (Responde()) Clica(m, "miPRImprimirParametros");
-                    Assert.Contains("Valor=17", sRelatorio);
+                    Assert.Contains(sLinha, sRelatorio.Split('\n').Select(l => l.Trim()));
                 }, 90);
         }
 
@@ -253,7 +253,7 @@ namespace appUseEasy.Tests
                     using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(17, C<NumericUpDown>(m, "nudERS").Value);
                     using (Responde()) Clica(m, "miPRImprimirParametros");
-                    Assert.Contains("Valor=17", sRelatorio);
+                    Assert.Contains("ID=29; Parametro=ErS; Subparametro=; Descricao=   Endereço na rede serial; Valor=17", sRelatorio.Split('\n').Select(l => l.Trim()));
                 }, 90);
         }
 
@@ -275,9 +275,10 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>
-        /// Each value of the identity strip has its caption just left of it, on its row; the status box shows its lines;
-        /// on the RS485 and commutator pages each control with a text, the page buttons, the commutator and status pages'
-        /// titles and the status box are seen whole inside the window, nothing over them.
+        /// Each value of the identity strip has its caption just left of it, on its row; the status box shows its lines; each
+        /// relay row of the activation page has its caption, radios and tag on one line;
+        /// on the RS485, commutator and activation pages each control with a text, the page buttons, the pages' titles and
+        /// the status box are seen whole inside the window, nothing over them.
         /// </summary>
         [Theory]
         [InlineData(71, "IPTE")]
@@ -290,24 +291,33 @@ namespace appUseEasy.Tests
             {
                 Form m = AbreSemEquipamento(iId, sMonitor);
                 Control id = C<Control>(m, "pnlID");
-                // Captions as the IPTP translates them (its offline screen keeps the designer's English ones).
-                var legendas = new System.Collections.Generic.Dictionary<string, string> { { "lblHardware", "Nome do hardware|Hardware Name" },
-                    { "lblDataCalibragem", "Data de calibração|Calibration Date" }, { "lblVersaoFirmware", "Versão do firmware|Firmware Version" },
-                    { "lblNumeroSerie", "Número de série|Serial Number" }, { "lblVersaoHardware", "Versão do hardware|Hardware Version" },
-                    { "lblCodigoProduto", "Código do produto|Product Code" }, { "lblVersaoSoftware", "Versão do software|Software Version" } };
-                foreach (Label v in id.Controls.OfType<Label>().Where(x => legendas.ContainsKey(x.Name)))
+                // Captions in Portuguese, online and offline alike, for each value the strip shows.
+                var legendas = new System.Collections.Generic.Dictionary<string, string> { { "lblHardware", "Nome do hardware" },
+                    { "lblDataCalibragem", "Data de calibração" }, { "lblVersaoFirmware", "Versão do firmware" },
+                    { "lblNumeroSerie", "Número de série" }, { "lblVersaoHardware", "Versão do hardware" },
+                    { "lblCodigoProduto", "Código do produto" }, { "lblVersaoSoftware", "Versão do software" } };
+                foreach (Label v in id.Controls.OfType<Label>().Where(x => x.Visible && legendas.ContainsKey(x.Name)))
                 {
-                    Label a = id.Controls.OfType<Label>().Where(x => x != v && x.Top == v.Top && x.Right <= v.Left).OrderBy(x => x.Right).LastOrDefault();
-                    Assert.True(a != null && legendas[v.Name].Split('|').Any(a.Text.StartsWith) && v.Left - a.Right < 40, v.Name + " " + v.Bounds + " / " + a?.Name + " '" + a?.Text + "' " + a?.Bounds);
+                    Label a = id.Controls.OfType<Label>().Where(x => x != v && x.Visible && x.Top == v.Top && x.Right <= v.Left).OrderBy(x => x.Right).LastOrDefault();
+                    Assert.True(a != null && a.Text.StartsWith(legendas[v.Name]) && v.Left - a.Right < 40, v.Name + " " + v.Bounds + " / " + a?.Name + " '" + a?.Text + "' " + a?.Bounds);
                 }
                 if (iId == 71) return;
                 TextBox st = C<TextBox>(m, "txtResult");
                 Assert.True(st.Multiline && (iId == 110 || st.Height >= 200), st.Bounds.ToString());
                 if (iId == 110) return;
                 C<NumericUpDown>(m, "nudERS").Value = 0;   // address 0 shows "Desligado" beside it
+                // Activation page: its title clear of the other controls; each relay row's caption, radios and tag on one line.
+                Control pa = C<Control>(m, "pnlSetupActivation"), ti = C<Control>(m, "lblSettingActivating");
+                Assert.DoesNotContain(pa.Controls.Cast<Control>(), x => x != ti && x.Bounds.IntersectsWith(ti.Bounds));
+                Func<string, System.Drawing.Rectangle> tela = x => { Control c = C<Control>(m, x); return c.Parent.RectangleToScreen(c.Bounds); };
+                foreach (string r in new[] { "Descer", "Subir", "Falha", "Manual", "Remoto", "Local", "Bloqueio" })
+                {
+                    var l = tela("lblLORL_" + r); var p = tela(r == "Bloqueio" ? "panel1" : "pnl" + r); var t = tela("lblLORL_Tag" + r);
+                    Assert.True(l.Right < p.Left && p.Right < t.Left && new[] { l, t }.All(x => x.Top + x.Height / 2 > p.Top && x.Top + x.Height / 2 < p.Bottom), r + " " + l + p + t);
+                }
                 // Seen whole: inside the window, and the topmost control at its centre and at four inner points, up to its page.
                 var janela = m.RectangleToScreen(m.ClientRectangle);
-                var vistos = Todos(C<Control>(m, "pnlSetupRS485")).Concat(Todos(C<Control>(m, "pnlSetupComutator")))
+                var vistos = Todos(C<Control>(m, "pnlSetupRS485")).Concat(Todos(C<Control>(m, "pnlSetupComutator"))).Concat(Todos(C<Control>(m, "pnlSetupActivation")))
                     .Where(x => x.Visible && !(x is GroupBox) && !(x is Panel) && (x.Parent is GroupBox || x.Parent is Panel) && !(x is Label && x.Text.Trim() == ""))
                     .Concat(m.Controls.OfType<Button>().Where(x => x.Name.StartsWith("btnPage")))
                     .Concat(new[] { C<Control>(m, "lblSettingCommutator"), C<Control>(m, "lblStatus"), st });

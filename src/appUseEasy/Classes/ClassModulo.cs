@@ -23,8 +23,9 @@
  *   33 bytes (n = 28): como o de 31, com IArrayOpcoes[14..15] em [29..30] (equipamentos 151-153).
  *   Versão de software, níveis de hardware e saídas analógicas: no de 25 bytes dos equipamentos 41, 42, 51, 61,
  *   91, 92 hardware em [10].[11] (comando 0) ou [12].[13] (comando 9), fabricação em [15..17], software em
- *   [18].[19] e nível de hardware de cada sensor em [20..22]; no de 31 bytes software nas opções 12 e 13 (IPTE/IPTP 71, 72, 73, 110) e, para 92 e 93, níveis de
- *   hardware em [15..17] e saídas analógicas em [18]. Nos demais quadros ficam "" e 0.
+ *   [18].[19] e nível de hardware de cada sensor em [20..22]; no de 31 bytes software nas opções 12 e 13
+ *   (IPTE/IPTP 71, 72, 73, 110) e, para 92 e 93, níveis de hardware em [15..17] e saídas analógicas em [18].
+ *   Nos demais quadros ficam "" e 0.
  *
  *  Status 104 (e 114, 124, ... 195): dados = [equipamento][firmware maior][firmware menor][valores...].
  *   Se o equipamento do quadro difere do equipamento esperado, o SBufferIn fica vazio (o CRC ainda vale).
