@@ -89,7 +89,7 @@ namespace appUseEasy.MonitorMasterTempFull {
 
         private int iEscalaRX = 0;
         bool isValidateRun = true;
-        // O dia da semana e a frequência lidos; enviados quando a leitura limpa os combos.
+        // The weekday and frequency read; sent when the read clears the combos.
         int iWeekDay = 0;
         int iFrequencyExercise = 0;
         int iSelectionRAux1 = 0;

@@ -334,7 +334,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     else
                         rdbOff_Rele11.Checked = true;
 
-                    // Os limites lidos entram sem a verificação de faixa, como na troca de escala.
+                    // The limits read are set without the range check, as on a change of scale.
                     isValidateRun = false;
                     nudRANGEInicialSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[49], 1) - 100); //GRAPH_MIN_TE_TEMP
                     nudRANGEFinalSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead01[50], 1) - 100); //GRAPH_MAX_TE_TEMP
@@ -935,7 +935,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     else
                         rdbOff_Rele11.Checked = true;
 
-                    // Os limites lidos entram sem a verificação de faixa, como na troca de escala.
+                    // The limits read are set without the range check, as on a change of scale.
                     isValidateRun = false;
                     nudRANGEInicialSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[3], 1) - 100); //GRAPH_MIN_TE_TEMP
                     nudRANGEFinalSensor1.Value = ConvertScaleCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDataToRead03[4], 1) - 100); //GRAPH_MAX_TE_TEMP

@@ -407,8 +407,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 dtValues.Rows.Add(factotum(nudExerciciosFinalMinutos.Value, nudExerciciosFinalMinutos.DecimalPlaces, 0));
                 Save16Bits(TheValueWithoutComma(nudGravacaoLogs.Value.ToString(), 0));
                 dtValues.Rows.Add(factotum(nudGravacaoLogs.Value, nudGravacaoLogs.DecimalPlaces, 0));
-                // O arquivo leva as 92 palavras da leitura: os horímetros (palavras 77-82), que o
-                // envio não leva, vêm da última leitura.
+                // The file holds the 92 words of the read: the hour meters (words 77-82), which the
+                // send does not carry, come from the last read.
                 if (iFileOrTransmission == 1)
                     for (int i = 77; i <= 82; i++) dtValues.Rows.Add(factotum(listDataToRead01.Count > i ? Convert.ToDecimal(listDataToRead01[i]) : 0, 0, 0));
                 Save16Bits(TheValueWithoutComma(nudERS.Value.ToString(), 0));
