@@ -332,7 +332,7 @@ namespace appUseEasy.MonitorMasterTempFull
             {
                 for (int i = 0; i < views; i++)
                 {
-                    string sDestFile = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper() + "\\" + dtSyncPC2PC.Rows[i]["SourceFile"].ToString().TrimEnd().ToUpper();
+                    string sDestFile = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper(), dtSyncPC2PC.Rows[i]["SourceFile"].ToString().TrimEnd().ToUpper());
 
                     switch (dtSyncPC2PC.Rows[i]["SourceFile"].ToString().TrimEnd().ToUpper().Substring(0, 2))
                     {
@@ -810,6 +810,10 @@ namespace appUseEasy.MonitorMasterTempFull
 
                             #region Parse - structure/seete the size
 
+                            // Each export starts with no readings, so nothing of an earlier
+                            // export carries into its rows; doTheMarkedIsFalse clears the flags.
+                            s53_74 = new strSeries53_74[17];
+                            bNew10000 = false;
                             s53_74[0].iChannel = 53;
                             s53_74[1].iChannel = 54;
                             s53_74[2].iChannel = 55;
@@ -1137,8 +1141,8 @@ namespace appUseEasy.MonitorMasterTempFull
                                             // written, not only the ones read. A marked slot
                                             // writes its previous and current values. An unmarked
                                             // slot writes its last current value as both,
-                                            // repeating what it held from an earlier block, or
-                                            // zero if it was never read.
+                                            // repeating what it held from an earlier block of
+                                            // this export, or zero if it was never read in it.
                                             if (iFirst == 10000 && bNew10000 == true)
                                             {
                                                 bNew10000 = false;
@@ -1349,7 +1353,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         // source name. Example: LE123456.MTF goes to
                                         // DataLEG12.csv, appended to, with no header row.
                                         string EquipA = foundRowLE.Rows[i]["SourceFile"].ToString().Substring(2, 2);
-                                        string sTarg1 = path_this + "\\DataLEG" + EquipA + ".csv";
+                                        string sTarg1 = Path.Combine(path_this, "DataLEG" + EquipA + ".csv");
 
                                         using (FileStream fL = new FileStream(sTarg1, FileMode.Append, FileAccess.Write))
                                         {
@@ -1364,7 +1368,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                         }
 
                                         string sOrig2 = foundRowLE.Rows[i]["SourcePath"].ToString() + foundRowLE.Rows[i]["SourceFile"].ToString();
-                                        string sDest2 = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + foundRowLE.Rows[i]["SourceFile"].ToString();
+                                        string sDest2 = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), foundRowLE.Rows[i]["SourceFile"].ToString());
                                         bool bOver2 = true;
                                         File.Copy(sOrig2, sDest2, bOver2);
 
@@ -1402,7 +1406,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     for (int i = 0; i < foundRowLP.Rows.Count; i++)
                     {
                         string sOrig2 = foundRowLP.Rows[i]["SourcePath"].ToString() + foundRowLP.Rows[i]["SourceFile"].ToString();
-                        string sDest2 = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + foundRowLP.Rows[i]["SourceFile"].ToString();
+                        string sDest2 = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), foundRowLP.Rows[i]["SourceFile"].ToString());
                         bool bOver2 = true;
 
                         File.Copy(sOrig2, sDest2, bOver2);
@@ -1417,7 +1421,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     for (int i = 0; i < foundRowLR.Rows.Count; i++)
                     {
                         string sOrig2 = foundRowLR.Rows[i]["SourcePath"].ToString() + foundRowLR.Rows[i]["SourceFile"].ToString();
-                        string sDest2 = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd() + "\\" + foundRowLR.Rows[i]["SourceFile"].ToString();
+                        string sDest2 = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd(), foundRowLR.Rows[i]["SourceFile"].ToString());
                         bool bOver2 = true;
 
                         File.Copy(sOrig2, sDest2, bOver2);
@@ -1503,12 +1507,12 @@ namespace appUseEasy.MonitorMasterTempFull
                 int iRegAdded = 0;
 
                 string path_this = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd();
-                string sFileName = "\\RelatorioDaSincronizacaoEAnaliseDeDados_";
+                string sFileName = "RelatorioDaSincronizacaoEAnaliseDeDados_";
                 string sNow = DateTime.Now.ToString();
                 string sFileName2 = sNow.Substring(0, 2) + sNow.Substring(3, 2) + sNow.Substring(8, 2);
                 sFileName2 = sFileName2 + "_" + sNow.Substring(11, 2) + sNow.Substring(14, 2);
 
-                sPathWithFileReport = path_this + sFileName + sFileName2 + ".txt";
+                sPathWithFileReport = Path.Combine(path_this, sFileName + sFileName2 + ".txt");
 
                 // The analysis report is created or overwritten, unlike the export report, which
                 // is appended to.
@@ -1803,11 +1807,11 @@ namespace appUseEasy.MonitorMasterTempFull
                     try
                     {
                         path_this = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd();
-                        sFileName = "\\DataLTG";
+                        sFileName = "DataLTG";
                         // The file is named with the same short-date characters 8 and 9.
                         // StreamWriter replaces any file of that name.
                         sFileName2 = DateTime.Now.ToShortDateString().Substring(8, 2);
-                        string sTarg1 = path_this + sFileName + sFileName2 + ".csv";
+                        string sTarg1 = Path.Combine(path_this, sFileName + sFileName2 + ".csv");
 
                         using (StreamWriter sw = new StreamWriter(sTarg1))
                         {

@@ -304,8 +304,8 @@ namespace appUseEasy.MonitorMasterTempFull
             {
                 for (int c = 0; c < iTRows; c++)
                 {
-                    string lFileName = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper()
-                                     + "\\" + dtSyncPC2PC.Rows[c]["SourceFile"].ToString().TrimEnd().ToUpper();
+                    string lFileName = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper(),
+                                     dtSyncPC2PC.Rows[c]["SourceFile"].ToString().TrimEnd().ToUpper());
 
                     // Only the first two letters of the upper-case name decide the kind; other
                     // prefixes are not counted.
@@ -1119,13 +1119,13 @@ namespace appUseEasy.MonitorMasterTempFull
                 /// </summary>
                 /// -----------------------------------------------------------------------------
                 string sRootPath = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd();
-                string AAA1 = "\\RelatorioDaSincronizacaoEAnaliseDeDados_";
+                string AAA1 = "RelatorioDaSincronizacaoEAnaliseDeDados_";
                 string BBB2 = DateTime.Now.ToString();
                 // Same ddMMyy_HHmm slicing as in btnSincronizar_Click, with the same dependence on
                 // the culture's date format.
                 string DateTimeStamp2 = BBB2.Substring(0, 2) + BBB2.Substring(3, 2) + BBB2.Substring(8, 2);
                 DateTimeStamp2 = DateTimeStamp2 + "_" + BBB2.Substring(11, 2) + BBB2.Substring(14, 2);
-                sPathWithFileReport = sRootPath + AAA1 + DateTimeStamp2 + ".txt";
+                sPathWithFileReport = Path.Combine(sRootPath, AAA1 + DateTimeStamp2 + ".txt");
                 // Opens the report without append, replacing any file with the same minute stamp.
                 // Later sections are added with StreamWriter(path, true).
                 using (StreamWriter sw = new StreamWriter(sPathWithFileReport))
@@ -1402,13 +1402,13 @@ namespace appUseEasy.MonitorMasterTempFull
                     try
                     {
                         string sRootPath2 = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd();
-                        string AAA = "\\DataLTG";
+                        string AAA = "DataLTG";
                         string BBB = DateTime.Now.ToShortDateString().Substring(8, 2);
                         // The name uses characters 8 and 9 of today's short date (the last two
                         // digits of the year with dd/MM/yyyy). StreamWriter without append
                         // replaces the file on each run, unlike the Append mode used in
                         // DoConsistency.
-                        string DataLTG = sRootPath2 + AAA + BBB + ".csv";
+                        string DataLTG = Path.Combine(sRootPath2, AAA + BBB + ".csv");
 
                         // Writes the gap-filled dtLogPart. NewRecords_LT is reset to 0 only after
                         // this write succeeds.
