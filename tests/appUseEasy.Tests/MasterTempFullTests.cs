@@ -100,10 +100,10 @@ namespace appUseEasy.Tests
                     Senha("1234");
                     Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
-                    // The device gets back every other word as it held it: with exercises off the frequency (70) and weekday (71) read are 1.
+                    // The device gets back every other word as it held it: with exercises off the frequency (70) and weekday (71) read (1, 1) go back.
                     int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
                     Assert.Equal(1905, iEnviado[0]);
-                    Assert.Equal(new[] { 1, 1 }, new[] { iLido[70], iLido[71] });
+                    Assert.Equal(new[] { 1, 1 }, new[] { iEnviado[Array.IndexOf(Envio, 70)], iEnviado[Array.IndexOf(Envio, 71)] });
                     Assert.Equal(Envio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
                     Nud(m, "nudATAOleo").Value = 10;
                     Clica(m, "btnReceberConfig");
@@ -175,7 +175,7 @@ namespace appUseEasy.Tests
                         Clica(m, "miPRImprimirOsValoresDoMasterTemp");
                         Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                         Assert.DoesNotContain("Report error", sRelatorio);
-                        Assert.Contains("Parametro=ATA; Subparametro=SEN2; Descricao=Temperatura de alarme do Óleo; Valor=85\n", sRelatorio.Replace("\r", ""));
+                        Assert.Contains("  ID=8; Parametro=ATA; Subparametro=SEN2; Descricao=Temperatura de alarme do Óleo; Valor=85", sRelatorio.Replace("\r", "").Split('\n'));
                         // The report's table is its own: the register page still reads the map.
                         Clica(m, "btnReceberRegistradores");
                         Assert.Equal(5, Convert.ToInt32(Ui.Find<DataGridView>(m, "dgvRealocation").Rows[4].Cells["NovoEndereço"].Value));
@@ -260,9 +260,10 @@ namespace appUseEasy.Tests
                             string sEnvio = d.Log().Split('\n').Last(l => l.Contains("RX cmd=1 "));
                             Assert.Contains("data=58,7,", sEnvio);
                             Assert.Contains(",0,0,50,0,50,0,50,0,", sEnvio);
-                            // With exercises off the read clears the frequency and weekday boxes; what was read (1, 1) goes back.
+                            // With exercises off the read clears the frequency and weekday boxes; what was read (1, 1) goes back
+                            // (the tabbed form's is checked in ASentValueIsStoredAndReadBack).
                             int[] iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
-                            Assert.Equal(new[] { 1, 1 }, new[] { iEnviado[Array.IndexOf(Envio, 70)], iEnviado[Array.IndexOf(Envio, 71)] });
+                            if (!bAbas) Assert.Equal(new[] { 1, 1 }, new[] { iEnviado[Array.IndexOf(Envio, 70)], iEnviado[Array.IndexOf(Envio, 71)] });
                             m.Close();
                         }
                     });
@@ -309,7 +310,7 @@ namespace appUseEasy.Tests
                         r.Close();
                     });
                     Clica(m, "miImprimirOsValoresDoMasterTemp");
-                    Assert.Contains("  Endereço Original=2; Descrição=2. Limite de temperatura de alarme do sensor do Óleo; NovoEndereço=0\r\n", sRelatorio);
+                    Assert.Contains("  Endereço Original=2; Descrição=2. Limite de temperatura de alarme do sensor do Óleo; NovoEndereço=0", sRelatorio.Replace("\r", "").Split('\n'));
                 });
             File.Delete(sRegistros);
         }
@@ -322,15 +323,16 @@ namespace appUseEasy.Tests
             public readonly string Base = new ClassModulo().readRegistry("Path");
             public readonly string Pasta;
 
-            public Cartao(string sPai, string sDia = "01")
+            /// <summary>sLeitura: the temperature line of the block (position 53, oil, +1000: -5.0 before, 2.0 now); cSep: the logs' separator.</summary>
+            public Cartao(string sPai, string sDia = "01", string sLeitura = "53|995|1002", char cSep = '|')
             {
                 Pasta = Path.Combine(sPai, Nome);
                 Directory.CreateDirectory(Pasta);
-                // Position 53 (oil, +1000): -5.0 before, 2.0 now; 10000 marks the end of a block of readings.
+                // 10000 marks the end of a block of readings.
                 string sData = sDia + "/12/" + DateTime.Now.Year + " 10:00:0";
                 File.WriteAllText(Path.Combine(Pasta, "LT" + Ano + "12" + sDia + ".MTF"),
-                    "10000|0|0|" + sData + "0\r\n53|995|1002|" + sData + "1\r\n50|1850|1855|" + sData + "1\r\n10000|0|0|" + sData + "2\r\n");
-                File.WriteAllText(Path.Combine(Pasta, "LE" + Ano + "12" + sDia + ".MTF"), "71|0|1|" + sData + "3\r\n");
+                    ("10000|0|0|" + sData + "0\r\n" + sLeitura + "|" + sData + "1\r\n50|1850|1855|" + sData + "1\r\n10000|0|0|" + sData + "2\r\n").Replace('|', cSep));
+                File.WriteAllText(Path.Combine(Pasta, "LE" + Ano + "12" + sDia + ".MTF"), ("71|0|1|" + sData + "3\r\n").Replace('|', cSep));
             }
 
             public void Dispose()
@@ -482,33 +484,79 @@ namespace appUseEasy.Tests
                 });
         }
 
-        [Fact]
-        public void TheExportTakesTheOffsetOffBothReadingsAndASecondCardExportsItsOwnFiles()
+        static Form Exportacao()
         {
-            using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop)))
-            using (var c2 = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "02"))
+            FormUseEasy f = new FormUseEasy();
+            f.Show();
+            return Ui.Tool(f, "Exportar dados do MasterTemp Full", "FormMasterTempFull_DataExport");
+        }
+
+        [Fact]
+        public void TwoCardsExportedInOneWindowEachGiveOnlyTheirOwnReadings()
+        {
+            string sDesktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            using (var c = new Cartao(sDesktop))
+            using (var c2 = new Cartao(sDesktop, "02", "54|1720|1720"))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = new FormUseEasy();
-                    f.Show();
-                    var mi = (ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                    mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Exportar dados do MasterTemp Full").PerformClick();
-                    Form e = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormMasterTempFull_DataExport");
+                    Form e = Exportacao();
+                    foreach (var k in new[] { c, c2 })
+                    {
+                        Pasta(k.Nome);
+                        Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                        Assert.Equal("1 arquivo", Ui.Find<Label>(e, "lblQTArquivos").Text);
+                        Ui.Find<Button>(e, "btnExportation").PerformClick();
+                        Assert.Equal("O procedimento de tratamento dos dados foi um sucesso!", Ui.Messages.Last());
+                    }
+                    // Each card's block: its own reading with the offset off both values, the other temperatures 0; the time of the block's last line.
+                    foreach (var k in new[] { c, c2 })
+                    {
+                        string sAlvo = Path.Combine(k.Base, "DataExport", k.Nome), sHora = (k == c ? "01" : "02") + "/12/" + DateTime.Now.Year + " 10:00:01";
+                        Assert.Equal(new[] { "POSICAO,VALOR_ANTERIOR,VALOR_ATUAL,DATA_GRAVACAO" }.Concat(new[] { 53, 54, 55, 56, 57 }.Select(p =>
+                            p + (k == c && p == 53 ? ",-5,2," : k == c2 && p == 54 ? ",720,720," : ",0,0,") + sHora)),
+                            File.ReadAllLines(Path.Combine(sAlvo, "DataExport_" + k.Ano + "12.csv")));
+                        // The card's own LT log (the export lists only LT logs) stands beside it.
+                        Assert.Equal(new[] { "DataExport_" + k.Ano + "12.csv", "LT" + k.Ano + "12" + (k == c ? "01" : "02") + ".MTF" },
+                            Directory.GetFiles(sAlvo).Select(Path.GetFileName).Where(x => !x.StartsWith("RelatorioDaExportacaoDeDados_")).OrderBy(x => x, StringComparer.Ordinal));
+                        Assert.Single(Directory.GetFiles(sAlvo, "RelatorioDaExportacaoDeDados_*.txt"));
+                    }
+                });
+        }
+
+        /// <summary>"Consistência" of the export and of the synchronisation, after a comma-separated card is taken.</summary>
+        [Fact]
+        public void ConsistenciaWritesItsReportAndDataLTGInsideTheCardFolder()
+        {
+            string sDesktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            using (var c = new Cartao(sDesktop, "01", "53,995,1002", ','))
+                Ui.Run(() =>
+                {
+                    Form e = Exportacao();
                     Pasta(c.Nome);
                     Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
                     Ui.Find<Button>(e, "btnExportation").PerformClick();
-                    string sCsv = Path.Combine(c.Base, "DataExport", c.Nome, "DataExport_" + c.Ano + "12.csv");
-                    Assert.True(File.Exists(sCsv), string.Join(" | ", Ui.Messages));
-                    Assert.Contains("53,-5,2,", File.ReadAllText(sCsv));
-                    // A second card taken in the same window: only its own log is listed and exported.
-                    Pasta(c2.Nome);
-                    Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
-                    Assert.Equal("1 arquivo", Ui.Find<Label>(e, "lblQTArquivos").Text);
-                    Ui.Find<Button>(e, "btnExportation").PerformClick();
-                    string sAlvo2 = Path.Combine(c2.Base, "DataExport", c2.Nome);
-                    Assert.Equal(new[] { "LT" + c2.Ano + "1202.MTF" }, Directory.GetFiles(sAlvo2, "LT*").Select(Path.GetFileName));
-                    Assert.Single(Directory.GetFiles(sAlvo2, "RelatorioDaExportacaoDeDados_*.txt"));
-                    Assert.Equal("O procedimento de tratamento dos dados foi um sucesso!", Ui.Messages.Last());
+                    Ui.Find<Button>(e, "btnConsistencia").PerformClick();
+                    Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
+                    ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
+                        .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
+                    r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
+                    QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
+                    {
+                        Pasta(c.Nome);
+                        Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                        Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                        Ui.Find<Button>(s, "btnConsistencia").PerformClick();
+                        s.Close();
+                    });
+                    Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                    foreach (string sPasta in new[] { "DataExport", "GrphData" })
+                    {
+                        string sAlvo = Path.Combine(c.Base, sPasta, c.Nome);
+                        Assert.Single(Directory.GetFiles(sAlvo, "RelatorioDaSincronizacaoEAnaliseDeDados_*.txt"));
+                        Assert.Contains("50,850,855,01/12/" + DateTime.Now.Year + " 10:00:01", File.ReadAllLines(Path.Combine(sAlvo, "DataLTG" + c.Ano + ".csv")));
+                        Assert.Empty(Directory.GetFiles(Path.Combine(c.Base, sPasta), c.Nome + "*"));
+                    }
+                    Assert.DoesNotContain(Ui.Messages, x => x.Contains(Msg("Corrompido")));
                 });
         }
 

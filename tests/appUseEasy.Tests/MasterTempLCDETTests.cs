@@ -87,20 +87,24 @@ namespace appUseEasy.Tests
         {
             new ClassModulo().saveRegistry("TemperatureScale", "2"); // Kelvin, chosen in an earlier session; the 14 read puts it back to °C
             using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "14"))
-                Ui.Run(() =>
+                try
                 {
-                    var m = Abre();
-                    Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("ValorInicialMaiorQueFinal")));
-                    Nud(m, "nudATAOleo").Value = 90.5M;
-                    Senha("1234");
-                    Ui.Press(m, "btnParametersSend");
-                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
-                    // Command 1 writes the 92 words of the read but the password (61) and the hour meters (77-82).
-                    int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
-                    int[] iEnvio = Enumerable.Range(0, 61).Concat(Enumerable.Range(62, 15)).Concat(Enumerable.Range(83, 9)).ToArray();
-                    Assert.Equal(1905, iEnviado[0]);
-                    Assert.Equal(iEnvio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
-                });
+                    Ui.Run(() =>
+                    {
+                        var m = Abre();
+                        Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("ValorInicialMaiorQueFinal")));
+                        Nud(m, "nudATAOleo").Value = 90.5M;
+                        Senha("1234");
+                        Ui.Press(m, "btnParametersSend");
+                        Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                        // Command 1 writes the 92 words of the read but the password (61) and the hour meters (77-82).
+                        int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
+                        int[] iEnvio = Enumerable.Range(0, 61).Concat(Enumerable.Range(62, 15)).Concat(Enumerable.Range(83, 9)).ToArray();
+                        Assert.Equal(1905, iEnviado[0]);
+                        Assert.Equal(iEnvio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
+                    });
+                }
+                finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // a test that stops before the read leaves °C too
         }
 
         [Fact]
