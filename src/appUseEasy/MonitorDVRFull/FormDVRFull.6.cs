@@ -372,6 +372,13 @@ namespace appUseEasy.MonitorDVRFull {
 				// Each paired radio button is set as the inverse of its partner, so exactly one of
 				// the two ends up checked.
 				rdbDisplayBlack.Checked = !rdbDisplayWhite.Checked;
+				// Equipment 100 shows the LCD group instead: the device stores its contrast with an
+				// offset of 20 (a raw 35 is 15), and a raw 0 means the backlight is on.
+				if (iEquipamento == 100) {
+					nudContraste.Value = cm.Reverte_CasasDecimais(Convert.ToString(Convert.ToInt16(listDataToRead01[0]) - 20), nudContraste.DecimalPlaces);
+					rdbBacklightON.Checked = Convert.ToInt32(listDataToRead01[1]) == 0;
+					rdbBacklightOFF.Checked = !rdbBacklightON.Checked;
+				}
 				rdbProtocoloModbus.Checked = chk.CheckValues(listDataToRead01[2], 0, 1, 0, 1) == 1;
 				rdbProtocoloDNP.Checked = !rdbProtocoloModbus.Checked;											
 				// The handler is called directly so its dependent controls follow the loaded
@@ -1812,7 +1819,9 @@ namespace appUseEasy.MonitorDVRFull {
 				}
                 // Makes the form fully visible.
                 Opacity = 1; 
-				// Keeps the scan picture above the combo that shares its place.
+				// Keeps the scan picture above the combo that shares its place, with the image the
+				// mouse leaving it sets (the list stays closed).
+				pcbVariable1_MouseLeave(null, null);
 				pcbVariable1.BringToFront(); pcbVariable1.Refresh();
                 cm.spWindowsSucess();
                 sMsg = mTR("TransmissaoSucessoRecebida");

@@ -36,15 +36,19 @@ namespace appUseEasy.MonitorDVRFull
                 // Numeric controls pass their DecimalPlaces along with the value so that cm2 can
                 // scale the decimal into an integer row. Changing a control's DecimalPlaces
                 // therefore changes the number written, not only what the screen shows.
-                dtValues.Rows.Add(cm2.DoValuesRow08((decimal) nudContraste2.Value, nudContraste2.DecimalPlaces, 0, dtValues));
+                // Equipment 100 sends the LCD contrast, stored with an offset of 20, instead of the
+                // OLED one.
+                if (iEquipamento != 100) dtValues.Rows.Add(cm2.DoValuesRow08((decimal) nudContraste2.Value, nudContraste2.DecimalPlaces, 0, dtValues));
+                if (iEquipamento == 100) dtValues.Rows.Add(cm2.DoValuesRow08(nudContraste.Value, nudContraste.DecimalPlaces, 20, dtValues));
 
                 // The bit strings b00 to b15 are reset before each packed byte. A bit set for an
                 // earlier byte would otherwise leak into this one.
                 ResetVariavel();
-                // Only bit 0 carries the display colour. If neither radio button is checked, the
-                // bit keeps its reset value.
-                if (rdbDisplayWhite.Checked) b00 = "1"; //Leitura
-                if (rdbDisplayBlack.Checked) b00 = "0"; //Bit
+                // Only bit 0 carries the display colour (on equipment 100 the backlight, 1 for
+                // off). If neither radio button is checked, the bit keeps its reset value.
+                if (iEquipamento != 100 && rdbDisplayWhite.Checked) b00 = "1"; //Leitura
+                if (iEquipamento != 100 && rdbDisplayBlack.Checked) b00 = "0"; //Bit
+                if (iEquipamento == 100 && rdbBacklightOFF.Checked) b00 = "1";
                 // The bits are joined most significant first, so b00 is the rightmost digit. For
                 // example, "00000001" parses as binary to 1.
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;

@@ -61,10 +61,11 @@ namespace appUseEasy.MonitorDVRFull
             }
             // Code 100 writes the LCD contrast, backlight and language rows. Code 101 writes the
             // OLED contrast, colour mode, language and scan-mode rows. Any other code writes none
-            // of these rows. Both print nudContraste2, the box the read fills and the send writes.
+            // of these rows. The two branches use different contrast controls, nudContraste and
+            // nudContraste2, so each code must read its own control.
             if (iEquipamento == 100)
             {
-                table.Rows.Add(7, "", "", "   LCD display - Contrast", nudContraste2.Value.ToString());
+                table.Rows.Add(7, "", "", "   LCD display - Contrast", nudContraste.Value.ToString());
                 table.Rows.Add(8, "", "", "   Backlight", rdbBacklightON.Checked ? mTR("Ligado") : mTR("Desligado"));
                 // The language row calls SelectedItem.ToString() with no guard. If cmbIdioma has
                 // no selection, SelectedItem is null and this throws NullReferenceException. The

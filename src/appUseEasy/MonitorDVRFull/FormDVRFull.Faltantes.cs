@@ -41,6 +41,9 @@ namespace appUseEasy.MonitorDVRFull
             this.cmbNetworkTopology.Items.AddRange(new object[] { mTR("Trifasico"), mTR("BancoMonofasico") });
             // Os eventos da página de paralelismo, que só este trecho ligava, e o contador que o do tipo soma.
             this.txtTest3.Text = "0";
+            // O número de bancos começa em 1, como no monitor DVR: a leitura só o preenche na topologia 1.
+            this.nudNetNrBank.Minimum = 1;
+            this.nudNetNrBank.Value = 1;
             this.pnlSetupParallelism.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSetupParallelism_Paint);
             this.rdbParallelismOn.CheckedChanged += new System.EventHandler(this.rdbParallelismOn_CheckedChanged);
             this.rdbParallelismOff.CheckedChanged += new System.EventHandler(this.rdbParallelismOff_CheckedChanged);
@@ -90,9 +93,12 @@ namespace appUseEasy.MonitorDVRFull
             aplica = c => { resources.ApplyResources(c, c.Name); foreach (Control x in c.Controls) aplica(x); };
             aplica(this.pnlGroupSet1);
             resources.ApplyResources(this.lblSetupRegulation, "lblSetupRegulation");
-            // A variável 1 (combo no modo fixo, lista no modo scan) fica na linha dela, à frente do grupo das variáveis.
+            // A variável 1 (combo no modo fixo, figura no modo scan) fica na linha dela; a lista do modo scan começa
+            // fechada e, aberta pela figura, fica à frente do grupo das variáveis.
             this.cmbVariableDisplay1.BringToFront();
             this.clbVariableDisplay1.BringToFront();
+            // O status atual começa na vista "Status", à frente da grade das comutações (que é da vista "Comutação").
+            this.gpbStatus.BringToFront();
             this.Controls.Add(this.pnlSetupParallelism);
             this.Controls.Add(this.pnlSetupDataLog);
         }
@@ -247,10 +253,9 @@ namespace appUseEasy.MonitorDVRFull
         #region Arquivos de parâmetros (.DVR) e impressão
 
         /// <summary>
-        /// Quantidade de valores de cada pacote (comandos 1 e 11 a 19), na ordem em que o arquivo os guarda;
-        /// ao abrir, o arquivo é dividido nas listas dos pacotes 1 a 10 da leitura.
+        /// Pacotes (comandos 1 e 11 a 19) na ordem em que o arquivo os guarda; ao abrir, o arquivo é dividido
+        /// nas listas dos pacotes 1 a 10 da leitura, cada um com tantas linhas quantas o salvamento grava.
         /// </summary>
-        private readonly int[] iValoresPorPacote = { 71, 78, 58, 33, 38, 42, 32, 18, 15, 17 };
         private readonly int[] iPacotesDoArquivo = { 1, 11, 12, 13, 14, 15, 16, 17, 18, 19 };
 
         private void miPRSalvarArquivo_Click(object sender, EventArgs e)
@@ -302,8 +307,11 @@ namespace appUseEasy.MonitorDVRFull
                 int iLinha = 0;
                 for (int h = 0; h < listas.Length; h++)
                 {
+                    // O pacote 1 tem uma linha a menos no 100 e cinco a menos abaixo do software 3, o 13 uma a mais a partir do 5.
+                    ColherDados_ReguladorTensao(iPacotesDoArquivo[h]);
+                    int iValores = dtValues.Rows.Count;
                     listas[h].Clear();
-                    for (int i = 0; i < iValoresPorPacote[h]; i++) listas[h].Add(sLinhas[iLinha++]);
+                    for (int i = 0; i < iValores; i++) listas[h].Add(sLinhas[iLinha++]);
                     bVerifyPack[h] = true;
                 }
                 // Sem remetente, btnRX_Click aplica os pacotes 1 a 10 sem a porta serial; os pacotes 11 a 13

@@ -88,7 +88,7 @@ namespace appUseEasy.MonitorDVRFull
             // mode and the display 1 mode. Any other code gets none of these rows.
             if (iEquipamento == 100)
             {
-                dataTable.Rows.Add(num++, "", "", "   " + mTR("DisplayOLEDContraste"), nudContraste2.Value.ToString());
+                dataTable.Rows.Add(num++, "", "", "   " + mTR("DisplayOLEDContraste"), nudContraste.Value.ToString());
                 dataTable.Rows.Add(num++, "", "", "   Backlight", rdbBacklightON.Checked ? mTR("Ligado") : mTR("Desligado"));
                 // cmbIdioma must have a selection, because SelectedItem.ToString() throws when
                 // SelectedItem is null. The same precondition applies to every
