@@ -67,10 +67,10 @@ namespace appUseEasy.Tests
             return m;
         }
 
-        /// <summary>Conecta na janela principal e abre o monitor, que lê o aparelho ao aparecer.</summary>
-        static Form AbreMonitor()
+        /// <summary>Conecta na janela principal e abre o monitor (o DVR Full num 100 ou 101), que lê o aparelho ao aparecer.</summary>
+        static Form AbreMonitor(int iEquipamento = 102)
         {
-            Ui.OpenMonitor(null);
+            Ui.OpenMonitor(iEquipamento == 102 ? null : "DVR Full - Regulador de Tensão");
             Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
             return Monitor();
         }
@@ -91,9 +91,9 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>Envia com a senha do aparelho: o pacote 2 gravado (comando 11) deve ser o lido (21).</summary>
-        static void EnviaEConferePacote2(Form m, Device dev)
+        static void EnviaEConferePacote2(Form m, Device dev, string sSenha = "4321")
         {
-            Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = "4321"; Ui.Find<Button>(d, "btnOK").PerformClick(); });
+            Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = sSenha; Ui.Find<Button>(d, "btnOK").PerformClick(); });
             Clica(m, "btnParametersSend");
             Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
             Assert.Equal(Dados(dev, "TX", 21), Dados(dev, "RX", 11));
@@ -107,7 +107,7 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void DVRFull_100_ReadsWholeAfterTheDVRMonitorSentAndReportsTheContrastRead()
+        public void DVRFull_100_ShowsAndReportsTheLCDContrastTheDVRMonitorSent()
         {
             using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "100"))
                 Ui.Run(() =>
@@ -117,23 +117,73 @@ namespace appUseEasy.Tests
                     Form r = null;
                     Assert.True(Ui.PumpUntil(() => (r = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is MonitorDVR.FormReguladorTensao)) != null
                         && Ui.Find<NumericUpDown>(r, "nudERS").Value == 7, 60000), string.Join(" | ", Ui.Messages));
+                    Ui.Find<NumericUpDown>(r, "nudContraste").Value = 18m;
+                    Ui.Find<RadioButton>(r, "rdbBacklightOFF").PerformClick();
                     Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = "1234"; Ui.Find<Button>(d, "btnOK").PerformClick(); });
                     Ui.Press(r, "btnEnviarConfig");
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
-                    Assert.Contains("RX cmd=17 n=8 ", dev.Log());
                     r.Close();
                     lock (Ui.Messages) Ui.Messages.Clear();
 
-                    // O DVR Full lê tudo (a mensagem só vem depois do último pacote) e o relatório traz o contraste lido.
-                    Ui.OpenMonitor("DVR Full - Regulador de Tensão");
-                    Assert.True(Recebeu("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
-                    Form m = Monitor();
+                    // O DVR Full lê tudo (a mensagem só vem depois do último pacote) e mostra no grupo LCD o que o DVR gravou.
+                    Form m = AbreMonitor(100);
+                    Assert.Equal(18m, Ui.Find<NumericUpDown>(m, "nudContraste").Value);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbBacklightOFF").Checked);
                     string sTexto = null;
                     Ao("FormReportParametrizacaoDVR_01", x => { sTexto = Ui.Find<TextBox>(x, "txtReport").Text; x.Close(); });
                     Clica(m, "miImprimirParametros");
                     Assert.True(Ui.PumpUntil(() => sTexto != null));
-                    Assert.Equal("Contraste do display OLED; Valor=" + (Ui.Words(dev.Log(), "TX cmd=2 ")[0] & 0xFF), Linha(sTexto, "Contraste do display OLED"));
+                    Assert.Equal("Contraste do display OLED; Valor=18", Linha(sTexto, "Contraste do display OLED"));
                 });
+        }
+
+        [Theory]
+        [InlineData("100")]
+        [InlineData("101")]
+        public void DVRFull_100And101_ReadThenSentGivesBackWhatWasRead(string sEquipamento)
+        {
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", sEquipamento))
+                Ui.Run(() =>
+                {
+                    // Sem mudança, os pacotes 1 e 2 gravados (comandos 1 e 11) são os lidos (2 e 21), o número de bancos incluído.
+                    EnviaEConferePacote2(AbreMonitor(int.Parse(sEquipamento)), dev, "1234");
+                    Assert.Equal(Dados(dev, "TX", 2), Dados(dev, "RX", 1));
+                });
+        }
+
+        [Fact]
+        public void DVRFull_100_SavesAFileOpensItBackAndSendsTheLCDContrast()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "dvrfull100-" + Guid.NewGuid().ToString("N") + ".DVR");
+            try
+            {
+                using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "100"))
+                    Ui.Run(() =>
+                    {
+                        Form m = AbreMonitor(100);
+                        NumericUpDown contraste = Ui.Find<NumericUpDown>(m, "nudContraste");
+                        Assert.Equal(15m, contraste.Value);
+                        contraste.Value = 13m;
+                        ArquivoAoAbrir(sArquivo);
+                        Clica(m, "miPRSalvarArquivo");
+                        Assert.True(Recebeu("FoiGravado"), string.Join(" | ", Ui.Messages));
+                        // O pacote 1 do 100 não tem o modo da variável 1.
+                        Assert.Equal(70 + 78 + 58 + 33 + 38 + 42 + 32 + 18 + 15 + 17, File.ReadAllLines(sArquivo).Length);
+
+                        contraste.Value = 1m;
+                        ArquivoAoAbrir(sArquivo);
+                        Clica(m, "miPRAbrirArquivo");
+                        Assert.True(Recebeu("TransmissaoSucessoRecebida", 2), string.Join(" | ", Ui.Messages));
+                        Assert.Equal(13m, contraste.Value);
+
+                        // O contraste do LCD vai no primeiro byte do pacote 1, somado de 20.
+                        Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = "1234"; Ui.Find<Button>(d, "btnOK").PerformClick(); });
+                        Clica(m, "btnParametersSend");
+                        Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
+                        Assert.Equal("33" + Dados(dev, "TX", 2).Substring(2), Dados(dev, "RX", 1));
+                    });
+            }
+            finally { File.Delete(sArquivo); }
         }
 
         [Fact]
@@ -175,8 +225,8 @@ namespace appUseEasy.Tests
         [Fact]
         public void DVRFull_ParallelismTypeReadAgainTurnsParallelismOn()
         {
-            // Mestre (tipo 1) em rede trifásica, leitura por coroa ligada.
-            string sRegistros = Registradores(21, 33, 1, 22, 8, 16);
+            // Mestre (tipo 1) em rede trifásica, 1 banco (o 102 guarda 0, abaixo do mínimo da tela), leitura por coroa ligada.
+            string sRegistros = Registradores(21, 33, 1, 21, 77, 1, 22, 8, 16);
             using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--registers", sRegistros, "102"))
                 Ui.Run(() =>
                 {
@@ -193,7 +243,9 @@ namespace appUseEasy.Tests
         [Fact]
         public void DVRFull_ReceivesSendsAndReadsBackTheDevice()
         {
-            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--firmware", "4.01", "--hardware", "1.10", "102"))
+            // 1 banco: o 102 guarda 0, abaixo do mínimo da tela, que manda 1.
+            string sRegistros = Registradores(21, 77, 1);
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--firmware", "4.01", "--hardware", "1.10", "--registers", sRegistros, "102"))
                 Ui.Run(() =>
                 {
                     Form m = AbreMonitor();
@@ -219,6 +271,7 @@ namespace appUseEasy.Tests
                     Assert.True(Ui.PumpUntil(() => sTexto != null));
                     Assert.Contains("Contraste do display OLED; Valor=77", sTexto);
                 });
+            File.Delete(sRegistros);
         }
 
         [Fact]

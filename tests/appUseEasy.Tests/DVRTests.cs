@@ -122,8 +122,9 @@ namespace appUseEasy.Tests
                     Assert.Equal(9M, Nud(m, "nudERS").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     foreach (int c in new[] { 1, 11, 12, 13, 14, 15, 16, 17 }) Assert.Contains("cmd=" + c + " ", dev.Log());
-                    // The read leaves the bank count (topology 0) at the form's default, which is what the device holds.
-                    Assert.Equal("1", dev.Log().Split('\n').Last(l => l.Contains("RX cmd=11 ")).Split(new[] { "data=" }, StringSplitOptions.None)[1].Split(' ')[0].Split(',')[77]);
+                    // Write 11 gives back the whole read 21, the bank count (which the read leaves at the form's default in topology 0) included.
+                    Func<string, string> dados = f => dev.Log().Split('\n').First(l => l.Contains(f)).Split(new[] { "data=" }, StringSplitOptions.None)[1].Split(' ')[0];
+                    Assert.Equal(dados("TX cmd=21 "), dados("RX cmd=11 "));
                 });
         }
 
