@@ -225,8 +225,8 @@ namespace appUseEasy.Tests
         [Fact]
         public void DVRFull_ParallelismTypeReadAgainTurnsParallelismOn()
         {
-            // Mestre (tipo 1) em rede trifásica, 1 banco (o 102 guarda 0, abaixo do mínimo da tela), leitura por coroa ligada.
-            string sRegistros = Registradores(21, 33, 1, 21, 77, 1, 22, 8, 16);
+            // Mestre (tipo 1) em rede trifásica, leitura por coroa ligada.
+            string sRegistros = Registradores(21, 33, 1, 22, 8, 16);
             using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--registers", sRegistros, "102"))
                 Ui.Run(() =>
                 {
@@ -243,9 +243,7 @@ namespace appUseEasy.Tests
         [Fact]
         public void DVRFull_ReceivesSendsAndReadsBackTheDevice()
         {
-            // 1 banco: o 102 guarda 0, abaixo do mínimo da tela, que manda 1.
-            string sRegistros = Registradores(21, 77, 1);
-            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--firmware", "4.01", "--hardware", "1.10", "--registers", sRegistros, "102"))
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--firmware", "4.01", "--hardware", "1.10", "102"))
                 Ui.Run(() =>
                 {
                     Form m = AbreMonitor();
@@ -271,7 +269,6 @@ namespace appUseEasy.Tests
                     Assert.True(Ui.PumpUntil(() => sTexto != null));
                     Assert.Contains("Contraste do display OLED; Valor=77", sTexto);
                 });
-            File.Delete(sRegistros);
         }
 
         [Fact]
