@@ -523,39 +523,48 @@ namespace appUseEasy.Tests
                 });
         }
 
-        /// <summary>"Consistência" of the export and of the synchronisation, after a comma-separated card is taken.</summary>
+        /// <summary>"Consistência" of the export and of the synchronisation, on two comma-separated cards taken one after the other in one window.</summary>
         [Fact]
         public void ConsistenciaWritesItsReportAndDataLTGInsideTheCardFolder()
         {
             string sDesktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             using (var c = new Cartao(sDesktop, "01", "53,995,1002", ','))
+            using (var c2 = new Cartao(sDesktop, "02", "53,995,1002", ','))
                 Ui.Run(() =>
                 {
                     Form e = Exportacao();
-                    Pasta(c.Nome);
-                    Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
-                    Ui.Find<Button>(e, "btnExportation").PerformClick();
-                    Ui.Find<Button>(e, "btnConsistencia").PerformClick();
+                    foreach (var k in new[] { c, c2 })
+                    {
+                        Pasta(k.Nome);
+                        Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                        Ui.Find<Button>(e, "btnExportation").PerformClick();
+                        Ui.Find<Button>(e, "btnConsistencia").PerformClick();
+                    }
                     Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
                     ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
                         .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
                     r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
                     QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
                     {
-                        Pasta(c.Nome);
-                        Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
-                        Ui.Find<Button>(s, "btnSincronizar").PerformClick();
-                        Ui.Find<Button>(s, "btnConsistencia").PerformClick();
+                        foreach (var k in new[] { c, c2 })
+                        {
+                            Pasta(k.Nome);
+                            Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                            Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                            Ui.Find<Button>(s, "btnConsistencia").PerformClick();
+                        }
                         s.Close();
                     });
                     Ui.Find<Button>(r, "btnMoreData").PerformClick();
                     foreach (string sPasta in new[] { "DataExport", "GrphData" })
-                    {
-                        string sAlvo = Path.Combine(c.Base, sPasta, c.Nome);
-                        Assert.Single(Directory.GetFiles(sAlvo, "RelatorioDaSincronizacaoEAnaliseDeDados_*.txt"));
-                        Assert.Contains("50,850,855,01/12/" + DateTime.Now.Year + " 10:00:01", File.ReadAllLines(Path.Combine(sAlvo, "DataLTG" + c.Ano + ".csv")));
-                        Assert.Empty(Directory.GetFiles(Path.Combine(c.Base, sPasta), c.Nome + "*"));
-                    }
+                        foreach (var k in new[] { c, c2 })
+                        {
+                            string sAlvo = Path.Combine(k.Base, sPasta, k.Nome), sHora = (k == c ? "01" : "02") + "/12/" + DateTime.Now.Year + " 10:00:01";
+                            Assert.Single(Directory.GetFiles(sAlvo, "RelatorioDaSincronizacaoEAnaliseDeDados_*.txt"));
+                            // Only the card's own block: its 50 reading (offset off) after the 49 the gap pass fills with zeros.
+                            Assert.Equal(new[] { "49,0,0," + sHora, "50,850,855," + sHora }, File.ReadAllLines(Path.Combine(sAlvo, "DataLTG" + k.Ano + ".csv")));
+                            Assert.Empty(Directory.GetFiles(Path.Combine(k.Base, sPasta), k.Nome + "*"));
+                        }
                     Assert.DoesNotContain(Ui.Messages, x => x.Contains(Msg("Corrompido")));
                 });
         }

@@ -1525,6 +1525,8 @@ namespace appUseEasy.MonitorMasterTempFull
 
                     if (dtLog.Rows.Count > 0)
                         dtLog.Rows.Clear();
+                    if (dtLogPart.Rows.Count > 0)
+                        dtLogPart.Rows.Clear();
 
                     for (int i = 0; i < files.Length; ++i) // pass list of files
                     {

@@ -1138,6 +1138,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     DateTime DbAuxiliar = Convert.ToDateTime("01/01/0001 00:00:00");
                     // Comment: Vanish data (buffer)
                     if (dtLog.Rows.Count > 0) dtLog.Rows.Clear();
+                    if (dtLogPart.Rows.Count > 0) dtLogPart.Rows.Clear();
                     for (int i = 0; i < RawFiles.Length; i++)
                     {
                         try
