@@ -68,6 +68,19 @@ namespace appUseEasy.Tests
             });
         }
 
+        /// <summary>Whether the label, drawn as on the screen, shows something besides its background: its text.</summary>
+        static bool Desenha(Control c)
+        {
+            using (var b = new System.Drawing.Bitmap(c.Width, c.Height))
+            {
+                c.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, c.Width, c.Height));
+                for (int x = 0; x < b.Width; x++)
+                    for (int y = 0; y < b.Height; y++)
+                        if (b.GetPixel(x, y) != b.GetPixel(0, 0)) return true;
+                return false;
+            }
+        }
+
         static NumericUpDown Nud(Form m, string s) { return Ui.Find<NumericUpDown>(m, s); }
         static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave).Trim(); }
         static System.Collections.Generic.IEnumerable<Control> Todos(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (var y in Todos(x)) yield return y; } }
@@ -202,11 +215,20 @@ namespace appUseEasy.Tests
         public void Plus2OldScreenSavesOpensAndCloses()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtp2-" + Guid.NewGuid().ToString("N") + ".MTF");
-            using (Device.Start("42"))
+            using (Device.Start("--serial", "24680", "--calibration", "02/01/25", "--firmware", "2.1", "42"))
                 Ui.Run(() =>
                 {
                     var m = Abre<appUseEasy.MonitorMoniTempPlus2.FormMoniTempPlus2>("MoniTemp Plus 2 - tela antiga");
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOLEO").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    // The identity panel's captions and values show what was read: each label draws more than its background.
+                    foreach (string[] a in new[] { new[] { "label20", "Hardware:", "lblHardware", "MoniTemp Plus 2" }, new[] { "label19", "Data de calibração:", "lblDataCalibragem", "02/01/2025" },
+                        new[] { "label18", "Versão do firmware:", "lblVersaoFirmware", "2.01" }, new[] { "label16", "Número de série:", "lblNumeroSerie", "24680" } })
+                        for (int i = 0; i < 4; i += 2)
+                        {
+                            Label l = Ui.Find<Label>(m, a[i]);
+                            Assert.Equal(a[i + 1], l.Text);
+                            Assert.True(Desenha(l), a[i]);
+                        }
                     Nud(m, "nudTDR").Value = 7;
                     Arquivo(sArquivo);
                     Clica(m, "miPRSalvarArquivo");
