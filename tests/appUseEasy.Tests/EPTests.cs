@@ -176,6 +176,13 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>A legenda a fica logo à esquerda do campo v, na mesma linha.</summary>
+        static void Junto(Control a, Control v)
+        {
+            var ra = a.RectangleToScreen(a.ClientRectangle); var rv = v.RectangleToScreen(v.ClientRectangle);
+            Assert.True(ra.Right <= rv.Left && rv.Left - ra.Right < 40 && Math.Abs((ra.Top + ra.Bottom) - (rv.Top + rv.Bottom)) < 16, a.Name + " " + ra + " / " + v.Name + " " + rv);
+        }
+
         /// <summary>Cada legenda do FormEP fica logo à esquerda do seu campo, na linha do sensor.</summary>
         [Fact]
         public void EP_EachCaptionStandsByItsField()
@@ -191,11 +198,14 @@ namespace appUseEasy.Tests
                 for (int i = 1; i <= 9; i++)
                     foreach (string s in new[] { "lblSensor{0}:pOnOffSensor{0}", "lblOF7T{0}:nudOF7TemperatureS{0}", "lblTARTitle{0}:nudTARG1SEN{0}",
                         "lblDTATitle{0}:nudDTASEN{0}", "lblATATitle{0}:nudATASEN{0}", "lblHotTagS{0}:pnlOnOffHotUt1S{0}" })
-                    {
-                        Control a = Ui.Find<Control>(ep, string.Format(s.Split(':')[0], i)), v = Ui.Find<Control>(ep, string.Format(s.Split(':')[1], i));
-                        var ra = a.RectangleToScreen(a.ClientRectangle); var rv = v.RectangleToScreen(v.ClientRectangle);
-                        Assert.True(ra.Right <= rv.Left && rv.Left - ra.Right < 40 && Math.Abs((ra.Top + ra.Bottom) - (rv.Top + rv.Bottom)) < 16, a.Name + " " + ra + " / " + v.Name + " " + rv);
-                    }
+                        Junto(Ui.Find<Control>(ep, string.Format(s.Split(':')[0], i)), Ui.Find<Control>(ep, string.Format(s.Split(':')[1], i)));
+                // The activation page's fields lie inside the page the code sizes to 1056x544.
+                Control pg = Ui.Find<Control>(ep, "pnlSettingsActivation");
+                foreach (string s in new[] { "nudTDR", "nudHDR", "nudHDA", "nudATASEN9", "nudDTASEN9", "rdbOnRL5", "cmbIAG" })
+                {
+                    Control c = Ui.Find<Control>(ep, s);
+                    Assert.True(pg.RectangleToScreen(pg.ClientRectangle).Contains(c.RectangleToScreen(c.ClientRectangle)), s + " " + c.RectangleToScreen(c.ClientRectangle));
+                }
                 // The status box shows its lines, inside the window.
                 TextBox st = Ui.Find<TextBox>(ep, "txtResult");
                 Assert.True(st.Multiline && st.Height >= 200 && ep.RectangleToScreen(ep.ClientRectangle).Contains(st.RectangleToScreen(st.ClientRectangle)), st.Bounds.ToString());
@@ -211,6 +221,11 @@ namespace appUseEasy.Tests
                         f.btnAbrirSemEquipamento.PerformClick();
                         m = Application.OpenForms.Cast<Form>().Last(x => x.Name == (iId == 21 ? "FormEP3" : "FormEP4"));
                     }
+                    // EP3 and EP4: each alarm and trip limit stands just right of its sensor's caption.
+                    if (iId != 120)
+                        foreach (string g in new[] { "DTA", "ATA" })
+                            for (int i = 1; i <= (iId == 21 ? 3 : 4); i++)
+                                Junto(Ui.Find<Control>(m, "lbl" + g + "_SEN" + i), Ui.Find<Control>(m, "nud" + g + "SEN" + i));
                     Control id = Ui.Find<Control>(m, "pnlID");
                     foreach (Label v in id.Controls.OfType<Label>().Where(x => legendas.ContainsKey(x.Name)))
                     {

@@ -88,6 +88,30 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>Each MNO field stands just right of its own caption; the trip options D0-D3 cover none of each other.</summary>
+        [Fact]
+        public void MnoEachCaptionStandsByItsField()
+        {
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Ui.MainWindow(false);
+                f.cmbEquipamento.SelectedItem = 51;
+                f.btnAbrirSemEquipamento.PerformClick();
+                Form m = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormMNO");
+                Func<Control, System.Drawing.Rectangle> r = c => c.RectangleToScreen(c.ClientRectangle);
+                foreach (string p in new[] { "lblRANGEInicial:nudRESIInicial", "lblRANGEFinal:nudRESIFinal", "lblTRDContagem:nudTRD", "lblSensor1:nudNIVMinus",
+                    "lblSensor2:nudNIVPlus", "label34:nudDESMinus", "label35:nudDESPlus", "label41:panel5", "label42:panel1", "lblRele03:panel3", "label44:panel2",
+                    "label28:lblHardware", "label20:lblDataCalibragem", "label25:lblVersaoFirmware", "label9:lblNumeroSerie" })
+                {
+                    Control a = Ui.Find<Control>(m, p.Split(':')[0]), v = Ui.Find<Control>(m, p.Split(':')[1]);
+                    Assert.True(a.Text != "" && r(a).Right <= r(v).Left && r(v).Left - r(a).Right < 40 && Math.Abs(r(a).Top + r(a).Bottom - r(v).Top - r(v).Bottom) < 16,
+                        a.Name + " '" + a.Text + "' " + r(a) + " / " + v.Name + " " + r(v));
+                }
+                var d = new[] { "rdbD0", "rdbD1", "rdbD2", "rdbD3" }.Select(n => r(Ui.Find<Control>(m, n))).ToList();
+                Assert.True(d.All(x => d.Count(y => y.IntersectsWith(x)) == 1), string.Join(" ", d));
+            });
+        }
+
         [Fact]
         public void MnoRefusesAWrongPasswordAndSendsNothing()
         {
