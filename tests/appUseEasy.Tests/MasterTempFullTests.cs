@@ -569,6 +569,51 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>"Consistência" on a card of two days whose LT logs the folder lists the later day first: the second pass takes the rows in date order.</summary>
+        [Fact]
+        public void ConsistenciaTakesTheDaysOfACardInDateOrder()
+        {
+            using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "09", "53,995,1002", ','))
+            {
+                // A whole cycle (49 to 53 with their +1000, 59 to 70) on the 9th at 23:59 and on the 10th at 00:00; the 10th's log
+                // is written first, and on this ext4 folder its name is listed before the 9th's.
+                string[] sHoras = { "09/12/" + DateTime.Now.Year + " 23:59:01", "10/12/" + DateTime.Now.Year + " 00:00:01" };
+                int[] iPosicoes = Enumerable.Range(49, 5).Concat(Enumerable.Range(59, 12)).ToArray();
+                File.Delete(Path.Combine(c.Pasta, "LT" + c.Ano + "1209.MTF"));
+                foreach (int d in new[] { 1, 0 })
+                    File.WriteAllLines(Path.Combine(c.Pasta, "LT" + c.Ano + "12" + sHoras[d].Substring(0, 2) + ".MTF"), new[] { "10000,0,0," + sHoras[d] }
+                        .Concat(iPosicoes.Select(p => p + "," + (p < 54 ? 1000 + p + "," + (1001 + p) : p + "," + (p + 1)) + "," + sHoras[d])).Concat(new[] { "10000,0,0," + sHoras[d] }));
+                Ui.Run(() =>
+                {
+                    // Out of order the second pass never ends: the UI thread is stopped after a minute.
+                    System.Threading.Thread tUi = System.Threading.Thread.CurrentThread;
+                    Action<Button> consistencia = b => { using (new System.Threading.Timer(_ => tUi.Abort(), null, 60000, System.Threading.Timeout.Infinite)) b.PerformClick(); };
+                    Form e = Exportacao();
+                    Pasta(c.Nome);
+                    Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                    Ui.Find<Button>(e, "btnExportation").PerformClick();
+                    consistencia(Ui.Find<Button>(e, "btnConsistencia"));
+                    Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
+                    ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
+                        .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
+                    r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
+                    QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
+                    {
+                        Pasta(c.Nome);
+                        Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                        Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                        consistencia(Ui.Find<Button>(s, "btnConsistencia"));
+                        s.Close();
+                    });
+                    Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                    // The 9th's cycle, then the 10th's in the next minute: no block added between them.
+                    foreach (string sPasta in new[] { "DataExport", "GrphData" })
+                        Assert.Equal(sHoras.SelectMany(h => iPosicoes.Select(p => p + "," + p + "," + (p + 1) + "," + h)),
+                            File.ReadAllLines(Path.Combine(c.Base, sPasta, c.Nome, "DataLTG" + c.Ano + ".csv")));
+                });
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Todos(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (var y in Todos(x)) yield return y; } }
     }
 }

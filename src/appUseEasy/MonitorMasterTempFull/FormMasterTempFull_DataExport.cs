@@ -1463,6 +1463,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 // This reads the copies that the export placed in the target folder, not the
                 // source files. sRootTarget and sPastaQ come from the last source scan.
                 string[] files = Directory.GetFiles(Path.Combine(sRootTarget, sPastaQ), "LT*." + sEquipmentVersion, SearchOption.AllDirectories);
+                // In name order (LTyyMMdd), as Windows lists them: the second pass below needs the rows in date order.
+                Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                 if (files == null)
                     return;
 

@@ -1087,6 +1087,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 // Reads the LT copies in the device folder under GrphData, using the root, folder
                 // and suffix left by the last source scan.
                 string[] RawFiles = Directory.GetFiles(Path.Combine(sRootTarget, sPastaQ), "LT*." + sEquipmentVersion, SearchOption.AllDirectories);
+                // In name order (LTyyMMdd), as Windows lists them: the second pass below needs the rows in date order.
+                Array.Sort(RawFiles, StringComparer.OrdinalIgnoreCase);
                 if (null == RawFiles) { return; }
                 for (int h = 0; h < RawFiles.Length; h++)
                 {
