@@ -569,11 +569,16 @@ namespace appUseEasy.Tests
                 });
         }
 
-        /// <summary>"Consistência" on a card of two days whose LT logs the folder lists the later day first: the second pass takes the rows in date order.</summary>
+        /// <summary>
+        /// "Consistência" on a card of two days whose LT logs the folder lists the later day first (the second pass takes the rows in
+        /// date order), and on a card of two blocks that are not whole cycles (the second pass ends).
+        /// </summary>
         [Fact]
         public void ConsistenciaTakesTheDaysOfACardInDateOrder()
         {
-            using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "09", "53,995,1002", ','))
+            string sDesktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            using (var c = new Cartao(sDesktop, "09", "53,995,1002", ','))
+            using (var c2 = new Cartao(sDesktop, "02", "53,995,1002", ','))
             {
                 // A whole cycle (49 to 53 with their +1000, 59 to 70) on the 9th at 23:59 and on the 10th at 00:00; the 10th's log
                 // is written first, and on this ext4 folder its name is listed before the 9th's.
@@ -583,33 +588,50 @@ namespace appUseEasy.Tests
                 foreach (int d in new[] { 1, 0 })
                     File.WriteAllLines(Path.Combine(c.Pasta, "LT" + c.Ano + "12" + sHoras[d].Substring(0, 2) + ".MTF"), new[] { "10000,0,0," + sHoras[d] }
                         .Concat(iPosicoes.Select(p => p + "," + (p < 54 ? 1000 + p + "," + (1001 + p) : p + "," + (p + 1)) + "," + sHoras[d])).Concat(new[] { "10000,0,0," + sHoras[d] }));
+                // c2: its block at 10:00 and the same block again at 10:01.
+                string sDia = "02/12/" + DateTime.Now.Year + " 10:0";
+                File.AppendAllText(Path.Combine(c2.Pasta, "LT" + c2.Ano + "1202.MTF"), "10000,0,0," + sDia + "1:00\r\n53,995,1002," + sDia + "1:01\r\n50,1850,1855," + sDia + "1:01\r\n10000,0,0," + sDia + "1:02\r\n");
                 Ui.Run(() =>
                 {
-                    // Out of order the second pass never ends: the UI thread is stopped after a minute.
+                    // Where the second pass never ends, the UI thread is stopped after a minute.
                     System.Threading.Thread tUi = System.Threading.Thread.CurrentThread;
                     Action<Button> consistencia = b => { using (new System.Threading.Timer(_ => tUi.Abort(), null, 60000, System.Threading.Timeout.Infinite)) b.PerformClick(); };
                     Form e = Exportacao();
-                    Pasta(c.Nome);
-                    Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
-                    Ui.Find<Button>(e, "btnExportation").PerformClick();
-                    consistencia(Ui.Find<Button>(e, "btnConsistencia"));
+                    foreach (var k in new[] { c, c2 })
+                    {
+                        Pasta(k.Nome);
+                        Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                        Ui.Find<Button>(e, "btnExportation").PerformClick();
+                        consistencia(Ui.Find<Button>(e, "btnConsistencia"));
+                    }
                     Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
                     ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
                         .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
                     r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
                     QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
                     {
-                        Pasta(c.Nome);
-                        Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
-                        Ui.Find<Button>(s, "btnSincronizar").PerformClick();
-                        consistencia(Ui.Find<Button>(s, "btnConsistencia"));
+                        foreach (var k in new[] { c, c2 })
+                        {
+                            Pasta(k.Nome);
+                            Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                            Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                            consistencia(Ui.Find<Button>(s, "btnConsistencia"));
+                        }
                         s.Close();
                     });
                     Ui.Find<Button>(r, "btnMoreData").PerformClick();
-                    // The 9th's cycle, then the 10th's in the next minute: no block added between them.
                     foreach (string sPasta in new[] { "DataExport", "GrphData" })
+                    {
+                        // The 9th's cycle, then the 10th's in the next minute: no block added between them.
                         Assert.Equal(sHoras.SelectMany(h => iPosicoes.Select(p => p + "," + p + "," + (p + 1) + "," + h)),
                             File.ReadAllLines(Path.Combine(c.Base, sPasta, c.Nome, "DataLTG" + c.Ano + ".csv")));
+                        // c2: the first pass stamps the zero rows that close the 10:01 cycle with 10:00's time; the second pass takes
+                        // them where they stand, after the zero block of 10:00.
+                        Assert.Equal(new[] { "49,0,0," + sDia + "0:01", "50,850,855," + sDia + "0:01" }.Concat(iPosicoes.Select(p => p + ",0,0," + sDia + "0:00"))
+                            .Concat(new[] { "51,0,0," + sDia + "1:01" }).Concat(iPosicoes.Skip(3).Concat(new[] { 49 }).Select(p => p + ",0,0," + sDia + "0:01"))
+                            .Concat(new[] { "50,850,855," + sDia + "1:01" }), File.ReadAllLines(Path.Combine(c2.Base, sPasta, c2.Nome, "DataLTG" + c2.Ano + ".csv")));
+                    }
+                    Assert.DoesNotContain(Ui.Messages, x => x.Contains(Msg("Corrompido")));
                 });
             }
         }

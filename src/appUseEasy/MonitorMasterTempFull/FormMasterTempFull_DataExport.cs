@@ -1736,10 +1736,11 @@ namespace appUseEasy.MonitorMasterTempFull
                                 DateTime dbFDOT2 = Convert.ToDateTime(Convert.ToDateTime(dtLog.Rows[i]["DataHora"]).ToString().Substring(0, 17) + "00");
 
                                 // The second phase walks minute by minute from the first row's
-                                // minute. Rows falling in the current minute are copied to
+                                // minute. Rows falling in the current minute, or before it (a zero
+                                // row the first pass stamped with an earlier time), are copied to
                                 // dtLogPart. Here iPosition counts copied rows, and after 17 the
                                 // minute advances.
-                                if (dbFDOT2 == dbFDOTMinute)
+                                if (dbFDOT2 <= dbFDOTMinute)
                                 {
                                     int iPos = Convert.ToInt32(dtLog.Rows[i]["Endereco"]);
                                     decimal dTempANT = Convert.ToDecimal(dtLog.Rows[i]["ValorAnterior"]);
@@ -1758,7 +1759,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                 }
                                 else
                                 {
-                                    // A row outside the current minute produces a block of 17 zero
+                                    // A row after the current minute produces a block of 17 zero
                                     // rows, one per dicPosition entry, stamped with the current
                                     // minute. The minute then advances and i is decremented, so
                                     // the same row is tested again. Example: expecting 14:07 with

@@ -1236,8 +1236,9 @@ namespace appUseEasy.MonitorMasterTempFull
                                         // the latest record time. It is the starting point for the
                                         // gap list below.
                                         if (dtLog.Rows.Count < 17) dtValDT = DataHora;
-                                        // Progress counts stored and created rows together.
-                                        pgbConsistencia.Value = iValLines2 + iSum;
+                                        // Progress counts stored and created rows together; created rows can push it past
+                                        // the line total used as Maximum, so the value is capped.
+                                        pgbConsistencia.Value = Math.Min(iValLines2 + iSum, pgbConsistencia.Maximum);
                                     }
                                 }
                             }
@@ -1333,8 +1334,9 @@ namespace appUseEasy.MonitorMasterTempFull
 
                             // Walks dtLog minute by minute from the first record's minute,
                             // expecting 17 rows per minute in ascending time. Rows in the current
-                            // minute are copied to dtLogPart, and after 17 of them the minute
-                            // advances.
+                            // minute, or before it (a zero row the first pass stamped with an
+                            // earlier time), are copied to dtLogPart, and after 17 of them the
+                            // minute advances.
                             for (int i = 0; i < dtLog.Rows.Count; i++)
                             {
                                 // Cutting the ToString text to 17 characters and adding 00 zeroes
@@ -1343,7 +1345,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                 DateTime dtWhip = Convert.ToDateTime(Convert.ToDateTime(dtLog.Rows[i]["DataHora"]).ToString().Substring(0, 17) + "00");
 
                                 //caso tenha registros iguais.
-                                if (dtWhip == dtOrig)
+                                if (dtWhip <= dtOrig)
                                 {
                                     Int32 Registro = Convert.ToInt32(dtLog.Rows[i]["Endereco"]);
                                     decimal ValorAnterior = Convert.ToDecimal(dtLog.Rows[i]["ValorAnterior"]);
@@ -1364,7 +1366,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                     //Comment: Write register with value zero.
                                     for (int zz = 1; zz < 18; zz++)
                                     {
-                                        // A row outside the current minute gets a full cycle of 17
+                                        // A row after the current minute gets a full cycle of 17
                                         // zero rows for that minute, written to the report and to
                                         // dtLogPart. The minute then advances and i-- retries the
                                         // same row, so each missing minute adds 17 to Repeated.
