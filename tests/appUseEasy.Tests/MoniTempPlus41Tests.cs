@@ -84,6 +84,32 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void EachValueStandsByItsCaption()
+        {
+            using (Device.Start("--firmware", "1.1", "41"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    MoniTempPlusTests.CadaValorJuntoDaLegenda(m, new[] {
+                        new[] { "lblSensor1", "pOnOffSensor1", "Sensor 1" }, new[] { "lblEnrolamento1", "pOnOffEnrolamento1", "Enrolamento" },
+                        new[] { "lblDSP", "cmbModoDisplay", "Modo de apresentação do display" },
+                        new[] { "lblReleAuxiliar2", "nudMDTE", "Diferencial de temperatura do SEN1 e SEN2", "lblC23", "°C" },
+                        new[] { "lblRASASensor1", "nudRANGInicialSensor1", "Sensor 1" }, new[] { "lblRASAE1", "nudRANGFinalEnr", "Enrolamento" },
+                        new[] { "lblATAEnr", "nudATAEnr", "Temperatura de alarme do Enrolamento", "lblC15", "°C" },
+                        new[] { "lblATAHisterese", "nudHDA", "Histerese de desligamento do alarme", "lblC18", "°C" },
+                        new[] { "lblDTASenOleo", "nudDTASenOleo", "Temperatura de desligamento do Óleo", "lblC19", "°C" },
+                        new[] { "lblTRDContagem", "nudTDR", "Tempo de retardo para o desligamento", "lblMinuto01", "minuto(s)" },
+                        new[] { "lblResfriadoresEnr", "nudTARG1Enr", "Enrolamento", "lblC05", "°C" }, new[] { "lblGrupo2", "cmbRefrigeracaoForcadaGrupo2", "Grupo 2" },
+                        new[] { "lblRele06", "panel15", "Desligamento Temperatura do Enrolamento" },
+                        new[] { "lblGradienteEnr", "nudGradienteEnr", "Gradiente de temperatura do Enrolamento", "lblC01", "°C" },
+                        new[] { "lblCorrenteNominalTC1", "nudCorrenteTC", "Relação de corrente nominal do TC" }, new[] { "lbl2M", "nud2M", "Expoente de Enrolamento" },
+                        new[] { "lblPROT", "rdbPROT_MDB", "Protocolo de comunicação" }, new[] { "lblERS", "nudERS", "Endereço de rede serial" },
+                        new[] { "label29", "cmbVCS", "Velocidade da comunicação serial" }, new[] { "lblPASS", "txtPassword", "Lembrete de senha" } },
+                        new[] { new[] { "lblResfriadoresG1", "nudTARG1SenOleo" }, new[] { "lblResfriadoresG2", "nudTARG2Enr" }, new[] { "label12", "nudRANGInicialOleo" }, new[] { "label13", "nudRANGFinalOleo" } });
+                });
+        }
+
+        [Fact]
         public void ASavedFileOpensWithTheSameValuesAndTheReportShowsThem()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtp41-" + Guid.NewGuid().ToString("N") + ".MTP");

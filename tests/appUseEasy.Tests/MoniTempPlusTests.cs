@@ -81,6 +81,44 @@ namespace appUseEasy.Tests
             }
         }
 
+        /// <summary>
+        /// Each row { caption, box, text[, unit, unit text] }: the caption reads the text and stands left of its box on
+        /// the box's line, the unit just after the box; each pair { column caption, box } stands one over the other.
+        /// Scrolled into view as the user scrolls the window (its page is taller than the window), each box is the
+        /// topmost control at its centre and inside its parent's client area, up to the page.
+        /// </summary>
+        internal static void CadaValorJuntoDaLegenda(Form m, string[][] linhas, string[][] colunas)
+        {
+            foreach (string[] l in linhas)
+            {
+                Control c = Ui.Find<Control>(m, l[1]);
+                // The window's scroll bar brought to the box's line, as the user drags it.
+                m.AutoScrollPosition = new System.Drawing.Point(0, Math.Max(0, m.PointToClient(c.PointToScreen(System.Drawing.Point.Empty)).Y - m.AutoScrollPosition.Y - 200));
+                Ui.Pump(50);
+                Label lbl = Ui.Find<Label>(m, l[0]);
+                Assert.Equal(l[2], lbl.Text);
+                Assert.True(lbl.Parent == c.Parent && lbl.Right <= c.Left && Math.Abs(lbl.Top + lbl.Height / 2 - c.Top - c.Height / 2) <= 4, l[1] + " " + c.Bounds + " / " + l[0] + " " + lbl.Bounds);
+                if (l.Length > 3)
+                {
+                    Label u = Ui.Find<Label>(m, l[3]);
+                    Assert.Equal(l[4], u.Text);
+                    Assert.True(u.Parent == c.Parent && u.Left >= c.Right && u.Left - c.Right <= 8 && Math.Abs(u.Top + u.Height / 2 - c.Top - c.Height / 2) <= 4, l[1] + " " + c.Bounds + " / " + l[3] + " " + u.Bounds);
+                }
+                System.Drawing.Point pt = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+                Assert.True(m.RectangleToScreen(m.ClientRectangle).Contains(pt), l[1]);
+                for (Control x = c; x != m; x = x.Parent)
+                {
+                    Assert.True(x.Parent == m || x.Parent.ClientRectangle.Contains(x.Bounds), l[1] + ": " + x.Name + " " + x.Bounds);
+                    Assert.True(x == x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt)), l[1] + " under " + x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt))?.Name);
+                }
+            }
+            foreach (string[] l in colunas)
+            {
+                Control c = Ui.Find<Control>(m, l[1]), t = Ui.Find<Label>(m, l[0]);
+                Assert.True(t.Parent == c.Parent && t.Bottom <= c.Top && t.Left <= c.Left + c.Width / 2 && c.Left + c.Width / 2 <= t.Right, l[1] + " " + c.Bounds + " / " + l[0] + " " + t.Bounds);
+            }
+        }
+
         static NumericUpDown Nud(Form m, string s) { return Ui.Find<NumericUpDown>(m, s); }
         static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave).Trim(); }
         static System.Collections.Generic.IEnumerable<Control> Todos(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (var y in Todos(x)) yield return y; } }
@@ -107,6 +145,37 @@ namespace appUseEasy.Tests
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbIAG").SelectedIndex);
                     Assert.Contains("RX cmd=1 n=86", d.Log());
                     Assert.Contains("RX cmd=11 n=15", d.Log());
+                });
+        }
+
+        [Fact]
+        public void Plus2EachValueStandsByItsCaption()
+        {
+            using (Device.Start("42"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<appUseEasy.MonitorMoniTempPlus2.FormMoniTempPlus2a>("MoniTemp Plus 2");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOLEO").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    CadaValorJuntoDaLegenda(m, new[] {
+                        new[] { "lblSensor1", "pOnOffSensor1", "Sensor do Óleo" }, new[] { "lblEnrolamento1", "pOnOffEnrolamento1", "Enrolamento 2" },
+                        new[] { "lblDSP", "cmbModoDisplay", "Modo de apresentação do display" }, new[] { "label49", "pOnOffExercicios", "Exercícios de ventilação" },
+                        new[] { "lblRASAValorSaida", "cmbRASAValorSaida", "Saídas analógicas" }, new[] { "lblRASAOleo", "nudRANGIniOLEO", "Sensor do Óleo" },
+                        new[] { "lblRASASensor1", "nudRANGIniENR2", "Enrolamento 2" },
+                        new[] { "lblATAEnr", "nudATAENR1", "Temperatura de alarme do Enrolamento 1", "lblC15", "°C" },
+                        new[] { "label27", "nudATAENR2", "Temperatura de alarme do Enrolamento 2", "label17", "°C" },
+                        new[] { "lblDTASenOleo", "nudDTAOLEO", "Temperatura de desligamento do Óleo", "lblC19", "°C" },
+                        new[] { "lblTRDContagem", "nudTDR", "Tempo de retardo para o desligamento", "lblMinuto01", "minuto(s)" },
+                        new[] { "label33", "nudTARG1ENR2", "Enrolamento 2", "label32", "°C" }, new[] { "lblResfriadoresEnr", "nudTARG1ENR1", "Enrolamento 1", "lblC05", "°C" },
+                        new[] { "lblResfriadoresHisterese", "nudHDR", "Histerese de desligamento da ventilação", "lblC08", "°C" },
+                        new[] { "lblGrupo2", "cmbRefrigeracaoForcadaGrupo2", "Grupo 2" },
+                        new[] { "label64", "panel1", "Alarme Temperatura do Enrolamento 2" }, new[] { "lblRele06", "panel15", "Desligamento Temperatura do Enrolamento" },
+                        new[] { "label51", "nudGradienteENR2", "Gradiente de temperatura do Enrolamento 2", "label50", "°C" },
+                        new[] { "label42", "nudConstanteENR2", "Constante de tempo do Enrolamento 2", "label41", "seg" },
+                        new[] { "lblCorrenteNominalE1", "nudCorrenteENR1", "Corrente nominal do Enrolamento 1", "lblAmp01", "kA" },
+                        new[] { "label54", "nudCorrenteRLC2", "Relação de corrente do TC2" }, new[] { "lbl2M", "nud2M", "Expoente de Enrolamento" },
+                        new[] { "lblPROT", "rdbPROT_MDB", "Protocolo de comunicação" }, new[] { "lblERS", "nudERS", "Endereço de rede serial" },
+                        new[] { "label29", "cmbVCS", "Velocidade da comunicação serial" }, new[] { "lblPASS", "txtPassword", "Lembrete de senha" } },
+                        new[] { new[] { "lblResfriadoresG1", "nudTARG1ENR2" }, new[] { "lblResfriadoresG2", "nudTARG2ENR2" }, new[] { "label12", "nudRANGIniENR1" }, new[] { "label13", "nudRANGFinENR1" } });
                 });
         }
 
