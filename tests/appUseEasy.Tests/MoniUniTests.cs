@@ -293,5 +293,33 @@ namespace appUseEasy.Tests
                     }, MoniUni.Linhas(s).Where(l => Regex.IsMatch(l, "^ID=(19|20|21|41|42|51); Parametro=(OF7S|SPA);")));
                 });
         }
+
+        /// <summary>In each form of the MoniUni 2 family the offset and hysteresis boxes stand each right under
+        /// its own caption (left edges lined up, as the user sees them on the screen), and the caption names the
+        /// box's sensor or differential.</summary>
+        [Fact]
+        public void MoniUni2BoxesStandUnderTheirOwnCaptions()
+        {
+            var telas = new[] { ("MoniUni 2", "FormMoniUni2"), ("MoniUni 2 (3)", "FormMoniUni3"), ("MoniUni 2 (4)", "FormMoniUni4"), ("MoniUni 2 (firmware novo)", "FormMoniUni201") };
+            var caixas = new[] { ("OF7SSEN1", "SEN1"), ("OF7SSEN2", "SEN2"), ("OF7SSEN3", "SEN3"), ("HRAAL1SEN1", "SEN1"), ("HRAAL1SEN2", "SEN2"), ("HRAAL1SEN3", "SEN3"), ("HRAAL11E2", "1E2"), ("HRAAL11E3", "1E3"), ("HRAAL12E3", "2E3") };
+            Ui.Run(() =>
+            {
+                foreach (var (sMonitor, sForm) in telas)
+                {
+                    if (sForm != "FormMoniUni2") MoniUni.EscolheModelo("0121");
+                    Form m = MoniUni.Abre(sMonitor, sForm, 92);
+                    foreach (var (sNome, sLegenda) in caixas)
+                    {
+                        Control nud = Ui.Find<NumericUpDown>(m, "nud" + sNome), lbl = Ui.Find<Label>(m, "lbl" + sNome);
+                        System.Drawing.Rectangle c = nud.Parent.RectangleToScreen(nud.Bounds), l = lbl.Parent.RectangleToScreen(lbl.Bounds);
+                        string s = sForm + " " + sNome + ": caption " + l + " box " + c;
+                        Assert.True(lbl.Visible && nud.Visible, s);
+                        Assert.True(Math.Abs(l.Left - c.Left) <= 4 && l.Bottom <= c.Top && c.Top - l.Bottom < 12, s);
+                        Assert.Equal(sLegenda, lbl.Text);
+                    }
+                    m.Close();
+                }
+            }, 150);
+        }
     }
 }
