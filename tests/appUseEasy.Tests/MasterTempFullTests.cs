@@ -523,6 +523,35 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>Takes each card through "Consistência" in the export window, then in the synchronisation window ("+" of the micro SD reports).</summary>
+        static void ConsistenciaNasDuasJanelas(Action<Button> consistencia, params Cartao[] cartoes)
+        {
+            Form e = Exportacao();
+            foreach (var k in cartoes)
+            {
+                Pasta(k.Nome);
+                Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                Ui.Find<Button>(e, "btnExportation").PerformClick();
+                consistencia(Ui.Find<Button>(e, "btnConsistencia"));
+            }
+            Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
+            ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
+                .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
+            r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
+            QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
+            {
+                foreach (var k in cartoes)
+                {
+                    Pasta(k.Nome);
+                    Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                    Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                    consistencia(Ui.Find<Button>(s, "btnConsistencia"));
+                }
+                s.Close();
+            });
+            Ui.Find<Button>(r, "btnMoreData").PerformClick();
+        }
+
         /// <summary>"Consistência" of the export and of the synchronisation, on two comma-separated cards taken one after the other in one window.</summary>
         [Fact]
         public void ConsistenciaWritesItsReportAndDataLTGInsideTheCardFolder()
@@ -532,30 +561,7 @@ namespace appUseEasy.Tests
             using (var c2 = new Cartao(sDesktop, "02", "53,995,1002", ','))
                 Ui.Run(() =>
                 {
-                    Form e = Exportacao();
-                    foreach (var k in new[] { c, c2 })
-                    {
-                        Pasta(k.Nome);
-                        Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
-                        Ui.Find<Button>(e, "btnExportation").PerformClick();
-                        Ui.Find<Button>(e, "btnConsistencia").PerformClick();
-                    }
-                    Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
-                    ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
-                        .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
-                    r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
-                    QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
-                    {
-                        foreach (var k in new[] { c, c2 })
-                        {
-                            Pasta(k.Nome);
-                            Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
-                            Ui.Find<Button>(s, "btnSincronizar").PerformClick();
-                            Ui.Find<Button>(s, "btnConsistencia").PerformClick();
-                        }
-                        s.Close();
-                    });
-                    Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                    ConsistenciaNasDuasJanelas(b => b.PerformClick(), c, c2);
                     foreach (string sPasta in new[] { "DataExport", "GrphData" })
                         foreach (var k in new[] { c, c2 })
                         {
@@ -596,30 +602,7 @@ namespace appUseEasy.Tests
                     // Where the second pass never ends, the UI thread is stopped after a minute.
                     System.Threading.Thread tUi = System.Threading.Thread.CurrentThread;
                     Action<Button> consistencia = b => { using (new System.Threading.Timer(_ => tUi.Abort(), null, 60000, System.Threading.Timeout.Infinite)) b.PerformClick(); };
-                    Form e = Exportacao();
-                    foreach (var k in new[] { c, c2 })
-                    {
-                        Pasta(k.Nome);
-                        Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
-                        Ui.Find<Button>(e, "btnExportation").PerformClick();
-                        consistencia(Ui.Find<Button>(e, "btnConsistencia"));
-                    }
-                    Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
-                    ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
-                        .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
-                    r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
-                    QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
-                    {
-                        foreach (var k in new[] { c, c2 })
-                        {
-                            Pasta(k.Nome);
-                            Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
-                            Ui.Find<Button>(s, "btnSincronizar").PerformClick();
-                            consistencia(Ui.Find<Button>(s, "btnConsistencia"));
-                        }
-                        s.Close();
-                    });
-                    Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                    ConsistenciaNasDuasJanelas(consistencia, c, c2);
                     foreach (string sPasta in new[] { "DataExport", "GrphData" })
                     {
                         // The 9th's cycle, then the 10th's in the next minute: no block added between them.
