@@ -177,6 +177,26 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>Presses a page button as the mouse does (button down and up through its own message handling).</summary>
+        /// <summary>
+        /// Presses the page button p[0] as the mouse does; each control p[1..] is then the topmost at its centre, and inside
+        /// its parent's client area, up to the window.
+        /// </summary>
+        internal static void MostraAPagina(Form m, string[] p)
+        {
+            Clique(Ui.Find<Button>(m, p[0]));
+            Ui.Pump(100);
+            foreach (string s in p.Skip(1))
+            {
+                Control c = Ui.Find<Control>(m, s);
+                System.Drawing.Point pt = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+                for (Control x = c; x != m; x = x.Parent)
+                {
+                    Assert.True(x.Parent.ClientRectangle.Contains(x.Bounds), p[0] + ": " + x.Name + " " + x.Bounds);
+                    Assert.True(x == x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt)), p[0] + ": " + s + " under " + x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt))?.Name);
+                }
+            }
+        }
+
         static void Clique(Control c)
         {
             foreach (int iMsg in new[] { 0x201, 0x202 })
@@ -201,21 +221,7 @@ namespace appUseEasy.Tests
                         new[] { "btnPage03", "rdbPROT_MDB", "cmbVCS", "cmbPARI", "txtPassword", "nudERS", "rdbPCAPOn" },
                         new[] { "btnPage04", "txtLatitude", "cmbAvailableNetworks", "nudCommPort" },
                         new[] { "btnPage05", "btnStatusRun", "btnStatusFSave", "btnResetMinimumTemperaturesReached", "txtResult" } })
-                    {
-                        Clique(Ui.Find<Button>(m, p[0]));
-                        Ui.Pump(100);
-                        // Each control is the topmost at its centre, and inside its parent's client area, up to the window.
-                        foreach (string s in p.Skip(1))
-                        {
-                            Control c = Ui.Find<Control>(m, s);
-                            System.Drawing.Point pt = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
-                            for (Control x = c; x != m; x = x.Parent)
-                            {
-                                Assert.True(x.Parent.ClientRectangle.Contains(x.Bounds), p[0] + ": " + x.Name + " " + x.Bounds);
-                                Assert.True(x == x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt)), p[0] + ": " + s + " under " + x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt))?.Name);
-                            }
-                        }
-                    }
+                        MostraAPagina(m, p);
                 });
         }
     }

@@ -276,27 +276,7 @@ namespace appUseEasy.Tests
                         new[] { "btnPage04", "cmbValorSaida", "nudRANGS1F", "cmbMCO03" },
                         new[] { "btnPage05", "txtPassword", "nudERS", "cmbParidade", "cmbVCS", "rdbProtocoloDNP", "rdbPCAPOn" },
                         new[] { "btnPage06", "btnStatusRun", "btnStatusTReset", "txtResult" } })
-                    {
-                        // The page buttons act on the mouse press, as a user's click.
-                        Button b = Ui.Find<Button>(m, p[0]);
-                        foreach (int iMsg in new[] { 0x201, 0x202 })
-                        {
-                            Message x = Message.Create(b.Handle, iMsg, (IntPtr)(iMsg == 0x201 ? 1 : 0), (IntPtr)(10 << 16 | 10));
-                            b.WindowTarget.OnMessage(ref x);
-                        }
-                        Ui.Pump(100);
-                        // Each control is the topmost at its centre, and inside its parent's client area, up to the window.
-                        foreach (string s in p.Skip(1))
-                        {
-                            Control c = Ui.Find<Control>(m, s);
-                            System.Drawing.Point pt = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
-                            for (Control x = c; x != m; x = x.Parent)
-                            {
-                                Assert.True(x.Parent.ClientRectangle.Contains(x.Bounds), p[0] + ": " + x.Name + " " + x.Bounds);
-                                Assert.True(x == x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt)), p[0] + ": " + s + " under " + x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt))?.Name);
-                            }
-                        }
-                    }
+                        MNO_MoniTempTests.MostraAPagina(m, p);
                 });
         }
 
