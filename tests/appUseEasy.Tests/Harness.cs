@@ -208,6 +208,31 @@ namespace appUseEasy.Tests
             return m;
         }
 
+        /// <summary>
+        /// For each pair { first, second } of control names: both visible in one parent, the first right before the
+        /// second on its line (caption then box, box then unit) or right over it (caption over box), and the second
+        /// inside its parents, uncovered. The page that holds them must be shown first.
+        /// </summary>
+        public static void AntesOuSobre(Form m, params string[][] pares)
+        {
+            foreach (string[] p in pares)
+            {
+                Control a = Find<Control>(m, p[0]), c = Find<Control>(m, p[1]);
+                string s = p[0] + " " + a.Bounds + " / " + p[1] + " " + c.Bounds;
+                Assert.True(a.Visible && c.Visible && a.Parent == c.Parent, s);
+                bool bAntes = a.Right <= c.Left && c.Left - a.Right <= 80 && Math.Abs(a.Top + a.Height / 2 - c.Top - c.Height / 2) <= 4;
+                bool bSobre = a.Bottom <= c.Top && c.Top - a.Bottom < 12 && a.Left < c.Right && c.Left < a.Right;
+                Assert.True(bAntes || bSobre, s);
+                System.Drawing.Point pt = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+                for (Control x = c; x != m; x = x.Parent)
+                {
+                    Assert.True(x.Parent == m || x.Parent.ClientRectangle.Contains(x.Bounds), p[1] + ": " + x.Name + " " + x.Bounds);
+                    Control y = x.Parent.GetChildAtPoint(x.Parent.PointToClient(pt), GetChildAtPointSkip.Invisible);
+                    Assert.True(x == y, p[1] + " under " + y?.Name);
+                }
+            }
+        }
+
         /// <summary>Once a form named formName is visible (a dialog the program opens), lets answer work it, once.</summary>
         public static void WhenShown(string formName, Action<Form> answer)
         {
