@@ -226,6 +226,58 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>
+        /// Page 1 of the tabbed and the 2 pages forms: { caption, box } and { box, unit } pairs of the alarm, trip,
+        /// cooling, analog output, current, sensor, relay return, trip delay and auxiliary relay 2 groups, the box
+        /// named by the report row its caption names (Óleo, Enrolamento 1, Grupo 1, Inicial/Final, Relé 03...).
+        /// </summary>
+        static readonly string[][] CaixasDaPagina1 =
+        {
+            new[] { "lblATAOleo", "nudATAOleo" }, new[] { "lblATAE1", "nudATAE1" }, new[] { "lblATAE3", "nudATAE3" },
+            new[] { "lblATAHisterese", "nudATAHisterese" }, new[] { "nudATAE1", "lblEscalaTemperaturaATA_E1" },
+            new[] { "lblDTAOleo", "nudTDAOleo" }, new[] { "lblDTAE2", "nudTDAE2" }, new[] { "nudTDAE2", "lblEscalaTemperaturaDTA_E2" },
+            new[] { "lblResfriadoresOleo", "nudResfriadoresG1Oleo" }, new[] { "lblResfriadoresG2", "nudResfriadoresG2Oleo" },
+            new[] { "lblResfriadoresE2", "nudResfriadoresG1E2" }, new[] { "lblResfriadoresHisterese", "nudResfriadoresG1Histerese" },
+            new[] { "label17", "nudResfriadoresG1E1PorCento" }, new[] { "nudResfriadoresG1E3", "lblEscalaTemperaturaTAR_G1E3" },
+            new[] { "lblRASAValorSaida", "cmbValorSaida" }, new[] { "lblRANGEInicial", "nudRANGEInicialSensor1" },
+            new[] { "lblRANGEFinal", "nudRANGEFinalSensor1" }, new[] { "lblRASAOleo", "nudRANGEInicialOleo" },
+            new[] { "lblRASAE1", "nudRANGEInicialE1" }, new[] { "nudRANGEFinalE3", "lblEscalaTemperaturaRANGFinalE3" },
+            new[] { "lblCorrenteNominalE1", "nudCorrenteE1" }, new[] { "lblCorrenteNominalTC2", "nudCorrenteTC2" },
+            new[] { "nudCorrenteTC3", "lblAmp06" },
+            new[] { "lblSensor1", "pOnOffSensor1" }, new[] { "lblEnrolamento3", "pOnOffEnrolamento3" },
+            new[] { "lblRele03", "panel18" }, new[] { "lblRele08", "panel19" }, new[] { "lblRele13", "panel20" },
+            new[] { "lblTRDContagem", "nudTDR" }, new[] { "nudTDR", "lblMinuto01" },
+            new[] { "label88", "panel2" }, new[] { "lblDoisTextos", "nudTemperaturaAcionamentoReleAux2" },
+            new[] { "nudTemperaturaAcionamentoReleAux2", "lblEscalaTemperaturaRAX2_TEMP" },
+            new[] { "label82", "nudTemperaturaHistereseReleAux2" },
+        };
+
+        /// <summary>After a read, page 1 shown: each box under or beside the caption of its own field, uncovered.</summary>
+        static void CaixasSobOuAposSuasLegendas<T>(string sMonitor) where T : Form
+        {
+            using (Device.Start("--firmware", "1.2", "12"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<T>(sMonitor);
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                    Ui.Find<TabControl>(m, "tabControl1").SelectedIndex = 0;
+                    Ui.Pump(300);
+                    Ui.AntesOuSobre(m, CaixasDaPagina1);
+                });
+        }
+
+        [Fact]
+        public void TheTabbedFormShowsEachBoxByItsOwnCaption()
+        {
+            CaixasSobOuAposSuasLegendas<FormMasterTempFulle_Abas>("MasterTemp Full");
+        }
+
+        [Fact]
+        public void TheTwoPagesFormShowsEachBoxByItsOwnCaption()
+        {
+            CaixasSobOuAposSuasLegendas<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
+        }
+
         [Fact]
         public void OpenedInKelvinASendInFahrenheitGivesTheDeviceCelsius()
         {
