@@ -239,6 +239,45 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void Et14AndOled16EachBoxStandsUnderOrBesideItsOwnCaption()
+        {
+            // Every page but the display one is the same for both; the display page holds the LCD group on the 14 and the
+            // OLED group, which the code places at (12, 243), on the 16.
+            var pPaginas = new[] {
+                new { s = "btnPage02", p = new[] {
+                    new[] { "lblSensor1", "pOnOffSensor1" }, new[] { "lblEnrolamento3", "pOnOffEnrolamento3" }, new[] { "lblOF7", "nudCorrectionTempS1" },
+                    new[] { "nudCorrectionTempE3", "label23" }, new[] { "lblRASAValorSaida", "cmbValorSaida" }, new[] { "lblRANGEInicial", "nudRANGEInicialSensor1" },
+                    new[] { "lblRASAE2", "nudRANGEInicialE2" }, new[] { "nudRANGEFinalE2", "lblEscalaTemperaturaRANGFinalE2" }, new[] { "lblGrupo2", "cmbRefrigeracaoForcadaGrupo2" } } },
+                new { s = "btnPage03", p = new[] {
+                    new[] { "lblATAE1", "nudATAE1" }, new[] { "lblATAHisterese", "nudATAHisterese" }, new[] { "nudATAE3", "lblEscalaTemperaturaATA_E3" },
+                    new[] { "lblDTAOleo", "nudTDAOleo" }, new[] { "lblDTACARR", "cmbDTAHabilitaCARR" }, new[] { "lblResfriadoresOleo", "nudResfriadoresG1Oleo" },
+                    new[] { "lblResfriadoresG2", "nudResfriadoresG2Oleo" }, new[] { "lblInicial", "nudExerciciosInicialHora" }, new[] { "lblMinuto", "nudExerciciosInicialMinutos" },
+                    new[] { "lblRele03", "panel18" }, new[] { "lblRele08", "panel19" }, new[] { "lblRele13", "panel20" }, new[] { "label112", "nudTemperaturaAcionamentoReleAux1" },
+                    new[] { "lblDoisTextos", "nudTemperaturaAcionamentoReleAux2" }, new[] { "label82", "nudTemperaturaHistereseReleAux2" }, new[] { "lblTRDContagem", "nudTDR" } } },
+                new { s = "btnPage04", p = new[] {
+                    new[] { "lblGradienteE1", "nudGradienteE1" }, new[] { "nudGradienteE2", "lblEscalaTemperaturaGEO_E2" }, new[] { "lblConstanteE1", "nudConstanteE1" },
+                    new[] { "lblConstanteE3", "nudConstanteE3" }, new[] { "lblCorrenteNominalE1", "nudCorrenteE1" }, new[] { "lblCorrenteNominalTC3", "nudCorrenteTC3" },
+                    new[] { "nudCorrenteTC3", "lblAmp06" }, new[] { "label26", "nudAgingE1" } } } };
+            foreach (string sEquipamento in new[] { "14", "16" })
+                using (Device.Start("--firmware", sEquipamento == "14" ? "1.3" : "2.0", "--options", "0,2", sEquipamento))
+                    Ui.Run(() =>
+                    {
+                        var m = Abre();
+                        MNO_MoniTempTests.MostraAPagina(m, new[] { "btnPage01" });
+                        Ui.AntesOuSobre(m, new[] { "label5", "cmbVariableDisplay1" }, new[] { "label12", "cmbVariableDisplay5" });
+                        if (sEquipamento == "14")
+                            Ui.AntesOuSobre(m, new[] { "lblBacklight", "panel3" }, new[] { "lblContraste", "nudContraste" }, new[] { "lblIdioma", "cmbIdioma" });
+                        else
+                            Ui.AntesOuSobre(m, new[] { "label214", "nudContraste2" }, new[] { "label217", "panel4" }, new[] { "label37", "cmbIdioma2" });
+                        foreach (var p in pPaginas)
+                        {
+                            MNO_MoniTempTests.MostraAPagina(m, new[] { p.s });
+                            Ui.AntesOuSobre(m, p.p);
+                        }
+                    });
+        }
+
+        [Fact]
         public void Et15OfflineOpensWithoutTheDevice()
         {
             using (Device d = Device.Start("15"))
