@@ -127,6 +127,36 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>
+        /// MoniTemp after a read. Acionamentos: the TAR row runs sensor 1 to 3 in the columns of ATA and DTA, hysteresis
+        /// last, each box under its caption; each relay's caption before its strip. RS485: the protection caption before
+        /// its strip. Configuração IoT: Longitude covered by nothing, each coordinate box after its caption.
+        /// </summary>
+        [Fact]
+        public void MoniTempTarRunsSensor1To3AsAtaAndDtaDo()
+        {
+            using (var dev = Device.Start("--layout", "25", "--firmware", "3.0", "--software", "2.0", "--password-word", "--password", "1234", "61"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("FormMoniTemp");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    MostraAPagina(m, new[] { "btnPage02" });
+                    Func<string, int> x = s => { Control c = Ui.Find<Control>(m, s); return c.Parent.PointToScreen(c.Location).X; };
+                    foreach (string s in new[] { "SEN1", "SEN2", "SEN3" })
+                        Assert.True(x("nudTAR" + s) == x("nudATA" + s) && x("nudTAR" + s) == x("nudDTA" + s), s + ": TAR " + x("nudTAR" + s) + ", ATA " + x("nudATA" + s) + ", DTA " + x("nudDTA" + s));
+                    Assert.Equal(x("nudHDA"), x("nudHDR"));
+                    Ui.AntesOuSobre(m, new[] { "lblResfriadoresOleo", "nudTARSEN1" }, new[] { "lblResfriadoresE1", "nudTARSEN2" },
+                        new[] { "lblResfriadoresE2", "nudTARSEN3" }, new[] { "lblResfriadoresHisterese", "nudHDR" }, new[] { "lblRele1", "panel18" },
+                        new[] { "lblRele2", "panel14" }, new[] { "lblRele3", "panel16" }, new[] { "lblRele4", "panel15" });
+                    MostraAPagina(m, new[] { "btnPage03" });
+                    Ui.AntesOuSobre(m, new[] { "lblProtection", "panel2" });
+                    MostraAPagina(m, new[] { "btnPage04" });
+                    Control l = Ui.Find<Control>(m, "lblLongitude");
+                    Assert.DoesNotContain(l.Parent.Controls.Cast<Control>(), c => c != l && c.Visible && c.Bounds.IntersectsWith(l.Bounds));
+                    Ui.AntesOuSobre(m, new[] { "lblLatitude", "txtLatitude" }, new[] { "lblLongitude", "txtLongitude" });
+                });
+        }
+
         [Fact]
         public void MoniTempReceivesSendsAndPrints()
         {
