@@ -159,6 +159,29 @@ namespace appUseEasy.Tests
                 }, 90);
         }
 
+        /// <summary>
+        /// Commutator group after a read, pulse command chosen: each field after its caption, and each tag right after its
+        /// own field (TCO the operation time, TCR the command type), as the report names them.
+        /// </summary>
+        [Theory]
+        [InlineData("73", "IPTE - Com comando")]
+        [InlineData("72", "IPTE - Interface 2")]
+        public void IPTE_ComComando_EachCommutatorTagStandsByItsOwnField(string sId, string sMonitor)
+        {
+            using (Device.Start(OPCOES, SW3, sId))
+                Ui.Run(() =>
+                {
+                    Form m = Abre(sMonitor);
+                    Assert.Equal(10, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
+                    C<ComboBox>(m, "cmbTypeCommand").SelectedIndex = 1;
+                    Ui.AntesOuSobre(m, new[] { "lblTempoOperacao", "nudCommutionFullTime" }, new[] { "nudCommutionFullTime", "lblSegundosA" },
+                        new[] { "lblSegundosA", "lblTag_TCO" }, new[] { "lblTempoAcionamento", "nudTimeActivation" },
+                        new[] { "nudTimeActivation", "lblSegundosB" }, new[] { "lblSegundosB", "lblTag_TAR" },
+                        new[] { "lblModoComando", "cmbSetupRegulationMode" }, new[] { "cmbSetupRegulationMode", "lblTag_TOC" },
+                        new[] { "lblTipoComando", "cmbTypeCommand" }, new[] { "cmbTypeCommand", "lblTag_TCR" });
+                }, 90);
+        }
+
         /// <summary>A 72 has no rows for the 73's sensor type and output offset: its file holds the rows it read.</summary>
         [Theory]
         [InlineData("72", "ID=18; Parametro=ERS; Subparametro=ERS; Descricao=Endereço na rede serial; Valor=17")]
