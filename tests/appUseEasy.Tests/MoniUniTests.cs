@@ -296,12 +296,22 @@ namespace appUseEasy.Tests
 
         /// <summary>In each form of the MoniUni 2 family the offset and hysteresis boxes stand each right under
         /// its own caption (left edges lined up, as the user sees them on the screen), and the caption names the
-        /// box's sensor or differential.</summary>
+        /// box's sensor or differential; the TRDA, OF7C and OUTC fields and the LRA and LORL strips stand each by
+        /// its own caption, uncovered and inside their group and panel (FormMoniUni4's LRA strips too).</summary>
         [Fact]
         public void MoniUni2BoxesStandUnderTheirOwnCaptions()
         {
-            var telas = new[] { ("MoniUni 2", "FormMoniUni2"), ("MoniUni 2 (3)", "FormMoniUni3"), ("MoniUni 2 (4)", "FormMoniUni4"), ("MoniUni 2 (firmware novo)", "FormMoniUni201") };
+            var telas = new[] { ("MoniUni 2", "FormMoniUni2"), ("MoniUni 2 (3)", "FormMoniUni3"), ("MoniUni 2 (4)", "FormMoniUni4"), ("MoniUni 2 (firmware novo)", "FormMoniUni201"), ("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA") };
             var caixas = new[] { ("OF7SSEN1", "SEN1"), ("OF7SSEN2", "SEN2"), ("OF7SSEN3", "SEN3"), ("HRAAL1SEN1", "SEN1"), ("HRAAL1SEN2", "SEN2"), ("HRAAL1SEN3", "SEN3"), ("HRAAL11E2", "1E2"), ("HRAAL11E3", "1E3"), ("HRAAL12E3", "2E3") };
+            // Caption, field: TRDA AL1-AL3, OF7C and OUTC OUT1-OUT3, LRA AL1-AL3 and FAIL, LORL REL1-REL4 (the strips' panels).
+            var campos = new[]
+            {
+                new[] { "label138", "nudTRDA_AL1" }, new[] { "label139", "nudTRDA_AL2" }, new[] { "label140", "nudTRDA_AL3" },
+                new[] { "label267", "nudOF7COUT1" }, new[] { "label269", "nudOF7COUT2" }, new[] { "label271", "nudOF7COUT3" },
+                new[] { "label265", "cmbOUT1" }, new[] { "label266", "cmbOUT2" }, new[] { "label268", "cmbOUT3" },
+                new[] { "label251", "panel20" }, new[] { "label252", "panel19" }, new[] { "label253", "panel18" }, new[] { "label256", "panel17" },
+                new[] { "label42", "panel5" }, new[] { "label44", "panel1" }, new[] { "lblRele03", "panel3" }, new[] { "label41", "panel2" },
+            };
             Ui.Run(() =>
             {
                 foreach (var (sMonitor, sForm) in telas)
@@ -317,6 +327,7 @@ namespace appUseEasy.Tests
                         Assert.True(Math.Abs(l.Left - c.Left) <= 4 && l.Bottom <= c.Top && c.Top - l.Bottom < 12, s);
                         Assert.Equal(sLegenda, lbl.Text);
                     }
+                    Ui.AntesOuSobre(m, campos);
                     m.Close();
                 }
             }, 150);
