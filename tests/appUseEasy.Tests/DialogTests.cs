@@ -53,6 +53,46 @@ namespace appUseEasy.Tests
             });
         }
 
+        /// <summary>
+        /// Ferramentas > "Especificação do pedido" for a MoniUni 2 chosen without a device: escolhe works the MNU panel, then OK.
+        /// Gives the four digits the panel shows, then the options the dialog hands its caller.
+        /// </summary>
+        static Tuple<string, int[]> EspecificacaoMoniUni2(Action<Form> escolhe)
+        {
+            FormUseEasy f = Ui.MainWindow(false);
+            f.cmbEquipamento.SelectedItem = 92;
+            var d = (RequestSpecification.FormSpecification)Ui.Tool(f, "Especificação do pedido", "FormSpecification");
+            Panel p = Ui.Find<Panel>(d, "pnlProductCodeMNU");
+            Assert.True(Ui.PumpUntil(() => p.Height > 0 && d.GetChildAtPoint(new Point(500, 200)) == p));
+            escolhe(d);
+            string sDigitos = string.Concat("ABCD".Select(c => Ui.Find<Label>(d, "lblProductCodeMNU_" + c).Text));
+            Ui.Find<Button>(d, "btnOK").PerformClick();
+            Assert.True(Ui.PumpUntil(() => !d.Visible));
+            return Tuple.Create(sDigitos, d.IArrayOpcoes.Take(4).ToArray());
+        }
+
+        [Fact]
+        public void Especificacao_MoniUni2OkSemMudarDaAsOpcoesPadrao()
+        {
+            Ui.Run(() =>
+            {
+                var r = EspecificacaoMoniUni2(d => { });
+                Assert.Equal("1201", r.Item1);
+                Assert.Equal(new[] { 1, 2, 0, 1 }, r.Item2);
+            });
+        }
+
+        [Fact]
+        public void Especificacao_MoniUni2Sensor1SemEntradaDaZero()
+        {
+            Ui.Run(() =>
+            {
+                var r = EspecificacaoMoniUni2(d => Ui.Find<RadioButton>(d, "rdbProductCodeMNU_A0").PerformClick());
+                Assert.Equal("0201", r.Item1);
+                Assert.Equal(new[] { 0, 2, 0, 1 }, r.Item2);
+            });
+        }
+
         /// <summary>Opens a MoniTemp Plus 44 without a device, choosing the model in the specification dialog.</summary>
         static Form MoniTempPlus44(string sModelo)
         {

@@ -853,6 +853,9 @@ namespace appUseEasy.RequestSpecification
                     //=================================
                     //MoniUni
                     //--------------------
+                    case "rdbProductCodeMNU_A0":
+                        lblProductCodeMNU_A.Text = "0";
+                        break;
                     case "rdbProductCodeMNU_A1":
                         lblProductCodeMNU_A.Text = "1";
                         break;
