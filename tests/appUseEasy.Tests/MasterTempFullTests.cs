@@ -289,6 +289,10 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 91.5M;
                     Clica(m, "btnEnviarConfig");
                     Assert.Contains("RX cmd=1 n=82 data=3,147,3,232,", d.Log());
+                    // A second read in the same window shows what the device holds now.
+                    Nud(m, "nudATAOleo").Value = 10;
+                    Clica(m, "btnReceberConfig");
+                    Assert.Equal("91,5", Nud(m, "nudATAOleo").Text);
                     bool bHabilitado = false;
                     int iEndereco = 0;
                     QuandoAbrir(x => x is FormMasterTempFullRealocacao, r =>

@@ -309,6 +309,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                         // Fills listDadosDecimalParaLer from the raw reply; every assignment below
                         // depends on it.
+                        listDadosDecimalParaLer.Clear();
                         ExtracaoDosDados(data);
 
                         // The list indexes follow the order ExtracaoDosDados fills them. The
