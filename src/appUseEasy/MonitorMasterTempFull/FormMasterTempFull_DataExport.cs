@@ -332,7 +332,7 @@ namespace appUseEasy.MonitorMasterTempFull
             {
                 for (int i = 0; i < views; i++)
                 {
-                    string sDestFile = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper(), dtSyncPC2PC.Rows[i]["SourceFile"].ToString().TrimEnd().ToUpper());
+                    string sDestFile = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper() + "\\" + dtSyncPC2PC.Rows[i]["SourceFile"].ToString().TrimEnd().ToUpper();
 
                     switch (dtSyncPC2PC.Rows[i]["SourceFile"].ToString().TrimEnd().ToUpper().Substring(0, 2))
                     {

@@ -304,8 +304,8 @@ namespace appUseEasy.MonitorMasterTempFull
             {
                 for (int c = 0; c < iTRows; c++)
                 {
-                    string lFileName = Path.Combine(cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper(),
-                                     dtSyncPC2PC.Rows[c]["SourceFile"].ToString().TrimEnd().ToUpper());
+                    string lFileName = cmbForderBrowseDialog_Target.SelectedItem.ToString().TrimEnd().ToUpper()
+                                     + "\\" + dtSyncPC2PC.Rows[c]["SourceFile"].ToString().TrimEnd().ToUpper();
 
                     // Only the first two letters of the upper-case name decide the kind; other
                     // prefixes are not counted.
