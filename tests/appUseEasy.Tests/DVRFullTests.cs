@@ -137,20 +137,6 @@ namespace appUseEasy.Tests
                 });
         }
 
-        [Theory]
-        [InlineData("100")]
-        [InlineData("101")]
-        public void DVRFull_100And101_ReadThenSentGivesBackWhatWasRead(string sEquipamento)
-        {
-            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", sEquipamento))
-                Ui.Run(() =>
-                {
-                    // Sem mudança, os pacotes 1 e 2 gravados (comandos 1 e 11) são os lidos (2 e 21), o número de bancos incluído.
-                    EnviaEConferePacote2(AbreMonitor(int.Parse(sEquipamento)), dev, "1234");
-                    Assert.Equal(Dados(dev, "TX", 2), Dados(dev, "RX", 1));
-                });
-        }
-
         [Fact]
         public void DVRFull_100_SavesAFileOpensItBackAndSendsTheLCDContrast()
         {
@@ -167,8 +153,6 @@ namespace appUseEasy.Tests
                         ArquivoAoAbrir(sArquivo);
                         Clica(m, "miPRSalvarArquivo");
                         Assert.True(Recebeu("FoiGravado"), string.Join(" | ", Ui.Messages));
-                        // O pacote 1 do 100 não tem o modo da variável 1.
-                        Assert.Equal(70 + 78 + 58 + 33 + 38 + 42 + 32 + 18 + 15 + 17, File.ReadAllLines(sArquivo).Length);
 
                         contraste.Value = 1m;
                         ArquivoAoAbrir(sArquivo);

@@ -176,7 +176,6 @@ namespace appUseEasy.Tests
                 });
         }
 
-        /// <summary>Presses a page button as the mouse does (button down and up through its own message handling).</summary>
         /// <summary>
         /// Presses the page button p[0] as the mouse does; each control p[1..] is then the topmost at its centre, and inside
         /// its parent's client area, up to the window.
@@ -197,6 +196,7 @@ namespace appUseEasy.Tests
             }
         }
 
+        /// <summary>Presses a page button as the mouse does (button down and up through its own message handling).</summary>
         static void Clique(Control c)
         {
             foreach (int iMsg in new[] { 0x201, 0x202 })

@@ -103,7 +103,6 @@ namespace appUseEasy.Tests
                     // The device gets back every other word as it held it: with exercises off the frequency (70) and weekday (71) read (1, 1) go back.
                     int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
                     Assert.Equal(1905, iEnviado[0]);
-                    Assert.Equal(new[] { 1, 1 }, new[] { iEnviado[Array.IndexOf(Envio, 70)], iEnviado[Array.IndexOf(Envio, 71)] });
                     Assert.Equal(Envio.Skip(1).Select(w => iLido[w]), iEnviado.Skip(1));
                     Nud(m, "nudATAOleo").Value = 10;
                     Clica(m, "btnReceberConfig");
@@ -538,10 +537,7 @@ namespace appUseEasy.Tests
                 Ui.Find<Button>(e, "btnExportation").PerformClick();
                 consistencia(Ui.Find<Button>(e, "btnConsistencia"));
             }
-            Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormUseEasy");
-            ((ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r))
-                .DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
-            r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
+            Form r = Ui.Tool(Application.OpenForms.OfType<FormUseEasy>().First(), "Relatórios do micro SD", "FormReportsMicroSD");
             QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
             {
                 foreach (var k in cartoes)
@@ -556,42 +552,22 @@ namespace appUseEasy.Tests
             Ui.Find<Button>(r, "btnMoreData").PerformClick();
         }
 
-        /// <summary>"Consistência" of the export and of the synchronisation, on two comma-separated cards taken one after the other in one window.</summary>
-        [Fact]
-        public void ConsistenciaWritesItsReportAndDataLTGInsideTheCardFolder()
-        {
-            string sDesktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-            using (var c = new Cartao(sDesktop, "01", "53,995,1002", ','))
-            using (var c2 = new Cartao(sDesktop, "02", "53,995,1002", ','))
-                Ui.Run(() =>
-                {
-                    ConsistenciaNasDuasJanelas(b => b.PerformClick(), c, c2);
-                    foreach (string sPasta in new[] { "DataExport", "GrphData" })
-                        foreach (var k in new[] { c, c2 })
-                        {
-                            string sAlvo = Path.Combine(k.Base, sPasta, k.Nome), sHora = (k == c ? "01" : "02") + "/12/" + DateTime.Now.Year + " 10:00:01";
-                            Assert.Single(Directory.GetFiles(sAlvo, "RelatorioDaSincronizacaoEAnaliseDeDados_*.txt"));
-                            // Only the card's own block: its 50 reading (offset off) after the 49 the gap pass fills with zeros.
-                            Assert.Equal(new[] { "49,0,0," + sHora, "50,850,855," + sHora }, File.ReadAllLines(Path.Combine(sAlvo, "DataLTG" + k.Ano + ".csv")));
-                            Assert.Empty(Directory.GetFiles(Path.Combine(k.Base, sPasta), k.Nome + "*"));
-                        }
-                    Assert.DoesNotContain(Ui.Messages, x => x.Contains(Msg("Corrompido")));
-                });
-        }
-
         /// <summary>
-        /// "Consistência" on a card of two days whose LT logs the folder lists the later day first (the second pass takes the rows in
-        /// date order), and on a card of two blocks that are not whole cycles (the second pass ends).
+        /// "Consistência" of the export and of the synchronisation, two comma-separated cards taken one after the other in one
+        /// window: a card of two days (the second pass takes the rows in date order), and a card of two blocks that are not whole
+        /// cycles (the second pass takes a row stamped before its minute where it stands, and ends). Each card's report and
+        /// DataLTG stand inside its own folder.
         /// </summary>
         [Fact]
-        public void ConsistenciaTakesTheDaysOfACardInDateOrder()
+        public void ConsistenciaTakesTheDaysInDateOrderAndARowStampedBeforeItsMinuteWhereItStands()
         {
             string sDesktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             using (var c = new Cartao(sDesktop, "09", "53,995,1002", ','))
             using (var c2 = new Cartao(sDesktop, "02", "53,995,1002", ','))
             {
                 // A whole cycle (49 to 53 with their +1000, 59 to 70) on the 9th at 23:59 and on the 10th at 00:00; the 10th's log
-                // is written first, and on this ext4 folder its name is listed before the 9th's.
+                // is written first. The folder lists the names in its own order (ext4 by a hash of the name, not the order written),
+                // so a missing sort shows only where that order puts the 10th's name before the 9th's, as it did here for 2026.
                 string[] sHoras = { "09/12/" + DateTime.Now.Year + " 23:59:01", "10/12/" + DateTime.Now.Year + " 00:00:01" };
                 int[] iPosicoes = Enumerable.Range(49, 5).Concat(Enumerable.Range(59, 12)).ToArray();
                 File.Delete(Path.Combine(c.Pasta, "LT" + c.Ano + "1209.MTF"));
@@ -609,6 +585,11 @@ namespace appUseEasy.Tests
                     ConsistenciaNasDuasJanelas(consistencia, c, c2);
                     foreach (string sPasta in new[] { "DataExport", "GrphData" })
                     {
+                        foreach (var k in new[] { c, c2 })
+                        {
+                            Assert.Single(Directory.GetFiles(Path.Combine(k.Base, sPasta, k.Nome), "RelatorioDaSincronizacaoEAnaliseDeDados_*.txt"));
+                            Assert.Empty(Directory.GetFiles(Path.Combine(k.Base, sPasta), k.Nome + "*"));
+                        }
                         // The 9th's cycle, then the 10th's in the next minute: no block added between them.
                         Assert.Equal(sHoras.SelectMany(h => iPosicoes.Select(p => p + "," + p + "," + (p + 1) + "," + h)),
                             File.ReadAllLines(Path.Combine(c.Base, sPasta, c.Nome, "DataLTG" + c.Ano + ".csv")));

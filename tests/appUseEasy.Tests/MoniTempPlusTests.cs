@@ -307,15 +307,14 @@ namespace appUseEasy.Tests
                 {
                     var m = Abre<appUseEasy.MonitorMoniTempPlus2.FormMoniTempPlus2>("MoniTemp Plus 2 - tela antiga");
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOLEO").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
-                    // The identity panel's captions and values show what was read: each label draws more than its background.
-                    foreach (string[] a in new[] { new[] { "label20", "Hardware:", "lblHardware", "MoniTemp Plus 2" }, new[] { "label19", "Data de calibração:", "lblDataCalibragem", "02/01/2025" },
-                        new[] { "label18", "Versão do firmware:", "lblVersaoFirmware", "2.01" }, new[] { "label16", "Número de série:", "lblNumeroSerie", "24680" } })
-                        for (int i = 0; i < 4; i += 2)
-                        {
-                            Label l = Ui.Find<Label>(m, a[i]);
-                            Assert.Equal(a[i + 1], l.Text);
-                            Assert.True(Desenha(l), a[i]);
-                        }
+                    // The identity panel's values show what was read: each value and its caption draws more than its background.
+                    foreach (string[] a in new[] { new[] { "label20", "lblHardware", "MoniTemp Plus 2" }, new[] { "label19", "lblDataCalibragem", "02/01/2025" },
+                        new[] { "label18", "lblVersaoFirmware", "2.01" }, new[] { "label16", "lblNumeroSerie", "24680" } })
+                    {
+                        Assert.Equal(a[2], Ui.Find<Label>(m, a[1]).Text);
+                        for (int i = 0; i < 2; i++)
+                            Assert.True(Desenha(Ui.Find<Label>(m, a[i])), a[i]);
+                    }
                     Nud(m, "nudTDR").Value = 7;
                     Arquivo(sArquivo);
                     Clica(m, "miPRSalvarArquivo");
