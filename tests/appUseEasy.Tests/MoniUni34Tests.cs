@@ -65,8 +65,9 @@ namespace appUseEasy.Tests
                 MoniUni.EscolheModelo("0121");
                 Form m = MoniUni.Abre(Monitor(sForm), sForm, 92);
                 Assert.True(Ui.PumpUntil(() => Ui.Find<ComboBox>(m, "cmbTSEN3").SelectedIndex == 5, 30000), string.Join(" | ", Ui.Messages));
-                Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbTSEN2").SelectedIndex);
-                Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
+                // The model's digits 0, 1, 2: sensor 1 without input, sensor 2 an RTD (PT100), sensor 3 4 a 20 mA.
+                Assert.Equal(new[] { -1, 0, 5 }, new[] { "cmbTSEN1", "cmbTSEN2", "cmbTSEN3" }.Select(s => Ui.Find<ComboBox>(m, s).SelectedIndex));
+                Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN2").Value);
                 Assert.Equal(5, Ui.Find<NumericUpDown>(m, "nudTRAA_AL1").Value);
             });
         }
@@ -91,7 +92,8 @@ namespace appUseEasy.Tests
             int[] w = MoniUni.Palavras(0, 2468);
             Ui.Run(() =>
             {
-                MoniUni.EscolheModelo("0003");
+                // A model with an input on each sensor, as the file has.
+                MoniUni.EscolheModelo("2220");
                 Form m = MoniUni.Abre(Monitor(sForm), sForm, 92);
                 Assert.True(Ui.PumpUntil(() => Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value == 80, 30000));
                 Assert.Equal(w.Select(x => x.ToString()), MoniUni.AbreESalva(m, w));
