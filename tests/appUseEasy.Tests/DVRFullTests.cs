@@ -99,6 +99,20 @@ namespace appUseEasy.Tests
             Assert.Equal(Dados(dev, "TX", 21), Dados(dev, "RX", 11));
         }
 
+        /// <summary>
+        /// Nada à frente de um botão de página fica na sua face (o botão menos uma borda de 4 pixels): as peças da moldura
+        /// do botão selecionado ficam nas suas bordas, fora da sua legenda e da legenda do botão de baixo.
+        /// </summary>
+        internal static void FacesDosBotoesDescobertas(Form m)
+        {
+            foreach (Button b in m.Controls.OfType<Button>().Where(x => x.Visible && x.Name.StartsWith("btnPage")))
+            {
+                System.Drawing.Rectangle face = System.Drawing.Rectangle.Inflate(b.Bounds, -4, -4);
+                Control c = m.Controls.Cast<Control>().FirstOrDefault(x => x.Visible && m.Controls.GetChildIndex(x) < m.Controls.GetChildIndex(b) && x.Bounds.IntersectsWith(face));
+                Assert.True(c == null, b.Name + " " + b.Bounds + " sob " + c?.Name + " " + c?.Bounds);
+            }
+        }
+
         /// <summary>A linha do relatório do parâmetro sParametro, a partir do seu nome.</summary>
         static string Linha(string sTexto, string sParametro)
         {
@@ -238,6 +252,25 @@ namespace appUseEasy.Tests
                     EnviaEConferePacote2(m, dev);
                 });
             File.Delete(sRegistros);
+        }
+
+        [Fact]
+        public void DVRFull_IdentityStripInTheWindowEachCaptionBeforeItsValue()
+        {
+            using (Device.Start("--options", "1,1,1,1,1,1,1,1", "--serial", "654321", "--firmware", "4.01", "--hardware", "1.10", "102"))
+                Ui.Run(() =>
+                {
+                    Form m = AbreMonitor();
+                    // A faixa fica na janela, entre a barra de ferramentas e os botões de página (o primeiro em 13,111).
+                    Control id = Ui.Find<Panel>(m, "pnlID");
+                    Assert.True(m.ClientRectangle.Contains(id.Bounds) && id.Bottom <= Ui.Find<Button>(m, "btnPage01").Top, id.Bounds.ToString());
+                    Ui.AntesOuSobre(m, new[] { "lblHardwareName", "lblHardware" }, new[] { "lblCalibrationDate", "lblDataCalibragem" },
+                        new[] { "lblFirmwareVersion", "lblVersaoFirmware" }, new[] { "lblSerialNumber", "lblNumeroSerie" },
+                        new[] { "lblHardwareVersion", "lblVersaoHardware" }, new[] { "lblProductCode", "lblCodigoProduto" },
+                        new[] { "lblSoftwareVersion", "lblVersaoSoftware" });
+                    // As peças da moldura do botão selecionado ficam nas suas bordas.
+                    FacesDosBotoesDescobertas(m);
+                });
         }
 
         [Fact]

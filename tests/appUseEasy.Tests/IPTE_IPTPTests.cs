@@ -380,5 +380,11 @@ namespace appUseEasy.Tests
                 Assert.Contains(ClassLanguages.RetornaMensagem("PorFavorTenteOutroArquivo"), string.Join(" | ", Ui.Messages));
             }, 90);
         }
+
+        [Fact]
+        public void IPTP_TheSelectedPageButtonsFramePiecesLeaveTheCaptionsUncovered()
+        {
+            Ui.Run(() => DVRFullTests.FacesDosBotoesDescobertas(AbreSemEquipamento(110)), 90);
+        }
     }
 }
