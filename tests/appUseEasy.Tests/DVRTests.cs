@@ -50,14 +50,15 @@ namespace appUseEasy.Tests
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr d);
 
         /// <summary>The left mouse button pressed and released on the control (X ButtonPress and ButtonRelease).</summary>
-        static void Mouse(Control c)
+        internal static void Mouse(Control c)
         {
             IntPtr d = XOpenDisplay(null);
             foreach (long t in new long[] { 4, 5 })
             {
-                // XButtonEvent: type, ..., window (8 bytes each), ..., x and y, ..., state and button, same_screen.
+                // XButtonEvent: type, ..., window (8 bytes each), ..., time, x and y, ..., state and button, same_screen.
+                // The time tells Mono a click from a double click: two presses less than half a second apart.
                 long[] evento = new long[24];
-                evento[0] = t; evento[4] = (long)c.Handle; evento[8] = 5 | (5L << 32); evento[10] = 1L << 32; evento[11] = 1;
+                evento[0] = t; evento[4] = (long)c.Handle; evento[7] = Environment.TickCount & int.MaxValue; evento[8] = 5 | (5L << 32); evento[10] = 1L << 32; evento[11] = 1;
                 XSendEvent(d, c.Handle, false, t == 4 ? 4 : 8, evento);
             }
             XCloseDisplay(d);

@@ -181,5 +181,37 @@ namespace appUseEasy.Tests
                 Directory.Delete(sBase, true);
             }
         }
+
+        /// <summary>
+        /// Nada sobre o gráfico: nem a aba do painel móvel nem o painel guardado. A aba abre o painel, inteiro dentro da
+        /// área do gráfico com os seus grupos, e um clique fora dele o guarda de novo.
+        /// </summary>
+        [Fact]
+        public void OPainelMovelAbreInteiroEGuardadoDeixaOGraficoLivre()
+        {
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Ui.MainWindow(false);
+                Form g = Ui.Tool(f, "Gráficos do MasterTemp", "FormGraphics2");
+                Control cht = Ui.Find<Control>(g, "chtGraph"), pnl = Ui.Find<Panel>(g, "pnlMovel");
+                Control.ControlCollection cc = cht.Parent.Controls;
+                Action livre = () =>
+                {
+                    Control c = cc.Cast<Control>().FirstOrDefault(x => x.Visible && cc.GetChildIndex(x) < cc.GetChildIndex(cht) && x.Bounds.IntersectsWith(cht.Bounds));
+                    Assert.True(c == null, c?.Name + " " + c?.Bounds + " sobre o gráfico " + cht.Bounds);
+                };
+                livre();
+                DVRTests.Mouse(Ui.Find<Label>(g, "lblPainelMovel"));
+                Assert.True(Ui.PumpUntil(() => pnl.Left > 0, 5000), pnl.Bounds.ToString());
+                Assert.True(pnl.Parent.ClientRectangle.Contains(pnl.Bounds), pnl.Bounds.ToString());
+                foreach (Control x in pnl.Controls) Assert.True(pnl.ClientRectangle.Contains(x.Bounds), x.Name + " " + x.Bounds);
+                Ui.Pump(1000);   // um segundo clique logo após o primeiro seria um clique duplo
+                DVRTests.Mouse(Ui.Find<Panel>(g, "pnlAba"));
+                Assert.True(Ui.PumpUntil(() => pnl.Left < 0, 5000), pnl.Bounds.ToString());
+                livre();
+                g.Close();
+                f.Close();
+            });
+        }
     }
 }
