@@ -71,5 +71,22 @@ namespace appUseEasy.Tests
                     Assert.Contains("SERIAL 70123 (equipment byte 12)", d.Log());
                 });
         }
+
+        /// <summary>Connected to a 110, the main window shows the long equipment name whole: its lines fit the label, nothing over it.</summary>
+        [Fact]
+        public void ALongEquipmentNameShowsWhole()
+        {
+            using (Device.Start("110"))
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = Ui.MainWindow(true);
+                    Assert.True(f.bConectado, string.Join(" | ", Ui.Messages));
+                    Label l = f.lblEquipamento;
+                    System.Drawing.Size s = TextRenderer.MeasureText(l.Text, l.Font, new System.Drawing.Size(l.Width, int.MaxValue), TextFormatFlags.WordBreak);
+                    Assert.True(s.Width <= l.Width && s.Height <= l.Height && l.Parent.ClientRectangle.Contains(l.Bounds), s + " / " + l.Bounds);
+                    Control c = l.Parent.Controls.Cast<Control>().FirstOrDefault(x => x != l && x.Visible && x.Bounds.IntersectsWith(l.Bounds));
+                    Assert.True(c == null, l.Bounds + " / " + c?.Name + " " + c?.Bounds);
+                });
+        }
     }
 }
