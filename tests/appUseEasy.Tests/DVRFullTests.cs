@@ -91,9 +91,9 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>Envia com a senha do aparelho: o pacote 2 gravado (comando 11) deve ser o lido (21).</summary>
-        static void EnviaEConferePacote2(Form m, Device dev, string sSenha = "4321")
+        static void EnviaEConferePacote2(Form m, Device dev)
         {
-            Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = sSenha; Ui.Find<Button>(d, "btnOK").PerformClick(); });
+            Ao("FormPassword", d => { Ui.Find<TextBox>(d, "txtSenha").Text = "4321"; Ui.Find<Button>(d, "btnOK").PerformClick(); });
             Clica(m, "btnParametersSend");
             Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
             Assert.Equal(Dados(dev, "TX", 21), Dados(dev, "RX", 11));

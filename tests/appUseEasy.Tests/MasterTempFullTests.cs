@@ -499,9 +499,7 @@ namespace appUseEasy.Tests
                 {
                     FormUseEasy f = new FormUseEasy();
                     f.Show();
-                    var mi = (ToolStripMenuItem)typeof(FormUseEasy).GetField("miFerramentas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                    mi.DropDownItems.Cast<ToolStripItem>().First(x => x.Text == "Relatórios do micro SD").PerformClick();
-                    Form r = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormReportsMicroSD");
+                    Form r = Ui.Tool(f, "Relatórios do micro SD", "FormReportsMicroSD");
                     QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
                     {
                         foreach (string sNome in new[] { c.Nome, c2.Nome })
