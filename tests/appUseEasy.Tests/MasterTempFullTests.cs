@@ -278,6 +278,30 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void TheTwoPagesFormSendsBackEveryWordItReadTheAuxiliaryRelaySensorsIncluded()
+        {
+            // Words 40-47: relay 1 on sensor 1 (1), 10.0 °C (1100), hysteresis 2.5, delay on; relay 2 on winding 1 (3), 20.0 °C, 3.5, delay off.
+            int[] iRax = { 1, 1100, 25, 1, 3, 1200, 35, 0 };
+            string sRegistros = Path.Combine(Path.GetTempPath(), "mtf-rax-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/12.txt")).Select(l => !l.StartsWith("2=") ? l :
+                "2=" + string.Join(",", l.Substring(2).Split(',').Select((v, i) => i < 80 || i >= 96 ? v : (i % 2 == 0 ? iRax[i / 2 - 40] & 255 : iRax[i / 2 - 40] >> 8).ToString()))));
+            using (Device d = Device.Start("--firmware", "1.2", "--registers", sRegistros, "12"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal("Sensor 1", Ui.Find<ComboBox>(m, "cmbParametrosSensoresReleAux1").Text);
+                    Senha("1234");
+                    Clica(m, "btnEnviarConfig");
+                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
+                    Assert.Equal(iRax, iLido.Skip(40).Take(8));
+                    Assert.Equal(Envio.Select(w => iLido[w]), iEnviado);
+                });
+            File.Delete(sRegistros);
+        }
+
+        [Fact]
         public void OpenedInKelvinASendInFahrenheitGivesTheDeviceCelsius()
         {
             using (Device d = Device.Start("--firmware", "1.2", "12"))

@@ -218,22 +218,22 @@ namespace appUseEasy.MonitorMasterTempFull
                             }
 
                             int index = Convert.ToInt32(listDadosDecimalParaLer[40]);
-                            // Because the if has no braces, the else binds to this if and covers
-                            // only index values outside 0..5. An in-range ID whose sensor is
-                            // disabled gets FindStringExact returning -1, which leaves
-                            // SelectedIndex at -1.
+                            // The else covers only index values outside 0..5. An in-range ID whose
+                            // sensor is disabled gets FindStringExact returning -1, and the first
+                            // item is selected instead, as for relay 2.
                             if (index >= 0 & index <= 5)
+                            {
                                 foreach (DataRow rRow in dtRAux.Rows)
                                     if (Convert.ToInt16(rRow["ID"]) == index)
                                         cmbParametrosSensoresReleAux1.SelectedIndex = cmbParametrosSensoresReleAux1.FindStringExact(rRow["Description"].ToString());
-
+                            }
                             else
                                 cmbParametrosSensoresReleAux1.SelectedIndex = 0;
 
+                            if (cmbParametrosSensoresReleAux1.SelectedIndex < 0)
+                                cmbParametrosSensoresReleAux1.SelectedIndex = 0;
+
                             iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
-                            // SelectedItem is null when nothing is selected, and this line throws
-                            // in that case. The same applies when the list is empty and index 0 is
-                            // forced.
                             sSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedItem.ToString();
 
                             nudTemperaturaAcionamentoReleAux1.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[41], 1) - 100M);
