@@ -237,12 +237,6 @@ namespace appUseEasy.Tests
                     var m = AbreLite();
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbLeitura2PontosDiferencial").Checked);
-                    // Each GEO box stands under its own caption.
-                    foreach (string sCampo in new[] { "GradienteE1", "GradienteE2", "GradienteE3", "ConstanteE1", "ConstanteE2", "ConstanteE3" })
-                    {
-                        Control lbl = Ui.Find<Label>(m, "lbl" + sCampo), nud = Nud(m, "nud" + sCampo);
-                        Assert.True(nud.Left == lbl.Left && nud.Top > lbl.Top, sCampo);
-                    }
                     Nud(m, "nudATAOleo").Value = 90.5M;
                     Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked = true;
                     Senha("1234");
@@ -254,6 +248,36 @@ namespace appUseEasy.Tests
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbOff_Rele5").Checked);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
+                });
+        }
+
+        [Fact]
+        public void LiteEachBoxStandsByItsOwnCaption()
+        {
+            using (Device.Start("11"))
+                Ui.Run(() =>
+                {
+                    var m = AbreLite();
+                    // One page: the firmware beside the model name; in each group the caption before or over its own
+                    // box (strip, combo), the unit after the box.
+                    Ui.AntesOuSobre(m,
+                        new[] { "lblHardware", "lblVersaoFirmware" },
+                        new[] { "lblSensor1", "pOnOffSensor1" }, new[] { "lblEnrolamento3", "pOnOffEnrolamento3" },
+                        new[] { "lblReleAuxiliar2", "nudMDTE" }, new[] { "nudMDTE", "lblC23" },
+                        new[] { "lblGrupo2", "cmbRefrigeracaoForcadaGrupo2" },
+                        new[] { "label30", "cmbFrequenciaExercicios" }, new[] { "label34", "cmbDiaDaSemana" },
+                        new[] { "label28", "nudExerciciosInicialHora" }, new[] { "label27", "nudExerciciosInicialMinutos" }, new[] { "label32", "nudExerciciosFinalHora" },
+                        new[] { "lblRASAValorSaida", "cmbValorSaida" }, new[] { "lblRASAE2", "nudRANGEInicialE2" },
+                        new[] { "lblRANGEFinal", "nudRANGEFinalSensor1" }, new[] { "nudRANGEFinalE2", "label55" },
+                        new[] { "lblGradienteE2", "nudGradienteE2" }, new[] { "lblConstanteE3", "nudConstanteE3" },
+                        new[] { "lblCorrenteNominalE3", "nudCorrenteE3" }, new[] { "lblCorrenteNominalTC1", "nudCorrenteTC1" },
+                        new[] { "lblATAE1", "nudATAE1" }, new[] { "lblATAHisterese", "nudATAHisterese" },
+                        new[] { "lblDTAE1", "nudTDAE1" }, new[] { "nudTDAE1", "lblC20" }, new[] { "lblTRDContagem", "nudTDR" },
+                        new[] { "lblResfriadoresG1", "nudResfriadoresG1Oleo" }, new[] { "lblResfriadoresE3", "nudResfriadoresG1E3" },
+                        new[] { "lblResfriadoresHisterese", "nudResfriadoresG1Histerese" }, new[] { "nudResfriadoresG2E1PorCento", "label9" },
+                        new[] { "lblRele03", "panel18" }, new[] { "lblRele12", "panel21" },
+                        new[] { "label112", "nudTemperaturaAcionamentoReleAux1" }, new[] { "label114", "nudTemperaturaHistereseReleAux1" },
+                        new[] { "label108", "panel5" }, new[] { "label84", "nudTemperaturaAcionamentoReleAux2" }, new[] { "label82", "nudTemperaturaHistereseReleAux2" });
                 });
         }
 
