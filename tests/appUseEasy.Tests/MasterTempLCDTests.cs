@@ -210,6 +210,25 @@ namespace appUseEasy.Tests
                 });
         }
 
+        [Fact]
+        public void LcdTheLeftoverBoxesStandByTheirOwnCaptions()
+        {
+            using (Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    // One page: the firmware beside the model name, uncovered; each auxiliary relay box after its
+                    // caption; the load-cooling combos under "Por carregamento", each load percentage with its unit.
+                    Ui.AntesOuSobre(m,
+                        new[] { "lblHardware", "lblVersaoFirmware" },
+                        new[] { "label112", "nudTemperaturaAcionamentoReleAux1" }, new[] { "label114", "nudTemperaturaHistereseReleAux1" },
+                        new[] { "nudTemperaturaAcionamentoReleAux1", "lblEscalaTemperaturaRAX1_TEMP" },
+                        new[] { "lblDoisTextos", "nudTemperaturaAcionamentoReleAux2" }, new[] { "label82", "nudTemperaturaHistereseReleAux2" },
+                        new[] { "lblDTACARR", "cmbDTAHabilitaCARR" }, new[] { "nudDTA_CARR_E2", "lblDTAPercentualE2" },
+                        new[] { "lblTARCARR", "cmbTARHabilitaCARR" }, new[] { "nudResfriadoresG2E3PorCento", "lblTARPercentualG2E3" });
+                });
+        }
+
         static FormMasterTempLite_Abas AbreLite()
         {
             var m = Abre<FormMasterTempLite_Abas>("MasterTemp Lite");
