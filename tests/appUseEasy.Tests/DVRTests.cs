@@ -201,6 +201,23 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void TheIdentityStripShowsEachCaptionBeforeItsValue()
+        {
+            using (Device.Start("--options", OPCOES, "--serial", "654321", "--firmware", "4.01", "--hardware", "1.10", "100"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.True(Ui.PumpUntil(() => Ui.Find<Label>(m, "lblCodigoProduto").Text == "11010000", 30000), string.Join(" | ", Ui.Messages));
+                    Control id = Ui.Find<Panel>(m, "pnlID");
+                    Assert.True(m.ClientRectangle.Contains(id.Bounds), id.Bounds.ToString());
+                    // The captions' names follow FormDVRFull's strip, whose designer adds its labels in the same order.
+                    Ui.AntesOuSobre(m, new[] { "label28", "lblHardware" }, new[] { "label25", "lblDataCalibragem" },
+                        new[] { "label20", "lblVersaoFirmware" }, new[] { "label324", "lblNumeroSerie" },
+                        new[] { "label9", "lblVersaoHardware" }, new[] { "label326", "lblCodigoProduto" });
+                });
+        }
+
+        [Fact]
         public void StatusRunReportsRelay14FromThePacketOfTheRelays()
         {
             // Relay 14 (failure function) reports a commutation failure in word 16 of status packet 104; word 16 of packet 114 is a power.
