@@ -205,6 +205,8 @@ namespace appUseEasy.Tests
                 Assert.True(Ui.PumpUntil(() => pnl.Left > 0, 5000), pnl.Bounds.ToString());
                 Assert.True(pnl.Parent.ClientRectangle.Contains(pnl.Bounds), pnl.Bounds.ToString());
                 foreach (Control x in pnl.Controls) Assert.True(pnl.ClientRectangle.Contains(x.Bounds), x.Name + " " + x.Bounds);
+                // Cada lista de data e hora da apresentação tem a sua legenda logo antes dela.
+                Ui.AntesOuSobre(g, new[] { "label140", "cmbAno" }, new[] { "label138", "cmbMes" }, new[] { "label139", "cmbDia" }, new[] { "label136", "cmbHora" });
                 Ui.Pump(1000);   // um segundo clique logo após o primeiro seria um clique duplo
                 DVRTests.Mouse(Ui.Find<Panel>(g, "pnlAba"));
                 Assert.True(Ui.PumpUntil(() => pnl.Left < 0, 5000), pnl.Bounds.ToString());
