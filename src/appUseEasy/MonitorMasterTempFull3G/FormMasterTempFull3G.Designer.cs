@@ -215,7 +215,7 @@ namespace appUseEasy.MonitorMasterTempFull3G {
             mTS(this.lblDTACARR, "", "PorCarregamento", "");
             mTS(this.gpbTRD,  "", "TempoRetardoReleDesligamento", "");
             mTS(this.gpbRAX1, "", "ReleAuxiliar", " 1");
-            mTS(this.gpbRAX2, "", "ReleAuxiliar", "");
+            mTS(this.gpbRAX2, "", "ReleAuxiliar", " 2");
 
             mTS(this.lblRele03, "", "AlarmeTemperaturaSensorOleoRele3", "");
             mTS(this.lblRele04, "", "DesligamentoTemperaturaSensorOleoRele4", "");
@@ -477,7 +477,7 @@ namespace appUseEasy.MonitorMasterTempFull3G {
             mTS(this.lblAuxiliaryRelay2, "", "ReleAuxiliar", " 2");
             mTS(this.lblActivationRelay, "", "ReleAcionamento", "");
             mTS(this.lblAuxiliaryRelay1b, "", "ReleAuxiliar", " 1");
-            mTS(this.lblAuxiliaryRelay2b, "", "ReleAuxiliar", "");
+            mTS(this.lblAuxiliaryRelay2b, "", "ReleAuxiliar", " 2");
             mTS(this.lblLossLifeE1, "", "PerdaVidaEnrolamento1", "");
             mTS(this.lblLossLifeE2, "", "PerdaVidaEnrolamento2", "");
             mTS(this.lblLossLifeE3, "", "PerdaVidaEnrolamento3", "");
