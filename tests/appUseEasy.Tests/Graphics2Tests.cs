@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -184,7 +185,8 @@ namespace appUseEasy.Tests
 
         /// <summary>
         /// Nada sobre o gráfico: nem a aba do painel móvel nem o painel guardado. A aba abre o painel, inteiro dentro da
-        /// área do gráfico com os seus grupos, e um clique fora dele o guarda de novo.
+        /// área do gráfico com os seus grupos, e um clique fora dele o guarda de novo; guardado pela segunda vez, a tela
+        /// mostra o gráfico.
         /// </summary>
         [Fact]
         public void OPainelMovelAbreInteiroEGuardadoDeixaOGraficoLivre()
@@ -201,16 +203,30 @@ namespace appUseEasy.Tests
                     Assert.True(c == null, c?.Name + " " + c?.Bounds + " sobre o gráfico " + cht.Bounds);
                 };
                 livre();
-                DVRTests.Mouse(Ui.Find<Label>(g, "lblPainelMovel"));
-                Assert.True(Ui.PumpUntil(() => pnl.Left > 0, 5000), pnl.Bounds.ToString());
-                Assert.True(pnl.Parent.ClientRectangle.Contains(pnl.Bounds), pnl.Bounds.ToString());
-                foreach (Control x in pnl.Controls) Assert.True(pnl.ClientRectangle.Contains(x.Bounds), x.Name + " " + x.Bounds);
-                // Cada lista de data e hora da apresentação tem a sua legenda logo antes dela.
-                Ui.AntesOuSobre(g, new[] { "label140", "cmbAno" }, new[] { "label138", "cmbMes" }, new[] { "label139", "cmbDia" }, new[] { "label136", "cmbHora" });
-                Ui.Pump(1000);   // um segundo clique logo após o primeiro seria um clique duplo
-                DVRTests.Mouse(Ui.Find<Panel>(g, "pnlAba"));
-                Assert.True(Ui.PumpUntil(() => pnl.Left < 0, 5000), pnl.Bounds.ToString());
-                livre();
+                for (int i = 0; i < 2; i++)
+                {
+                    DVRTests.Mouse(Ui.Find<Label>(g, "lblPainelMovel"));
+                    Assert.True(Ui.PumpUntil(() => pnl.Left > 0, 5000), pnl.Bounds.ToString());
+                    Assert.True(pnl.Parent.ClientRectangle.Contains(pnl.Bounds), pnl.Bounds.ToString());
+                    foreach (Control x in pnl.Controls) Assert.True(pnl.ClientRectangle.Contains(x.Bounds), x.Name + " " + x.Bounds);
+                    // Cada lista de data e hora da apresentação tem a sua legenda logo antes dela.
+                    Ui.AntesOuSobre(g, new[] { "label140", "cmbAno" }, new[] { "label138", "cmbMes" }, new[] { "label139", "cmbDia" }, new[] { "label136", "cmbHora" });
+                    Ui.Pump(1000);   // um segundo clique logo após o primeiro seria um clique duplo
+                    DVRTests.Mouse(Ui.Find<Panel>(g, "pnlAba"));
+                    Assert.True(Ui.PumpUntil(() => pnl.Left < 0, 5000), pnl.Bounds.ToString());
+                    livre();
+                    Ui.Pump(1000);
+                }
+                // Uma linha e uma coluna do meio da tela como o gráfico as desenha.
+                using (var tela = new Bitmap(cht.Width, cht.Height))
+                using (var desenho = new Bitmap(cht.Width, cht.Height))
+                {
+                    using (Graphics gr = Graphics.FromImage(tela)) gr.CopyFromScreen(cht.PointToScreen(Point.Empty), Point.Empty, cht.Size);
+                    cht.DrawToBitmap(desenho, new Rectangle(Point.Empty, cht.Size));
+                    Func<Bitmap, int[]> meio = b => Enumerable.Range(0, b.Width).Select(x => b.GetPixel(x, b.Height / 2).ToArgb())
+                        .Concat(Enumerable.Range(0, b.Height).Select(y => b.GetPixel(b.Width / 2, y).ToArgb())).ToArray();
+                    Assert.Equal(meio(desenho), meio(tela));
+                }
                 g.Close();
                 f.Close();
             });

@@ -233,6 +233,9 @@ namespace appUseEasy.ExtraApps
             this.pnlAba.Dock = DockStyle.None;
             // Dock is cleared first because a docked control ignores Location. A negative width
             // puts the tab just off the left edge.
+            // Mono leaves the window at its docked size after undocking until the bounds change, so it
+            // would keep covering the chart from the second time on: the tab is first put at 0,0.
+            this.pnlAba.Location = Point.Empty;
             this.pnlAba.Location = new Point(this.pnlAba.Width * -1, 0);
             this.lblPainelMovel.Image = Resources.Plus2A_34x28;
             this.bDisplayMobile = false;
