@@ -225,6 +225,25 @@ namespace appUseEasy.Tests
                 }, 90);
         }
 
+        /// <summary>Read (relay logic word 21: Descer, Falha and Remoto inverse), saved, opened, sent: the device gets back the words it gave.</summary>
+        [Fact]
+        public void Interface2_AFileSavedAndOpenedSendsBackTheWordsRead()
+        {
+            string sArq = Temp(".IPT"), sRegistros = Temp(".txt");
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Device.Root + "/stubs/device/registers/72.txt").Select(l => !l.StartsWith("2 =") ? l :
+                "2 = " + string.Join(",", l.Substring(4).Split(',').Select((v, i) => i == 22 ? "21" : v))));
+            using (Device d = Device.Start("--password", "123", "--registers", sRegistros, "72"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("IPTE - Interface 2");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo");
+                    using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
+                    using (Responde("123")) Clica(m, "btnEnviarConfig");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
+                    Assert.Equal(Ui.Words(d.Log(), "TX cmd=2 "), Ui.Words(d.Log(), "RX cmd=1 "));
+                }, 90);
+        }
+
         [Fact]
         public void Interface2Of71_ReceivesOnOpeningAndReportPrintsTheChosenSpeed()
         {

@@ -523,7 +523,7 @@ namespace appUseEasy.MonitorIPTE
                                uniByte,                                         // Valor setado em dec / compatibilidade (não utilizar)
                                0,                                               // Valor setado em hex / compatibilidade (não utilizar)
                                0,                                               // Valor setado em bin / compatibilidade (não utilizar)
-                               uniByte,                                         // Valor setado em dec / válido
+                               Convert.ToInt16( uniByte, 2 ).ToString(),        // Valor setado em dec / válido
                                uniByte.PadLeft( 16, '0' ) );                    // Valor setado em bin / válido
 
 
@@ -560,7 +560,7 @@ namespace appUseEasy.MonitorIPTE
                                uniByte,                                         // Valor setado em dec / compatibilidade (não utilizar)
                                0,                                               // Valor setado em hex / compatibilidade (não utilizar)
                                0,                                               // Valor setado em bin / compatibilidade (não utilizar)
-                               uniByte,                                         // Valor setado em dec / válido
+                               Convert.ToInt16( uniByte, 2 ).ToString(),        // Valor setado em dec / válido
                                uniByte.PadLeft( 16, '0' ) );                      // Valor setado em bin / válido
 
 
@@ -603,7 +603,7 @@ namespace appUseEasy.MonitorIPTE
                                uniByte,                                         // Valor setado em dec / compatibilidade (não utilizar)
                                0,                                               // Valor setado em hex / compatibilidade (não utilizar)
                                0,                                               // Valor setado em bin / compatibilidade (não utilizar)
-                               uniByte,                                         // Valor setado em dec / válido
+                               Convert.ToInt16( uniByte, 2 ).ToString(),        // Valor setado em dec / válido
                                uniByte.PadLeft( 16, '0' ) );                    // Valor setado em bin / válido
 
 
