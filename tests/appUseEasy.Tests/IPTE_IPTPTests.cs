@@ -317,8 +317,9 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>
-        /// Each value of the identity strip has its caption just left of it, on its row; the status box shows its lines; each
-        /// relay row of the activation page has its caption, radios and tag on one line;
+        /// Each value of the identity strip has its caption just left of it, on its row; each combo shows its items whole and
+        /// the window does not scroll sideways; the status box shows its lines; each relay row of the activation page has
+        /// its caption, radios and tag on one line, inside the relay logic frame;
         /// on the RS485, commutator and activation pages each control with a text, the page buttons, the pages' titles and
         /// the status box are seen whole inside the window, nothing over them.
         /// </summary>
@@ -343,6 +344,11 @@ namespace appUseEasy.Tests
                     Label a = id.Controls.OfType<Label>().Where(x => x != v && x.Visible && x.Top == v.Top && x.Right <= v.Left).OrderBy(x => x.Right).LastOrDefault();
                     Assert.True(a != null && a.Text.StartsWith(legendas[v.Name]) && v.Left - a.Right < 40, v.Name + " " + v.Bounds + " / " + a?.Name + " '" + a?.Text + "' " + a?.Bounds);
                 }
+                // Each combo wide enough for its longest item (the arrow takes about 20 pixels); the window does not scroll sideways.
+                foreach (ComboBox cb in Todos(m).OfType<ComboBox>().Where(x => x.Visible))
+                    foreach (object o in cb.Items)
+                        Assert.True(TextRenderer.MeasureText(cb.GetItemText(o), cb.Font).Width + 20 <= cb.Width, cb.Name + " '" + cb.GetItemText(o) + "' " + cb.Width);
+                Assert.False(m.HorizontalScroll.Visible);
                 if (iId == 71) return;
                 TextBox st = C<TextBox>(m, "txtResult");
                 Assert.True(st.Multiline && (iId == 110 || st.Height >= 200), st.Bounds.ToString());
@@ -352,10 +358,12 @@ namespace appUseEasy.Tests
                 Control pa = C<Control>(m, "pnlSetupActivation"), ti = C<Control>(m, "lblSettingActivating");
                 Assert.DoesNotContain(pa.Controls.Cast<Control>(), x => x != ti && x.Bounds.IntersectsWith(ti.Bounds));
                 Func<string, System.Drawing.Rectangle> tela = x => { Control c = C<Control>(m, x); return c.Parent.RectangleToScreen(c.Bounds); };
+                var lor = tela("gpbLOR");
                 foreach (string r in new[] { "Descer", "Subir", "Falha", "Manual", "Remoto", "Local", "Bloqueio" })
                 {
                     var l = tela("lblLORL_" + r); var p = tela(r == "Bloqueio" ? "panel1" : "pnl" + r); var t = tela("lblLORL_Tag" + r);
                     Assert.True(l.Right < p.Left && p.Right < t.Left && new[] { l, t }.All(x => x.Top + x.Height / 2 > p.Top && x.Top + x.Height / 2 < p.Bottom), r + " " + l + p + t);
+                    Assert.True(new[] { l, p, t }.All(lor.Contains), r + " outside the relay logic frame " + lor);
                 }
                 // Seen whole: inside the window, and the topmost control at its centre and at four inner points, up to its page.
                 var janela = m.RectangleToScreen(m.ClientRectangle);

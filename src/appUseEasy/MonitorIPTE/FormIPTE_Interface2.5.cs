@@ -1171,10 +1171,10 @@ namespace appUseEasy.MonitorIPTE {
             this.pnlSetupActivation.AllowDrop = true;
             resources.ApplyResources(this.pnlSetupActivation, "pnlSetupActivation");
             this.pnlSetupActivation.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
-            this.pnlSetupActivation.Controls.Add(this.panel1);
-            this.pnlSetupActivation.Controls.Add(this.lblLORL_TagBloqueio);
+            this.gpbLOR.Controls.Add(this.panel1);
+            this.gpbLOR.Controls.Add(this.lblLORL_TagBloqueio);
             this.pnlSetupActivation.Controls.Add(this.gpbLOR);
-            this.pnlSetupActivation.Controls.Add(this.lblLORL_Bloqueio);
+            this.gpbLOR.Controls.Add(this.lblLORL_Bloqueio);
             this.pnlSetupActivation.Controls.Add(this.lblSettingActivating);
             this.pnlSetupActivation.Name = "pnlSetupActivation";
             this.pnlSetupActivation.TabStop = true;
