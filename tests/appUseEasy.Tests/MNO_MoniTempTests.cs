@@ -128,7 +128,7 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>
-        /// MoniTemp after a read. The display mode combo shows its items whole. Acionamentos: the TAR row runs sensor 1 to 3 in the columns of ATA and DTA, hysteresis
+        /// MoniTemp after a read. The display mode and current output combos show their items whole. Acionamentos: the TAR row runs sensor 1 to 3 in the columns of ATA and DTA, hysteresis
         /// last, each box under its caption; each relay's caption before its strip. RS485: the protection caption before
         /// its strip. Configuração IoT: Longitude covered by nothing, each coordinate box after its caption.
         /// </summary>
@@ -140,8 +140,8 @@ namespace appUseEasy.Tests
                 {
                     Form m = Abre("FormMoniTemp");
                     Assert.True(Recebido("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
-                    var dsp = F<ComboBox>(m, "cmbDSPT");   // the arrow takes about 20 pixels
-                    Assert.True(dsp.Items.Cast<object>().All(o => TextRenderer.MeasureText(dsp.GetItemText(o), dsp.Font).Width + 20 <= dsp.Width), dsp.Width.ToString());
+                    foreach (var cb in new[] { F<ComboBox>(m, "cmbDSPT"), F<ComboBox>(m, "cmbOUTC") })   // the arrow takes about 20 pixels
+                        Assert.True(cb.Items.Cast<object>().All(o => TextRenderer.MeasureText(cb.GetItemText(o), cb.Font).Width + 20 <= cb.Width), cb.Name + " " + cb.Width);
                     MostraAPagina(m, new[] { "btnPage02" });
                     Func<string, int> x = s => { Control c = Ui.Find<Control>(m, s); return c.Parent.PointToScreen(c.Location).X; };
                     foreach (string s in new[] { "SEN1", "SEN2", "SEN3" })
