@@ -52,6 +52,25 @@ namespace appUseEasy.Tests
             });
         }
 
+        /// <summary>Without a device v04.00's identity strip shows each caption right before its value (the captions'
+        /// names as in DVR Full's strip, whose designer adds its labels in the same order), inside the window beside
+        /// the scroll bar; its OUTC lists are wide enough for their items.</summary>
+        [Fact]
+        public void V0400IdentityStripAndOutputLists()
+        {
+            Ui.Run(() =>
+            {
+                MoniUni.EscolheModelo("0121");
+                Form m = MoniUni.Abre("MoniUni 2 (v04.00)", "FormMoniUni_v0400", 93);
+                Control id = Ui.Find<Panel>(m, "pnlID");
+                Assert.True(id.Right <= m.ClientSize.Width - SystemInformation.VerticalScrollBarWidth, id.Bounds.ToString());
+                Ui.AntesOuSobre(m, new[] { "label28", "lblHardware" }, new[] { "label25", "lblDataCalibragem" },
+                    new[] { "label20", "lblVersaoFirmware" }, new[] { "label324", "lblNumeroSerie" }, new[] { "label9", "lblVersaoHardware" },
+                    new[] { "label326", "lblCodigoProduto" }, new[] { "lblSoftwareVersion", "lblVersaoSoftware" });
+                foreach (string s in new[] { "cmbOUT1", "cmbOUT2", "cmbOUT3" }) MoniUni.Cabe(Ui.Find<ComboBox>(m, s), MoniUni.ItensOUTC());
+            });
+        }
+
         [Fact]
         public void LANLETRAReceivesSendsAndReadsBack()
         {

@@ -180,6 +180,16 @@ namespace appUseEasy.Tests
 
         public static string Msg(string sChave) { return ClassLanguages.RetornaMensagem(sChave); }
 
+        /// <summary>Checks that each of the texts reads whole in the combo, beside its arrow.</summary>
+        public static void Cabe(ComboBox c, System.Collections.Generic.IEnumerable<string> itens)
+        {
+            foreach (string s in itens)
+                Assert.True(TextRenderer.MeasureText(s, c.Font).Width + SystemInformation.VerticalScrollBarWidth <= c.ClientSize.Width, c.FindForm().Name + " " + c.Name + " " + c.Width + ": " + s);
+        }
+
+        /// <summary>The items of the MoniUni 2 family's OUTC lists.</summary>
+        public static string[] ItensOUTC() { return Enumerable.Range(0, 8).Select(i => Msg("MNU2_OUTC_D" + i)).ToArray(); }
+
         /// <summary>The report's lines, each trimmed: a row of the data set is one line.</summary>
         public static string[] Linhas(string s) { return s.Split('\n').Select(l => l.Trim()).ToArray(); }
 
@@ -297,7 +307,8 @@ namespace appUseEasy.Tests
         /// <summary>In each form of the MoniUni 2 family the offset and hysteresis boxes stand each right under
         /// its own caption (left edges lined up, as the user sees them on the screen), and the caption names the
         /// box's sensor or differential; the TRDA, OF7C and OUTC fields and the LRA and LORL strips stand each by
-        /// its own caption, uncovered and inside their group and panel (FormMoniUni4's LRA strips too).</summary>
+        /// its own caption, uncovered and inside their group and panel (FormMoniUni4's LRA strips too); the OUTC lists
+        /// (and the MoniUni 91's) are wide enough for their items.</summary>
         [Fact]
         public void MoniUni2BoxesStandUnderTheirOwnCaptions()
         {
@@ -328,8 +339,11 @@ namespace appUseEasy.Tests
                         Assert.Equal(sLegenda, lbl.Text);
                     }
                     Ui.AntesOuSobre(m, campos);
+                    foreach (string s in new[] { "cmbOUT1", "cmbOUT2", "cmbOUT3" }) MoniUni.Cabe(Ui.Find<ComboBox>(m, s), MoniUni.ItensOUTC());
                     m.Close();
                 }
+                ComboBox cmb = Ui.Find<ComboBox>(MoniUni.Abre("MoniUni", "FormMoniUni", 91), "cmbOUTC");
+                MoniUni.Cabe(cmb, cmb.Items.Cast<object>().Select(o => o.ToString()));
             }, 150);
         }
     }
