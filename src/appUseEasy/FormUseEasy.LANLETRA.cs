@@ -8,8 +8,8 @@ namespace appUseEasy
         /// The MoniUni 2 variant of equipment 92 and 93 that keeps watching the serial ports
         /// (FormMoniUni201_LANLETRA): the identity of the greeting, the hardware levels, the analog
         /// output count and the option digits (IArrayOpcoes[0..3] make the product code).
-        /// FormMoniUni_v0400 takes the same properties. Offline the LAN form gets firmware 2.4, as
-        /// FormMoniUni201 does, so an opened file fills it.
+        /// FormMoniUni_v0400 takes the same properties. Offline both get firmware 2.4, as
+        /// FormMoniUni201 does, so an opened file fills them.
         /// </summary>
         void RegistraLANLETRA()
         {
@@ -44,7 +44,7 @@ namespace appUseEasy
                 INumeroSerie = f.iNumeroSerie,
                 DCalibragem = f.dCalibragem,
                 DFabricacao = f.dFabricacao,
-                SVersaoFirmware = f.sVersaoFirmware,
+                SVersaoFirmware = iModo == 1 ? f.sVersaoFirmware : "2.4",
                 SVersaoHardware = f.sVersaoHardware,
                 SVersaoSoftware = f.sVersaoSoftware,
                 IEscalaCFK = Convert.ToInt32(f.cm.readRegistry("TemperatureScale") ?? "0"),

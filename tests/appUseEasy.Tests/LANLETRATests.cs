@@ -39,13 +39,15 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>Without a device (firmware 2.4 as FormMoniUni201 gets) a file opened from the menu fills the form.</summary>
-        [Fact]
-        public void LANLETRAOfflineOpensAFile()
+        [Theory]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        public void LANLETRAOfflineOpensAFile(string sMonitor, string sForm)
         {
             Ui.Run(() =>
             {
                 MoniUni.EscolheModelo("2220");
-                Form m = MoniUni.Abre("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA", 93);
+                Form m = MoniUni.Abre(sMonitor, sForm, 93);
                 MoniUni.AbreArquivo(m, MoniUni.Palavras(1, 2468));
                 Assert.Equal(81.3m, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
                 Assert.Equal(14, Ui.Find<NumericUpDown>(m, "nudTRDA_AL1").Value);
