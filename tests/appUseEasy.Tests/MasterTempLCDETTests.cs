@@ -293,5 +293,17 @@ namespace appUseEasy.Tests
                     Assert.DoesNotContain("RX cmd=2", d.Log());
                 });
         }
+
+        [Fact]
+        public void Et14ReadsTheLogIntervalLcd14Sends()
+        {
+            // Word 76 (log interval) 765 min, which LCD 14's form sends (up to 1440).
+            string sRegistros = Path.Combine(Path.GetTempPath(), "mtet-log-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/14.txt")).Select(l => !l.StartsWith("2=") ? l :
+                "2=" + string.Join(",", l.Substring(2).Split(',').Select((v, i) => i == 152 ? "253" : i == 153 ? "2" : v))));
+            using (Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", sRegistros, "14"))
+                Ui.Run(() => Assert.Equal(765M, Nud(Abre(), "nudGravacaoLogs").Value));
+            File.Delete(sRegistros);
+        }
     }
 }

@@ -748,7 +748,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             0});
             nudGravacaoLogs.Maximum = new decimal(new int[] {
-            180,
+            1440,
             0,
             0,
             0});
