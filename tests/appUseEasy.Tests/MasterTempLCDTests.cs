@@ -217,15 +217,20 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
-                    // One page: the firmware beside the model name, uncovered; each auxiliary relay box after its
-                    // caption; the load-cooling combos under "Por carregamento", each load percentage with its unit.
+                    // One page: the firmware beside the model name, uncovered; each auxiliary relay box (sensor combo
+                    // included) after its caption; the load-cooling combos under "Por carregamento", each load
+                    // percentage with its unit; the hot-spot multiplier after its caption.
                     Ui.AntesOuSobre(m,
-                        new[] { "lblHardware", "lblVersaoFirmware" },
+                        new[] { "lblHardware", "lblVersaoFirmware" }, new[] { "label6", "nudHSMultiply" },
+                        new[] { "label115", "cmbParametrosSensoresReleAux1" }, new[] { "label88", "cmbParametrosSensoresReleAux2" },
                         new[] { "label112", "nudTemperaturaAcionamentoReleAux1" }, new[] { "label114", "nudTemperaturaHistereseReleAux1" },
                         new[] { "nudTemperaturaAcionamentoReleAux1", "lblEscalaTemperaturaRAX1_TEMP" },
                         new[] { "lblDoisTextos", "nudTemperaturaAcionamentoReleAux2" }, new[] { "label82", "nudTemperaturaHistereseReleAux2" },
                         new[] { "lblDTACARR", "cmbDTAHabilitaCARR" }, new[] { "nudDTA_CARR_E2", "lblDTAPercentualE2" },
                         new[] { "lblTARCARR", "cmbTARHabilitaCARR" }, new[] { "nudResfriadoresG2E3PorCento", "lblTARPercentualG2E3" });
+                    // The new captions (and the display mode group's title) name their fields as the report does.
+                    Assert.Equal(new[] { "Fator Hot-Spot *", "Sensor", "Sensor", "Modo de apresentação do display" },
+                        new[] { "label6", "label115", "label88", "gpbDSPT" }.Select(s => Ui.Find<Control>(m, s).Text));
                 });
         }
 
