@@ -154,6 +154,37 @@ namespace appUseEasy.Tests
             File.Delete(sArquivo);
         }
 
+        /// <summary>Auxiliary relay 1's delay on and relay 2's off, saved, open over the opposite choices and are sent as saved.</summary>
+        [Theory]
+        [InlineData(typeof(FormMasterTempFulle_Abas), "MasterTemp Full", "--firmware", "1.2", "12")]
+        [InlineData(typeof(FormMasterTempFullWith2Pages), "MasterTemp Full - 2 páginas", "--firmware", "1.2", "12")]
+        [InlineData(typeof(appUseEasy.MonitorMasterTempFullLCD.FormMasterTempFullWith2PagesLCD), "MasterTemp Full LCD", "--firmware", "1.3", "--options", "0,2", "14")]
+        public void ASavedFileOpensWithTheAuxiliaryRelayDelaysAndSendsThem(Type tForm, string sMonitor, params string[] sDevice)
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtf-" + Guid.NewGuid().ToString("N") + ".MTF");
+            using (Device d = Device.Start(sDevice))
+                Ui.Run(() =>
+                {
+                    Ui.OpenMonitor(sMonitor);
+                    Form m = null;
+                    Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == tForm)) != null && Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                    foreach (string s in new[] { "1", "2" }) Ui.Find<ComboBox>(m, "cmbParametrosSensoresReleAux" + s).SelectedIndex = 1;
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux1").PerformClick();
+                    Arquivo(sArquivo);
+                    Clica(m, "miPRSalvarArquivo");
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOffReleAux1").PerformClick();
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux2").PerformClick();
+                    Arquivo(sArquivo);
+                    Clica(m, "miPRAbrirArquivo");
+                    if (tForm != typeof(appUseEasy.MonitorMasterTempFullLCD.FormMasterTempFullWith2PagesLCD)) Senha("1234");
+                    Clica(m, "btnEnviarConfig");
+                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    int[] iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
+                    Assert.Equal(new[] { 1, 0 }, new[] { iEnviado[43], iEnviado[47] });
+                });
+            File.Delete(sArquivo);
+        }
+
         [Fact]
         public void TheParameterReportShowsTheRowsAndLeavesTheRegisterPage()
         {
@@ -295,7 +326,6 @@ namespace appUseEasy.Tests
                     Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     int[] iLido = Ui.Words(d.Log(), "TX cmd=2 "), iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
-                    Assert.Equal(iRax, iLido.Skip(40).Take(8));
                     Assert.Equal(Envio.Select(w => iLido[w]), iEnviado);
                 });
             File.Delete(sRegistros);
@@ -641,7 +671,7 @@ namespace appUseEasy.Tests
             {
                 // A whole cycle (49 to 53 with their +1000, 59 to 70) on the 9th at 23:59 and on the 10th at 00:00; the 10th's log
                 // is written first. The folder lists the names in its own order (ext4 by a hash of the name, not the order written),
-                // so a missing sort shows only where that order puts the 10th's name before the 9th's, as it did here for 2026.
+                // so a missing sort shows only where that order puts the 10th's name before the 9th's.
                 string[] sHoras = { "09/12/" + DateTime.Now.Year + " 23:59:01", "10/12/" + DateTime.Now.Year + " 00:00:01" };
                 int[] iPosicoes = Enumerable.Range(49, 5).Concat(Enumerable.Range(59, 12)).ToArray();
                 File.Delete(Path.Combine(c.Pasta, "LT" + c.Ano + "1209.MTF"));

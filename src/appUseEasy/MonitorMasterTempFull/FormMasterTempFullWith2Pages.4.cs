@@ -762,13 +762,13 @@ namespace appUseEasy.MonitorMasterTempFull
                     cmbParametrosSensoresReleAux1.SelectedIndex = System.Convert.ToInt32(dicDadosDecimalParaLer[(60 + iAcerto)]);
                     nudTemperaturaAcionamentoReleAux1.Value = System.Convert.ToDecimal(dicDadosDecimalParaLer[(61 + iAcerto)]);
                     nudTemperaturaHistereseReleAux1.Value = System.Convert.ToDecimal(dicDadosDecimalParaLer[(62 + iAcerto)]);
-                    ckbTempoRetardoOffReleAux1.Checked = Convert.ToBoolean(Convert.ToInt32(dicDadosDecimalParaLer[(63 + iAcerto)]));
+                    if (Convert.ToInt32(dicDadosDecimalParaLer[(63 + iAcerto)]) == 1) ckbTempoRetardoOnReleAux1.Checked = true; else ckbTempoRetardoOffReleAux1.Checked = true;
 
                     // dados aux2
                     cmbParametrosSensoresReleAux2.SelectedIndex = System.Convert.ToInt32(dicDadosDecimalParaLer[(64 + iAcerto)]);
                     nudTemperaturaAcionamentoReleAux2.Value = System.Convert.ToDecimal(dicDadosDecimalParaLer[(65 + iAcerto)]);
                     nudTemperaturaHistereseReleAux2.Value = System.Convert.ToDecimal(dicDadosDecimalParaLer[(66 + iAcerto)]);
-                    ckbTempoRetardoOffReleAux2.Checked = Convert.ToBoolean(Convert.ToInt32(dicDadosDecimalParaLer[(67 + iAcerto)]));
+                    if (Convert.ToInt32(dicDadosDecimalParaLer[(67 + iAcerto)]) == 1) ckbTempoRetardoOnReleAux2.Checked = true; else ckbTempoRetardoOffReleAux2.Checked = true;
 
                     // relés de eventos de uso
                     rdbOn_Rele3.Checked = System.Convert.ToBoolean(dicDadosDecimalParaLer[(68 + iAcerto)]);

@@ -196,11 +196,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     cmbParametrosSensoresReleAux1.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[(60 + iInicial)]);
                     nudTemperaturaAcionamentoReleAux1.Value = Convert.ToDecimal(dicDadosDecimalParaLer[(61 + iInicial)]);
                     nudTemperaturaHistereseReleAux1.Value = Convert.ToDecimal(dicDadosDecimalParaLer[(62 + iInicial)]);
-                    ckbTempoRetardoOffReleAux1.Checked = Convert.ToBoolean(Convert.ToInt32(dicDadosDecimalParaLer[(63 + iInicial)]));
+                    if (Convert.ToInt32(dicDadosDecimalParaLer[(63 + iInicial)]) == 1) ckbTempoRetardoOnReleAux1.Checked = true; else ckbTempoRetardoOffReleAux1.Checked = true;
                     cmbParametrosSensoresReleAux2.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[(64 + iInicial)]);
                     nudTemperaturaAcionamentoReleAux2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[(65 + iInicial)]);
                     nudTemperaturaHistereseReleAux2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[(66 + iInicial)]);
-                    ckbTempoRetardoOffReleAux2.Checked = Convert.ToBoolean(Convert.ToInt32(dicDadosDecimalParaLer[(67 + iInicial)]));
+                    if (Convert.ToInt32(dicDadosDecimalParaLer[(67 + iInicial)]) == 1) ckbTempoRetardoOnReleAux2.Checked = true; else ckbTempoRetardoOffReleAux2.Checked = true;
                     rdbOn_Rele3.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[(68 + iInicial)]);
                     rdbOn_Rele4.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[(69 + iInicial)]);
                     rdbOn_Rele5.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[(70 + iInicial)]);
