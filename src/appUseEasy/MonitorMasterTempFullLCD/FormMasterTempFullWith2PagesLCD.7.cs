@@ -113,9 +113,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                         uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                         dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(uniByte, 2).ToString());
                         ResetVariavel();
-                        // The day of the week becomes a single bit: index n sets bit n. For
-                        // example, index 3 gives "00001000" = 8, and index 6 gives 64. Bit 7 is
-                        // never set here.
+                        // The day of the week is stored as its position, as the send writes it
+                        // and the open reads it: index 3 gives 3. The per-day bits set here do not
+                        // go into it.
                         if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
                         if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
                         if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
@@ -123,7 +123,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                         if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
                         if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
                         if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
-                        uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
+                        uniByte = System.Convert.ToString(cmbDiaDaSemana.SelectedIndex, 2);
                         dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(uniByte, 2).ToString());
                         dicDadosDecimalParaSalvar.Add(j++, nudExerciciosInicialHora.Value.ToString());
                         dicDadosDecimalParaSalvar.Add(j++, nudExerciciosInicialMinutos.Value.ToString());
