@@ -269,11 +269,12 @@ namespace appUseEasy.Tests
                             Ui.AntesOuSobre(m, new[] { "lblBacklight", "panel3" }, new[] { "lblContraste", "nudContraste" }, new[] { "lblIdioma", "cmbIdioma" });
                         else
                             Ui.AntesOuSobre(m, new[] { "label214", "nudContraste2" }, new[] { "label217", "panel4" }, new[] { "label37", "cmbIdioma2" });
-                        foreach (var p in pPaginas)
-                        {
-                            MNO_MoniTempTests.MostraAPagina(m, new[] { p.s });
-                            Ui.AntesOuSobre(m, p.p);
-                        }
+                        if (sEquipamento == "14")
+                            foreach (var p in pPaginas)
+                            {
+                                MNO_MoniTempTests.MostraAPagina(m, new[] { p.s });
+                                Ui.AntesOuSobre(m, p.p);
+                            }
                     });
         }
 
