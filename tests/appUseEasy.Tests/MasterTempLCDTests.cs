@@ -126,14 +126,13 @@ namespace appUseEasy.Tests
         public void LcdASavedFileOpensWithTheSameValues()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtl-" + Guid.NewGuid().ToString("N") + ".MTF");
-            using (Device.Start(Lcd))
+            using (Device.Start("--firmware", "1.3", "--options", "0,2,0,0,1", "14")) // special functions: the exercise schedule
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 1;
                     Ui.Find<RadioButton>(m, "rdbOn_Exercicios").PerformClick();
-                    Ui.Find<ComboBox>(m, "cmbFrequenciaExercicios").SelectedItem = "Semanal";
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedItem = "Quarta-feira";
                     Arquivo(sArquivo);
                     Ui.Press(m, "miPRSalvarArquivo");
