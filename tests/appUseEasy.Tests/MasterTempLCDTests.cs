@@ -126,21 +126,25 @@ namespace appUseEasy.Tests
         public void LcdASavedFileOpensWithTheSameValues()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtl-" + Guid.NewGuid().ToString("N") + ".MTF");
-            using (Device.Start(Lcd))
+            using (Device.Start("--firmware", "1.3", "--options", "0,2,0,0,1", "14")) // special functions: the exercise schedule
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 1;
+                    Ui.Find<RadioButton>(m, "rdbOn_Exercicios").PerformClick();
+                    Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedItem = "Quarta-feira";
                     Arquivo(sArquivo);
                     Ui.Press(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 4;
+                    Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedItem = "Sábado";
                     Arquivo(sArquivo);
                     Ui.Press(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex);
+                    Assert.Equal("Quarta-feira", Ui.Find<ComboBox>(m, "cmbDiaDaSemana").Text);
                     Arquivo(sArquivo);
                     Ui.Press(m, "miPRSalvarArquivo");
                     Assert.Equal(2, Ui.Messages.Count(s => s.Contains(Msg("FoiGravado"))));
