@@ -1418,6 +1418,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
 						nudStandby_ValueChanged(sender, e);
 
 						Int32 iTemp1;
+						// ValidateRange stays off while the five ranges are set: a minimum above the old maximum would move both.
+						isValidateRun = false;
 
 						// cmbOutput1 -> Magnitudes - Max and Min.
 						iTemp1 = cmbOutput1.SelectedIndex;
@@ -1509,6 +1511,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 						nudRANGEMaxS5.Value = (dTemp >= dTemp1 && dTemp <= dTemp2) ? dTemp : dTemp2;
 						lblRANGEMinS5.Text = dtGreatness.Rows[iTemp1]["unit"].ToString();
 						lblRANGEMaxS5.Text = dtGreatness.Rows[iTemp1]["unit"].ToString();
+						isValidateRun = true;
 
 						// Relay Activation
 						rdbRelayActivationBitI00.Checked = true;

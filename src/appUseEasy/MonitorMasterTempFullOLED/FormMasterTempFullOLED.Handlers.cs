@@ -355,7 +355,10 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // and right-aligned in 15 characters, with a space before column 5 only when it is
             // non-empty. For example, "12", "C" and "" give "12 C" in a 15-wide field.
             string text = string.Format("{0,-60} | {1,15}", dataRow[2], dataRow[3].ToString() + " " + dataRow[4].ToString() + ((dataRow[5].ToString() == "") ? "" : " ") + dataRow[5].ToString());
+            // Mono's CheckedListBox drops the tick of a replaced item: it is kept across the text change.
+            bool bChecked = clbVariableDisplay1.GetItemChecked(0);
             clbVariableDisplay1.Items[0] = text;
+            clbVariableDisplay1.SetItemChecked(0, bChecked);
             // This refreshes the preview image and lblGeneric, which shows the text of row 0.
             pcbVariable1_MouseHover(sender, e);
 
@@ -407,7 +410,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // There is no preview refresh here, because lblGeneric only shows row 0.
             DataRow dataRow = dtDisplay.Rows[1];
             string text = string.Format("{0,-60} | {1,15}", dataRow[2], dataRow[3].ToString() + " " + dataRow[4].ToString() + ((dataRow[5].ToString() == "") ? "" : " ") + dataRow[5].ToString());
+            bool bChecked = clbVariableDisplay1.GetItemChecked(1);
             clbVariableDisplay1.Items[1] = text;
+            clbVariableDisplay1.SetItemChecked(1, bChecked);
             // Item 1 of every display combo mirrors row 1.
             cmbVariableDisplay1.Items[1] = text;
             cmbVariableDisplay2.Items[1] = text;

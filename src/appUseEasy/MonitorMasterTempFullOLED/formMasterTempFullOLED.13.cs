@@ -1061,6 +1061,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                         // Decimal places and increment are set before the values, so the range
                         // values are shown at the row's precision. A value outside the control's
                         // Minimum and Maximum throws.
+                        // ValidateRange stays off while the five ranges are set: a minimum above the old maximum would move both.
+                        isValidateRun = false;
                         id = (int)cmbOutput1.SelectedIndex;
                         nudRANGEMinS1.DecimalPlaces = (int)dtGreatness.Rows[id]["DecimalPlaces"];
                         nudRANGEMaxS1.DecimalPlaces = (int)dtGreatness.Rows[id]["DecimalPlaces"];
@@ -1110,6 +1112,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                         nudRANGEMaxS5.Value = (decimal)dtGreatness.Rows[id]["valueMax"];
                         lblRANGEMinS5.Text = dtGreatness.Rows[id]["unit"].ToString();
                         lblRANGEMaxS5.Text = dtGreatness.Rows[id]["unit"].ToString();
+                        isValidateRun = true;
 
                         rdbRelayActivationBitI00.Checked = true;
                         rdbRelayActivationBitI01.Checked = true;
