@@ -1339,6 +1339,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             0,
             0});
             this.nudDeltaT1.Name = "nudDeltaT1";
+            this.nudDeltaT1.ValueChanged += new System.EventHandler(this.nudDeltaT1_ValueChanged);
             this.nudDeltaT1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudDeltaT1_MouseClick);
             //
             // pnlRA2_E1

@@ -589,6 +589,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             0,
             0});
             this.nudDeltaT2.Name = "nudDeltaT2";
+            this.nudDeltaT2.ValueChanged += new System.EventHandler(this.nudDeltaT2_ValueChanged);
             this.nudDeltaT2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudDeltaT2_MouseClick);
             // 
             // pnlRA1_DT

@@ -1096,6 +1096,18 @@ namespace appUseEasy.MonitorMasterTempFull3G
             makeSelectionAllNud(sender);
         }
 
+        private void nudDeltaT1_ValueChanged(object sender, EventArgs e)
+        {
+            // Keeps the two controls equal (relay 1 shows nudDeltaT2, word 38 is nudDeltaT1). Value raises
+            // ValueChanged only when the value actually changes, so the echo stops after one round.
+            nudDeltaT2.Value = nudDeltaT1.Value;
+        }
+
+        private void nudDeltaT2_ValueChanged(object sender, EventArgs e)
+        {
+            nudDeltaT1.Value = nudDeltaT2.Value;
+        }
+
         private void nudTemperaturaHistereseReleAux2_MouseClick(object sender, MouseEventArgs e)
         {
             makeSelectionAllNud(sender);
