@@ -700,9 +700,6 @@ namespace appUseEasy.MonitorDVRFull
 
                 pcbVariable1.BringToFront();
 
-                // The picture starts with the image the mouse leaving it sets (list closed).
-                pcbVariable1_MouseLeave(null, null);
-
                 pcbVariable1.Focus();
 
                 clbVariableDisplay1.Refresh();

@@ -1819,9 +1819,7 @@ namespace appUseEasy.MonitorDVRFull {
 				}
                 // Makes the form fully visible.
                 Opacity = 1; 
-				// Keeps the scan picture above the combo that shares its place, with the image the
-				// mouse leaving it sets (the list stays closed).
-				pcbVariable1_MouseLeave(null, null);
+				// Keeps the scan picture above the combo that shares its place.
 				pcbVariable1.BringToFront(); pcbVariable1.Refresh();
                 cm.spWindowsSucess();
                 sMsg = mTR("TransmissaoSucessoRecebida");
