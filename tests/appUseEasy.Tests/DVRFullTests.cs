@@ -211,6 +211,53 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void DVRFull_Set1CommandChosenNamesItsFirstTabAsSet2s()
+        {
+            Ui.Run(() =>
+            {
+                Form m = AbreSemEquipamento();
+                // Degrau e depois Inversa no grupo 1: a primeira aba fica como a do grupo 2, em Inversa.
+                ComboBox comando = Ui.Find<ComboBox>(m, "cmbSet01CmdOper");
+                comando.SelectedIndex = 2;
+                comando.SelectedIndex = 0;
+                Assert.Equal(0, Ui.Find<ComboBox>(m, "cmbSet02CmdOper").SelectedIndex);
+                Assert.Equal(Ui.Find<TabPage>(m, "tabPage21").Text, Ui.Find<TabPage>(m, "tabPage11").Text);
+                Assert.Equal("Inversa", Ui.Find<TabPage>(m, "tabPage11").Text.Trim());
+            });
+        }
+
+        [Fact]
+        public void DVRFull_RegulationDatalogAndMaintenanceFieldsEachAfterItsCaption()
+        {
+            using (Device.Start("--options", "1,1,1,1,1,1,1,1", "102"))
+                Ui.Run(() =>
+                {
+                    Form m = AbreMonitor();
+                    // Grupos 2 a 8: o combo do tipo LDC logo após "Tipo LDC"; a faixa Sim/Não na linha "Horário", antes do horário.
+                    for (int n = 2; n <= 8; n++)
+                    {
+                        Control ldc = Ui.Find<Control>(m, "lblSet" + n + "LDC"), tipo = Ui.Find<Control>(m, "cmbSet0" + n + "TypeLDC");
+                        Control horario = Ui.Find<Control>(m, "lblSet" + n + "Timer"), sim = Ui.Find<Control>(m, "rdbSet0" + n + "Yes").Parent, agenda = Ui.Find<Control>(m, "pnlSet0" + n + "Timer");
+                        Assert.True(tipo.Left >= ldc.Right && tipo.Left - ldc.Right <= 80 && tipo.Top < ldc.Bottom && ldc.Top < tipo.Bottom, "Conjunto " + n + " " + tipo.Bounds);
+                        Assert.True(sim.Left >= horario.Right && sim.Top < horario.Bottom && horario.Top < sim.Bottom && sim.Right <= agenda.Left
+                            && agenda.Right <= agenda.Parent.ClientSize.Width, "Conjunto " + n + " " + sim.Bounds);
+                    }
+                    // A variação gravada (lida) com a sua legenda.
+                    DVRTests.Mouse(Ui.Find<Button>(m, "btnPage05"));
+                    Ui.Pump(500);
+                    Ui.AntesOuSobre(m, new[] { "label238", "lblDataVariationSave" });
+                    // "Número de Trimestres" inteiro, antes da sua caixa.
+                    DVRTests.Mouse(Ui.Find<Button>(m, "btnPage09"));
+                    Ui.Pump(500);
+                    Ui.Find<ComboBox>(m, "cmbReferenceBasisCommutator").SelectedIndex = 4;
+                    Label numero = Ui.Find<Label>(m, "lblNumberCommutationsIn");
+                    Assert.Equal("Número de Trimestres", numero.Text);
+                    Assert.True(TextRenderer.MeasureText(numero.Text, numero.Font).Width <= numero.ClientSize.Width, numero.Size.ToString());
+                    Ui.AntesOuSobre(m, new[] { "lblNumberCommutationsIn", "nudCommutatorTimeMaintenance" });
+                });
+        }
+
+        [Fact]
         public void DVRFull_BanksTypeIndividualPhaseReadThenSentKeepsAddressAndBankCount()
         {
             // Tipo 4 (índice 3) em bancos, endereço 9, 5 bancos, leitura por coroa ligada.
@@ -260,7 +307,9 @@ namespace appUseEasy.Tests
         [Fact]
         public void DVRFull_ReceivesSendsAndReadsBackTheDevice()
         {
-            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--firmware", "4.01", "--hardware", "1.10", "102"))
+            // Os desvios do conjunto 1 em degraus crescentes (2,9, 3,0 e 3,1), como o formulário os mantém.
+            string sRegistros = Registradores(2, 14, 29, 23, 8, 31);
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--registers", sRegistros, "--firmware", "4.01", "--hardware", "1.10", "102"))
                 Ui.Run(() =>
                 {
                     Form m = AbreMonitor();
@@ -286,6 +335,7 @@ namespace appUseEasy.Tests
                     Assert.True(Ui.PumpUntil(() => sTexto != null));
                     Assert.Contains("Contraste do display OLED; Valor=77", sTexto);
                 });
+            File.Delete(sRegistros);
         }
 
         [Fact]

@@ -258,12 +258,29 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void EachDisplayVariableComboShowsTheNamesWhole()
+        {
+            Ui.Run(() =>
+            {
+                var m = Abre(100);
+                // The variable's name (before the " | " of its tag) fits the box: the phase letter at its end shows.
+                for (int i = 1; i <= 5; i++)
+                {
+                    ComboBox c = Ui.Find<ComboBox>(m, "cmbVariableDisplay" + i);
+                    int iNome = c.Items.Cast<string>().Max(x => TextRenderer.MeasureText(x.Split('|')[0].TrimEnd(), c.Font).Width);
+                    Assert.True(iNome + SystemInformation.VerticalScrollBarWidth <= c.ClientSize.Width, c.Name + " " + c.Width + " < " + iNome);
+                }
+            });
+        }
+
+        [Fact]
         public void PrintingShowsTheParameterRows()
         {
             Ui.Run(() =>
             {
                 var m = Abre(100);
                 Nud(m, "nudERS").Value = 42;
+                Ui.Find<ComboBox>(m, "cmbSetupRegulationMode").SelectedIndex = 3;
                 string sRelatorio = null;
                 QuandoAbrir(x => x is FormReportParametrizacaoDVR_01, r =>
                 {
@@ -274,7 +291,11 @@ namespace appUseEasy.Tests
                 Clica(m, "miImprimirParametros");
                 Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                 Assert.DoesNotContain("Report error", sRelatorio);
-                Assert.Contains("ID=13; Parametro=; Subparametro=; Descricao=   Endereço de Rede Serial; Valor=42", sRelatorio.Split('\n').Select(l => l.Trim()));
+                var linhas = sRelatorio.Split('\n').Select(l => l.Trim());
+                Assert.Contains("ID=13; Parametro=; Subparametro=; Descricao=   Endereço de Rede Serial; Valor=42", linhas);
+                // The regulation mode and the digital input type print their items' names, as DVR Full names them.
+                Assert.Contains("ID=171; Parametro=; Subparametro=; Descricao=   Modo de operação da Regulação; Valor=Local/Remoto", linhas);
+                Assert.Contains("ID=173; Parametro=; Subparametro=; Descricao=   Tipo de Entrada Digital; Valor=Sem comando", linhas);
             });
         }
     }

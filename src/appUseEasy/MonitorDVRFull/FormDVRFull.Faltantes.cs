@@ -21,7 +21,7 @@ namespace appUseEasy.MonitorDVRFull
         /// <summary>
         /// O trecho 13 do designer se perdeu; os controles que ele ajustava já são criados nos outros
         /// trechos. Aqui são refeitos os itens dos combos que o Load e os valores padrão já selecionam
-        /// (os do grupo 1 com os textos dos combos do grupo 2) e a disposição, tirada do .resx, das
+        /// (os do grupo 1 com os textos dos combos do grupo 2), os eventos do grupo 1 e a disposição, tirada do .resx, das
         /// páginas de paralelismo e de datalog e do grupo 1 de regulação.
         /// </summary>
         private void InitializeComponentPart13()
@@ -36,6 +36,22 @@ namespace appUseEasy.MonitorDVRFull
             resources.GetString("cmbSet02TypeLDC.Items1"),
             resources.GetString("cmbSet02TypeLDC.Items2")});
             for (int i = 0; i < 8; i++) this.cmbSet01Period.Items.Add(resources.GetString("cmbSet02Period.Items" + (i == 0 ? "" : i.ToString())));
+            // Os eventos do grupo 1, ligados como os dos grupos 2 a 8.
+            this.cmbSet01CmdOper.SelectedIndexChanged += new System.EventHandler(this.cmbSet01CmdOper_SelectedIndexChanged);
+            this.cmbSet01TypeLDC.SelectedIndexChanged += new System.EventHandler(this.cmbSet01TypeLDC_SelectedIndexChanged);
+            this.pcbGroupSet01.Click += new System.EventHandler(this.pcbGroupSet01_Click);
+            this.rdbSet01On.CheckedChanged += new System.EventHandler(this.rdbSet01On_CheckedChanged);
+            this.rdbSet01Yes.CheckedChanged += new System.EventHandler(this.rdbSet01Yes_CheckedChanged);
+            this.nudSet01LDCSubsequent.ValueChanged += new System.EventHandler(this.nudSet01LDCSubsequent_ValueChanged);
+            this.nudSet01Compensation1Deviation.ValueChanged += new System.EventHandler(this.nudSet01Compensation1Deviation_ValueChanged);
+            this.nudSet01Compensation1TimeUp.ValueChanged += new System.EventHandler(this.nudSet01Compensation1TimeUp_ValueChanged);
+            this.nudSet01Compensation1TimeDown.ValueChanged += new System.EventHandler(this.nudSet01Compensation1TimeDown_ValueChanged);
+            this.nudSet01Compensation2Deviation.ValueChanged += new System.EventHandler(this.nudSet01Compensation2Deviation_ValueChanged);
+            this.nudSet01Compensation2TimeUp.ValueChanged += new System.EventHandler(this.nudSet01Compensation2TimeUp_ValueChanged);
+            this.nudSet01Compensation2TimeDown.ValueChanged += new System.EventHandler(this.nudSet01Compensation2TimeDown_ValueChanged);
+            this.nudSet01Compensation3Deviation.ValueChanged += new System.EventHandler(this.nudSet01Compensation3Deviation_ValueChanged);
+            this.nudSet01Compensation3TimeUp.ValueChanged += new System.EventHandler(this.nudSet01Compensation3TimeUp_ValueChanged);
+            this.nudSet01Compensation3TimeDown.ValueChanged += new System.EventHandler(this.nudSet01Compensation3TimeDown_ValueChanged);
             // Os do paralelismo, que makeDefaultValues também seleciona, com os textos de makeTheLanguage.
             this.cmbParallelismType.Items.AddRange(new object[] { mTR("Seguidor"), mTR("Mestre"), mTR("Individual"), mTR("Desligado") });
             this.cmbNetworkTopology.Items.AddRange(new object[] { mTR("Trifasico"), mTR("BancoMonofasico") });
@@ -82,6 +98,8 @@ namespace appUseEasy.MonitorDVRFull
                 if (new[] { "Net", "Parallelism", "Topology", "PLL" }.Any(fi.Name.Contains)) (c == gpbParallelism || c == lblSetupParallelism ? (Control)pnlSetupParallelism : gpbParallelism).Controls.Add(c);
                 else if (new[] { "Log", "DTL", "Datalog", "DataVariation" }.Any(fi.Name.Contains)) (c == gpbDatalog || c == lblSetupDataLog ? (Control)pnlSetupDataLog : gpbDatalog).Controls.Add(c);
             }
+            // A variação gravada (palavra 11) com a legenda que o monitor DVR lhe dá.
+            this.gpbDatalog.Controls.Add(this.label238);
             // As páginas de paralelismo e de datalog: o título e o grupo no painel, os campos no grupo, a disposição no .resx.
             foreach (Control c in this.pnlSetupParallelism.Controls.Cast<Control>().Concat(this.gpbParallelism.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
             foreach (Control c in this.pnlSetupDataLog.Controls.Cast<Control>().Concat(this.gpbDatalog.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
@@ -562,7 +580,7 @@ namespace appUseEasy.MonitorDVRFull
 
         #endregion
 
-        #region Grupos de regulação 02 a 08
+        #region Grupos de regulação 01 a 08
 
         private void nudLogTimer_ValueChanged(object sender, EventArgs e)
         {
@@ -604,12 +622,14 @@ namespace appUseEasy.MonitorDVRFull
             pnlGroup.Size = new Size(pnlGroup.Size.Width, bAberto ? 48 : (cmb.SelectedIndex == 2 ? 704 : 451));
         }
 
+        private void cmbSet01CmdOper_SelectedIndexChanged(object sender, EventArgs e) { doSetCmdOper(cmbSet01CmdOper, tabPage11, tabPage12, tabPage13, pnlSet01CommandDeviation, pnlSet01Falls, pnlGroupSet1); }
         private void cmbSet02CmdOper_SelectedIndexChanged(object sender, EventArgs e) { doSetCmdOper(cmbSet02CmdOper, tabPage21, tabPage22, tabPage23, pnlSet02CommandDeviation, pnlSet02Falls, pnlGroupSet2); }
         private void cmbSet03CmdOper_SelectedIndexChanged(object sender, EventArgs e) { doSetCmdOper(cmbSet03CmdOper, tabPage31, tabPage32, tabPage33, pnlSet03CommandDeviation, pnlSet03Falls, pnlGroupSet3); }
         private void cmbSet04CmdOper_SelectedIndexChanged(object sender, EventArgs e) { doSetCmdOper(cmbSet04CmdOper, tabPage41, tabPage42, tabPage43, pnlSet04CommandDeviation, pnlSet04Falls, pnlGroupSet4); }
         private void cmbSet05CmdOper_SelectedIndexChanged(object sender, EventArgs e) { doSetCmdOper(cmbSet05CmdOper, tabPage51, tabPage52, tabPage53, pnlSet05CommandDeviation, pnlSet05Falls, pnlGroupSet5); }
         private void cmbSet06CmdOper_SelectedIndexChanged(object sender, EventArgs e) { doSetCmdOper(cmbSet06CmdOper, tabPage61, tabPage62, tabPage63, pnlSet06CommandDeviation, pnlSet06Falls, pnlGroupSet6); }
         private void cmbSet07CmdOper_SelectedIndexChanged(object sender, EventArgs e) { doSetCmdOper(cmbSet07CmdOper, tabPage71, tabPage72, tabPage73, pnlSet07CommandDeviation, pnlSet07Falls, pnlGroupSet7); }
+        private void pcbGroupSet01_Click(object sender, EventArgs e) { doGroupSet(pcbGroupSet01, pnlGroupSet1, cmbSet01CmdOper); }
         private void pcbGroupSet02_Click(object sender, EventArgs e) { doGroupSet(pcbGroupSet02, pnlGroupSet2, cmbSet02CmdOper); }
         private void pcbGroupSet03_Click(object sender, EventArgs e) { doGroupSet(pcbGroupSet03, pnlGroupSet3, cmbSet03CmdOper); }
         private void pcbGroupSet04_Click(object sender, EventArgs e) { doGroupSet(pcbGroupSet04, pnlGroupSet4, cmbSet04CmdOper); }
