@@ -105,6 +105,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             this.gpbDeviationCorrection.Controls.Add(this.pictureBox7);
             resources.ApplyResources(this.pnlOutputSetting, "pnlOutputSetting"); resources.ApplyResources(this.dgvTableOutput, "dgvTableOutput"); resources.ApplyResources(this.label39, "label39");
             resources.ApplyResources(this.pbxScale, "pbxScale"); resources.ApplyResources(this.pictureBox7, "pictureBox7"); resources.ApplyResources(this.pbxCurrentOutputs, "pbxCurrentOutputs"); resources.ApplyResources(this.pbxRange, "pbxRange"); resources.ApplyResources(this.pbxEXER, "pbxEXER");
+            resources.ApplyResources(this.pictureBox5, "pictureBox5"); resources.ApplyResources(this.pictureBox6, "pictureBox6");
             this.pnlRecorders.BackColor = this.pnlOutputSetting.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
             this.pnlOutputSetting.MouseHover += new System.EventHandler(this.pnlOutputSetting_MouseHover);
         }
