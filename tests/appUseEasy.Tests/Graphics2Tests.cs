@@ -195,6 +195,9 @@ namespace appUseEasy.Tests
             {
                 FormUseEasy f = Ui.MainWindow(false);
                 Form g = Ui.Tool(f, "Gráficos do MasterTemp", "FormGraphics2");
+                // Sem gerenciador de janelas a janela não maximiza e a posição padrão desce a cada janela aberta: no canto, o gráfico cabe na tela lida.
+                g.Location = Point.Empty;
+                Ui.Pump(500);
                 Control cht = Ui.Find<Control>(g, "chtGraph"), pnl = Ui.Find<Panel>(g, "pnlMovel");
                 Control.ControlCollection cc = cht.Parent.Controls;
                 Action livre = () =>
