@@ -151,14 +151,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     cmbValorSaida.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[(35 + iInicial)]);
                     cmbRefrigeracaoForcadaGrupo1.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[(36 + iInicial)]);
                     cmbRefrigeracaoForcadaGrupo2.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[(37 + iInicial)]);
-                    // Field 38 is consumed only for equipment 14 with display 1; with display 2
-                    // the display-mode selection is cleared instead, and for any other equipment
-                    // the combo is left unchanged, but the field still occupies its slot so later
-                    // indices do not move.
-                    if ((iEquipamento == 14) && (iDisplay == 1))
+                    // Field 38 is consumed for equipment 14 with every display, as the read takes it;
+                    // for any other equipment the combo is left unchanged, but the field still
+                    // occupies its slot so later indices do not move.
+                    if (iEquipamento == 14)
                         cmbModoDisplay.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[(38 + iInicial)]);
-                    if ((iEquipamento == 14) && (iDisplay == 2))
-                        cmbModoDisplay.SelectedIndex = -1;
                     // These boolean fields are parsed with Convert.ToBoolean on the raw text, so
                     // they must be stored as "True" or "False"; a "1" or "0" here throws.
                     rdbLeitura2PontosMedia.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[(39 + iInicial)]);

@@ -122,8 +122,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                 cmbIAG.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[34]);
                                 cmbValorSaida.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[35]);
                                 // Display mode is taken from the device for every display type
-                                // (the group is disabled for the LCD), so a send gives it back.
-                                cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[36]);
+                                // (the group is disabled for the LCD), so a send gives it back; a
+                                // value that is no place in the list clears the selection.
+                                cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[36]) < cmbModoDisplay.Items.Count ? Convert.ToInt32(listDadosDecimalParaLer[36]) : -1;
                                 // Only 0 (average) and 1 (independent) change the radio buttons.
                                 // Other values leave the previous choice.
                                 if (Convert.ToInt32(listDadosDecimalParaLer[37]) == 0) rdbLeitura2PontosMedia.Checked = true;

@@ -157,8 +157,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     cmbValorSaida.SelectedIndex = Convert.ToInt32(listDataToRead01[35]); //MAX_OR_MEDIUM_TEMP_TO_SERIAL_OUTPUT.Checked)
 
                     // The display mode is kept for every display (its group is disabled for the LCD),
-                    // so a send gives it back.
-                    cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead01[36]); //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
+                    // so a send gives it back; a value that is no place in the list clears it.
+                    cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead01[36]) < cmbModoDisplay.Items.Count ? Convert.ToInt32(listDataToRead01[36]) : -1; //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
 
                     if (Convert.ToInt32(listDataToRead01[37]) == 0)
                         rdbLeitura2PontosMedia.Checked = true; //SQUARED_CONVERSION
@@ -776,8 +776,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     cmbValorSaida.SelectedIndex = Convert.ToInt32(listDataToRead02[12]); //MAX_OR_MEDIUM_TEMP_TO_SERIAL_OUTPUT.Checked)
 
                     // The display mode is kept for every display (its group is disabled for the LCD),
-                    // so a send gives it back.
-                    cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead02[13]); //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
+                    // so a send gives it back; a value that is no place in the list clears it.
+                    cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead02[13]) < cmbModoDisplay.Items.Count ? Convert.ToInt32(listDataToRead02[13]) : -1; //SHOW_MAX_INDIVIDUAL_ROW_ON_LCD
 
                     if (Convert.ToInt32(listDataToRead02[14]) == 0)
                         rdbLeitura2PontosMedia.Checked = true; //SQUARED_CONVERSION
