@@ -748,7 +748,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             0,
             0});
             nudGravacaoLogs.Maximum = new decimal(new int[] {
-            1440,
+            180,
             0,
             0,
             0});
