@@ -316,8 +316,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             for (int i = 0; i <= iLimiteDeEndereco; i++)
                 iVetorShow[i] = i;
 
-            dgvRealocation.DataSource = dt;
-
+            // The bound columns are built again when the grid's page is first shown (Mono), so their
+            // widths, order and the hidden "NovoEndereço" are set each time the binding completes,
+            // with the combo column after them.
+            dgvRealocation.DataBindingComplete += (s, ev) =>
+            {
             // These columns are looked up by their localized names, so they must match the names
             // the realocation table built for the current culture. "NovoEndereço" is the one fixed
             // name.
@@ -328,6 +331,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("EnderecoOriginal")].DisplayIndex = 1;
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("Descricao")].DisplayIndex = 0;
             dgvRealocation.Columns["NovoEndereço"].DisplayIndex = 2;
+            cmbColumn1.DisplayIndex = 3;
+            dgvRealocation.Columns["NovoEndereço"].Visible = false;
+            };
+
+            dgvRealocation.DataSource = dt;
 
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("EnderecoOriginal")].ReadOnly = true;
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("Descricao")].ReadOnly = true;
@@ -340,7 +348,6 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Width = 135;
             dgvRealocation.Columns["NovoEndereço"].ReadOnly = false;
-            dgvRealocation.Columns["NovoEndereço"].Visible = false;
             
             dgvRealocation.RowHeadersVisible = false;
             dgvRealocation.ColumnHeadersVisible = true;
