@@ -139,14 +139,20 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 77.7M;
                     Ui.Find<RadioButton>(m, "rdbOn_Exercicios").PerformClick();
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex = 3;
+                    // Auxiliary relay 1's delay on and relay 2's off, opened over the opposite choices.
+                    foreach (string s in new[] { "1", "2" }) Ui.Find<ComboBox>(m, "cmbParametrosSensoresReleAux" + s).SelectedIndex = 1;
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux1").PerformClick();
                     Arquivo(sArquivo);
                     Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<RadioButton>(m, "rdbOff_Exercicios").PerformClick();
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOffReleAux1").PerformClick();
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux2").PerformClick();
                     Arquivo(sArquivo);
                     Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
+                    Assert.True(Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux1").Checked && Ui.Find<RadioButton>(m, "ckbTempoRetardoOffReleAux2").Checked);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbOn_Exercicios").Checked);
                     Assert.Equal(3, Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedIndex);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
@@ -155,19 +161,15 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>Auxiliary relay 1's delay on and relay 2's off, saved, open over the opposite choices and are sent as saved.</summary>
-        [Theory]
-        [InlineData(typeof(FormMasterTempFulle_Abas), "MasterTemp Full", "--firmware", "1.2", "12")]
-        [InlineData(typeof(FormMasterTempFullWith2Pages), "MasterTemp Full - 2 páginas", "--firmware", "1.2", "12")]
-        [InlineData(typeof(appUseEasy.MonitorMasterTempFullLCD.FormMasterTempFullWith2PagesLCD), "MasterTemp Full LCD", "--firmware", "1.3", "--options", "0,2", "14")]
-        public void ASavedFileOpensWithTheAuxiliaryRelayDelaysAndSendsThem(Type tForm, string sMonitor, params string[] sDevice)
+        [Fact]
+        public void ASavedFileOpensWithTheAuxiliaryRelayDelaysAndSendsThem()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtf-" + Guid.NewGuid().ToString("N") + ".MTF");
-            using (Device d = Device.Start(sDevice))
+            using (Device d = Device.Start("--firmware", "1.2", "12"))
                 Ui.Run(() =>
                 {
-                    Ui.OpenMonitor(sMonitor);
-                    Form m = null;
-                    Assert.True(Ui.PumpUntil(() => (m = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == tForm)) != null && Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                    var m = Abre<FormMasterTempFulle_Abas>("MasterTemp Full");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
                     foreach (string s in new[] { "1", "2" }) Ui.Find<ComboBox>(m, "cmbParametrosSensoresReleAux" + s).SelectedIndex = 1;
                     Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux1").PerformClick();
                     Arquivo(sArquivo);
@@ -176,7 +178,7 @@ namespace appUseEasy.Tests
                     Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux2").PerformClick();
                     Arquivo(sArquivo);
                     Clica(m, "miPRAbrirArquivo");
-                    if (tForm != typeof(appUseEasy.MonitorMasterTempFullLCD.FormMasterTempFullWith2PagesLCD)) Senha("1234");
+                    Senha("1234");
                     Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     int[] iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");

@@ -72,6 +72,11 @@ namespace appUseEasy.Tests
                     Assert.StartsWith("12d 05h 30m", Ui.Find<Label>(m, "lblHorimetroG1").Text);
                     Assert.Equal(0.5M, Nud(m, "nudCorrectionTempS1").Value);
                     Assert.Equal(15M, Nud(m, "nudContraste").Value);
+                    // The log interval goes to 180 min on the 15 (1440 only on a 14).
+                    TextBox txtLog = Nud(m, "nudGravacaoLogs").Controls.OfType<TextBox>().First();
+                    txtLog.SelectAll();
+                    Ui.Type(txtLog, "765\r");
+                    Assert.Equal(180M, Nud(m, "nudGravacaoLogs").Value);
                     Assert.Contains(Msg("TransmissaoSucessoRecebida"), Ui.Messages);
                     Assert.Contains("RX cmd=24 ", d.Log());
                     // The status result is a box of several readable lines.
@@ -86,7 +91,8 @@ namespace appUseEasy.Tests
         public void Et14OpenedInKelvinASendGivesTheDeviceWhatItHeld()
         {
             new ClassModulo().saveRegistry("TemperatureScale", "2"); // Kelvin, chosen in an earlier session; the 14 read puts it back to °C
-            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "14"))
+            // Word 36 (display mode) 65535, which the reads clear and the send gives back; word 76 (log interval) 765 min, as LCD 14 sends.
+            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", MasterTempLCDTests.Registros14(36, 65535, 76, 765), "14"))
                 try
                 {
                     Ui.Run(() =>
@@ -293,18 +299,6 @@ namespace appUseEasy.Tests
                     Assert.Equal("00d 00h 00m", Ui.Find<Label>(m, "lblHorimetroG1").Text);
                     Assert.DoesNotContain("RX cmd=2", d.Log());
                 });
-        }
-
-        [Fact]
-        public void Et14ReadsTheLogIntervalLcd14Sends()
-        {
-            // Word 76 (log interval) 765 min, which LCD 14's form sends (up to 1440).
-            string sRegistros = Path.Combine(Path.GetTempPath(), "mtet-log-" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/14.txt")).Select(l => !l.StartsWith("2=") ? l :
-                "2=" + string.Join(",", l.Substring(2).Split(',').Select((v, i) => i == 152 ? "253" : i == 153 ? "2" : v))));
-            using (Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", sRegistros, "14"))
-                Ui.Run(() => Assert.Equal(765M, Nud(Abre(), "nudGravacaoLogs").Value));
-            File.Delete(sRegistros);
         }
     }
 }

@@ -65,6 +65,16 @@ namespace appUseEasy.Tests
 
         static readonly string[] Lcd = { "--firmware", "1.3", "--options", "0,2", "14" };
 
+        /// <summary>A copy of the 14's factory registers with words of the configuration read set: { word, value, ... }.</summary>
+        internal static string Registros14(params int[] iPalavraValor)
+        {
+            string sRegistros = Path.Combine(Path.GetTempPath(), "mt14-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/14.txt")).Select(l => !l.StartsWith("2=") ? l :
+                "2=" + string.Join(",", l.Substring(2).Split(',').Select((v, i) => Enumerable.Range(0, iPalavraValor.Length / 2).Where(k => iPalavraValor[2 * k] == i / 2)
+                    .Select(k => (iPalavraValor[2 * k + 1] >> (8 * (i % 2)) & 255).ToString()).DefaultIfEmpty(v).First()))));
+            return sRegistros;
+        }
+
         static FormMasterTempFullWith2PagesLCD AbreLcd()
         {
             var m = Abre<FormMasterTempFullWith2PagesLCD>("MasterTemp Full LCD");
@@ -75,7 +85,8 @@ namespace appUseEasy.Tests
         [Fact]
         public void LcdASentValueIsStoredAndReadBack()
         {
-            using (Device d = Device.Start(Lcd))
+            // Word 36 (display mode) 65535, as an earlier send of a cleared combo left it: the reads clear it.
+            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", Registros14(36, 65535), "14"))
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
@@ -126,7 +137,7 @@ namespace appUseEasy.Tests
         public void LcdASavedFileOpensWithTheSameValues()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtl-" + Guid.NewGuid().ToString("N") + ".MTF");
-            using (Device.Start("--firmware", "1.3", "--options", "0,2,0,0,1", "14")) // special functions: the exercise schedule
+            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2,0,0,1", "14")) // special functions: the exercise schedule
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
@@ -134,17 +145,26 @@ namespace appUseEasy.Tests
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 1;
                     Ui.Find<RadioButton>(m, "rdbOn_Exercicios").PerformClick();
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedItem = "Quarta-feira";
+                    // Auxiliary relay 1's delay on and relay 2's off, opened over the opposite choices.
+                    foreach (string s in new[] { "1", "2" }) Ui.Find<ComboBox>(m, "cmbParametrosSensoresReleAux" + s).SelectedIndex = 1;
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux1").PerformClick();
                     Arquivo(sArquivo);
                     Ui.Press(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
                     Nud(m, "nudATAOleo").Value = 10;
                     Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex = 4;
                     Ui.Find<ComboBox>(m, "cmbDiaDaSemana").SelectedItem = "Sábado";
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOffReleAux1").PerformClick();
+                    Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux2").PerformClick();
                     Arquivo(sArquivo);
                     Ui.Press(m, "miPRAbrirArquivo");
                     Assert.Equal(77.7M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbValorSaida").SelectedIndex);
                     Assert.Equal("Quarta-feira", Ui.Find<ComboBox>(m, "cmbDiaDaSemana").Text);
+                    Assert.True(Ui.Find<RadioButton>(m, "ckbTempoRetardoOnReleAux1").Checked && Ui.Find<RadioButton>(m, "ckbTempoRetardoOffReleAux2").Checked);
+                    // The display mode read (word 36) goes back to the device from the file.
+                    Ui.Press(m, "btnEnviarConfig");
+                    Assert.Equal(Ui.Words(d.Log(), "TX cmd=2 ")[36], Ui.Words(d.Log(), "RX cmd=1 ")[36]);
                     Arquivo(sArquivo);
                     Ui.Press(m, "miPRSalvarArquivo");
                     Assert.Equal(2, Ui.Messages.Count(s => s.Contains(Msg("FoiGravado"))));
@@ -181,6 +201,8 @@ namespace appUseEasy.Tests
                     var g = Ui.Find<DataGridView>(m, "dgvRealocation");
                     ((TabControl)g.Parent.Parent).SelectedTab = (TabPage)g.Parent; // the register page, as a user opens it
                     Ui.Pump(300);
+                    Assert.Equal(new[] { "Descrição", "Endereço Original", "Novo Endereço" },
+                        g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
                     Ui.Press(m, "btnReceberRegistradores");
                     Assert.Equal(5, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
                     MasterTempFullTests.NovoEndereco(g, 4, 7);
