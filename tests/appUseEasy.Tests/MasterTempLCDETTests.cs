@@ -62,7 +62,7 @@ namespace appUseEasy.Tests
         [Fact]
         public void Et15OpeningOnlineReceivesTheFiveBlocks()
         {
-            using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "15"))
+            using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2,0,1", "15")) // datalog: the log group enabled
                 Ui.Run(() =>
                 {
                     var m = Abre();
@@ -74,6 +74,7 @@ namespace appUseEasy.Tests
                     Assert.Equal(15M, Nud(m, "nudContraste").Value);
                     // The log interval goes to 180 min on the 15 (1440 only on a 14).
                     TextBox txtLog = Nud(m, "nudGravacaoLogs").Controls.OfType<TextBox>().First();
+                    Assert.True(txtLog.Enabled);
                     txtLog.SelectAll();
                     Ui.Type(txtLog, "765\r");
                     Assert.Equal(180M, Nud(m, "nudGravacaoLogs").Value);
