@@ -753,24 +753,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             Cursor.Current = Cursors.WaitCursor;
 
-            // A UI culture not listed here falls back to the Portuguese table.
-            switch (System.Globalization.CultureInfo.CurrentUICulture.Name)
-            {
-                case "pt-BR":
-                    dt = getRealocationTable_Portugues();
-                    break;
-                case "es-ES":
-                    dt = getRealocationTable_Espanhol();
-                    break;
-                case "en-US":
-                    dt = getRealocationTable_Ingles();
-                    break;
-                default:
-                    dt = getRealocationTable_Portugues();
-                    break;
-            }
-
-
             // Clone copies only the columns, not the rows, so Compare starts empty.
             DataTable Compare = dt.Clone();
 

@@ -910,33 +910,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // The wait cursor stays on until the report window opens.
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-             // atribui ao datatable o istema de realocação
-            switch (CultureInfo.CurrentUICulture.Name)
-            {
-                // Picks the table for the current UI language. Any culture not listed falls back
-                // to Portuguese.
-                case "pt-BR":
-                    // dt is replaced by a freshly built table here. That also changes the dt used
-                    // by the send and receive handlers, and it resets iLimiteDeEndereco.
-                    dt = getRealocationTable_Portugues();
-                    break;
-
-                case "es-ES":
-                    dt = getRealocationTable_Espanhol();
-                    break;
-
-                // Only en-US selects the English table. Other English cultures fall through to
-                // Portuguese.
-                case "en-US":
-                    dt = getRealocationTable_Ingles();
-                    break;
-
-                default:
-                    dt = getRealocationTable_Portugues();
-                    break;
-
-            }  // switch ( CultureInfo.CurrentUICulture.Name )
-
             // Dt para relatório
             DataTable DTrel = dt.Clone();
 
