@@ -235,41 +235,43 @@ namespace appUseEasy.MonitorMasterTempFull3G
                             // When a channel's min reaches or passes its max, the value that was
                             // not edited is pushed away by one Increment. Editing a Max lowers the
                             // Min, and editing a Min raises the Max. Every channel is checked on
-                            // each change, whichever control raised the event.
-                            if (((NumericUpDown)sender).Name.Contains("Max")) nudRANGEMinS1.Value = nudRANGEMinS1.Value - (nudRANGEMinS1.Increment);
-                            if (((NumericUpDown)sender).Name.Contains("Min")) nudRANGEMaxS1.Value = nudRANGEMaxS1.Value + (nudRANGEMaxS1.Increment);
+                            // each change, whichever control raised the event. While a box is being edited
+                            // (isUpdating), the pushed box is saved as its Leave saves it, and the edited box
+                            // is still saved by its own Leave.
+                            if (((NumericUpDown)sender).Name.Contains("Max")) { nudRANGEMinS1.Value = nudRANGEMinS1.Value - (nudRANGEMinS1.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMinS1); isUpdating = true; } }
+                            if (((NumericUpDown)sender).Name.Contains("Min")) { nudRANGEMaxS1.Value = nudRANGEMaxS1.Value + (nudRANGEMaxS1.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMaxS1); isUpdating = true; } }
                         }
                     }
                     if (nudRANGEMinS2.Value >= nudRANGEMaxS2.Value)
                     {
                         if (cmbOutput2.SelectedIndex != 0)
                         {
-                            if (((NumericUpDown)sender).Name.Contains("Max")) nudRANGEMinS2.Value = nudRANGEMinS2.Value - (nudRANGEMinS2.Increment);
-                            if (((NumericUpDown)sender).Name.Contains("Min")) nudRANGEMaxS2.Value = nudRANGEMaxS2.Value + (nudRANGEMaxS2.Increment);
+                            if (((NumericUpDown)sender).Name.Contains("Max")) { nudRANGEMinS2.Value = nudRANGEMinS2.Value - (nudRANGEMinS2.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMinS2); isUpdating = true; } }
+                            if (((NumericUpDown)sender).Name.Contains("Min")) { nudRANGEMaxS2.Value = nudRANGEMaxS2.Value + (nudRANGEMaxS2.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMaxS2); isUpdating = true; } }
                         }
                     }
                     if (nudRANGEMinS3.Value >= nudRANGEMaxS3.Value)
                     {
                         if (cmbOutput3.SelectedIndex != 0)
                         {
-                            if (((NumericUpDown)sender).Name.Contains("Max")) nudRANGEMinS3.Value = nudRANGEMinS3.Value - (nudRANGEMinS3.Increment);
-                            if (((NumericUpDown)sender).Name.Contains("Min")) nudRANGEMaxS3.Value = nudRANGEMaxS3.Value + (nudRANGEMaxS3.Increment);
+                            if (((NumericUpDown)sender).Name.Contains("Max")) { nudRANGEMinS3.Value = nudRANGEMinS3.Value - (nudRANGEMinS3.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMinS3); isUpdating = true; } }
+                            if (((NumericUpDown)sender).Name.Contains("Min")) { nudRANGEMaxS3.Value = nudRANGEMaxS3.Value + (nudRANGEMaxS3.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMaxS3); isUpdating = true; } }
                         }
                     }
                     if (nudRANGEMinS4.Value >= nudRANGEMaxS4.Value)
                     {
                         if (cmbOutput4.SelectedIndex != 0)
                         {
-                            if (((NumericUpDown)sender).Name.Contains("Max")) nudRANGEMinS4.Value = nudRANGEMinS4.Value - (nudRANGEMinS4.Increment);
-                            if (((NumericUpDown)sender).Name.Contains("Min")) nudRANGEMaxS4.Value = nudRANGEMaxS4.Value + (nudRANGEMaxS4.Increment);
+                            if (((NumericUpDown)sender).Name.Contains("Max")) { nudRANGEMinS4.Value = nudRANGEMinS4.Value - (nudRANGEMinS4.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMinS4); isUpdating = true; } }
+                            if (((NumericUpDown)sender).Name.Contains("Min")) { nudRANGEMaxS4.Value = nudRANGEMaxS4.Value + (nudRANGEMaxS4.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMaxS4); isUpdating = true; } }
                         }
                     }
                     if (nudRANGEMinS5.Value >= nudRANGEMaxS5.Value)
                     {
                         if (cmbOutput5.SelectedIndex != 0)
                         {
-                            if (((NumericUpDown)sender).Name.Contains("Max")) nudRANGEMinS5.Value = nudRANGEMinS5.Value - (nudRANGEMinS5.Increment);
-                            if (((NumericUpDown)sender).Name.Contains("Min")) nudRANGEMaxS5.Value = nudRANGEMaxS5.Value + (nudRANGEMaxS5.Increment);
+                            if (((NumericUpDown)sender).Name.Contains("Max")) { nudRANGEMinS5.Value = nudRANGEMinS5.Value - (nudRANGEMinS5.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMinS5); isUpdating = true; } }
+                            if (((NumericUpDown)sender).Name.Contains("Min")) { nudRANGEMaxS5.Value = nudRANGEMaxS5.Value + (nudRANGEMaxS5.Increment); if (isUpdating) { makeSaveValuesAnalogicOutput(nudRANGEMaxS5); isUpdating = true; } }
                         }
                     }
                 }
