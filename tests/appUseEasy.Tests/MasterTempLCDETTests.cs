@@ -13,7 +13,7 @@ namespace appUseEasy.Tests
     {
         const string Nome = "MasterTemp Full LCD ET";
 
-        static FormMasterTempFullLCDET Abre(decimal dATAOleo = 85.0M)
+        internal static FormMasterTempFullLCDET Abre(decimal dATAOleo = 85.0M)
         {
             Ui.OpenMonitor(Nome);
             Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(), 30000));

@@ -27,6 +27,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             b.BackColor = Color.FromArgb(240, 240, 240);
             doResertColor();
             GetControlByName(b.Name);
+            // The register buttons and menu items show only on the register map page (6).
+            btnSendRecorders.Visible = btnReceiveRecorders.Visible = btnOriginalRecorders.Visible = iPagina == 6;
+            tsSeparator3.Visible = tsSeparator4.Visible = tsSeparator5.Visible = iPagina == 6;
+            miFileOpenRec.Visible = miFileSaveRec.Visible = miFilePrintRec.Visible = iPagina == 6;
         }
 
         private void btnPage01_MouseDown(object sender, MouseEventArgs e) { MostraPagina(1, pnlSetupDisplay); }
