@@ -111,7 +111,8 @@ namespace appUseEasy.Tests
         /// <summary>
         /// The 131 words of a MoniUni 2 configuration in the order of the reads 2 and 4 (the password at word 36),
         /// each in its range and, but for the sensor types and decimal places, unlike its neighbours; every
-        /// differential below its hysteresis; iCasas is the decimal places of the PT100 inputs.
+        /// differential below its hysteresis; OUT2 mirrors pair 2E3 (code 6, the list's 6th item while 1E3 is off);
+        /// iCasas is the decimal places of the PT100 inputs.
         /// </summary>
         public static int[] Palavras(int iCasas, int iSenha)
         {
@@ -127,7 +128,7 @@ namespace appUseEasy.Tests
             w.AddRange(Enumerable.Range(21, 36).Select(T));
             w.AddRange(new[] { 14, 15, 16 });
             w.AddRange(Enumerable.Range(0, 6).SelectMany(i => new[] { -20 + i, 160 + i }).Concat(new[] { -7, 8, -9, 10, -11, 12 }).Select(T));
-            w.AddRange(new[] { 2, 3, 1 });
+            w.AddRange(new[] { 6, 3, 1 });
             return w.ToArray();
         }
 
@@ -240,6 +241,28 @@ namespace appUseEasy.Tests
                     nud.Value = 0;
                     MoniUni.Clica(m, "btnReceberConfig");
                     Assert.Equal(70, nud.Value);
+                });
+            File.Delete(sRegistros);
+        }
+
+        /// <summary>A read of an output code that the list lacks (OUT2 = 5, pair 1E3 off) leaves the program up, as
+        /// on .NET: the list keeps its choice, and the read's end falls back to the first item.</summary>
+        [Theory]
+        [InlineData("MoniUni 2", "FormMoniUni2")]
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
+        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
+        public void AReadOfAnOutputTheListLacksKeepsTheProgramUp(string sMonitor, string sForm)
+        {
+            int[] w = MoniUni.Palavras(0, 4321);
+            w[128] = 5;
+            string sRegistros = MoniUni.Registros(w);
+            using (Device.Start("--password", "4321", "--firmware", "2.0", "--options", "1,1,1,3", "--registers", sRegistros, "92"))
+                Ui.Run(() =>
+                {
+                    Form m = MoniUni.Abre(sMonitor, sForm);
+                    Assert.True(Ui.PumpUntil(() => Ui.Find<TextBox>(m, "txtPassword").Text == "4321", 30000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal(MoniUni.Msg("MNU2_OUTC_D0"), Ui.Find<ComboBox>(m, "cmbOUT2").Text);
                 });
             File.Delete(sRegistros);
         }

@@ -361,29 +361,27 @@ namespace appUseEasy.MonitorMoniUni
 
             // Update OUT1
             indice = cmbOUT1.FindStringExact(sValueOriginalOUT1);
-            // When the saved text is no longer listed and the saved index was 1 or more, the combo
-            // falls back to the first entry. With an index of 0 and no match, the selection stays
-            // whatever Items.Clear left.
-            if (indice == -1) { if (iValueOriginalOUT1 >= 1) cmbOUT1.SelectedIndex = 0; }
+            // When the saved text is no longer listed, the combo falls back to the first entry.
+            if (indice == -1) { if (iValueOriginalOUT1 >= 0) cmbOUT1.SelectedIndex = 0; }
             if (!(indice == -1)) { cmbOUT1.SelectedIndex = indice; }
             // The index and text saved here are what the next rebuild searches for. They must be
             // read after the selection is restored, or a removed option would be kept as the
             // target.
             iValueOriginalOUT1 = cmbOUT1.SelectedIndex;
             // SelectedItem is null when nothing is selected, and then ToString throws. This
-            // happens when no lstOUTC entry is 1 or when no fallback selection was made.
+            // happens when no lstOUTC entry is 1.
             sValueOriginalOUT1 = cmbOUT1.SelectedItem.ToString();
 
             // Update OUT2
             indice = cmbOUT2.FindStringExact(sValueOriginalOUT2);
-            if (indice == -1) { if (iValueOriginalOUT2 >= 1) cmbOUT2.SelectedIndex = 0; }
+            if (indice == -1) { if (iValueOriginalOUT2 >= 0) cmbOUT2.SelectedIndex = 0; }
             if (!(indice == -1)) { cmbOUT2.SelectedIndex = indice; }
             iValueOriginalOUT2 = cmbOUT2.SelectedIndex;
             sValueOriginalOUT2 = cmbOUT2.SelectedItem.ToString();
 
             // Update OUT3
             indice = cmbOUT3.FindStringExact(sValueOriginalOUT3);
-            if (indice == -1) { if (iValueOriginalOUT3 >= 1) cmbOUT3.SelectedIndex = 0; }
+            if (indice == -1) { if (iValueOriginalOUT3 >= 0) cmbOUT3.SelectedIndex = 0; }
             if (!(indice == -1)) { cmbOUT3.SelectedIndex = indice; }
             iValueOriginalOUT3 = cmbOUT3.SelectedIndex;
             sValueOriginalOUT3 = cmbOUT3.SelectedItem.ToString();

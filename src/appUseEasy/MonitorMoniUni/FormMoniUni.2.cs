@@ -2,6 +2,7 @@ using appUseEasy.ExtraApps;
 using System;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -347,9 +348,9 @@ namespace appUseEasy.MonitorMoniUni
             Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbRASA.SelectedIndex).ToString(), 0));//RASA
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbRASA.SelectedIndex, 0, 0, dtValues));
 
-            //OUTC
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbOUTC.SelectedIndex).ToString(), 0));//OUTC
-            dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbOUTC.SelectedIndex, 0, 0, dtValues));
+            //OUTC: the code of the chosen item, its key in dicOUTC
+            Save16Bits(this.cm2.TheValueWithoutComma(this.dicOUTC.First(x => x.Value == this.cmbOUTC.Text).Key.ToString(), 0));//OUTC
+            dtValues.Rows.Add(this.cm2.DoValuesRow16(this.dicOUTC.First(x => x.Value == this.cmbOUTC.Text).Key, 0, 0, dtValues));
 
             //DSPT
             Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbDSPT.SelectedIndex).ToString(), 0));//DSPT

@@ -497,7 +497,8 @@ namespace appUseEasy.MonitorMoniUni
             resources.GetString("cmbOUTC.Items1"),
             resources.GetString("cmbOUTC.Items2"),
             resources.GetString("cmbOUTC.Items3"),
-            resources.GetString("cmbOUTC.Items4")});
+            resources.GetString("cmbOUTC.Items4"),
+            resources.GetString("cmbOUTC.Items5")});
             resources.ApplyResources(cmbOUTC, "cmbOUTC");
             cmbOUTC.Name = "cmbOUTC";
             // label5

@@ -93,11 +93,11 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbRASA.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
 
-                // The stored iValueOriginalOUT1 field is sent as it is, with no offset and no
-                // decimal places, rather than a value read from a control on this screen.
-                string s = iValueOriginalOUT1.ToString();
+                // The code of the chosen item (the number in its brackets) is sent, with no offset
+                // and no decimal places.
+                string s = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(s, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT1, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(s), 0, 0, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbDSPT.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
@@ -515,15 +515,15 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(this.nudOF7COUT3.Value.ToString(), this.nudOF7COUT3.DecimalPlaces) + 1000);
                 dtValues.Rows.Add(cm2.DoValuesRow16(this.nudOF7COUT3.Value, this.nudOF7COUT3.DecimalPlaces, 1000, dtValues));
 
-                // The stored iValueOriginalOUT2 and iValueOriginalOUT3 fields are sent as they
-                // are, with no offset and no decimal places.
-                string ci = iValueOriginalOUT2.ToString();
+                // OUT2 and OUT3 send the codes of their chosen items, as OUT1 does, with no offset
+                // and no decimal places.
+                string ci = cmbOUT2.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(ci, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT2, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(ci), 0, 0, dtValues));
 
-                string cp = iValueOriginalOUT3.ToString();
+                string cp = cmbOUT3.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(cp, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT3, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(cp), 0, 0, dtValues));
 
                 ResetVariavel();
                 // If neither option is checked, b00 keeps the value ResetVariavel gave it. Checked

@@ -394,11 +394,11 @@ namespace appUseEasy.MonitorMoniUni
                 }
             //OUTP1
             iRetorno = cmbOUT1.FindStringExact(sValueOriginalOUT1);
-            // If the previous text is no longer listed and a non-zero item had been chosen, the
-            // selection falls back to the first entry.
+            // If the previous text is no longer listed, the selection falls back to the first
+            // entry.
             if (iRetorno == -1)
             {
-                if (iValueOriginalOUT1 >= 1) cmbOUT1.SelectedIndex = 0;
+                if (iValueOriginalOUT1 >= 0) cmbOUT1.SelectedIndex = 0;
             }
             if (iRetorno != -1)
             {
@@ -412,7 +412,7 @@ namespace appUseEasy.MonitorMoniUni
             iRetorno = cmbOUT2.FindStringExact(sValueOriginalOUT2);
             if (iRetorno == -1)
             {
-                if (iValueOriginalOUT2 >= 1) cmbOUT2.SelectedIndex = 0;
+                if (iValueOriginalOUT2 >= 0) cmbOUT2.SelectedIndex = 0;
             }
             if (iRetorno != -1)
             {
@@ -424,7 +424,7 @@ namespace appUseEasy.MonitorMoniUni
             iRetorno = cmbOUT3.FindStringExact(sValueOriginalOUT3);
             if (iRetorno == -1)
             {
-                if (iValueOriginalOUT3 >= 1) cmbOUT3.SelectedIndex = 0;
+                if (iValueOriginalOUT3 >= 0) cmbOUT3.SelectedIndex = 0;
             }
             if (iRetorno != -1)
             {

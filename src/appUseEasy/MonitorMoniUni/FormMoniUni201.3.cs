@@ -65,12 +65,11 @@ namespace appUseEasy.MonitorMoniUni
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
-                // iValueOriginalOUT1 goes in as a whole number with zero decimals and no offset.
-                // The field holds the value kept for OUT1, not a control on the screen, so
-                // whatever set it last is what gets written.
-                string s = iValueOriginalOUT1.ToString();
+                // The code of the chosen OUT1 item (the number in its brackets) goes in as a whole
+                // number with zero decimals and no offset.
+                string s = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(s, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT1, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(s), 0, 0, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
@@ -428,15 +427,15 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(nudOF7COUT3.Value.ToString(), nudOF7COUT3.DecimalPlaces) + 1000);
                 dtValues.Rows.Add(cm2.DoValuesRow16(nudOF7COUT3.Value, nudOF7COUT3.DecimalPlaces, 1000, dtValues));
 
-                // As with OUT1 in part 1, the values kept for OUT2 and OUT3 are written raw, with
-                // zero decimals and no offset.
-                string ci = iValueOriginalOUT2.ToString();
+                // As with OUT1 in part 1, the codes of the chosen OUT2 and OUT3 items are written
+                // raw, with zero decimals and no offset.
+                string ci = cmbOUT2.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(ci, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT2, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(ci), 0, 0, dtValues));
 
-                string cp = iValueOriginalOUT3.ToString();
+                string cp = cmbOUT3.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(cp, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT3, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(cp), 0, 0, dtValues));
 
                 ResetVariavel();
                 // If neither button is checked, b00 keeps the value ResetVariavel left. If both

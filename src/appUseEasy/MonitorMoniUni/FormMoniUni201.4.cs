@@ -200,7 +200,7 @@ namespace appUseEasy.MonitorMoniUni
                     // entry throws. The control is matched by the text, and its index is kept as
                     // the original value.
                     sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])]; //19 -> COUT1
-                    cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
 
                     iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
 
@@ -372,12 +372,12 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN3.SelectedIndex, iValueSEN3DECPlaceholder, nudOF7COUT3, Convert.ToDecimal(listDadosDecimalParaLer[127]) - (1000)) == -9999999) return; //127 - OF7COUT3
 
                     sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])]; //128 -> COUT2
-                    cmbOUT2.SelectedItem = sValueOriginalOUT2;
+                    if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
 
                     iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
 
                     sValueOriginalOUT3 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[129])]; //129 -> COUT3
-                    cmbOUT3.SelectedItem = sValueOriginalOUT3;
+                    if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
 
                     iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
 

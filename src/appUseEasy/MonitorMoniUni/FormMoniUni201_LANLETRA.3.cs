@@ -73,12 +73,12 @@ namespace appUseEasy.MonitorMoniUni
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
                     Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
-                    // The first output is sent as the stored field iValueOriginalOUT1, not read
-                    // from a control on screen, and it goes through its string form with no
-                    // decimal places and no offset.
-                    string strOT1 = (iValueOriginalOUT1).ToString();
+                    // The first output is sent as the code of the chosen item (the number in its
+                    // brackets), and it goes through its string form with no decimal places and
+                    // no offset.
+                    string strOT1 = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                     Save16Bits(cm2.TheValueWithoutComma(strOT1, 0));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT1, 0, 0, dtValues));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(strOT1), 0, 0, dtValues));
                     Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
                     // Each bit-flag byte is built as an eight-character string, b07 first and b00
@@ -405,14 +405,14 @@ namespace appUseEasy.MonitorMoniUni
                     dtValues.Rows.Add(cm2.DoValuesRow16(nudOF7COUT2.Value, nudOF7COUT2.DecimalPlaces, 1000, dtValues));
                     Save16Bits(cm2.TheValueWithoutComma(nudOF7COUT3.Value.ToString(), nudOF7COUT3.DecimalPlaces) + 1000);
                     dtValues.Rows.Add(cm2.DoValuesRow16(nudOF7COUT3.Value, nudOF7COUT3.DecimalPlaces, 1000, dtValues));
-                    // Outputs 2 and 3 come from stored fields, like output 1 in part 1, and are
-                    // not read from controls.
-                    string strOT2 = (iValueOriginalOUT2).ToString();
+                    // Outputs 2 and 3 send the codes of their chosen items, like output 1 in
+                    // part 1.
+                    string strOT2 = cmbOUT2.SelectedItem.ToString().Split(']')[0].Substring(2);
                     Save16Bits(cm2.TheValueWithoutComma(strOT2, 0));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT2, 0, 0, dtValues));
-                    string strOT3 = (iValueOriginalOUT3).ToString();
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(strOT2), 0, 0, dtValues));
+                    string strOT3 = cmbOUT3.SelectedItem.ToString().Split(']')[0].Substring(2);
                     Save16Bits(cm2.TheValueWithoutComma(strOT3, 0));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT3, 0, 0, dtValues));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(strOT3), 0, 0, dtValues));
                     ResetVariavel();
                     // Only bit 0 is set: the On button gives 1 and the Off button gives 0. If
                     // neither is checked, b00 keeps the value left by ResetVariavel.

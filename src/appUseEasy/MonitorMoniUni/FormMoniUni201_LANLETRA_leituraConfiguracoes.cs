@@ -183,7 +183,7 @@ namespace appUseEasy.MonitorMoniUni
                     // selected by that text. A code with no entry throws KeyNotFoundException. The
                     // selected index afterwards is kept as the original for the output.
                     sValueOriginalOUT1 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[19])];
-                    cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
                     iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
 
                     cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
@@ -454,11 +454,11 @@ namespace appUseEasy.MonitorMoniUni
 
                     /* Corrente SEN1 - SEN3 */
                     sValueOriginalOUT2 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[128])];
-                    cmbOUT2.SelectedItem = sValueOriginalOUT2;
+                    if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
                     iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
 
                     sValueOriginalOUT3 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[129])];
-                    cmbOUT3.SelectedItem = sValueOriginalOUT3;
+                    if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
                     iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
 
                     // Index 130 is the last value read, which is why at least 131 values are

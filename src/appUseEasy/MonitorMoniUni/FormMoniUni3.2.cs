@@ -499,12 +499,11 @@ namespace appUseEasy.MonitorMoniUni
                 }
 
             // The selection is restored by text rather than index because indexes shift when
-            // options are removed; with no match, the first item is chosen only when the earlier
-            // index was 1 or more.
+            // options are removed; with no match, the first item is chosen.
             index = cmbOUT1.FindStringExact(sValueOriginalOUT1);
 
             if (index == -1)
-                if (iValueOriginalOUT1 >= 1) cmbOUT1.SelectedIndex = 0;
+                if (iValueOriginalOUT1 >= 0) cmbOUT1.SelectedIndex = 0;
 
             if (index != -1)
                 cmbOUT1.SelectedIndex = index;
@@ -517,7 +516,7 @@ namespace appUseEasy.MonitorMoniUni
             index = cmbOUT2.FindStringExact(sValueOriginalOUT2);
 
             if (index == -1)
-                if (iValueOriginalOUT2 >= 1) cmbOUT2.SelectedIndex = 0;
+                if (iValueOriginalOUT2 >= 0) cmbOUT2.SelectedIndex = 0;
 
             if (index != -1)
                 cmbOUT2.SelectedIndex = index;
@@ -528,7 +527,7 @@ namespace appUseEasy.MonitorMoniUni
             index = cmbOUT3.FindStringExact(sValueOriginalOUT3);
 
             if (index == -1)
-                if (iValueOriginalOUT3 >= 1) cmbOUT3.SelectedIndex = 0;
+                if (iValueOriginalOUT3 >= 0) cmbOUT3.SelectedIndex = 0;
 
             if (index != -1)
                 cmbOUT3.SelectedIndex = index;

@@ -80,11 +80,10 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
 
-                // The OUT1 value comes from iValueOriginalOUT1, not from a control on this screen.
-                // Whatever that field holds when this runs is what gets stored.
-                String s = iValueOriginalOUT1.ToString();
+                // OUT1 stores the code of the chosen item (the number in its brackets).
+                String s = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(s, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT1, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToInt32(s), 0, 0, dtValues));
 
                 Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
@@ -502,15 +501,15 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(nudOF7COUT3.Value.ToString(), nudOF7COUT3.DecimalPlaces) + 1000);
                 dtValues.Rows.Add(cm2.DoValuesRow16(nudOF7COUT3.Value, nudOF7COUT3.DecimalPlaces, 1000, dtValues));
 
-                // OUT2 and OUT3 come from stored fields, as OUT1 does in part 1, and are saved
-                // without offset or decimals.
-                String ci = iValueOriginalOUT2.ToString();
+                // OUT2 and OUT3 store the codes of their chosen items, as OUT1 does in part 1, and
+                // are saved without offset or decimals.
+                String ci = cmbOUT2.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(ci, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT2, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToInt32(ci), 0, 0, dtValues));
 
-                String cp = iValueOriginalOUT3.ToString();
+                String cp = cmbOUT3.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(cp, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT3, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToInt32(cp), 0, 0, dtValues));
 
                 ResetVariavel();
                 // If neither PCAP button is checked, b00 keeps its reset value.

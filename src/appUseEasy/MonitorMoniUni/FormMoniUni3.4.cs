@@ -193,7 +193,7 @@ namespace appUseEasy.MonitorMoniUni
                     // The resulting index is stored as the original. A code missing from the
                     // dictionary throws KeyNotFoundException.
                     sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
-                    cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
                     iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
                     cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
                     iValueOriginalDSPT = cmbDSPT.SelectedIndex;
@@ -441,10 +441,10 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN3.SelectedIndex, iValorAtualPDECSEN3, nudOF7COUT3, Convert.ToDecimal(listDadosDecimalParaLer[127]) - 1000) == -9999999) return;
                     // --------------------------------------------------
                     sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])];
-                    cmbOUT2.SelectedItem = sValueOriginalOUT2;
+                    if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
                     iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
                     sValueOriginalOUT3 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[129])];
-                    cmbOUT3.SelectedItem = sValueOriginalOUT3;
+                    if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
                     iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
                     // --------------------------------------------------
                     // PCAP

@@ -79,11 +79,11 @@ namespace appUseEasy.MonitorMoniUni
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
-                // The output is sent from iValueOriginalOUT1 rather than from a control. It goes
+                // The output sends the code of the chosen item (the number in its brackets). It goes
                 // through the same string path with 0 decimals and no offset.
-                string siOutput1 = iValueOriginalOUT1.ToString();
+                string siOutput1 = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(siOutput1, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT1, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(siOutput1), 0, 0, dtValues));
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
                 #endregion
@@ -463,14 +463,14 @@ namespace appUseEasy.MonitorMoniUni
                 #endregion
 
                 #region "de mais AIs"
-                // Outputs 2 and 3 are sent from their stored fields, with no scaling or offset,
+                // Outputs 2 and 3 send the codes of their chosen items, with no scaling or offset,
                 // like output 1 in block 1.
-                string siOutput2 = iValueOriginalOUT2.ToString();
+                string siOutput2 = cmbOUT2.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(siOutput2, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT2, 0, 0, dtValues));
-                string siOutput3 = iValueOriginalOUT3.ToString();
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(siOutput2), 0, 0, dtValues));
+                string siOutput3 = cmbOUT3.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(siOutput3, 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(iValueOriginalOUT3, 0, 0, dtValues));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(siOutput3), 0, 0, dtValues));
                 #endregion
 
                 #region "de mais DIs"

@@ -204,7 +204,7 @@ namespace appUseEasy.MonitorMoniUni
                     // The stored OUT1 code is looked up in dicOUTC, and the combo is selected by
                     // that text, not by the code. The combo's item list and dicOUTC therefore have
                     // to contain the same strings.
-                    cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
                     // The index is taken after the selection by text. It is the combo position
                     // that matches the received code, which is not necessarily the code itself.
                     iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
@@ -584,13 +584,13 @@ namespace appUseEasy.MonitorMoniUni
                     // OUT2 is decoded like OUT1, by code, then dicOUTC text, then combo item. It
                     // uses the dictionary as it stands at this point, before the hardware-level
                     // step replaces any entries with "-".
-                    cmbOUT2.SelectedItem = sValueOriginalOUT2;
+                    if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
                     // Keeps the received OUT2 position for later comparison.
                     iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
                     //Escreta do Parametro OUT3
                     sValueOriginalOUT3 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[129])];
                     // OUT3 uses the same lookup by code and text as OUT1 and OUT2.
-                    cmbOUT3.SelectedItem = sValueOriginalOUT3;
+                    if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
                     // Keeps the received OUT3 position for later comparison.
                     iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
                     //Escreta do Parametro PCAP

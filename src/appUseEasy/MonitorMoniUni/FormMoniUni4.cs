@@ -480,7 +480,7 @@ namespace appUseEasy.MonitorMoniUni
             rr = cmbOUT1.FindStringExact(sValueOriginalOUT1);
             if (rr == -1)
             {
-                if (iValueOriginalOUT1 >= 1)
+                if (iValueOriginalOUT1 >= 0)
                     cmbOUT1.SelectedIndex = 0;
             }
 
@@ -494,7 +494,7 @@ namespace appUseEasy.MonitorMoniUni
             rr = cmbOUT2.FindStringExact(sValueOriginalOUT2);
             if (rr == -1)
             {
-                if (iValueOriginalOUT2 >= 1)
+                if (iValueOriginalOUT2 >= 0)
                     cmbOUT2.SelectedIndex = 0;
             }
 
@@ -508,7 +508,7 @@ namespace appUseEasy.MonitorMoniUni
             rr = cmbOUT3.FindStringExact(sValueOriginalOUT3);
             if (rr == -1)
             {
-                if (iValueOriginalOUT3 >= 1)
+                if (iValueOriginalOUT3 >= 0)
                     cmbOUT3.SelectedIndex = 0;
             }
 

@@ -71,11 +71,11 @@ namespace appUseEasy.MonitorMoniUni
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbTSEN3.SelectedIndex), 0, 0, dtValues));
                     Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbRASA.SelectedIndex)).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbRASA.SelectedIndex), 0, 0, dtValues));
-                    // The first output word comes from iValueOriginalOUT1 rather than from a
-                    // control. It is sent with no decimals and no offset.
-                    String sTempOUT1 = iValueOriginalOUT1.ToString();
+                    // The first output word is the code of the chosen item (the number in its
+                    // brackets). It is sent with no decimals and no offset.
+                    String sTempOUT1 = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                     Save16Bits((cm2.TheValueWithoutComma((sTempOUT1), 0)));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(iValueOriginalOUT1), 0, 0, dtValues));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(sTempOUT1), 0, 0, dtValues));
                     Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbDSPT.SelectedIndex)).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbDSPT.SelectedIndex), 0, 0, dtValues));
                     // ResetVariavel is called before each packed byte so that bits set for the
@@ -431,15 +431,15 @@ namespace appUseEasy.MonitorMoniUni
                     dtValues.Rows.Add(cm2.DoValuesRow16(nudOF7COUT3.Value, nudOF7COUT3.DecimalPlaces, 1000, dtValues));
 
                     ////###############################
-                    String sTempOUT2 = iValueOriginalOUT2.ToString();
-                    // The OUT2 and OUT3 words come from stored values, not from controls, and go
+                    String sTempOUT2 = cmbOUT2.SelectedItem.ToString().Split(']')[0].Substring(2);
+                    // The OUT2 and OUT3 words are the codes of the chosen items, as OUT1's, and go
                     // raw with no decimals and no offset.
                     Save16Bits((cm2.TheValueWithoutComma((sTempOUT2), 0)));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(iValueOriginalOUT2), 0, 0, dtValues));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(sTempOUT2), 0, 0, dtValues));
                     //###################
-                    String sTempOUT3 = iValueOriginalOUT3.ToString();
+                    String sTempOUT3 = cmbOUT3.SelectedItem.ToString().Split(']')[0].Substring(2);
                     Save16Bits((cm2.TheValueWithoutComma((sTempOUT3), 0)));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(iValueOriginalOUT3), 0, 0, dtValues));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(sTempOUT3), 0, 0, dtValues));
                     //###################
                     ResetVariavel();
                     // If neither button is checked, b00 keeps its reset value. This is the only
