@@ -54,23 +54,30 @@ namespace appUseEasy.Tests
             });
         }
 
-        /// <summary>Without a device v04.00's identity strip shows each caption right before its value (the captions'
-        /// names as in DVR Full's strip, whose designer adds its labels in the same order), inside the window beside
-        /// the scroll bar; its OUTC lists are wide enough for their items.</summary>
-        [Fact]
-        public void V0400IdentityStripAndOutputLists()
+        /// <summary>The identity strip of v04.00 and LAN without a device, and of FormMoniUni201 (which hides it offline) on
+        /// the device, shows each caption right before its value (the captions' names as in DVR Full's strip, whose
+        /// designer adds its labels in the same order), inside the window beside the scroll bar; the OUTC lists are
+        /// wide enough for their items.</summary>
+        [Theory]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
+        public void IdentityStripAndOutputLists(string sMonitor, string sForm)
         {
-            Ui.Run(() =>
-            {
-                MoniUni.EscolheModelo("0121");
-                Form m = MoniUni.Abre("MoniUni 2 (v04.00)", "FormMoniUni_v0400", 93);
-                Control id = Ui.Find<Panel>(m, "pnlID");
-                Assert.True(id.Right <= m.ClientSize.Width - SystemInformation.VerticalScrollBarWidth, id.Bounds.ToString());
-                Ui.AntesOuSobre(m, new[] { "label28", "lblHardware" }, new[] { "label25", "lblDataCalibragem" },
-                    new[] { "label20", "lblVersaoFirmware" }, new[] { "label324", "lblNumeroSerie" }, new[] { "label9", "lblVersaoHardware" },
-                    new[] { "label326", "lblCodigoProduto" }, new[] { "lblSoftwareVersion", "lblVersaoSoftware" });
-                foreach (string s in new[] { "cmbOUT1", "cmbOUT2", "cmbOUT3" }) MoniUni.Cabe(Ui.Find<ComboBox>(m, s), MoniUni.ItensOUTC());
-            });
+            bool bDevice = sForm == "FormMoniUni201";
+            using (bDevice ? Device.Start("--firmware", "2.4", "--options", "1,1,1,3", "93") : null)
+                Ui.Run(() =>
+                {
+                    if (!bDevice) MoniUni.EscolheModelo("0121");
+                    Form m = MoniUni.Abre(sMonitor, sForm, bDevice ? 0 : 93);
+                    if (bDevice) Assert.True(Ui.PumpUntil(() => Ui.Find<Label>(m, "lblCodigoProduto").Text == "1113", 30000));
+                    Control id = Ui.Find<Panel>(m, "pnlID");
+                    Assert.True(m.RectangleToClient(id.RectangleToScreen(id.ClientRectangle)).Right <= m.ClientSize.Width - SystemInformation.VerticalScrollBarWidth, id.Bounds.ToString());
+                    Ui.AntesOuSobre(m, new[] { new[] { "label28", "lblHardware" }, new[] { "label25", "lblDataCalibragem" },
+                        new[] { "label20", "lblVersaoFirmware" }, new[] { "label324", "lblNumeroSerie" }, new[] { "label9", "lblVersaoHardware" },
+                        new[] { "label326", "lblCodigoProduto" }, new[] { "lblSoftwareVersion", "lblVersaoSoftware" } }.Take(sForm == "FormMoniUni_v0400" ? 7 : 6).ToArray());
+                    foreach (string s in new[] { "cmbOUT1", "cmbOUT2", "cmbOUT3" }) MoniUni.Cabe(Ui.Find<ComboBox>(m, s), MoniUni.ItensOUTC());
+                });
         }
 
         [Fact]
