@@ -208,6 +208,23 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>The device's link is gone (adapter pulled): Receber reads nothing, as from a mute device, and Fechar closes the monitor.</summary>
+        [Fact]
+        public void MoniTempLostPortReceberThenFechar()
+        {
+            using (var dev = Device.Start("--layout", "25", "--firmware", "3.0", "--software", "2.0", "--password-word", "61"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre("FormMoniTemp");
+                    Assert.True(Recebido("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
+                    dev.Dispose();
+                    Menu(m, "btnRX");
+                    Assert.Equal(1, Ui.Messages.Count);
+                    Menu(m, "miPRFechar");
+                    Assert.True(m.IsDisposed);
+                });
+        }
+
         /// <summary>
         /// Presses the page button p[0] as the mouse does; each control p[1..] is then the topmost at its centre, and inside
         /// its parent's client area, up to the window.
