@@ -208,7 +208,7 @@ namespace appUseEasy.Tests
                 });
         }
 
-        /// <summary>The device's link is gone (adapter pulled): Receber reads nothing, as from a mute device, and Fechar closes the monitor.</summary>
+        /// <summary>The device's link is gone (adapter pulled): each Receber reads nothing, as from a mute device, and Fechar closes the monitor.</summary>
         [Fact]
         public void MoniTempLostPortReceberThenFechar()
         {
@@ -218,6 +218,7 @@ namespace appUseEasy.Tests
                     Form m = Abre("FormMoniTemp");
                     Assert.True(Recebido("TransmissaoSucessoRecebida"), string.Join(" | ", Ui.Messages));
                     dev.Dispose();
+                    Menu(m, "btnRX");
                     Menu(m, "btnRX");
                     Assert.Equal(1, Ui.Messages.Count);
                     Menu(m, "miPRFechar");

@@ -380,13 +380,14 @@ namespace appUseEasy
         }
 
         /// <summary>
-        /// Escreve o quadro de ByteTX: modo 0 byte a byte, modo 1 num só Write. Abre a porta se estiver fechada.
+        /// Escreve o quadro de ByteTX: modo 0 byte a byte, modo 1 num só Write. Abre a porta se estiver fechada;
+        /// uma porta que não abre (adaptador retirado) é um equipamento que não responde: nada é escrito e devolve 0.
         /// Devolve 1 quando o 0x80 final foi escrito.
         /// </summary>
         internal int EscreveQuadro(SerialPort sp, int iTamanho, int iModoTransmissao)
         {
             if (!sp.IsOpen)
-                sp.Open();
+                try { sp.Open(); } catch (Exception) { return 0; }
             // Resto de uma troca anterior não deve se misturar com a resposta deste pedido.
             try { sp.DiscardInBuffer(); } catch (Exception) { }
 
