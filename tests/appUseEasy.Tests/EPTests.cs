@@ -103,9 +103,11 @@ namespace appUseEasy.Tests
                     Chama(ep, "btnEnviarConfig");
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
                     ata.Value = 60m;
+                    Ui.Find<RadioButton>(ep, "rdbOnEXC").PerformClick();
                     Chama(ep, "btnReceberConfig");
                     Assert.True(Recebeu("TransmissaoSucessoRecebida", 2), string.Join(" | ", Ui.Messages));
                     Assert.Equal(85.5m, ata.Value);
+                    Assert.True(Ui.Find<RadioButton>(ep, "rdbOffEXC").Checked);   // the device's EXC is 0
                 });
         }
 
@@ -236,6 +238,28 @@ namespace appUseEasy.Tests
             });
         }
 
+        /// <summary>EP4 without a device: a file saved with EXC off, opened while On is ticked, ticks Off.</summary>
+        [Fact]
+        public void EP4_AFileOfExcOffTicksOff()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "ep4-teste-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".EP3");
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Ui.MainWindow(false);
+                f.cmbEquipamento.SelectedItem = 31;
+                f.btnAbrirSemEquipamento.PerformClick();
+                Form ep = Application.OpenForms.Cast<Form>().First(x => x.Name == "FormEP4");
+                ArquivoAoAbrir(sArquivo);
+                Chama(ep, "miPRSalvarArquivo");
+                Assert.Equal("0", File.ReadAllLines(sArquivo)[21]);
+                Ui.Find<RadioButton>(ep, "rdbOnEXC").PerformClick();
+                ArquivoAoAbrir(sArquivo);
+                Chama(ep, "miPRAbrirArquivo");
+                Assert.True(Ui.Find<RadioButton>(ep, "rdbOffEXC").Checked);
+            });
+            File.Delete(sArquivo);
+        }
+
         [Theory]
         [InlineData("21", "FormEP3", "miPRImprimirOsValoresDoEP3", "FormReportParametrizacaoEP3_01")]
         [InlineData("31", "FormEP4", "miPRImprimirOsValoresDoMasterTemp", "FormReportParametrizacaoEP4_01")]
@@ -252,8 +276,10 @@ namespace appUseEasy.Tests
                     Chama(ep, "btnEnviarConfig");
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
                     ata.Value = 60m;
+                    foreach (RadioButton r in ep.Controls.Find("rdbOnEXC", true)) r.PerformClick();   // EP4 only
                     Chama(ep, "btnReceberConfig");
                     Assert.Equal(91.5m, ata.Value);
+                    Assert.All(ep.Controls.Find("rdbOffEXC", true), r => Assert.True(((RadioButton)r).Checked));
                     Assert.Contains("Valor=91", Imprime(ep, sImprime, sRelatorio));
                 });
         }

@@ -427,8 +427,9 @@ namespace appUseEasy.MonitorEP {
                 cmbCanalDeSaida1.SelectedIndex = Convert.ToInt32(listDataToRead03[6]);
                 cmbModoDisplay.SelectedIndex = Convert.ToInt32(listDataToRead03[7]);
                 cmbIAG.SelectedIndex = Convert.ToInt32(listDataToRead03[8]);
-                // Only the On option of EXC is set here, and only when the value is 1.
+                // EXC is on only for 1; any other value turns it off.
                 rdbOnEXC.Checked = (Convert.ToInt16(listDataToRead03[9]) == 1 ? true : false);
+                rdbOffEXC.Checked = !rdbOnEXC.Checked;
 
                 // Index 10 is a two bit mask of forced cooling: bit 0 is group 1 and bit 1 is
                 // group 2, so 0 is none, 1 group 1, 2 group 2 and 3 both. Other values leave both

@@ -308,6 +308,7 @@ namespace appUseEasy.MonitorEP4
                     cmbCanalDeSaida.SelectedIndex       = Convert.ToInt32(listDadosDecimalParaLer[19]);
                     cmbRASValorSaida.SelectedIndex      = Convert.ToInt32(listDadosDecimalParaLer[20]);
                     rdbOnEXC.Checked                    = Convert.ToInt32(listDadosDecimalParaLer[21]) == 1 ? true : false;
+                    rdbOffEXC.Checked                   = !rdbOnEXC.Checked;
                 
                     // Values other than 0 or 1 leave the cooling combo as it was.
                     if (Convert.ToInt32(listDadosDecimalParaLer[22]) == 0)                              
@@ -983,6 +984,7 @@ namespace appUseEasy.MonitorEP4
                             cmbCanalDeSaida.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[19]);
                             cmbRASValorSaida.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
                             rdbOnEXC.Checked = Convert.ToInt32(listDadosDecimalParaLer[21]) == 1 ? true : false;
+                            rdbOffEXC.Checked = !rdbOnEXC.Checked;
 
                             if (Convert.ToInt32(listDadosDecimalParaLer[22]) == 0)
                             {
