@@ -66,6 +66,29 @@ namespace appUseEasy.Tests
                     Assert.Equal(30.0, cht.Series[1].Points.Single().YValues[0]);
                     Assert.Equal(1.5, cht.Series[12].Points.Single().YValues[0]);
                     Assert.Equal(4, cht.Series.Sum(s => s.Points.Count));
+                    // Desenhado de novo depois de marcar "Mostrar valores" e lido na tela com a janela no canto (como no teste do
+                    // painel): só mudam os rótulos dos dois pontos da série 0 (25,3 às 8h, à esquerda, e 26 às 9h, à direita).
+                    g.Location = Point.Empty;
+                    Func<Bitmap> tela = () =>
+                    {
+                        Ui.Pump(500);
+                        var b = new Bitmap(cht.Width, cht.Height);
+                        using (Graphics gr = Graphics.FromImage(b)) gr.CopyFromScreen(cht.PointToScreen(Point.Empty), Point.Empty, cht.Size);
+                        return b;
+                    };
+                    using (Bitmap sem = tela())
+                    {
+                        Ui.Find<CheckBox>(g, "chkValueShow").Checked = true;
+                        Ui.Find<Button>(g, "btnGrafico").PerformClick();
+                        using (Bitmap com = tela())
+                        {
+                            var dif = Enumerable.Range(0, sem.Width * sem.Height).Select(i => new Point(i % sem.Width, i / sem.Width)).Where(p => sem.GetPixel(p.X, p.Y) != com.GetPixel(p.X, p.Y)).ToList();
+                            Size r = TextRenderer.MeasureText("25,3", cht.Font);
+                            foreach (var lado in new[] { dif.Where(p => p.X < cht.Width / 2).ToList(), dif.Where(p => p.X >= cht.Width / 2).ToList() })
+                                Assert.True(lado.Count > 0 && lado.Max(p => p.X) - lado.Min(p => p.X) < r.Width && lado.Max(p => p.Y) - lado.Min(p => p.Y) < r.Height,
+                                    lado.Count + " pixels mudados" + (lado.Count > 0 ? " de " + lado.Min(p => p.X) + "," + lado.Min(p => p.Y) + " a " + lado.Max(p => p.X) + "," + lado.Max(p => p.Y) : "") + "; rótulo " + r);
+                        }
+                    }
                     Ui.Find<Button>(g, "btnSaveGraphics").PerformClick();
                     Assert.True(Ui.PumpUntil(() => Ui.Messages.Count > 0));
                     g.Close();

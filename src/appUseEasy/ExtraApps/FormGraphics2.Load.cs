@@ -109,7 +109,7 @@ namespace appUseEasy.ExtraApps
         /// Desenha o log escolhido: limpa o gráfico, cria as séries do tipo de log e, no LT, põe
         /// os pontos de "GraficoHoras" (endereço, valor, hora) do período escolhido na série do
         /// mesmo endereço; no LE, os bits de "LogEscolhidoLE" do dia escolhido. Depois habilita
-        /// impressão, gravação e as opções 3D e valores.
+        /// impressão, gravação e as opções 3D e valores, e aplica "Mostrar valores" às séries novas.
         /// </summary>
         private void btnGrafico_Click(object sender, EventArgs e)
         {
@@ -135,6 +135,7 @@ namespace appUseEasy.ExtraApps
             btnSaveGraphics.Enabled = true;
             chkGrafics3D.Enabled = true;
             chkValueShow.Enabled = true;
+            chkValueShow_CheckedChanged(sender, e);
         }
 
         /// <summary>
