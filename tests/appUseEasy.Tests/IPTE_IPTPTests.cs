@@ -225,7 +225,10 @@ namespace appUseEasy.Tests
                 }, 90);
         }
 
-        /// <summary>Read (relay logic word 21: Descer, Falha and Remoto inverse), saved, opened, sent: the device gets back the words it gave.</summary>
+        /// <summary>
+        /// Read (relay logic word 21: Descer, Falha and Remoto inverse), saved, Falha made normal, the file opened, sent: the
+        /// device gets back the words it gave.
+        /// </summary>
         [Fact]
         public void Interface2_AFileSavedAndOpenedSendsBackTheWordsRead()
         {
@@ -237,6 +240,7 @@ namespace appUseEasy.Tests
                 {
                     Form m = Abre("IPTE - Interface 2");
                     using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo");
+                    C<RadioButton>(m, "rdbLogicRelayFalha_N").PerformClick();
                     using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                     using (Responde("123")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
