@@ -201,19 +201,30 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void TheIdentityStripShowsEachCaptionBeforeItsValue()
+        public void TheIdentityStripOutputAndDatalogPagesShowEachCaptionBeforeItsValue()
         {
-            using (Device.Start("--options", OPCOES, "--serial", "654321", "--firmware", "4.01", "--hardware", "1.10", "100"))
+            // Datalog and one analog output on.
+            using (Device.Start("--options", "0,1,1,0,1,1,1,0", "--serial", "654321", "--firmware", "4.01", "--hardware", "1.10", "100"))
                 Ui.Run(() =>
                 {
                     var m = Abre();
-                    Assert.True(Ui.PumpUntil(() => Ui.Find<Label>(m, "lblCodigoProduto").Text == "11010000", 30000), string.Join(" | ", Ui.Messages));
+                    Assert.True(Ui.PumpUntil(() => Ui.Find<Label>(m, "lblCodigoProduto").Text == "11110001", 30000), string.Join(" | ", Ui.Messages));
                     Control id = Ui.Find<Panel>(m, "pnlID");
                     Assert.True(m.ClientRectangle.Contains(id.Bounds), id.Bounds.ToString());
                     // The captions' names follow FormDVRFull's strip, whose designer adds its labels in the same order.
                     Ui.AntesOuSobre(m, new[] { "label28", "lblHardware" }, new[] { "label25", "lblDataCalibragem" },
                         new[] { "label20", "lblVersaoFirmware" }, new[] { "label324", "lblNumeroSerie" },
                         new[] { "label9", "lblVersaoHardware" }, new[] { "label326", "lblCodigoProduto" });
+                    // Mínimo and Máximo follow the output box, each with its unit.
+                    Mouse(Ui.Find<Button>(m, "btnPage03"));
+                    Ui.Pump(500);
+                    Ui.Find<ComboBox>(m, "cmbSaida1").SelectedIndex = 14;
+                    Ui.AntesOuSobre(m, new[] { "cmbSaida1", "nudRangeSaidaMinima1" }, new[] { "nudRangeSaidaMinima1", "lblRANGMinOut1" },
+                        new[] { "lblRangeMaximo", "nudRangeSaidaMaxima1" }, new[] { "nudRangeSaidaMaxima1", "lblRANGMaxOut1" });
+                    // The SD card's date and time box, and its help after it, inside their group.
+                    Mouse(Ui.Find<Button>(m, "btnPage05"));
+                    Ui.Pump(500);
+                    Ui.AntesOuSobre(m, new[] { "label134", "dtpComputer" }, new[] { "dtpComputer", "pictureBox5" });
                 });
         }
 
@@ -258,18 +269,20 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void EachDisplayVariableComboShowsTheNamesWhole()
+        public void EachDisplayVariableAndOutputComboShowsItsItemsWhole()
         {
             Ui.Run(() =>
             {
                 var m = Abre(100);
-                // The variable's name (before the " | " of its tag) fits the box: the phase letter at its end shows.
-                for (int i = 1; i <= 5; i++)
+                // Each item (a variable's name, " | " and its tag, value and unit; an output's function) fits its box.
+                for (int i = 1; i <= 10; i++)
                 {
-                    ComboBox c = Ui.Find<ComboBox>(m, "cmbVariableDisplay" + i);
-                    int iNome = c.Items.Cast<string>().Max(x => TextRenderer.MeasureText(x.Split('|')[0].TrimEnd(), c.Font).Width);
+                    ComboBox c = Ui.Find<ComboBox>(m, i <= 5 ? "cmbVariableDisplay" + i : "cmbSaida" + (i - 5));
+                    int iNome = c.Items.Cast<object>().Max(x => TextRenderer.MeasureText(x.ToString().TrimEnd(), c.Font).Width);
                     Assert.True(iNome + SystemInformation.VerticalScrollBarWidth <= c.ClientSize.Width, c.Name + " " + c.Width + " < " + iNome);
                 }
+                // The display grid shows no column names of its table (DVR Full hides them).
+                Assert.False(Ui.Find<DataGridView>(m, "dgvSetupDisplay").ColumnHeadersVisible);
             });
         }
 

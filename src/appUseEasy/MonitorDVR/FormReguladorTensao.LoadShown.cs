@@ -68,7 +68,7 @@ namespace appUseEasy.MonitorDVR
 
             foreach (DataRow drIn in dtDisplayViewSorted.Rows)
             {
-                string sDisplayLineIn = string.Format("{0,-74} | {1,15}", drIn[2], drIn[3].ToString() + " " + drIn[4].ToString() + (drIn[5].ToString() == "" ? "" : " ") + drIn[5].ToString());
+                string sDisplayLineIn = string.Format("{0} | {1}", drIn[2], drIn[3].ToString() + " " + drIn[4].ToString() + (drIn[5].ToString() == "" ? "" : " ") + drIn[5].ToString());
 
                 cmbVariableDisplay1.Items.Add(sDisplayLineIn);
                 cmbVariableDisplay2.Items.Add(sDisplayLineIn);
@@ -82,6 +82,7 @@ namespace appUseEasy.MonitorDVR
             dgvSetupDisplay.AllowUserToDeleteRows = false;
             dgvSetupDisplay.ReadOnly = true;
             dgvSetupDisplay.RowHeadersVisible = false;
+            dgvSetupDisplay.ColumnHeadersVisible = false;
 
             cmbIdioma.SelectedIndex = 0;
 
