@@ -233,8 +233,8 @@ namespace appUseEasy.Tests
                 Ui.Run(() =>
                 {
                     Form m = AbreMonitor();
-                    // Grupos 2 a 8: o combo do tipo LDC logo após "Tipo LDC"; a faixa Sim/Não na linha "Horário", antes do horário.
-                    for (int n = 2; n <= 8; n++)
+                    // Grupos 1 a 8: o combo do tipo LDC logo após "Tipo LDC"; a faixa Sim/Não na linha "Horário", antes do horário.
+                    for (int n = 1; n <= 8; n++)
                     {
                         Control ldc = Ui.Find<Control>(m, "lblSet" + n + "LDC"), tipo = Ui.Find<Control>(m, "cmbSet0" + n + "TypeLDC");
                         Control horario = Ui.Find<Control>(m, "lblSet" + n + "Timer"), sim = Ui.Find<Control>(m, "rdbSet0" + n + "Yes").Parent, agenda = Ui.Find<Control>(m, "pnlSet0" + n + "Timer");
@@ -242,10 +242,21 @@ namespace appUseEasy.Tests
                         Assert.True(sim.Left >= horario.Right && sim.Top < horario.Bottom && horario.Top < sim.Bottom && sim.Right <= agenda.Left
                             && agenda.Right <= agenda.Parent.ClientSize.Width, "Conjunto " + n + " " + sim.Bounds);
                     }
-                    // A variação gravada (lida) com a sua legenda.
+                    // A variação gravada (lida) com a sua legenda; as páginas de datalog e de paralelismo no cinza das outras.
                     DVRTests.Mouse(Ui.Find<Button>(m, "btnPage05"));
                     Ui.Pump(500);
                     Ui.AntesOuSobre(m, new[] { "label238", "lblDataVariationSave" });
+                    foreach (string s in new[] { "pnlSetupDataLog", "pnlSetupParallelism" })
+                        Assert.Equal(Ui.Find<Panel>(m, "pnlSetupDisplay").BackColor, Ui.Find<Panel>(m, s).BackColor);
+                    // Cada função da saída de corrente inteira no seu combo, o mínimo e o máximo depois dele.
+                    DVRTests.Mouse(Ui.Find<Button>(m, "btnPage03"));
+                    Ui.Pump(500);
+                    ComboBox saida = Ui.Find<ComboBox>(m, "cmbSaida1");
+                    int iTexto = saida.Items.Cast<object>().Max(x => TextRenderer.MeasureText(x.ToString().TrimEnd(), saida.Font).Width);
+                    Assert.True(iTexto + SystemInformation.VerticalScrollBarWidth <= saida.ClientSize.Width, saida.Width + " < " + iTexto);
+                    saida.SelectedIndex = 14;
+                    Ui.AntesOuSobre(m, new[] { "cmbSaida1", "nudRangeSaidaMinima1" }, new[] { "nudRangeSaidaMinima1", "lblRANGMinOut1" },
+                        new[] { "lblRangeMaximo", "nudRangeSaidaMaxima1" }, new[] { "nudRangeSaidaMaxima1", "lblRANGMaxOut1" });
                     // "Número de Trimestres" inteiro, antes da sua caixa.
                     DVRTests.Mouse(Ui.Find<Button>(m, "btnPage09"));
                     Ui.Pump(500);

@@ -103,6 +103,8 @@ namespace appUseEasy.MonitorDVRFull
             // As páginas de paralelismo e de datalog: o título e o grupo no painel, os campos no grupo, a disposição no .resx.
             foreach (Control c in this.pnlSetupParallelism.Controls.Cast<Control>().Concat(this.gpbParallelism.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
             foreach (Control c in this.pnlSetupDataLog.Controls.Cast<Control>().Concat(this.gpbDatalog.Controls.Cast<Control>())) resources.ApplyResources(c, c.Name);
+            this.pnlSetupParallelism.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.pnlSetupDataLog.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
             // O grupo 1: os botões de opção nos seus painéis (os gêmeos do grupo 2 estão nos do grupo 2) e a
             // disposição no .resx, a mesma dos outros grupos.
             this.panel2.Controls.AddRange(new Control[] { this.rdbSet01On, this.rdbSet01Off });
