@@ -277,6 +277,8 @@ namespace appUseEasy.Tests
                         new[] { "btnPage05", "txtPassword", "nudERS", "cmbParidade", "cmbVCS", "rdbProtocoloDNP", "rdbPCAPOn" },
                         new[] { "btnPage06", "btnStatusRun", "btnStatusTReset", "txtResult" } })
                         MNO_MoniTempTests.MostraAPagina(m, p);
+                    var dsp = Ui.Find<ComboBox>(m, "cmbModoDisplay");   // the display mode items whole; the arrow takes about 20 pixels
+                    Assert.True(dsp.Items.Cast<object>().All(o => TextRenderer.MeasureText(dsp.GetItemText(o), dsp.Font).Width + 20 <= dsp.Width), dsp.Width.ToString());
                 });
         }
 
