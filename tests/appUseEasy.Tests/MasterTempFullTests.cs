@@ -333,6 +333,23 @@ namespace appUseEasy.Tests
             File.Delete(sRegistros);
         }
 
+        /// <summary>The device's link is gone (adapter pulled): Receber reads nothing, as from a mute device, and the monitor stays up.</summary>
+        [Fact]
+        public void TheTwoPagesFormReceivesNothingFromAPortThatIsGone()
+        {
+            using (Device d = Device.Start("--firmware", "1.2", "12"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    d.Dispose();
+                    int iMensagens = Ui.Messages.Count;
+                    Clica(m, "btnReceberConfig");
+                    Assert.Equal(iMensagens, Ui.Messages.Count);
+                    Assert.False(m.IsDisposed);
+                });
+        }
+
         [Fact]
         public void OpenedInKelvinASendInFahrenheitGivesTheDeviceCelsius()
         {

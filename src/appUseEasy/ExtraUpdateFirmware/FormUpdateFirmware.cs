@@ -573,7 +573,7 @@ namespace appUseEasy.ExtraUpdateFirmware
                     else continue;
 
                     System.Threading.Thread.Sleep(iTimeOut);
-                    int iResouceBytes = sp.BytesToRead;
+                    int iResouceBytes = sp.IsOpen ? sp.BytesToRead : 0;
 
                     if (sp.IsOpen) sp.Close();
 

@@ -98,7 +98,7 @@ namespace appUseEasy.MonitorDVR
                 System.Threading.Thread.Sleep(500);
                 // Only the bytes already buffered at this moment are taken. A reply still arriving
                 // is counted as a shorter packet.
-                iBytesToRead = sp.BytesToRead; //le dados no buffer da porta serial
+                iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0; //le dados no buffer da porta serial
                 // A zero byte count goes to the else branch below, which shows an error, closes
                 // the port and ends the run.
                 if (iBytesToRead != 0)

@@ -33,7 +33,7 @@ namespace appUseEasy.MonitorDVR
                 // Waits 100 ms so the reply can arrive before the available byte count is taken.
                 System.Threading.Thread.Sleep(100);
 
-                int ia = sp.BytesToRead;
+                int ia = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (ia != 0)
                 {

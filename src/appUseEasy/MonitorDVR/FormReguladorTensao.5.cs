@@ -111,7 +111,7 @@ namespace appUseEasy.MonitorDVR
 
                     // Zero waiting bytes counts as a failed transfer and ends the whole read, so a
                     // slow reply aborts the read instead of being retried.
-                    iBytesToRead = sp.BytesToRead;
+                    iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                     if (iBytesToRead != 0)
                     {
 

@@ -209,7 +209,7 @@ namespace appUseEasy.MonitorDVR
                         // Whatever has arrived by then is all that gets read.
                         Thread.Sleep(iTimeOut);
 
-                        iBytesToRead = sp.BytesToRead;
+                        iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                         #region -----> Recepção dos bytes <-----
 

@@ -88,7 +88,7 @@ namespace appUseEasy.MonitorDVRFull
 
                 Thread.Sleep(100);
 
-                int iCont = sp.BytesToRead;
+                int iCont = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (iCont > 0)
                 {
@@ -182,7 +182,7 @@ namespace appUseEasy.MonitorDVRFull
                 // counted.
                 Thread.Sleep(100);
 
-                int iCont = sp.BytesToRead;
+                int iCont = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (iCont > 0)
                 {

@@ -129,7 +129,7 @@ namespace appUseEasy.MonitorDVRFull {
                                 cm2.DetectaIDProduto(sp, iTimeOut, iFunctionCode, iTimeFrame);
                                 // Whatever is buffered after the request is taken as the reply. No
                                 // length is expected in advance.
-                                iDataLenght = sp.BytesToRead;
+                                iDataLenght = sp.IsOpen ? sp.BytesToRead : 0;
                                 if (iDataLenght != 0) {
                                     byte[] bData = new byte[iDataLenght];
                                     sp.Read(bData, 0, iDataLenght);

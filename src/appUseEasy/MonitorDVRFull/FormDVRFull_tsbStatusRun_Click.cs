@@ -61,7 +61,7 @@ namespace appUseEasy.MonitorDVRFull
 
                 // Zero bytes waiting means no reply in time, which is handled as a failure in the
                 // else branch.
-                dtlPkt = sp.BytesToRead;
+                dtlPkt = sp.IsOpen ? sp.BytesToRead : 0;
                 if (dtlPkt != 0)
                 {
                     byte[] buf = new byte[dtlPkt];

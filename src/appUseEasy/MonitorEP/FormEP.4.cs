@@ -65,7 +65,7 @@ namespace appUseEasy.MonitorEP {
                     cm2.DetectaIDProduto(sp, iTimeOut, iPort, 0);
                     // Everything in the buffer is taken as the reply; zero bytes means the device
                     // did not answer.
-                    DataListSize = sp.BytesToRead;
+                    DataListSize = sp.IsOpen ? sp.BytesToRead : 0;
                     if (DataListSize != 0) {
                         byte[] xProtocol = new byte[DataListSize];
                         sp.Read(xProtocol, 0, DataListSize);
@@ -594,7 +594,7 @@ namespace appUseEasy.MonitorEP {
                         // reply still arriving after that is missed by this attempt.
                         Thread.Sleep(iTimeOut);
 
-                        DataListSize = sp.BytesToRead;
+                        DataListSize = sp.IsOpen ? sp.BytesToRead : 0;
                         if (DataListSize != 0) {
                             byte[] xProtocol = new byte[DataListSize];
                             sp.Read(xProtocol, 0, DataListSize);

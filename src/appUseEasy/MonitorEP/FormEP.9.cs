@@ -53,7 +53,7 @@ namespace appUseEasy.MonitorEP
 
 
                     // Lendo os dados do buffer da porta serial...                
-                int numByte = sp.BytesToRead;
+                int numByte = sp.IsOpen ? sp.BytesToRead : 0;
                 // When nothing has arrived yet, this attempt is silently skipped and the loop
                 // tries again. The warning further down is therefore shown only for replies that
                 // were received but failed verification.

@@ -516,7 +516,7 @@ namespace appUseEasy.MonitorEP3
                 // arriving later is missed in this attempt.
                 System.Threading.Thread.Sleep(100);
 
-                int iLength = sp.BytesToRead;
+                int iLength = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (iLength != 0)
                 {
@@ -787,7 +787,7 @@ namespace appUseEasy.MonitorEP3
             for(int i = 0; i < 3; i++)
             {
                 cm.DetectaIDProduto(sp, iDelayForRead, iMaxForTest);
-                int iLength = sp.BytesToRead;
+                int iLength = sp.IsOpen ? sp.BytesToRead : 0;
                 if(iLength != 0)
                 {
                     byte[] buffer;

@@ -674,7 +674,7 @@ namespace appUseEasy.MonitorEP4
                 // as no data for this attempt, and the settings are sent again.
                 System.Threading.Thread.Sleep(100);
 
-                int bytes = sp.BytesToRead;
+                int bytes = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (bytes != 0)
                 {
@@ -924,7 +924,7 @@ namespace appUseEasy.MonitorEP4
                 cm.DetectaIDProduto(sp, timeOut, cont);
                 // Unlike the send loop there is no delay here, so bytes are read as soon as
                 // DetectaIDProduto returns.
-                int bytes = sp.BytesToRead;
+                int bytes = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (bytes != 0)
                 {

@@ -171,7 +171,7 @@ namespace appUseEasy.MonitorIPTE
             {
                 cm.EnviaConfiguracoesGlobal(sp, comando, 71);
                 System.Threading.Thread.Sleep(200);
-                int comBytes = sp.BytesToRead;
+                int comBytes = sp.IsOpen ? sp.BytesToRead : 0;
                 if (comBytes != 0)
                 {
                     Byte[] InBuf = new Byte[comBytes];
@@ -392,7 +392,7 @@ namespace appUseEasy.MonitorIPTE
 
                 #region Recebendo dados referente ao tipo de produto
 
-                int comBytes = sp.BytesToRead;
+                int comBytes = sp.IsOpen ? sp.BytesToRead : 0;
                 if (comBytes != 0)
                 {
                     Byte[] InBuf = new Byte[comBytes];

@@ -561,7 +561,7 @@ namespace appUseEasy.MonitorIPTE {
                 // The 200 ms wait lets the reply arrive before BytesToRead is sampled; a slower
                 // device would look silent.
                 Thread.Sleep(200);
-                int iBytes = sp.BytesToRead;
+                int iBytes = sp.IsOpen ? sp.BytesToRead : 0;
                 if(iBytes != 0x00) {
                     byte[] bComandoTemp = new byte[iBytes];
                     sp.Read(bComandoTemp, 0x00, bComandoTemp.Length);

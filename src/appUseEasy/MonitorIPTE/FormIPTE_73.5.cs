@@ -350,7 +350,7 @@ namespace appUseEasy.MonitorIPTE
                 // Waits the full iTimeout (200 ms) so the reply can arrive before BytesToRead is
                 // checked. An empty read moves on to the next try with no message.
                 System.Threading.Thread.Sleep(iTimeout);
-                int iSizeR = sp.BytesToRead;
+                int iSizeR = sp.IsOpen ? sp.BytesToRead : 0;
                 if (iSizeR != 0)
                 {
                     byte[] buffer = new byte[iSizeR];
@@ -437,7 +437,7 @@ namespace appUseEasy.MonitorIPTE
 
                 // Only waits 100 ms before reading, although the command uses a 1000 ms timeout.
                 System.Threading.Thread.Sleep(100);
-                int iSizeR = sp.BytesToRead;
+                int iSizeR = sp.IsOpen ? sp.BytesToRead : 0;
                 if (iSizeR != 0)
                 {
                     byte[] buffer = new byte[iSizeR];

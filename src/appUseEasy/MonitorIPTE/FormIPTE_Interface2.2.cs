@@ -431,7 +431,7 @@ namespace appUseEasy.MonitorIPTE
 
                 // The reply is read once, 200 ms after sending; a slower reply is not seen on this
                 // attempt and may be read on the next.
-                int iDadosRecebidos = sp.BytesToRead;                   // Verifica se há dados no buffer da serial
+                int iDadosRecebidos = sp.IsOpen ? sp.BytesToRead : 0;                   // Verifica se há dados no buffer da serial
 
                 if (iDadosRecebidos != 0)
                 {

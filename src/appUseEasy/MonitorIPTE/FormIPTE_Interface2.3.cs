@@ -35,7 +35,7 @@ namespace appUseEasy.MonitorIPTE
                 {
                     if (bVerifyPack[0]) break;
                     cm2.DetectaIDProduto(sp, iDetecp, iCOM, iModoTransmissao);
-                    int iBytes = sp.BytesToRead;
+                    int iBytes = sp.IsOpen ? sp.BytesToRead : 0;
                     if (iBytes != 0)
                     {
                         byte[] btRX = new byte[iBytes];

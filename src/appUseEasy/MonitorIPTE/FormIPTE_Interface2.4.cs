@@ -531,7 +531,7 @@ namespace appUseEasy.MonitorIPTE
                     break;
                 }
                 System.Threading.Thread.Sleep(iTimeout);
-                int BytesRead = sp.BytesToRead;
+                int BytesRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                 // When no byte has arrived yet, this attempt is skipped without a message.
                 if (BytesRead != 0)
@@ -628,7 +628,7 @@ namespace appUseEasy.MonitorIPTE
                     break;
                 }
                 System.Threading.Thread.Sleep(100);
-                int BytesRead = sp.BytesToRead;
+                int BytesRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (BytesRead != 0)
                 {

@@ -86,7 +86,7 @@ namespace appUseEasy.MonitorIPTP
                 if (cm.DetectaIDProdutoComRetorno(sp, iTimeOut, iComando, iPosicao) == 1)
                 {
                     System.Threading.Thread.Sleep(100);
-                    int iBytesToRead = sp.BytesToRead;
+                    int iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                     if (iBytesToRead != 0)
                     {
                         byte[] buffer = new byte[iBytesToRead];
@@ -143,7 +143,7 @@ namespace appUseEasy.MonitorIPTP
                     // Waits 100 ms so the reply has time to arrive before BytesToRead is sampled.
                     // A zero count skips this attempt without a message.
                     System.Threading.Thread.Sleep(100);
-                    int iBytesToRead = sp.BytesToRead;
+                    int iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                     if (iBytesToRead != 0)
                     {
                         byte[] buffer = new byte[iBytesToRead];

@@ -255,7 +255,7 @@ namespace appUseEasy.MonitorIPTP
                 // This gives the device 100 ms to answer before the bytes waiting on the port are
                 // counted.
                 Thread.Sleep(100);
-                int iQttByteLeituraPortaAnalise = sp.BytesToRead;
+                int iQttByteLeituraPortaAnalise = sp.IsOpen ? sp.BytesToRead : 0;
                 if (iQttByteLeituraPortaAnalise != 0)
                 {
                     byte[] buffer = new byte[iQttByteLeituraPortaAnalise];

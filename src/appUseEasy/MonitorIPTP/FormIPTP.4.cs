@@ -42,7 +42,7 @@ namespace appUseEasy.MonitorIPTP
 
                         // The bytes are read right after DetectaIDProduto returns. Zero bytes
                         // waiting at that moment counts as a failure, with no wait and no retry.
-                        int iLenRXCOM = sp.BytesToRead;
+                        int iLenRXCOM = sp.IsOpen ? sp.BytesToRead : 0;
 
                         if (iLenRXCOM != 0)
                         {

@@ -60,7 +60,7 @@ namespace appUseEasy.MonitorIPTP
                 // is sampled once, so anything that arrives after the wait set by "milliseconds"
                 // is not part of this packet. Zero bytes counts as a failed read.
                 cm2.DetectaIDProduto(sp, milliseconds, initAddr, 1);
-                bytesReadTotal = sp.BytesToRead;
+                bytesReadTotal = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (bytesReadTotal != 0)
                 {

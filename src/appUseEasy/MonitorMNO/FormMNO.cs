@@ -228,7 +228,7 @@ namespace appUseEasy.MonitorMNO
             // Waits 200 ms and then reads only what has arrived by then. Bytes that come later are
             // not read in this call, and the port is closed at the end.
             System.Threading.Thread.Sleep(200);
-            int iBytesToRead = sp.BytesToRead;
+            int iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
             if (iBytesToRead != 0)
             {
                 byte[] byteRecebido = new byte[iBytesToRead];
@@ -459,7 +459,7 @@ namespace appUseEasy.MonitorMNO
             cm2.DetectaIDProduto(sp, 500, iIDEquipamento, 1);
             #region Coletar resposta
             System.Threading.Thread.Sleep(200);
-            int iBytesToRead = sp.BytesToRead;
+            int iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
             if (iBytesToRead != 0)
             {
                 byte[] byteRecebido = new byte[iBytesToRead];

@@ -222,7 +222,7 @@ namespace appUseEasy.MonitorMasterTempFull
             System.Threading.Thread.Sleep(100);
 
             int recv;
-            recv = sp.BytesToRead;
+            recv = sp.IsOpen ? sp.BytesToRead : 0;
 
             // With no reply nothing is shown to the user; the port is still closed below.
             if (recv != 0)
@@ -280,7 +280,7 @@ namespace appUseEasy.MonitorMasterTempFull
             System.Threading.Thread.Sleep(100);
 
             int recv;
-            recv = sp.BytesToRead;
+            recv = sp.IsOpen ? sp.BytesToRead : 0;
 
             if (recv != 0)
             {

@@ -427,7 +427,7 @@ namespace appUseEasy.MonitorMasterTempFull
             Thread.Sleep(100);
 
             //See if any bytes were received
-            int index = sp.BytesToRead;
+            int index = sp.IsOpen ? sp.BytesToRead : 0;
 
             // Only bytes that arrived during the fixed 100 ms wait are read here. Anything
             // arriving later is not read by this handler.
@@ -487,7 +487,7 @@ namespace appUseEasy.MonitorMasterTempFull
             Thread.Sleep(100);
 
             //See if any bytes were received
-            int index = sp.BytesToRead;
+            int index = sp.IsOpen ? sp.BytesToRead : 0;
 
             if (index != 0)
             {
@@ -575,7 +575,7 @@ namespace appUseEasy.MonitorMasterTempFull
             Thread.Sleep(iRespTime);
 
             //See if any bytes were received
-            index = sp.BytesToRead;
+            index = sp.IsOpen ? sp.BytesToRead : 0;
 
             if (index != 0)
             {

@@ -530,7 +530,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 // are not counted for this attempt.
                 Thread.Sleep(100);
 
-                int qc = sp.BytesToRead;
+                int qc = sp.IsOpen ? sp.BytesToRead : 0;
                 if (qc == 0) continue;
 
                 Byte[] bQTemp = new Byte[qc];
@@ -589,7 +589,7 @@ namespace appUseEasy.MonitorMasterTempFull
             {
                 cm.DetectaIDProduto(sp, 500, INDICE_APP);
                 Thread.Sleep(100);
-                int qc = sp.BytesToRead;
+                int qc = sp.IsOpen ? sp.BytesToRead : 0;
                 if (qc == 0) continue;
 
                 Byte[] bQTemp = new Byte[qc];
@@ -683,7 +683,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 }
                 // The wait is fixed at 100 ms before the reply is read, the same as when sending.
                 Thread.Sleep(speedReceive);
-                lenghtRecv = sp.BytesToRead;
+                lenghtRecv = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (lenghtRecv != 0)
                 {

@@ -301,7 +301,7 @@ namespace appUseEasy.MonitorMasterTempFull
             Thread.Sleep(50);
 
             // Contador de bytes recebidos
-            int bytesReceived = sp.BytesToRead;
+            int bytesReceived = sp.IsOpen ? sp.BytesToRead : 0;
 
             // Valida recebimento de sinal
             if (bytesReceived != 0)

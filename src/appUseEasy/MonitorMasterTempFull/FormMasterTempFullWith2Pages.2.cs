@@ -24,7 +24,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 // an empty attempt.
                 cm.DetectaIDProduto(sp, 500, cont);
                 System.Threading.Thread.Sleep(100);
-                int numbytes = sp.BytesToRead;
+                int numbytes = sp.IsOpen ? sp.BytesToRead : 0;
                 if (numbytes != 0)
                 {
                     byte[] bufferRead = new byte[numbytes];

@@ -473,7 +473,7 @@ namespace appUseEasy.MonitorMasterTempFull {
                 // The 100 ms pause above gives the device time to answer; whatever has arrived by
                 // then is treated as the whole reply, so a slow device counts as no reply for this
                 // attempt.
-                int sizeBuffer = sp.BytesToRead;
+                int sizeBuffer = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (sizeBuffer != 0) {
 

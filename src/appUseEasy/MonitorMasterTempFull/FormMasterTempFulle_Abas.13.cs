@@ -887,7 +887,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 // not seen in this attempt and may be read by the next one.
                 Thread.Sleep(100);
 
-                int sBytesToRead = sp.BytesToRead; // espera resposta
+                int sBytesToRead = sp.IsOpen ? sp.BytesToRead : 0; // espera resposta
 
                 if (sBytesToRead > 0)
                 {
@@ -953,7 +953,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                 Thread.Sleep(100);
 
-                int sBytesToRead = sp.BytesToRead; // espera resposta
+                int sBytesToRead = sp.IsOpen ? sp.BytesToRead : 0; // espera resposta
 
                 if (sBytesToRead > 0)
                 {
@@ -1054,7 +1054,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 }
 
                 System.Threading.Thread.Sleep(sleepTime); // espera resposta
-                int sBytesToRead = sp.BytesToRead;
+                int sBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (sBytesToRead > 0)
                 {

@@ -498,7 +498,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 // reading. A reply that arrives later than that is not seen by this attempt.
                 cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 50, iEquipamento, iModoTransmissao);
                 System.Threading.Thread.Sleep(100);
-                int iTam = sp.BytesToRead;
+                int iTam = sp.IsOpen ? sp.BytesToRead : 0;
                 // If nothing was received, the loop moves to the next attempt without showing any
                 // message.
                 if (iTam == 0)

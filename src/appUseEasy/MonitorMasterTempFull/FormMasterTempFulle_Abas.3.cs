@@ -22,7 +22,7 @@ public partial class FormMasterTempFulle_Abas : Form
 			// The 100 ms pause gives the device time to answer before BytesToRead is sampled; a
 			// reply still in flight counts as an empty attempt.
 			Thread.Sleep(100);
-			int iTam2 = sp.BytesToRead;
+			int iTam2 = sp.IsOpen ? sp.BytesToRead : 0;
 			if (iTam2 != 0)
 			{
 				byte[] bStr = new byte[iTam2];

@@ -482,7 +482,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Only what arrived within the 100 ms pause is read; a reply still in transit is not
             // waited for. With nothing received, no message is shown at all.
-            int bytes = sp.BytesToRead;
+            int bytes = sp.IsOpen ? sp.BytesToRead : 0;
             if (bytes != 0)
             {
                 byte[] oBuffer = new byte[bytes];
@@ -533,7 +533,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
             System.Threading.Thread.Sleep(100);
 
-            int bytes = sp.BytesToRead;
+            int bytes = sp.IsOpen ? sp.BytesToRead : 0;
             if (bytes != 0)
             {
                 byte[] oBuffer = new byte[bytes];
@@ -616,7 +616,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
             System.Threading.Thread.Sleep(iTimeOutLoc);          
 
-            bytes = sp.BytesToRead;
+            bytes = sp.IsOpen ? sp.BytesToRead : 0;
             if (bytes != 0)
             {
                 byte[] oBuffer = new byte[bytes];

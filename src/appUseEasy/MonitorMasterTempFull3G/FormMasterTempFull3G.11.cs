@@ -129,7 +129,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 								// bytes are waiting afterwards.
 								cm2.DetectaIDProduto(sp, iTimeOut, iComando, 0x00);
 
-								s = sp.BytesToRead;
+								s = sp.IsOpen ? sp.BytesToRead : 0;
 								if (s != 0x00)
 									break;
 

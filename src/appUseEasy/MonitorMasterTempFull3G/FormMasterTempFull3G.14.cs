@@ -87,7 +87,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                         // arrived on the port is read right after. An empty input buffer just
                         // moves on to the next attempt.
                         cm2.DetectaIDProduto(sp, 1300, iPacote, 0);
-                        iBytesToRead = sp.BytesToRead;
+                        iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                         if (iBytesToRead != 0)
                         {
                             // Le os dados do instrumento

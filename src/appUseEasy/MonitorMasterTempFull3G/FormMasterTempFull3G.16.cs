@@ -69,7 +69,7 @@ namespace appUseEasy.MonitorMasterTempFull3G {
                     }
 
                     Thread.Sleep(iTimeOut);
-                    bytes = sp.BytesToRead;
+                    bytes = sp.IsOpen ? sp.BytesToRead : 0;
 
                     if (bytes != 0) {
                         byte[] array1 = new byte[bytes];
@@ -172,7 +172,7 @@ namespace appUseEasy.MonitorMasterTempFull3G {
                     break;
                 }
                 Thread.Sleep(iTimeOut);
-                int bytes = sp.BytesToRead;
+                int bytes = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (bytes != 0) {
                     byte[] array1 = new byte[bytes];

@@ -500,7 +500,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 System.Threading.Thread.Sleep(100);
 
                 //Recebe Posta
-                var x = sp.BytesToRead;
+                var x = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (x != 0)
                 {
@@ -559,7 +559,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 System.Threading.Thread.Sleep(100);
 
                 //Recebe Posta
-                var x = sp.BytesToRead;
+                var x = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (x != 0)
                 {
@@ -649,7 +649,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     sp.Write(data_MODBUS, 0, 1);
                 }
                 System.Threading.Thread.Sleep(TimeOut);
-                var sBytes = sp.BytesToRead;
+                var sBytes = sp.IsOpen ? sp.BytesToRead : 0;
                 if (sBytes != 0)
                 {
                     byte[] bResp = new byte[sBytes];

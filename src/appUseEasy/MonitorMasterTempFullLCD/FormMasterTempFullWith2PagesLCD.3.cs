@@ -431,7 +431,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 Thread.Sleep(100);
                 #region Leitura da resposta do terminal
                 byte[] bPacote;
-                int iBPacote = sp.BytesToRead;
+                int iBPacote = sp.IsOpen ? sp.BytesToRead : 0;
                 //O relé por padrão envia 2 pacotes, só pegamos o primeiro.
                 if (iBPacote != 0)
                 {

@@ -29,7 +29,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     // assumes the call waits long enough for the whole answer to be buffered.
                     montarCmd = cm.DetectaIDProduto(sp, 1000, iComando);
                     // Zero buffered bytes skips this attempt silently, with no warning.
-                    int count = sp.BytesToRead;
+                    int count = sp.IsOpen ? sp.BytesToRead : 0;
                     if (count != 0)
                     {
                         byte[] rxReceived = new byte[count];
@@ -484,7 +484,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                         // One request per command, with no retry. Any failure in the loop aborts
                         // the whole read.
                         montarCmd = cm2.DetectaIDProduto(sp, 1000, iComando, 0);
-                        count = sp.BytesToRead;
+                        count = sp.IsOpen ? sp.BytesToRead : 0;
                         if (count != 0)
                         {
                             byte[] rxReceived = new byte[count];

@@ -240,7 +240,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             System.Threading.Thread.Sleep(50);
 
             //Analisando o pacote recebido
-            iTamanhoPacote = sp.BytesToRead;
+            iTamanhoPacote = sp.IsOpen ? sp.BytesToRead : 0;
 
             if (iTamanhoPacote != 0)
             {

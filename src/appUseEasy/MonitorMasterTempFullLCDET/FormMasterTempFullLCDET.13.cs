@@ -37,7 +37,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                     cm2.DetectaIDProduto(sp, iLeng, iRetorno, 0);
 
-                    iToRead = sp.BytesToRead;
+                    iToRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                     if (iToRead != 0)
                     {
@@ -613,7 +613,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                         cm2.DetectaIDProduto(sp, iLeng, iRetorno, 0);
 
-                        iToRead = sp.BytesToRead;
+                        iToRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                         if (iToRead != 0)
                         {

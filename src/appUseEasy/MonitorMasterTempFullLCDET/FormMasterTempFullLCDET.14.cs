@@ -63,7 +63,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     {
                         cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 100, iEquipamento, 0);
                         Thread.Sleep(100);
-                        int iDataToRead = sp.BytesToRead;
+                        int iDataToRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                         if (iDataToRead != 0)
                         {
@@ -238,7 +238,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                             // The wait equals the timeout, so five packets with three tries each
                             // can hold the UI thread for about 15 s plus send time.
                             Thread.Sleep(iTimeout);
-                            iDataToRead = sp.BytesToRead;
+                            iDataToRead = sp.IsOpen ? sp.BytesToRead : 0;
                             if (iDataToRead != 0)
                             {
                                 byte[] data = new byte[iDataToRead];

@@ -327,7 +327,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             Cursor.Current = Cursors.WaitCursor;
             List<string> lStatus = new List<string>();
             cm2.DetectaIDProduto(sp, 1000, 104, 0);
-            int n = sp.BytesToRead;
+            int n = sp.IsOpen ? sp.BytesToRead : 0;
             if (n != 0)
             {
                 byte[] buffer = new byte[n];

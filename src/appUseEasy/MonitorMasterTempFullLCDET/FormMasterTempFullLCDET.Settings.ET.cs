@@ -325,7 +325,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 // Waits a fixed 100 ms and then reads whatever has arrived. A reply that comes
                 // later is missed on this attempt and is left in the buffer for the next read.
                 System.Threading.Thread.Sleep(100);
-                int NoBytesRecBuffer = sp.BytesToRead;
+                int NoBytesRecBuffer = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (NoBytesRecBuffer != 0)
                 {
@@ -391,7 +391,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             {
                 cm.DetectaIDProduto(sp, 500, _INoPointsReq);
                 System.Threading.Thread.Sleep(100);
-                int NoBytesRecBuffer = sp.BytesToRead;
+                int NoBytesRecBuffer = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (NoBytesRecBuffer != 0)
                 {
@@ -502,7 +502,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 }
 
                 System.Threading.Thread.Sleep(NoPointsReq);
-                int NoBytesRecBuffer = sp.BytesToRead;
+                int NoBytesRecBuffer = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (NoBytesRecBuffer != 0)
                 {

@@ -159,7 +159,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             cm.DetectaIDProduto(sp, 500, Command);
             System.Threading.Thread.Sleep(50);
 
-            int iBytes = sp.BytesToRead;
+            int iBytes = sp.IsOpen ? sp.BytesToRead : 0;
 
             if (iBytes != 0)
             {

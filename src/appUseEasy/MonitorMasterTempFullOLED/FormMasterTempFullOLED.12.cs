@@ -281,7 +281,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 System.Threading.Thread.Sleep(100);
 
                 // declara a quantidade de bytes e lê nessa quantidade
-                int iEnd = sp.BytesToRead;
+                int iEnd = sp.IsOpen ? sp.BytesToRead : 0;
 
                 // verifica se existem bytes na porta serial
                 // se existirem, verifica o pacote
@@ -391,7 +391,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 System.Threading.Thread.Sleep(100);
 
                 // declara a quantidade de bytes e lê nessa quantidade
-                int iEnd = sp.BytesToRead;
+                int iEnd = sp.IsOpen ? sp.BytesToRead : 0;
 
                 // verifica se existem bytes na porta serial
                 // se existirem, verifica o pacote
@@ -545,7 +545,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 System.Threading.Thread.Sleep(iInterruptTime);
 
                 // contador de bytes
-                int iEnd = sp.BytesToRead;
+                int iEnd = sp.IsOpen ? sp.BytesToRead : 0;
 
                 // se recebeu algum byte, interpreta os dados
                 if (iEnd != 0)

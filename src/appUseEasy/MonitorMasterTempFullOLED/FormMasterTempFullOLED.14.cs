@@ -157,7 +157,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
                         System.Threading.Thread.Sleep(iTimeout);
 
-                        iBytesToRead = sp.BytesToRead;
+                        iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                         // An empty buffer after the wait uses up one of the three attempts.
                         if (iBytesToRead == 0)

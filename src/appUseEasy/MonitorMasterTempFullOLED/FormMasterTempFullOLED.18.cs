@@ -579,7 +579,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                     int iBytesToRead;
                     // BytesToRead is read once, so bytes that arrive later are not part of this
                     // buffer.
-                    iBytesToRead = sp.BytesToRead;
+                    iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                     if (iBytesToRead > 0)
                     {
                         byte[] bBuffer = new byte[iBytesToRead];

@@ -112,7 +112,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                             for (int c = 0; c < 3; c++)
                             {
                                 cm2.DetectaIDProduto(sp, iTimeout, idPackage, 0);
-                                bytesReceive = sp.BytesToRead;
+                                bytesReceive = sp.IsOpen ? sp.BytesToRead : 0;
                                 // Any non-zero byte count ends the retries. Whether the bytes form
                                 // a valid packet is only checked after reading them.
                                 if (bytesReceive != 0) break;

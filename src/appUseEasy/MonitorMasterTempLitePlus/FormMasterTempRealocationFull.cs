@@ -492,7 +492,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             // After a fixed 100 ms wait, whatever is buffered is taken as the whole reply, and
             // bytes arriving later are not read here. An empty buffer shows no message at all.
             System.Threading.Thread.Sleep(100);
-            int iTamanheDoPacoteRX = sp.BytesToRead;
+            int iTamanheDoPacoteRX = sp.IsOpen ? sp.BytesToRead : 0;
             if (iTamanheDoPacoteRX != 0)
             {
                 byte[] c = new byte[iTamanheDoPacoteRX];
@@ -543,7 +543,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             cm.DetectaIDProduto(sp, 500, ComandoReceberParametros);
 
             System.Threading.Thread.Sleep(100);
-            int iTamanheDoPacoteRX = sp.BytesToRead;
+            int iTamanheDoPacoteRX = sp.IsOpen ? sp.BytesToRead : 0;
             if (iTamanheDoPacoteRX != 0)
             {
                 byte[] recebe = new byte[iTamanheDoPacoteRX];
@@ -625,7 +625,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             // Tempo de resposta, tem que esperar um pouco para ler a porta serial e a resposta vai chegar
             System.Threading.Thread.Sleep(iTempoRespostaMaximo);
 
-            int iTamanheDoPacoteRX = sp.BytesToRead;
+            int iTamanheDoPacoteRX = sp.IsOpen ? sp.BytesToRead : 0;
             if (iTamanheDoPacoteRX != 0)
             {
                 byte[] recebe = new byte[iTamanheDoPacoteRX];

@@ -356,7 +356,7 @@ namespace appUseEasy.MonitorMoniTemp
                         iModoTransmissao = 0;   //Comunicação bit a bit
                         makesAssemblyGlobalProtocol(iModoTransmissao, iCommand, dtTX, iLineBytesForExtraction);
                         Thread.Sleep(iTimeOut);
-                        iNumberFind = sp.BytesToRead;
+                        iNumberFind = sp.IsOpen ? sp.BytesToRead : 0;
                         if (iNumberFind != 0)                                                           //receber pacote
                         {
                             byte[] locaBuffer = new byte[iNumberFind];                                  //cria buffer

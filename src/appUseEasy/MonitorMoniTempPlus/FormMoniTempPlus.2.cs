@@ -390,7 +390,7 @@ namespace appUseEasy.MonitorMoniTempPlus {
 			cm.DetectaIDProduto(sp, add_inicial, num_reg);
 			// Reads all bytes waiting on the port right after the request. A reply that arrives
 			// later is not seen.
-			int tam = sp.BytesToRead;
+			int tam = sp.IsOpen ? sp.BytesToRead : 0;
 			if (tam != 0) {
 				byte[] buffer = new byte[tam];
 				sp.Read(buffer, 0, tam);

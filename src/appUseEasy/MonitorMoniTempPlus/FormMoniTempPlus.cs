@@ -441,7 +441,7 @@ namespace appUseEasy.MonitorMoniTempPlus
             // check, so no message is shown.
             System.Threading.Thread.Sleep(200);
             Int32 TamBuffer;
-            TamBuffer = this.sp.BytesToRead;
+            TamBuffer = this.sp.IsOpen ? this.sp.BytesToRead : 0;
             if (TamBuffer != 0)
             {
                 Byte[] Dado;

@@ -249,7 +249,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             Thread.Sleep(200);
 
             // Leitura dos bytes recebido na porta COM
-            int _received = sp.BytesToRead;
+            int _received = sp.IsOpen ? sp.BytesToRead : 0;
 
             // When nothing has arrived, no message is shown and the method goes straight to
             // closing the port.

@@ -248,7 +248,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             // not seen here.
             Thread.Sleep(200);
 
-            int iReceivedBuffer = sp.BytesToRead;
+            int iReceivedBuffer = sp.IsOpen ? sp.BytesToRead : 0;
 
             // If nothing arrived, no message box is shown at all. The user gets neither success
             // nor failure.

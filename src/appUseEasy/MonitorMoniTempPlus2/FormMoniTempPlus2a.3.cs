@@ -15,7 +15,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             int nLeituras = 2;
             cm.DetectaIDProduto(sp, tempoLimite, nLeituras);
 
-            int tamanhoBuffer = sp.BytesToRead;
+            int tamanhoBuffer = sp.IsOpen ? sp.BytesToRead : 0;
 
             if (tamanhoBuffer > 0)
             {

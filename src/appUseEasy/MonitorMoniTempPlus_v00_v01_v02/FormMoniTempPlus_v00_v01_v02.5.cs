@@ -218,7 +218,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
                         byte[] BufferRXFirstPacket = new byte[LenByteArrayFirstPacket]; /* Criamos um buffer baseado no número de bytes -> Primeiro pacote*/
                         try
                         {
-                            LenByteArrayFirstPacket = sp.BytesToRead;       /* Número de bytes recebido pelo sp -> Primeiro pacote*/
+                            LenByteArrayFirstPacket = sp.IsOpen ? sp.BytesToRead : 0;       /* Número de bytes recebido pelo sp -> Primeiro pacote*/
                             BufferRXFirstPacket = new byte[LenByteArrayFirstPacket]; /* Definimos novamente o buffer para o número de bytes recebidos -> Primeiro pacote*/
                             if (LenByteArrayFirstPacket > 0)
                                 sp.Read(BufferRXFirstPacket, 0, LenByteArrayFirstPacket);  /* Lê os dados da serial nesse buffer */

@@ -155,7 +155,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
                 // sampled.
                 System.Threading.Thread.Sleep(iTimeOut);
 
-                int iByteLength = sp.BytesToRead;
+                int iByteLength = sp.IsOpen ? sp.BytesToRead : 0;
 
                 if (iByteLength != 0)
                 {

@@ -60,7 +60,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
                     for (int j = 0; j < 3 && !bEnviado; j++)
                     {
                         cm.makesAssemblyGlobalProtocol(sp, 0, iComandos[n], dtTX, iBytes[n]);
-                        int iN = sp.BytesToRead;
+                        int iN = sp.IsOpen ? sp.BytesToRead : 0;
                         if (iN == 0) continue;
                         byte[] buffer = new byte[iN];
                         sp.Read(buffer, 0, iN);

@@ -194,7 +194,7 @@ namespace appUseEasy.MonitorMoniUni
                     Thread.Sleep(1000);
 
                     //Aqui descobre o tamanho do pacote de retorno
-                    int tam = this.sp.BytesToRead;
+                    int tam = this.sp.IsOpen ? this.sp.BytesToRead : 0;
 
                     //Aqui cria um vetor de bytes, cuja variavel 'tam' passada como parametro indica a quantidade de posições
                     //dentro do vetor	

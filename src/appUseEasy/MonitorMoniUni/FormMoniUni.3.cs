@@ -26,7 +26,7 @@ namespace appUseEasy.MonitorMoniUni
 
             cm2.DetectaIDProduto(sp, timeoutMs, attempts, 1);
 
-            Int32 iBytesParaLer = sp.BytesToRead;
+            Int32 iBytesParaLer = sp.IsOpen ? sp.BytesToRead : 0;
 
             if (iBytesParaLer != 0)
             {

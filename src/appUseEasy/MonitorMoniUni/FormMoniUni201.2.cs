@@ -526,7 +526,7 @@ namespace appUseEasy.MonitorMoniUni
                     {
                         cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 50, iEquipamento, 0, Tx);
                         Thread.Sleep(100);
-                        iBytesToRead = sp.BytesToRead;
+                        iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                         if (iBytesToRead != 0)
                         { 
                             byte[] lido = new byte[iBytesToRead];

@@ -66,7 +66,7 @@ namespace appUseEasy.MonitorMoniUni
 
                     cm2.DetectaIDProduto(sp, iTimeOutPlaceholder, iTempoTimer, 1);
 
-                    iQuantidadeByteLer = sp.BytesToRead;
+                    iQuantidadeByteLer = sp.IsOpen ? sp.BytesToRead : 0;
 
                     if (iQuantidadeByteLer != 0)
                     {

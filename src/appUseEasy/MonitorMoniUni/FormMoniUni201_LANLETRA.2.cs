@@ -768,7 +768,7 @@ namespace appUseEasy.MonitorMoniUni
 
                         // Intervalo entre o envio e o pacote a ser recebido                    
                         Thread.Sleep(100);
-                        iValue = sp.BytesToRead;
+                        iValue = sp.IsOpen ? sp.BytesToRead : 0;
                         if (iValue != 0)
                         {
                             byte[] bytesBuffer = new byte[iValue];

@@ -673,7 +673,7 @@ namespace appUseEasy.MonitorMoniUni
                         cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 50, iEquipamento, 0, iModoTransmissao);
                         Thread.Sleep(100);
 
-                        iBytesToRead = sp.BytesToRead;
+                        iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
 
                         if (iBytesToRead != 0)
                         {

@@ -67,7 +67,7 @@ namespace appUseEasy.MonitorMoniUni
                     Thread.Sleep(200);
 
                     // Verifica a quantidade de pacote recebido
-                    iBytesParaLer = sp.BytesToRead;
+                    iBytesParaLer = sp.IsOpen ? sp.BytesToRead : 0;
 
                     // Verifica se ouve retorno
                     if (iBytesParaLer != 0)

@@ -73,7 +73,7 @@ namespace appUseEasy.MonitorMoniUni
                     Thread.Sleep(200);
                     // Only the count available at this moment is read. Bytes that arrive
                     // afterwards stay in the port buffer.
-                    bytes = sp.BytesToRead;
+                    bytes = sp.IsOpen ? sp.BytesToRead : 0;
 
                     // If nothing has arrived, this block is skipped and its flag stays false,
                     // which ends the method with the failure message.

@@ -621,7 +621,7 @@ namespace appUseEasy.MonitorMoniUni
                         cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 50, iEquipamento, 0, iCommand);
 
                         System.Threading.Thread.Sleep(100);
-                        iBytesDisponiveis = sp.BytesToRead;
+                        iBytesDisponiveis = sp.IsOpen ? sp.BytesToRead : 0;
 
                         if (iBytesDisponiveis != 0)
                         {

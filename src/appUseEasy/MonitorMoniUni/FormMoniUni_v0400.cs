@@ -877,7 +877,7 @@ namespace appUseEasy.MonitorMoniUni
                         // Waits 100 ms for the device to answer before the input buffer is read,
                         // so a slower reply counts as no answer on this try.
                         System.Threading.Thread.Sleep(100);
-                        iBytes_To_Read = sp.BytesToRead;
+                        iBytes_To_Read = sp.IsOpen ? sp.BytesToRead : 0;
                         if (iBytes_To_Read != 0)
                         {
                             byte[] bBuffer = new byte[iBytes_To_Read];
