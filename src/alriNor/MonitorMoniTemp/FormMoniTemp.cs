@@ -161,7 +161,7 @@ namespace appUseEasy.MonitorMoniTemp
                         byte[] buffer = new byte[iBytes];
                         try
                         {
-                            iBytes = sp.BytesToRead;
+                            iBytes = sp.IsOpen ? sp.BytesToRead : 0;
                             buffer = new byte[iBytes];
                             sp.Read(buffer, 0, iBytes);
 
@@ -341,7 +341,7 @@ namespace appUseEasy.MonitorMoniTemp
                 {
                     break;
                 }
-                int iBytes = sp.BytesToRead;
+                int iBytes = sp.IsOpen ? sp.BytesToRead : 0;
                 if (iBytes != 0)
                 {
                     byte[] buffer = new byte[iBytes];
@@ -451,7 +451,7 @@ namespace appUseEasy.MonitorMoniTemp
                 {
                     break;
                 }
-                int iBytes = sp.BytesToRead;
+                int iBytes = sp.IsOpen ? sp.BytesToRead : 0;
                 if (iBytes != 0)
                 {
                     byte[] buffer = new byte[iBytes];

@@ -457,7 +457,7 @@ namespace appUseEasy.MonitorMoniUni
                 {
                     cm2.DetectaIDProduto(sp, 500, j, 1);
                     System.Threading.Thread.Sleep(200);
-                    iRX = sp.BytesToRead;
+                    iRX = sp.IsOpen ? sp.BytesToRead : 0;
                     if (iRX != 0)
                     {
                         byte[] buffer = new byte[iRX];

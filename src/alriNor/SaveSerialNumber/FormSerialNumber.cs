@@ -196,7 +196,7 @@ namespace appUseEasy.SaveSerialNumber
 			// Waits 100 ms so the device's reply can arrive before BytesToRead is sampled. If
 			// nothing has arrived by then, no message is shown.
 			System.Threading.Thread.Sleep(100);
-			int dadosRecebidos = sp.BytesToRead;
+			int dadosRecebidos = sp.IsOpen ? sp.BytesToRead : 0;
 			if (dadosRecebidos != 0)
 			{
 				byte[] dados = new byte[dadosRecebidos];

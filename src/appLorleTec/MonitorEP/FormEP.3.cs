@@ -34,7 +34,7 @@ namespace appUseEasy.MonitorEP
             // Waits so the reply can arrive before BytesToRead is sampled.
             System.Threading.Thread.Sleep(100);
 
-            int iQTD = sp.BytesToRead;
+            int iQTD = sp.IsOpen ? sp.BytesToRead : 0;
 
             // An attempt that reads nothing retries without any message.
             if (iQTD == 0) continue;

@@ -356,7 +356,7 @@ namespace appUseEasy.MonitorMasterTempFull
             // then, no message is shown.
             cm.DetectaIDProduto(sp, 500, iComand);
             System.Threading.Thread.Sleep(50);
-            int tamanho = sp.BytesToRead;
+            int tamanho = sp.IsOpen ? sp.BytesToRead : 0;
             if (tamanho != 0)
             {
                 byte[] vetorByteLocal = new byte[tamanho];

@@ -69,7 +69,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                         iModoTransmissao = 0;
                         cm.makesAssemblyGlobalProtocol(sp, iModoTransmissao, iTPL, dtValues, iTamPct);
                         System.Threading.Thread.Sleep(iTimeOut);
-                        totBytes = sp.BytesToRead;
+                        totBytes = sp.IsOpen ? sp.BytesToRead : 0;
                         if (totBytes != 0)
                         {
                             byte[] arrayBytes = new byte[totBytes];

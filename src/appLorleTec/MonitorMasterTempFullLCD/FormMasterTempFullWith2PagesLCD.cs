@@ -327,7 +327,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             cm.DetectaIDProduto(sp, 500, iComando);
 
             Thread.Sleep(50);
-            int iQTDE = sp.BytesToRead;
+            int iQTDE = sp.IsOpen ? sp.BytesToRead : 0;
             if (iQTDE != 0)
             {
                 byte[] aBytes = new byte[iQTDE];

@@ -237,7 +237,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
                 // slower reply is treated as no reply for this attempt.
                 Thread.Sleep(100);
 
-                int iBytesToRead = sp.BytesToRead;
+                int iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                 if (iBytesToRead != 0)
                 {
                     byte[] bytes = new byte[iBytesToRead];
@@ -289,7 +289,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             for (int i = 0; i < 3; i++)
             {
                 cm.DetectaIDProduto(sp, iWaitTime, iWaitCount);
-                int iBytesToRead = sp.BytesToRead;
+                int iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
                 if (iBytesToRead != 0)
                 {
                     byte[] bytes = new byte[iBytesToRead];

@@ -54,7 +54,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             cm.EnviaConfiguracoes(sp, 50);
             // Fixed 200 ms wait for the reply; bytes arriving later are not read here.
             System.Threading.Thread.Sleep(200);
-            int n = sp.BytesToRead;
+            int n = sp.IsOpen ? sp.BytesToRead : 0;
             // With no reply bytes, the user sees no message.
             if (n != 0)
             {

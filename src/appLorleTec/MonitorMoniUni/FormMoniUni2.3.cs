@@ -82,7 +82,7 @@ namespace appUseEasy.MonitorMoniUni
                     {
                         cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 0x32, iEquipamento, 0, iAux1);
                         Thread.Sleep(100);
-                        iAuxByte = sp.BytesToRead;
+                        iAuxByte = sp.IsOpen ? sp.BytesToRead : 0;
                         if (iAuxByte != 0)
                         {
                             byte[] bytesRead = new byte[iAuxByte];

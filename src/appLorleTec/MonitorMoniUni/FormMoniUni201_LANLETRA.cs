@@ -501,7 +501,7 @@ namespace appUseEasy.MonitorMoniUni
                     Thread.Sleep(200);
 
 
-                    bytesSerialIn = sp.BytesToRead;
+                    bytesSerialIn = sp.IsOpen ? sp.BytesToRead : 0;
 
                     if (bytesSerialIn != 0)
                     {
