@@ -341,7 +341,7 @@ namespace appUseEasy.MonitorMoniTemp
                 {
                     break;
                 }
-                int iBytes = sp.IsOpen ? sp.BytesToRead : 0;
+                int iBytes = sp.BytesToRead;
                 if (iBytes != 0)
                 {
                     byte[] buffer = new byte[iBytes];
@@ -451,7 +451,7 @@ namespace appUseEasy.MonitorMoniTemp
                 {
                     break;
                 }
-                int iBytes = sp.IsOpen ? sp.BytesToRead : 0;
+                int iBytes = sp.BytesToRead;
                 if (iBytes != 0)
                 {
                     byte[] buffer = new byte[iBytes];

@@ -246,7 +246,7 @@ namespace appUseEasy
                 {
                     if (cm.DetectaIDProdutoComRetorno(sp, 1000, 0) != 1) continue;
 
-                    int n = sp.IsOpen ? sp.BytesToRead : 0;
+                    int n = sp.BytesToRead;
                     if (n == 0) continue;
                     byte[] buffer = new byte[n];
                     sp.Read(buffer, 0, n);

@@ -573,7 +573,7 @@ namespace appUseEasy.ExtraUpdateFirmware
                     else continue;
 
                     System.Threading.Thread.Sleep(iTimeOut);
-                    int iResouceBytes = sp.IsOpen ? sp.BytesToRead : 0;
+                    int iResouceBytes = sp.BytesToRead;
 
                     if (sp.IsOpen) sp.Close();
 

@@ -86,7 +86,7 @@ namespace appUseEasy.MonitorIPTP
                 if (cm.DetectaIDProdutoComRetorno(sp, iTimeOut, iComando, iPosicao) == 1)
                 {
                     System.Threading.Thread.Sleep(100);
-                    int iBytesToRead = sp.IsOpen ? sp.BytesToRead : 0;
+                    int iBytesToRead = sp.BytesToRead;
                     if (iBytesToRead != 0)
                     {
                         byte[] buffer = new byte[iBytesToRead];

@@ -172,7 +172,7 @@ namespace appUseEasy.MonitorMasterTempFull3G {
                     break;
                 }
                 Thread.Sleep(iTimeOut);
-                int bytes = sp.IsOpen ? sp.BytesToRead : 0;
+                int bytes = sp.BytesToRead;
 
                 if (bytes != 0) {
                     byte[] array1 = new byte[bytes];
