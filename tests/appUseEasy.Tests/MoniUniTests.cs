@@ -223,6 +223,31 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>A 91 with sensor 2 absent, output 5 and display 4 (past the absent sensor's place in their
+        /// lists): a second read shows them again, and Enviar sends the codes read.</summary>
+        [Fact]
+        public void MoniUni91WithASensorAbsentReadsTwiceAndSendsTheCodes()
+        {
+            string sRegistros = Path.GetTempFileName();
+            int[] b = File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/91.txt")).First(l => l.StartsWith("2 = ")).Substring(4).Split(',').Select(int.Parse).ToArray();
+            b[38] = 5;   // OUTC, word 19: Maior temperatura
+            b[40] = 4;   // DSPT, word 20: Temperatura mais alta
+            File.WriteAllText(sRegistros, "2 = " + string.Join(",", b) + "\n");
+            using (Device dev = Device.Start("--password", "1234", "--layout", "25", "--options", "1,0,1", "--registers", sRegistros, "91"))
+                Ui.Run(() =>
+                {
+                    Form m = MoniUni.Abre("MoniUni", "FormMoniUni");
+                    Assert.True(Ui.PumpUntil(() => Ui.Find<TextBox>(m, "txtPassword").Text == "1234", 30000), string.Join(" | ", Ui.Messages));
+                    MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(MoniUni.Msg("MNU_OUTC_D5"), Ui.Find<ComboBox>(m, "cmbOUTC").Text);
+                    Assert.Equal(MoniUni.Msg("MNU_DSPT_D4"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                    MoniUni.DigitaSenha("1234");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(new[] { 5, 4 }, Ui.Words(dev.Log(), "RX cmd=1 ").Skip(19).Take(2));
+                });
+            File.Delete(sRegistros);
+        }
+
         [Fact]
         public void MoniUni2SendsWhatItReadAndThenAChange()
         {

@@ -415,13 +415,11 @@ namespace appUseEasy.MonitorMoniUni
                         cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
                         cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
                         cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
-                        cmbOUTC.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[19]);
-                        // The OUTC and DSPT selections are saved right after loading, as the
-                        // values to restore later. Reassigning these combos before this point
-                        // would save the wrong baseline.
-                        iValueOriginalOUTC = cmbOUTC.SelectedIndex;
-                        cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
-                        iValueOriginalDSPT = cmbDSPT.SelectedIndex;
+                        // The OUTC and DSPT codes read are kept as the values to restore;
+                        // doUpdateOUTC and doUpdateDSPT below select their texts, since a list
+                        // rebuilt without an absent sensor no longer has a place for each code.
+                        iValueOriginalOUTC = Convert.ToInt32(listDadosDecimalParaLer[19]);
+                        iValueOriginalDSPT = Convert.ToInt32(listDadosDecimalParaLer[20]);
 
                         // Index 21 is a bit mask of sensor enables. The value is written as 16
                         // binary digits, so character 15 is bit 0 (sensor 1), 14 is bit 1 and 13
