@@ -352,9 +352,9 @@ namespace appUseEasy.MonitorMoniUni
             Save16Bits(this.cm2.TheValueWithoutComma(this.dicOUTC.First(x => x.Value == this.cmbOUTC.Text).Key.ToString(), 0));//OUTC
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.dicOUTC.First(x => x.Value == this.cmbOUTC.Text).Key, 0, 0, dtValues));
 
-            //DSPT
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbDSPT.SelectedIndex).ToString(), 0));//DSPT
-            dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbDSPT.SelectedIndex, 0, 0, dtValues));
+            //DSPT: the code of the chosen item, its key in dicDSPT; the list leaves out the "-" entries of absent sensors, as doUpdateDSPT builds it
+            Save16Bits(this.cm2.TheValueWithoutComma(this.dicDSPT.Where(x => x.Value != "-").ElementAt(this.cmbDSPT.SelectedIndex).Key.ToString(), 0));//DSPT
+            dtValues.Rows.Add(this.cm2.DoValuesRow16(this.dicDSPT.Where(x => x.Value != "-").ElementAt(this.cmbDSPT.SelectedIndex).Key, 0, 0, dtValues));
             #endregion
             #region Int8
             //OnSEN1
