@@ -276,10 +276,10 @@ namespace appUseEasy.Tests
                     Chama(ep, "btnEnviarConfig");
                     Assert.True(Recebeu("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
                     ata.Value = 60m;
-                    foreach (RadioButton r in ep.Controls.Find("rdbOnEXC", true)) r.PerformClick();   // EP4 only
+                    if (sForm == "FormEP4") Ui.Find<RadioButton>(ep, "rdbOnEXC").PerformClick();   // EP3 has no EXC radios
                     Chama(ep, "btnReceberConfig");
                     Assert.Equal(91.5m, ata.Value);
-                    Assert.All(ep.Controls.Find("rdbOffEXC", true), r => Assert.True(((RadioButton)r).Checked));
+                    if (sForm == "FormEP4") Assert.True(Ui.Find<RadioButton>(ep, "rdbOffEXC").Checked);
                     Assert.Contains("Valor=91", Imprime(ep, sImprime, sRelatorio));
                 });
         }
