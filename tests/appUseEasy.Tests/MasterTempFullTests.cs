@@ -68,15 +68,17 @@ namespace appUseEasy.Tests
 
         /// <summary>
         /// Gives row iLinha of the register map the address iNovo as a user does in the "Novo Endereço" list: Delete on
-        /// the row that holds the address frees it, then the address is picked in the row's list.
+        /// the row that holds the address, if one does, frees it, then the address is picked in the row's list.
         /// </summary>
         internal static void NovoEndereco(DataGridView g, int iLinha, int iNovo)
         {
             string sColuna = ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco");
-            int iDono = Enumerable.Range(0, g.Rows.Count).First(i => g.Rows[i].Cells[sColuna].FormattedValue.ToString() == iNovo.ToString());
-            g.CurrentCell = g.Rows[iDono].Cells[sColuna];
-            Message k = Message.Create(g.Handle, 0x100, (IntPtr)Keys.Delete, IntPtr.Zero);
-            g.WindowTarget.OnMessage(ref k);
+            foreach (int iDono in Enumerable.Range(0, g.Rows.Count).Where(i => g.Rows[i].Cells[sColuna].FormattedValue.ToString() == iNovo.ToString()).ToList())
+            {
+                g.CurrentCell = g.Rows[iDono].Cells[sColuna];
+                Message k = Message.Create(g.Handle, 0x100, (IntPtr)Keys.Delete, IntPtr.Zero);
+                g.WindowTarget.OnMessage(ref k);
+            }
             g.CurrentCell = g.Rows[iLinha].Cells[sColuna];
             Assert.True(g.BeginEdit(true));
             var cmb = (ComboBox)g.EditingControl;

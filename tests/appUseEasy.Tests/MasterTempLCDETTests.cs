@@ -93,7 +93,8 @@ namespace appUseEasy.Tests
         {
             new ClassModulo().saveRegistry("TemperatureScale", "2"); // Kelvin, chosen in an earlier session; the 14 read puts it back to °C
             // Word 36 (display mode) 65535, which the reads clear and the send gives back; word 76 (log interval) 765 min, as LCD 14 sends.
-            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", MasterTempLCDTests.Registros14(36, 65535, 76, 765), "14"))
+            string sRegistros = MasterTempLCDTests.Registros14(36, 65535, 76, 765);
+            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", sRegistros, "14"))
                 try
                 {
                     Ui.Run(() =>
@@ -112,6 +113,7 @@ namespace appUseEasy.Tests
                     });
                 }
                 finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // a test that stops before the read leaves °C too
+            File.Delete(sRegistros);
         }
 
         [Fact]
@@ -285,20 +287,26 @@ namespace appUseEasy.Tests
                     });
         }
 
-        [Fact]
-        public void Et15OfflineOpensWithoutTheDevice()
+        [Theory]
+        [InlineData(15, 180)]
+        [InlineData(14, 1440)]
+        public void EtOfflineOpensWithoutTheDevice(int iEquipamento, int iLog)
         {
-            using (Device d = Device.Start("15"))
+            using (Device d = Device.Start(iEquipamento.ToString()))
                 Ui.Run(() =>
                 {
                     FormUseEasy f = Ui.MainWindow(false);
-                    f.cmbEquipamento.SelectedItem = 15;
+                    f.cmbEquipamento.SelectedItem = iEquipamento;
+                    f.cmbMonitorSemEquipamento.SelectedItem = f.cmbMonitorSemEquipamento.Items.Cast<object>().First(o => o.ToString() == Nome);
                     f.btnAbrirSemEquipamento.PerformClick();
                     Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(x => x.Visible), 30000), string.Join(" | ", Ui.Messages));
                     var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First(x => x.Visible);
                     Assert.False(Ui.Find<Control>(m, "pnlID").Visible);
                     Assert.Equal("00d 00h 00m", Ui.Find<Label>(m, "lblHorimetroG1").Text);
                     Assert.DoesNotContain("RX cmd=2", d.Log());
+                    // The log interval box (disabled without the device's datalog option) goes to 180 min on the 15 and to 1440 on
+                    // a 14, with or without the device.
+                    Assert.Equal(iLog, Nud(m, "nudGravacaoLogs").Maximum);
                 });
         }
     }

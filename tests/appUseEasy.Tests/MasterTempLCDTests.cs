@@ -86,7 +86,8 @@ namespace appUseEasy.Tests
         public void LcdASentValueIsStoredAndReadBack()
         {
             // Word 36 (display mode) 65535, as an earlier send of a cleared combo left it: the reads clear it.
-            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", Registros14(36, 65535), "14"))
+            string sRegistros = Registros14(36, 65535);
+            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", sRegistros, "14"))
                 Ui.Run(() =>
                 {
                     var m = AbreLcd();
@@ -107,6 +108,7 @@ namespace appUseEasy.Tests
                     Assert.Equal(90.5M, Nud(m, "nudATAOleo").Value);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                 });
+            File.Delete(sRegistros);
         }
 
         [Fact]

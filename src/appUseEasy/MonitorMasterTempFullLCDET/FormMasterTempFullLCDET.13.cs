@@ -22,8 +22,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             //****************************************************
             if (iEquipamento == 14)
             {
-                // The 14's log interval goes to 1440 min, as its own form (LCD 14) allows.
-                nudGravacaoLogs.Maximum = 1440;
                 Cursor.Current = Cursors.WaitCursor;
                 if (sender != null)
                 {

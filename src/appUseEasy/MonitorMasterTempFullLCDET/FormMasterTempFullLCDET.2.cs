@@ -370,6 +370,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             cmbIAG.SelectedIndex = 0;
 
+            // The 14's log interval goes to 1440 min, as its own form (LCD 14) allows.
+            if (iEquipamento == 14)
+                nudGravacaoLogs.Maximum = 1440;
+
             // Only equipment 14 sets the display mode here. Display type 2 clears the selection
             // with -1 instead of choosing an item.
             if (iEquipamento == 14 && iDisplay==1)
@@ -494,6 +498,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             {
                 iVetorShow[i] = i;
             }
+            // The combo column shows the new address, and the bound "NovoEndereço" column is
+            // hidden. The bound column stays writable so values chosen in the combo can still be
+            // copied into the table.
+            cmbColumn1.Name = ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco");
+            dgvRealocation.Columns.Add(cmbColumn1);
             dgvRealocation.DataSource = dt;
             // These lookups use the localized names from ClassLanguages, and those names must
             // match the column names of the table chosen above or the indexer throws.
@@ -504,6 +513,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("EnderecoOriginal")].DisplayIndex = 1;
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("Descricao")].DisplayIndex = 0;
             dgvRealocation.Columns["NovoEndereço"].DisplayIndex = 2;
+            cmbColumn1.DisplayIndex = 3;
 
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("EnderecoOriginal")].ReadOnly = true;
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("Descricao")].ReadOnly = true;
@@ -511,11 +521,6 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
 
 
-            // The combo column shows the new address, and the bound "NovoEndereço" column is
-            // hidden. The bound column stays writable so values chosen in the combo can still be
-            // copied into the table.
-            cmbColumn1.Name = ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco");
-            dgvRealocation.Columns.Add(cmbColumn1);
             dgvRealocation.Columns[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Width = 135;
             dgvRealocation.Columns["NovoEndereço"].ReadOnly = false;
             dgvRealocation.Columns["NovoEndereço"].Visible = false;

@@ -27,7 +27,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             b.BackColor = Color.FromArgb(240, 240, 240);
             doResertColor();
             GetControlByName(b.Name);
-            // The register buttons and menu items show only on the register map page (6).
+            // Os botões e itens de menu dos registradores só aparecem na página do mapa de registradores (6).
             btnSendRecorders.Visible = btnReceiveRecorders.Visible = btnOriginalRecorders.Visible = iPagina == 6;
             tsSeparator3.Visible = tsSeparator4.Visible = tsSeparator5.Visible = iPagina == 6;
             miFileOpenRec.Visible = miFileSaveRec.Visible = miFilePrintRec.Visible = iPagina == 6;

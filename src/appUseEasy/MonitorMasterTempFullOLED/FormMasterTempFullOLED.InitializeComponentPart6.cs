@@ -79,6 +79,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             this.gpbRegisters.Controls.AddRange(new Control[] { this.pictureBox2, this.dgvRealocation });
             resources.ApplyResources(this.pnlRecorders, "pnlRecorders"); resources.ApplyResources(this.gpbRegisters, "gpbRegisters"); resources.ApplyResources(this.lblSettingRegisters, "lblSettingRegisters");
             resources.ApplyResources(this.pictureBox2, "pictureBox2"); resources.ApplyResources(this.dgvRealocation, "dgvRealocation");
+            this.dgvRealocation.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvRealocation_CellBeginEdit);
+            this.dgvRealocation.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRealocation_CellEndEdit);
+            this.dgvRealocation.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRealocation_CellEnter);
+            this.dgvRealocation.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRealocation_RowEnter);
+            this.dgvRealocation.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvRealocation_KeyDown);
             this.pnlOutputSetting.Controls.AddRange(new Control[] { this.dgvTableOutput, this.label39, this.gpbDeviationCorrection, this.gpbOutputAnalog, this.gpbScale, this.lblSettingCorrentOutput });
             this.gpbScale.Controls.Add(this.pbxScale);
             this.gpbDeviationCorrection.Controls.Add(this.pictureBox7);

@@ -23,7 +23,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             int index;
             // An empty cell counts as 0, which means no address; 0 is never stored as a real
             // address in either array.
-            iValueOld = Convert.ToInt32(dgvRealocation.Rows[row_index].Cells["NovoEndereçoComEspaço"].FormattedValue.ToString() == "" ? "0" : dgvRealocation.Rows[row_index].Cells["NovoEndereçoComEspaço"].FormattedValue.ToString());
+            iValueOld = Convert.ToInt32(dgvRealocation.Rows[row_index].Cells[mTR("NovoEnderecoComEspaco")].FormattedValue.ToString() == "" ? "0" : dgvRealocation.Rows[row_index].Cells[mTR("NovoEnderecoComEspaco")].FormattedValue.ToString());
 
             if(iValueOld != 0)
             {
@@ -59,7 +59,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 // read back as the address.
                 dtCombo.Rows.Add(id++, item);
             }
-            DataGridViewComboBoxCell comboBoxCell = (DataGridViewComboBoxCell)dgvRealocation.Rows[row_index].Cells["NovoEndereçoComEspaço"];
+            DataGridViewComboBoxCell comboBoxCell = (DataGridViewComboBoxCell)dgvRealocation.Rows[row_index].Cells[mTR("NovoEnderecoComEspaco")];
             comboBoxCell.DataSource = dtCombo;
             comboBoxCell.ValueMember = "id";
             comboBoxCell.DisplayMember = "value";
@@ -69,7 +69,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             if(isCarregando == false)
             {
-                string value = dgvRealocation.Rows[row_index].Cells["NovoEndereçoComEspaço"].FormattedValue.ToString();
+                string value = dgvRealocation.Rows[row_index].Cells[mTR("NovoEnderecoComEspaco")].FormattedValue.ToString();
 
                 int iValue = Convert.ToInt32(value == "" ? "0" : value);
 
@@ -94,7 +94,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             {
                 if (isCarregando == false)
                 {
-                    string value = dgvRealocation.Rows[row_index].Cells["NovoEndereçoComEspaço"].FormattedValue.ToString();
+                    string value = dgvRealocation.Rows[row_index].Cells[mTR("NovoEnderecoComEspaco")].FormattedValue.ToString();
 
                     int iValue = Convert.ToInt32(value == "" ? "0" : value);
 
@@ -106,7 +106,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                         iVetorShow[i] = iValue;
                         iVetorKill[i] = 0;
                         dt.Rows[row_index]["NovoEndereço"] = 0;
-                        dgvRealocation.Rows[row_index].Cells["NovoEndereçoComEspaço"].Value = "";
+                        dgvRealocation.Rows[row_index].Cells[mTR("NovoEnderecoComEspaco")].Value = "";
                     }
                 }
             }
