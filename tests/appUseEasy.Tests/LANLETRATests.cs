@@ -38,19 +38,25 @@ namespace appUseEasy.Tests
                 });
         }
 
-        /// <summary>Without a device (firmware 2.4 as FormMoniUni201 gets) a file opened from the menu fills the form.</summary>
+        /// <summary>Without a device (firmware 2.4 as FormMoniUni201 gets) a file opened from the menu fills the form,
+        /// OUT1 too with the code of a pair (2E3) that the file turns on and the model has off; a save keeps it.</summary>
         [Theory]
         [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
         [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
         public void LANLETRAOfflineOpensAFile(string sMonitor, string sForm)
         {
+            int[] w = MoniUni.Palavras(1, 2468);
+            w[19] = 6;
             Ui.Run(() =>
             {
                 MoniUni.EscolheModelo("2220");
                 Form m = MoniUni.Abre(sMonitor, sForm, 93);
-                MoniUni.AbreArquivo(m, MoniUni.Palavras(1, 2468));
+                string[] l = MoniUni.AbreESalva(m, w);
                 Assert.Equal(81.3m, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
                 Assert.Equal(14, Ui.Find<NumericUpDown>(m, "nudTRDA_AL1").Value);
+                Assert.Equal(MoniUni.Msg("MNU2_OUTC_D6"), Ui.Find<ComboBox>(m, "cmbOUT1").Text);
+                // The saved file starts with 10 identity lines.
+                Assert.Equal("6", l[10 + 19]);
             });
         }
 

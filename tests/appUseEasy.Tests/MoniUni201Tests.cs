@@ -50,6 +50,8 @@ namespace appUseEasy.Tests
         public void MoniUni201FilesComeBackAsTheyWere()
         {
             int[] w = MoniUni.Palavras(1, 2468);
+            // OUT1 on pair 2E3, which the file turns on and the device read has off.
+            w[19] = 6;
             using (Device.Start("--password", "2468", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() => Assert.Equal(w.Select(x => x.ToString()), MoniUni.AbreESalva(AbreRecebido(), w)));
         }

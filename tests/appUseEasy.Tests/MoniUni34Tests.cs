@@ -90,6 +90,8 @@ namespace appUseEasy.Tests
         public void FilesComeBackAsTheyWere(string sForm)
         {
             int[] w = MoniUni.Palavras(0, 2468);
+            // OUT1 on pair 2E3, which the file turns on and the model has off.
+            w[19] = 6;
             Ui.Run(() =>
             {
                 // A model with an input on each sensor, as the file has.

@@ -196,14 +196,6 @@ namespace appUseEasy.MonitorMoniUni
 
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]); //18 -> RASA
 
-                    // The output code is looked up in dicOUTC by its short key, so a code with no
-                    // entry throws. The control is matched by the text, and its index is kept as
-                    // the original value.
-                    sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])]; //19 -> COUT1
-                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
-
-                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
-
                     cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]); //20 -> PDSPT
 
                     iValueOriginalDSPT = cmbDSPT.SelectedIndex;
@@ -370,6 +362,15 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN1.SelectedIndex, iValueSEN1DECPlaceholder, nudOF7COUT1, Convert.ToDecimal(listDadosDecimalParaLer[125]) - (1000)) == -9999999) return; //125 - OF7COUT1
                     if (PV(cmbTSEN2.SelectedIndex, iValueSEN2DECPlaceholder, nudOF7COUT2, Convert.ToDecimal(listDadosDecimalParaLer[126]) - (1000)) == -9999999) return; //126 - OF7COUT2
                     if (PV(cmbTSEN3.SelectedIndex, iValueSEN3DECPlaceholder, nudOF7COUT3, Convert.ToDecimal(listDadosDecimalParaLer[127]) - (1000)) == -9999999) return; //127 - OF7COUT3
+
+                    // Set here, after the pair radios, as OUT2 and OUT3: their doUpdateOUTC drops a code not listed yet.
+                    // The output code is looked up in dicOUTC by its short key, so a code with no
+                    // entry throws. The control is matched by the text, and its index is kept as
+                    // the original value.
+                    sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])]; //19 -> COUT1
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
+
+                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
 
                     sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])]; //128 -> COUT2
                     if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;

@@ -179,13 +179,6 @@ namespace appUseEasy.MonitorMoniUni
 
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
 
-                    // The output code from the data is looked up in dicOUTC, and the combo is
-                    // selected by that text. A code with no entry throws KeyNotFoundException. The
-                    // selected index afterwards is kept as the original for the output.
-                    sValueOriginalOUT1 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[19])];
-                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
-                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
-
                     cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
                     iValueOriginalDSPT = cmbDSPT.SelectedIndex;
 
@@ -453,6 +446,14 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN3.SelectedIndex, iValueOriginal_PDECSEN3, nudOF7COUT3, Convert.ToDecimal(listDadosDecimalParaLer[127]) - 1000) == -9999999) return;
 
                     /* Corrente SEN1 - SEN3 */
+                    // Set here, after the pair radios, as OUT2 and OUT3: their doUpdateOUTC drops a code not listed yet.
+                    // The output code from the data is looked up in dicOUTC, and the combo is
+                    // selected by that text. A code with no entry throws KeyNotFoundException. The
+                    // selected index afterwards is kept as the original for the output.
+                    sValueOriginalOUT1 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[19])];
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
+
                     sValueOriginalOUT2 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[128])];
                     if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
                     iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);

@@ -199,15 +199,6 @@ namespace appUseEasy.MonitorMoniUni
                     cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
                     //Escrita do Parametro RASA
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
-                    //Escrita do Parametro OUT1
-                    sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
-                    // The stored OUT1 code is looked up in dicOUTC, and the combo is selected by
-                    // that text, not by the code. The combo's item list and dicOUTC therefore have
-                    // to contain the same strings.
-                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
-                    // The index is taken after the selection by text. It is the combo position
-                    // that matches the received code, which is not necessarily the code itself.
-                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
                     //Escrita do Parametro DSPT
                     cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
                     // Keeps the received DSPT index so that later changes can be compared with
@@ -579,6 +570,16 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN2.SelectedIndex, iValueSEN2, nudOF7COUT2, Convert.ToDecimal(listDadosDecimalParaLer[126]) - 1000) == -9999999) return;
                     //Escreta do Parametro OF7C 3
                     if (PV(cmbTSEN3.SelectedIndex, iValueSEN3, nudOF7COUT3, Convert.ToDecimal(listDadosDecimalParaLer[127]) - 1000) == -9999999) return;
+                    //Escrita do Parametro OUT1
+                    // Set here, after the pair radios, as OUT2 and OUT3: their doUpdateOUTC drops a code not listed yet.
+                    sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
+                    // The stored OUT1 code is looked up in dicOUTC, and the combo is selected by
+                    // that text, not by the code. The combo's item list and dicOUTC therefore have
+                    // to contain the same strings.
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                    // The index is taken after the selection by text. It is the combo position
+                    // that matches the received code, which is not necessarily the code itself.
+                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
                     //Escreta do Parametro OUT2
                     sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])];
                     // OUT2 is decoded like OUT1, by code, then dicOUTC text, then combo item. It

@@ -200,14 +200,6 @@ namespace appUseEasy.MonitorMoniUni
                 #endregion
                 cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
 
-                // The output code is looked up in dicOUTC to get its display text. A code missing
-                // from the dictionary throws. cmbOUT1 is selected by that text, and its index is
-                // read back as the original.
-                sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
-
-                if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
-                iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
-
                 cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
                 // The original display selection is stored for later comparison with the user's
                 // choice.
@@ -623,6 +615,15 @@ namespace appUseEasy.MonitorMoniUni
                     return;
                 
                 #region[ CURRENT OUTPUT ]
+
+                // Set here, after the pair radios, as OUT2 and OUT3: their doUpdateOUTC drops a code not listed yet.
+                // The output code is looked up in dicOUTC to get its display text. A code missing
+                // from the dictionary throws. cmbOUT1 is selected by that text, and its index is
+                // read back as the original.
+                sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
+
+                if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
 
                 // The current outputs 2 and 3 follow the same lookup-by-text rule as output 1
                 // above.
