@@ -302,6 +302,8 @@ namespace appUseEasy.Tests
         public void MoniUni2FilesComeBackAsTheyWere()
         {
             int[] w = MoniUni.Palavras(0, 2468);
+            // OUT1 on pair 2E3, which the file turns on and the device read has off.
+            w[19] = 6;
             using (Device.Start("--password", "2468", "--options", "1,1,1,3", "92"))
                 Ui.Run(() =>
                 {

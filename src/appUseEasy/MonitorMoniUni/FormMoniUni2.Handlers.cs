@@ -497,12 +497,6 @@ namespace appUseEasy.MonitorMoniUni
                     cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
                     cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
-                    // The received output code is looked up in dicOUTC and selected by its text.
-                    // The resulting index is stored as the original. A code missing from the
-                    // dictionary throws KeyNotFoundException.
-                    sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
-                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
-                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
                     cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
                     iValueOriginalDSPT = cmbDSPT.SelectedIndex;
 
@@ -748,6 +742,13 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN2.SelectedIndex, iValorAtualPDECSEN2, nudOF7COUT2, Convert.ToDecimal(listDadosDecimalParaLer[126]) - 1000) == -9999999) return;
                     if (PV(cmbTSEN3.SelectedIndex, iValorAtualPDECSEN3, nudOF7COUT3, Convert.ToDecimal(listDadosDecimalParaLer[127]) - 1000) == -9999999) return;
                     // --------------------------------------------------
+                    // Set here, after the pair radios, as OUT2 and OUT3: their doUpdateOUTC drops a code not listed yet.
+                    // The received output code is looked up in dicOUTC and selected by its text.
+                    // The resulting index is stored as the original. A code missing from the
+                    // dictionary throws KeyNotFoundException.
+                    sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
+                    if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
+                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
                     sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])];
                     if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
                     iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
