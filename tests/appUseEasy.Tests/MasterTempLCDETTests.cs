@@ -287,6 +287,17 @@ namespace appUseEasy.Tests
                     });
         }
 
+        /// <summary>The monitor opened by "Sem equipamento" for iEquipamento, as the main window opens it.</summary>
+        static FormMasterTempFullLCDET AbreSemEquipamento(int iEquipamento)
+        {
+            FormUseEasy f = Ui.MainWindow(false);
+            f.cmbEquipamento.SelectedItem = iEquipamento;
+            f.cmbMonitorSemEquipamento.SelectedItem = f.cmbMonitorSemEquipamento.Items.Cast<object>().First(o => o.ToString() == Nome);
+            f.btnAbrirSemEquipamento.PerformClick();
+            Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(x => x.Visible), 30000), string.Join(" | ", Ui.Messages));
+            return Application.OpenForms.OfType<FormMasterTempFullLCDET>().First(x => x.Visible);
+        }
+
         [Theory]
         [InlineData(15, 180)]
         [InlineData(14, 1440)]
@@ -295,12 +306,7 @@ namespace appUseEasy.Tests
             using (Device d = Device.Start(iEquipamento.ToString()))
                 Ui.Run(() =>
                 {
-                    FormUseEasy f = Ui.MainWindow(false);
-                    f.cmbEquipamento.SelectedItem = iEquipamento;
-                    f.cmbMonitorSemEquipamento.SelectedItem = f.cmbMonitorSemEquipamento.Items.Cast<object>().First(o => o.ToString() == Nome);
-                    f.btnAbrirSemEquipamento.PerformClick();
-                    Assert.True(Ui.PumpUntil(() => Application.OpenForms.OfType<FormMasterTempFullLCDET>().Any(x => x.Visible), 30000), string.Join(" | ", Ui.Messages));
-                    var m = Application.OpenForms.OfType<FormMasterTempFullLCDET>().First(x => x.Visible);
+                    var m = AbreSemEquipamento(iEquipamento);
                     Assert.False(Ui.Find<Control>(m, "pnlID").Visible);
                     Assert.Equal("00d 00h 00m", Ui.Find<Label>(m, "lblHorimetroG1").Text);
                     Assert.DoesNotContain("RX cmd=2", d.Log());
@@ -308,6 +314,30 @@ namespace appUseEasy.Tests
                     // a 14, with or without the device.
                     Assert.Equal(iLog, Nud(m, "nudGravacaoLogs").Maximum);
                 });
+        }
+
+        [Fact]
+        public void Et15OfflineASavedFileOpensWithTheSameValues()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtet-" + Guid.NewGuid().ToString("N") + ".MTF");
+            Ui.Run(() =>
+            {
+                var m = AbreSemEquipamento(15);
+                // The password box is empty without the device; the cooler share follows it in part 12, aging in part 14.
+                Nud(m, "nudResfriadoresG1E1PorCento").Value = 12.5M;
+                Nud(m, "nudAgingE2").Value = 1.25M;
+                Arquivo(sArquivo);
+                Ui.Press(m, "miFileSave");
+                Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                Nud(m, "nudResfriadoresG1E1PorCento").Value = 100;
+                Nud(m, "nudAgingE2").Value = 1;
+                Arquivo(sArquivo);
+                Ui.Press(m, "miFileOpen");
+                Assert.Equal(12.5M, Nud(m, "nudResfriadoresG1E1PorCento").Value);
+                Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
+                Assert.Equal("", Ui.Find<TextBox>(m, "txtPassword").Text);
+            });
+            File.Delete(sArquivo);
         }
     }
 }

@@ -251,12 +251,15 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             List<string> lLinhas = new List<string> { iEquipamento.ToString(), dCalibragem.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture),
                 sVersaoFirmware, sVersaoHardware, iNumeroSerie.ToString(), lblCodigoProduto.Text, sVersaoSoftware, "0", "0", "0" };
-            // No arquivo a parte 12 leva a senha, como a leitura.
-            iFileOrTransmission = 1;
+            // No arquivo a parte 12 leva a senha na sua linha 15, como a leitura: o texto da caixa, que a abertura põe de volta.
+            // A parte é colhida como no envio, sem a senha: com ela, ColherDados_Full converte a caixa em número, e sem
+            // equipamento a caixa vem vazia.
             foreach (int iPart in iEquipamento == 14 ? new[] { 1 } : new[] { 1, 11, 12, 13, 14 })
             {
+                iFileOrTransmission = iPart == 12 ? 2 : 1;
                 ColherDados_Full(iPart);
                 foreach (System.Data.DataRow dr in dtValues.Rows) lLinhas.Add(dr["TXValue"].ToString());
+                if (iPart == 12) lLinhas.Insert(lLinhas.Count - dtValues.Rows.Count + 15, txtPassword.Text);
             }
             iFileOrTransmission = 2;
             File.WriteAllLines(sfd.FileName, lLinhas);
