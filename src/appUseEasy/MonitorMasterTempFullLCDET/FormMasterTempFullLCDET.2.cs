@@ -372,7 +372,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // The 14's log interval goes to 1440 min, as its own form (LCD 14) allows.
             if (iEquipamento == 14)
+            {
                 nudGravacaoLogs.Maximum = 1440;
+            }
 
             // Only equipment 14 sets the display mode here. Display type 2 clears the selection
             // with -1 instead of choosing an item.
