@@ -86,6 +86,48 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>A 93 with sensor 1 absent holding display 2 (SEN2, the list's second item without SEN1): the open's
+        /// read and Receber show it, and Enviar sends the code 2.</summary>
+        [Theory]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        public void Sensor1AbsentShowsAndSendsTheDisplayCode(string sMonitor, string sForm)
+        {
+            string sRegistros = Path.GetTempFileName();
+            // The stand-in's 93 with DSPT (word 20, byte 40 of read 2) = 2.
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/93.txt"))
+                .Select(l => l.StartsWith("2 = ") ? string.Join(",", l.Split(',').Select((x, i) => i == 40 ? "2" : x)) : l));
+            using (Device dev = Device.Start("--password", "4321", "--firmware", "2.4", "--options", "0,1,1,3", "--registers", sRegistros, "93"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre(sMonitor, sForm);
+                    Assert.Equal(MoniUni.Msg("MNU2_DSPT_D2"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                    MoniUni.DigitaSenha("4321");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(2, Ui.Words(dev.Log(), "RX cmd=1 ")[20]);
+                });
+            File.Delete(sRegistros);
+        }
+
+        /// <summary>Without a device, model 0121 (no sensor 1) opens a file of a 3-sensor device holding display 2,
+        /// shows it and saves it as 2.</summary>
+        [Theory]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        public void OfflineModelWithoutSensor1OpensAThreeSensorFile(string sMonitor, string sForm)
+        {
+            int[] w = MoniUni.Palavras(1, 2468);
+            w[20] = 2;
+            Ui.Run(() =>
+            {
+                MoniUni.EscolheModelo("0121");
+                Form m = MoniUni.Abre(sMonitor, sForm, 93);
+                string[] l = MoniUni.AbreESalva(m, w);
+                Assert.Equal(MoniUni.Msg("MNU2_DSPT_D2"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                Assert.Equal("2", l[10 + 20]);
+            });
+        }
+
         [Fact]
         public void LANLETRAReceivesSendsAndReadsBack()
         {

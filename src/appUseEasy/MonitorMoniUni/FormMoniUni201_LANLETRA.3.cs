@@ -79,8 +79,10 @@ namespace appUseEasy.MonitorMoniUni
                     string strOT1 = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                     Save16Bits(cm2.TheValueWithoutComma(strOT1, 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(strOT1), 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
+                    // The display word is the code of the chosen item too.
+                    string strDSPT = cmbDSPT.SelectedItem.ToString().Split(']')[0].Substring(2);
+                    Save16Bits(cm2.TheValueWithoutComma(strDSPT, 0));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(strDSPT), 0, 0, dtValues));
                     // Each bit-flag byte is built as an eight-character string, b07 first and b00
                     // last, so b00 is the least significant bit. Convert.ToInt32(uniByte, 2) reads
                     // it as binary. For example, if the upper bits hold "0" and only sensors 1 and

@@ -179,8 +179,9 @@ namespace appUseEasy.MonitorMoniUni
 
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
 
-                    cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
-                    iValueOriginalDSPT = cmbDSPT.SelectedIndex;
+                    // The display code read is kept as the original; doUpdateDSPT selects its text,
+                    // since a list without an absent sensor has no place for each code.
+                    iValueOriginalDSPT = Convert.ToInt32(listDadosDecimalParaLer[20]);
 
                     // This word is a bit mask. The number is written in binary and padded to 16
                     // characters, so character 15 is bit 0, 14 is bit 1, and so on. For example, 5

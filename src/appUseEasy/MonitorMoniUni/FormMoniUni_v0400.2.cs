@@ -76,8 +76,10 @@ namespace appUseEasy.MonitorMoniUni
                     String sTempOUT1 = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                     Save16Bits((cm2.TheValueWithoutComma((sTempOUT1), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(sTempOUT1), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbDSPT.SelectedIndex)).ToString(), 0)));
-                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbDSPT.SelectedIndex), 0, 0, dtValues));
+                    // The display word is the code of the chosen item too.
+                    String sTempDSPT = cmbDSPT.SelectedItem.ToString().Split(']')[0].Substring(2);
+                    Save16Bits((cm2.TheValueWithoutComma((sTempDSPT), 0)));
+                    dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(sTempDSPT), 0, 0, dtValues));
                     // ResetVariavel is called before each packed byte so that bits set for the
                     // previous byte do not carry over into this one.
                     ResetVariavel();

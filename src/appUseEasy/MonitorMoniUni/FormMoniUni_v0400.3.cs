@@ -200,10 +200,9 @@ namespace appUseEasy.MonitorMoniUni
                 #endregion
                 cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
 
-                cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
-                // The original display selection is stored for later comparison with the user's
-                // choice.
-                iValueOriginalDSPT = cmbDSPT.SelectedIndex;
+                // The display code read is kept as the original; doUpdateDSPT below selects its
+                // text, since a list without an absent sensor has no place for each code.
+                iValueOriginalDSPT = Convert.ToInt32(listDadosDecimalParaLer[20]);
 
                 // The word is written as 16 binary digits, so character 15 is bit 0, character 14
                 // is bit 1, and so on. Example: a raw 5 gives "0000000000000101", which switches
