@@ -128,6 +128,27 @@ namespace appUseEasy.Tests
             });
         }
 
+        /// <summary>A 93 with sensor 1 absent: Enviar writes its type as -1 (the word 65535), and Receber takes it
+        /// back as -1.</summary>
+        [Theory]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        public void Sensor1AbsentReadsBackAfterASend(string sMonitor, string sForm)
+        {
+            using (Device dev = Device.Start("--password", "4321", "--firmware", "2.4", "--options", "0,1,1,3", "93"))
+                Ui.Run(() =>
+                {
+                    Form m = Abre(sMonitor, sForm);
+                    MoniUni.DigitaSenha("4321");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(65535, Ui.Words(dev.Log(), "RX cmd=1 ")[15]);
+                    Ui.Messages.Clear();
+                    MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(new[] { MoniUni.Msg("TransmissaoSucessoRecebida") }, Ui.Messages);
+                    Assert.Equal(-1, Ui.Find<ComboBox>(m, "cmbTSEN1").SelectedIndex);
+                });
+        }
+
         [Fact]
         public void LANLETRAReceivesSendsAndReadsBack()
         {

@@ -55,9 +55,11 @@ namespace appUseEasy.MonitorMoniUni
                 // The sensor types and decimal selections are set before
                 // doReturnOriginalParameters. Their indexes are also kept in locals, because every
                 // later PV call receives them as the decimal setting to convert with.
-                cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
-                cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                // An absent sensor's type is sent as -1, which its 16-bit word gives back as 65535:
+                // (Int16) takes that back as -1 (a file holds -1 itself).
+                cmbTSEN1.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[15]);
+                cmbTSEN2.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                cmbTSEN3.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[17]);
 
                 cmbPDECSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[26]);
                 int iValueOriginal_PDECSEN1 = cmbPDECSEN1.SelectedIndex;
@@ -173,9 +175,9 @@ namespace appUseEasy.MonitorMoniUni
 
                     // The sensor types are set again from the same indexes after the first value
                     // fields have been filled.
-                    cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
-                    cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                    cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                    cmbTSEN1.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[15]);
+                    cmbTSEN2.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                    cmbTSEN3.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[17]);
 
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
 

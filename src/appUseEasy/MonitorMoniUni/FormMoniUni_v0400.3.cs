@@ -71,9 +71,11 @@ namespace appUseEasy.MonitorMoniUni
                 // Sensor type and decimal places are set first because every PV call below takes
                 // them as parameters. They are assigned again later (154, 298) from the same
                 // indices.
-                cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
-                cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                // An absent sensor's type is sent as -1, which its 16-bit word gives back as 65535:
+                // (Int16) takes that back as -1 (a file holds -1 itself).
+                cmbTSEN1.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[15]);
+                cmbTSEN2.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                cmbTSEN3.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[17]);
 
                 cmbPDECSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[26]);
                 // The decimal places are copied into locals here, before
@@ -194,9 +196,9 @@ namespace appUseEasy.MonitorMoniUni
                 #region[ TYPE WIRE SENSOR ]
                 // The sensor types are assigned a second time from the same indices, after all the
                 // PV calls above.
-                cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
-                cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]); 
+                cmbTSEN1.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[15]);
+                cmbTSEN2.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                cmbTSEN3.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[17]); 
                 #endregion
                 cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
 
