@@ -224,7 +224,8 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>A 91 with sensor 2 absent, output 5 and display 4 (past the absent sensor's place in their
-        /// lists): a second read shows them again, and Enviar sends the codes read.</summary>
+        /// lists): a second read shows them again, Enviar sends the codes read, then another display's code, and
+        /// a read after the send (absent sensor's type and decimals sent as -1, 65535) shows what was sent.</summary>
         [Fact]
         public void MoniUni91WithASensorAbsentReadsTwiceAndSendsTheCodes()
         {
@@ -244,6 +245,13 @@ namespace appUseEasy.Tests
                     MoniUni.DigitaSenha("1234");
                     MoniUni.Clica(m, "btnEnviarConfig");
                     Assert.Equal(new[] { 5, 4 }, Ui.Words(dev.Log(), "RX cmd=1 ").Skip(19).Take(2));
+                    Ui.Find<ComboBox>(m, "cmbDSPT").SelectedItem = MoniUni.Msg("MNU_DSPT_D3");
+                    MoniUni.DigitaSenha("1234");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(new[] { 5, 3 }, Ui.Words(dev.Log(), "RX cmd=1 ").Skip(19).Take(2));
+                    MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(MoniUni.Msg("MNU_OUTC_D5"), Ui.Find<ComboBox>(m, "cmbOUTC").Text);
+                    Assert.Equal(MoniUni.Msg("MNU_DSPT_D3"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
                 });
             File.Delete(sRegistros);
         }

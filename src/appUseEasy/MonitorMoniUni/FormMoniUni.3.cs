@@ -71,13 +71,15 @@ namespace appUseEasy.MonitorMoniUni
                         // assigned.
                         Int32 iPrecisaoSensor1 = Convert.ToInt32(listDadosDecimalParaLer[26]);
 
-                        // Hardware level 0 clears the precision selection, 1 shows the received
-                        // precision, and 2 also forces the sensor type to index 5. Any other level
-                        // leaves both combos untouched.
+                        // Hardware level 0 clears the precision selection and takes no decimal
+                        // places from the word (a send writes the cleared selection, -1, as 65535),
+                        // 1 shows the received precision, and 2 also forces the sensor type to
+                        // index 5. Any other level leaves both combos untouched.
                         switch (iNivelHardware1)
                         {
                             case 0:
                                 cmbPDECSEN1.SelectedIndex = -1;
+                                iPrecisaoSensor1 = 0;
                                 break;
                             case 1:
                                 cmbPDECSEN1.SelectedIndex = iPrecisaoSensor1;
@@ -101,6 +103,7 @@ namespace appUseEasy.MonitorMoniUni
                         {
                             case 0:
                                 cmbPDECSEN2.SelectedIndex = -1;
+                                iPrecisaoSensor2 = 0;
                                 break;
                             case 1:
                                 cmbPDECSEN2.SelectedIndex = iPrecisaoSensor2;
@@ -124,6 +127,7 @@ namespace appUseEasy.MonitorMoniUni
                         {
                             case 0:
                                 cmbPDECSEN3.SelectedIndex = -1;
+                                iPrecisaoSensor3 = 0;
                                 break;
                             case 1:
                                 cmbPDECSEN3.SelectedIndex = iPrecisaoSensor3;
@@ -410,10 +414,10 @@ namespace appUseEasy.MonitorMoniUni
                         nudFLSMaxSEN3.Value = cm.Reverte_CasasDecimais(((Convert.ToInt16(listDadosDecimalParaLer[14]) - 1000)).ToString(), nudFLSMaxSEN3.DecimalPlaces);
                         // The sensor type from the device overrides the index 5 forced above for
                         // hardware level 2. For sensors at level 0 it is set back to -1 further
-                        // down.
-                        cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
-                        cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                        cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                        // down; the -1 a send writes comes back as 65535, read as Int16 (-1).
+                        cmbTSEN1.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[15]);
+                        cmbTSEN2.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                        cmbTSEN3.SelectedIndex = (Int16)Convert.ToInt32(listDadosDecimalParaLer[17]);
                         cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
                         // The OUTC and DSPT codes read are kept as the values to restore;
                         // doUpdateOUTC and doUpdateDSPT below select their texts, since a list
