@@ -225,11 +225,12 @@ namespace appUseEasy.Tests
 
         /// <summary>A 91 with sensor 2 absent, output 5 and display 4 (past the absent sensor's place in their
         /// lists): a second read shows them again, Enviar sends the codes read, then another display's code, and
-        /// a read after the send (absent sensor's type and decimals sent as -1, 65535) shows what was sent.</summary>
+        /// a read after the send (absent sensor's type and decimals sent as -1, 65535) shows what was sent; the file
+        /// saved holds the codes and brings them back.</summary>
         [Fact]
         public void MoniUni91WithASensorAbsentReadsTwiceAndSendsTheCodes()
         {
-            string sRegistros = Path.GetTempFileName();
+            string sRegistros = Path.GetTempFileName(), sArquivo = Path.Combine(Path.GetTempPath(), "LP-" + Guid.NewGuid().ToString("N") + ".MNU");
             int[] b = File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/91.txt")).First(l => l.StartsWith("2 = ")).Substring(4).Split(',').Select(int.Parse).ToArray();
             b[38] = 5;   // OUTC, word 19: Maior temperatura
             b[40] = 4;   // DSPT, word 20: Temperatura mais alta
@@ -252,8 +253,17 @@ namespace appUseEasy.Tests
                     MoniUni.Clica(m, "btnReceberConfig");
                     Assert.Equal(MoniUni.Msg("MNU_OUTC_D5"), Ui.Find<ComboBox>(m, "cmbOUTC").Text);
                     Assert.Equal(MoniUni.Msg("MNU_DSPT_D3"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                    MoniUni.EscolheArquivo(sArquivo);
+                    MoniUni.Clica(m, "miPRSalvarArquivo");
+                    Assert.Equal(new[] { "15|5", "16|3" }, File.ReadAllLines(sArquivo).Skip(15).Take(2));
+                    Ui.Find<ComboBox>(m, "cmbOUTC").SelectedIndex = Ui.Find<ComboBox>(m, "cmbDSPT").SelectedIndex = 0;
+                    MoniUni.EscolheArquivo(sArquivo);
+                    MoniUni.Clica(m, "miPRAbrirArquivo");
+                    Assert.Equal(MoniUni.Msg("MNU_OUTC_D5"), Ui.Find<ComboBox>(m, "cmbOUTC").Text);
+                    Assert.Equal(MoniUni.Msg("MNU_DSPT_D3"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
                 });
             File.Delete(sRegistros);
+            File.Delete(sArquivo);
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Windows.Forms;
 using System.IO;
+using System.Linq;
 
 namespace appUseEasy.MonitorMoniUni
 {
@@ -173,13 +174,13 @@ namespace appUseEasy.MonitorMoniUni
     		nudFLSMaxSEN2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[12]);
     		nudFLSMinSEN3.Value = Convert.ToDecimal(dicDadosDecimalParaLer[13]);
     		nudFLSMaxSEN3.Value = Convert.ToDecimal(dicDadosDecimalParaLer[14]);
-    		cmbOUTC.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[15]);
-    		// The OUTC selection just loaded is kept as the baseline value for this file. It must
-    		// be taken after SelectedIndex is set, not before.
-    		iValueOriginalOUTC = cmbOUTC.SelectedIndex;
-    		cmbDSPT.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[16]);
-    		// Same baseline capture for DSPT, taken after its index is set from the file.
-    		iValueOriginalDSPT = cmbDSPT.SelectedIndex;
+    		// The file holds the OUTC and DSPT codes; they are kept as the values to restore and
+    		// doUpdateOUTC and doUpdateDSPT select their texts, since a list rebuilt without an
+    		// absent sensor no longer has a place for each code.
+    		iValueOriginalOUTC = Convert.ToInt32(dicDadosDecimalParaLer[15]);
+    		iValueOriginalDSPT = Convert.ToInt32(dicDadosDecimalParaLer[16]);
+    		doUpdateOUTC();
+    		doUpdateDSPT();
     		cmbRASA.SelectedIndex = Convert.ToInt32(dicDadosDecimalParaLer[17]);
     		if (Convert.ToInt32(dicDadosDecimalParaLer[18]) == 1)
     		{
@@ -374,8 +375,10 @@ namespace appUseEasy.MonitorMoniUni
     		dicDadosDecimalParaSalvar.Add(j++, nudFLSMaxSEN2.Value.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudFLSMinSEN3.Value.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudFLSMaxSEN3.Value.ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbOUTC.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbDSPT.SelectedIndex).ToString());
+    		// OUTC and DSPT: the codes Enviar sends, not the places in lists that leave out the
+    		// "-" entries of absent sensors.
+    		dicDadosDecimalParaSalvar.Add(j++, dicOUTC.First(x => x.Value == cmbOUTC.Text).Key.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, dicDSPT.Where(x => x.Value != "-").ElementAt(cmbDSPT.SelectedIndex).Key.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbRASA.SelectedIndex).ToString());
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnAL1SEN1.Checked ? "1" : "0");
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnAL1SEN2.Checked ? "1" : "0");
