@@ -226,7 +226,7 @@ namespace appUseEasy.Tests
         /// <summary>A 91 with sensor 2 absent, output 5 and display 4 (past the absent sensor's place in their
         /// lists): a second read shows them again, Enviar sends the codes read, then another display's code, and
         /// a read after the send (absent sensor's type and decimals sent as -1, 65535) shows what was sent; the file
-        /// saved holds the codes and brings them back.</summary>
+        /// saved holds the codes and brings them back, and the report prints the texts shown.</summary>
         [Fact]
         public void MoniUni91WithASensorAbsentReadsTwiceAndSendsTheCodes()
         {
@@ -261,6 +261,11 @@ namespace appUseEasy.Tests
                     MoniUni.Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(MoniUni.Msg("MNU_OUTC_D5"), Ui.Find<ComboBox>(m, "cmbOUTC").Text);
                     Assert.Equal(MoniUni.Msg("MNU_DSPT_D3"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                    Assert.Equal(new[]
+                    {
+                        "ID=32; Parametro=OUTC; Subparametro=---; Descricao=Espelhamento da Saída Analógica; Valor=" + MoniUni.Msg("MNU_OUTC_D5"),
+                        "ID=33; Parametro=DSPT; Subparametro=---; Descricao=Modo de apresentação Display; Valor=" + MoniUni.Msg("MNU_DSPT_D3"),
+                    }, MoniUni.Linhas(MoniUni.Relatorio(m)).Where(l => Regex.IsMatch(l, "Parametro=(OUTC|DSPT);")));
                 });
             File.Delete(sRegistros);
             File.Delete(sArquivo);

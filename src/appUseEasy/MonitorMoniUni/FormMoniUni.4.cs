@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace appUseEasy.MonitorMoniUni
@@ -85,26 +86,31 @@ namespace appUseEasy.MonitorMoniUni
             tab.Rows.Add(26, "FLS", "MIN SEN3", "Faixa de Leitura dos Sensores", nudFLSMinSEN3.Value.ToString());
             tab.Rows.Add(27, "FLS", "MAX SEN3", "Faixa de Leitura dos Sensores", nudFLSMaxSEN3.Value.ToString());
 
+            // OUTC and DSPT are printed from the codes Enviar sends: with a sensor absent their
+            // lists leave out its "-" entries, so a place in the list is no longer a code.
+            int iOUTC = dicOUTC.First(x => x.Value == cmbOUTC.Text).Key;
+            int iDSPT = dicDSPT.Where(x => x.Value != "-").ElementAt(cmbDSPT.SelectedIndex).Key;
+
             //Tipo de Saídas analógicas            
             strValue = "";
-            // Analog output mirroring uses combo positions 0 to 5, mapped to MNU_OUTC_D0 through
-            // MNU_OUTC_D5. Any other index leaves the value empty.
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D0");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D1");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 2) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D2");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 3) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D3");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 4) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D4");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 5) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D5");
+            // Analog output mirroring uses the codes 0 to 5, mapped to MNU_OUTC_D0 through
+            // MNU_OUTC_D5. Any other code leaves the value empty.
+            if (iOUTC == 0) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D0");
+            if (iOUTC == 1) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D1");
+            if (iOUTC == 2) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D2");
+            if (iOUTC == 3) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D3");
+            if (iOUTC == 4) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D4");
+            if (iOUTC == 5) strValue = ClassLanguages.RetornaMensagem("MNU_OUTC_D5");
             tab.Rows.Add(32, "OUTC", "---", "Espelhamento da Saída Analógica", strValue);
 
             strValue = "";
-            // Display mode has five positions, 0 to 4. This is one fewer than the analog output
+            // Display mode has five codes, 0 to 4. This is one fewer than the analog output
             // mirroring list above.
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D0");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D1");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D2");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D3");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D4");
+            if (iDSPT == 0) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D0");
+            if (iDSPT == 1) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D1");
+            if (iDSPT == 2) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D2");
+            if (iDSPT == 3) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D3");
+            if (iDSPT == 4) strValue = ClassLanguages.RetornaMensagem("MNU_DSPT_D4");
             tab.Rows.Add(33, "DSPT", "---", "Modo de apresentação Display", strValue);
 
             strValue = "";

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.IO.Ports;
 using System.Windows.Forms;
 using appUseEasySettings;
@@ -122,51 +123,55 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(25, "FLS", "MAX SEN2", "Sensors reading range", nudFLSMaxSEN2.Value.ToString());
             dataTable.Rows.Add(26, "FLS", "MIN SEN3", "Sensors reading range", nudFLSMinSEN3.Value.ToString());
             dataTable.Rows.Add(27, "FLS", "MAX SEN3", "Sensors reading range", nudFLSMaxSEN3.Value.ToString());
+            // OUTC and DSPT are printed from the codes Enviar sends: with a sensor absent their
+            // lists leave out its "-" entries, so a place in the list is no longer a code.
+            int iOUTC = dicOUTC.First(x => x.Value == cmbOUTC.Text).Key;
+            int iDSPT = dicDSPT.Where(x => x.Value != "-").ElementAt(cmbDSPT.SelectedIndex).Key;
             text = "";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 0)
+            if (iOUTC == 0)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_OUTC_D0");
             }
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 1)
+            if (iOUTC == 1)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_OUTC_D1");
             }
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 2)
+            if (iOUTC == 2)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_OUTC_D2");
             }
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 3)
+            if (iOUTC == 3)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_OUTC_D3");
             }
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 4)
+            if (iOUTC == 4)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_OUTC_D4");
             }
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 5)
+            if (iOUTC == 5)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_OUTC_D5");
             }
             // The ID is a fixed number written into the row, not a sequence counter.
             dataTable.Rows.Add(32, "OUTC", "---", "Mirroring Analog Output", text);
             text = "";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0)
+            if (iDSPT == 0)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_DSPT_D0");
             }
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1)
+            if (iDSPT == 1)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_DSPT_D1");
             }
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2)
+            if (iDSPT == 2)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_DSPT_D2");
             }
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3)
+            if (iDSPT == 3)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_DSPT_D3");
             }
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4)
+            if (iDSPT == 4)
             {
                 text = ClassLanguages.RetornaMensagem("MNU_DSPT_D4");
             }

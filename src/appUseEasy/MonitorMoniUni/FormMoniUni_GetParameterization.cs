@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace appUseEasy.MonitorMoniUni
@@ -74,23 +75,28 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(new object[] { 26, "FLS", "MIN SEN3", "Faixa de Leitura dos Sensores", nudFLSMinSEN3.Value.ToString() });
             dataTable.Rows.Add(new object[] { 27, "FLS", "MAX SEN3", "Faixa de Leitura dos Sensores", nudFLSMaxSEN3.Value.ToString() });
 
+            // OUTC and DSPT are printed from the codes Enviar sends: with a sensor absent their
+            // lists leave out its "-" entries, so a place in the list is no longer a code.
+            int iOUTC = dicOUTC.First(x => x.Value == cmbOUTC.Text).Key;
+            int iDSPT = dicDSPT.Where(x => x.Value != "-").ElementAt(cmbDSPT.SelectedIndex).Key;
+
             valu = "";
-            // Six choices, indexes 0 to 5, each mapped to a matching OUTC_D key.
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 0) valu = ClassLanguages.RetornaMensagem("OUTC_D0");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 1) valu = ClassLanguages.RetornaMensagem("OUTC_D1");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 2) valu = ClassLanguages.RetornaMensagem("OUTC_D2");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 3) valu = ClassLanguages.RetornaMensagem("OUTC_D3");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 4) valu = ClassLanguages.RetornaMensagem("OUTC_D4");
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 5) valu = ClassLanguages.RetornaMensagem("OUTC_D5");
+            // Six choices, codes 0 to 5, each mapped to a matching OUTC_D key.
+            if (iOUTC == 0) valu = ClassLanguages.RetornaMensagem("OUTC_D0");
+            if (iOUTC == 1) valu = ClassLanguages.RetornaMensagem("OUTC_D1");
+            if (iOUTC == 2) valu = ClassLanguages.RetornaMensagem("OUTC_D2");
+            if (iOUTC == 3) valu = ClassLanguages.RetornaMensagem("OUTC_D3");
+            if (iOUTC == 4) valu = ClassLanguages.RetornaMensagem("OUTC_D4");
+            if (iOUTC == 5) valu = ClassLanguages.RetornaMensagem("OUTC_D5");
             dataTable.Rows.Add(new object[] { 32, "OUTC", "---", "Espelhamento da Saída Analógica", valu });
 
             valu = "";
-            // Only indexes 0 to 4 are mapped here. Any other index leaves the cell empty.
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0) valu = ClassLanguages.RetornaMensagem("DSPT_D0");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1) valu = ClassLanguages.RetornaMensagem("DSPT_D1");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2) valu = ClassLanguages.RetornaMensagem("DSPT_D2");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3) valu = ClassLanguages.RetornaMensagem("DSPT_D3");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4) valu = ClassLanguages.RetornaMensagem("DSPT_D4");
+            // Only codes 0 to 4 are mapped here. Any other code leaves the cell empty.
+            if (iDSPT == 0) valu = ClassLanguages.RetornaMensagem("DSPT_D0");
+            if (iDSPT == 1) valu = ClassLanguages.RetornaMensagem("DSPT_D1");
+            if (iDSPT == 2) valu = ClassLanguages.RetornaMensagem("DSPT_D2");
+            if (iDSPT == 3) valu = ClassLanguages.RetornaMensagem("DSPT_D3");
+            if (iDSPT == 4) valu = ClassLanguages.RetornaMensagem("DSPT_D4");
             dataTable.Rows.Add(new object[] { 33, "DSPT", "---", "Modo de apresentação Display", valu });
 
             valu = "";
