@@ -224,11 +224,13 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>A 91 with sensor 2 absent, output 5 and display 4 (past the absent sensor's place in their
-        /// lists): a second read shows them again, and Enviar sends the codes read.</summary>
+        /// lists): a second read shows them again, Enviar sends the codes read, then another display's code, and
+        /// a read after the send (absent sensor's type and decimals sent as -1, 65535) shows what was sent; the file
+        /// saved holds the codes and brings them back, and the report prints the texts shown.</summary>
         [Fact]
         public void MoniUni91WithASensorAbsentReadsTwiceAndSendsTheCodes()
         {
-            string sRegistros = Path.GetTempFileName();
+            string sRegistros = Path.GetTempFileName(), sArquivo = Path.Combine(Path.GetTempPath(), "LP-" + Guid.NewGuid().ToString("N") + ".MNU");
             int[] b = File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/91.txt")).First(l => l.StartsWith("2 = ")).Substring(4).Split(',').Select(int.Parse).ToArray();
             b[38] = 5;   // OUTC, word 19: Maior temperatura
             b[40] = 4;   // DSPT, word 20: Temperatura mais alta
@@ -244,8 +246,29 @@ namespace appUseEasy.Tests
                     MoniUni.DigitaSenha("1234");
                     MoniUni.Clica(m, "btnEnviarConfig");
                     Assert.Equal(new[] { 5, 4 }, Ui.Words(dev.Log(), "RX cmd=1 ").Skip(19).Take(2));
+                    Ui.Find<ComboBox>(m, "cmbDSPT").SelectedItem = MoniUni.Msg("MNU_DSPT_D3");
+                    MoniUni.DigitaSenha("1234");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(new[] { 5, 3 }, Ui.Words(dev.Log(), "RX cmd=1 ").Skip(19).Take(2));
+                    MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(MoniUni.Msg("MNU_OUTC_D5"), Ui.Find<ComboBox>(m, "cmbOUTC").Text);
+                    Assert.Equal(MoniUni.Msg("MNU_DSPT_D3"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                    MoniUni.EscolheArquivo(sArquivo);
+                    MoniUni.Clica(m, "miPRSalvarArquivo");
+                    Assert.Equal(new[] { "15|5", "16|3" }, File.ReadAllLines(sArquivo).Skip(15).Take(2));
+                    Ui.Find<ComboBox>(m, "cmbOUTC").SelectedIndex = Ui.Find<ComboBox>(m, "cmbDSPT").SelectedIndex = 0;
+                    MoniUni.EscolheArquivo(sArquivo);
+                    MoniUni.Clica(m, "miPRAbrirArquivo");
+                    Assert.Equal(MoniUni.Msg("MNU_OUTC_D5"), Ui.Find<ComboBox>(m, "cmbOUTC").Text);
+                    Assert.Equal(MoniUni.Msg("MNU_DSPT_D3"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                    Assert.Equal(new[]
+                    {
+                        "ID=32; Parametro=OUTC; Subparametro=---; Descricao=Espelhamento da Saída Analógica; Valor=" + MoniUni.Msg("MNU_OUTC_D5"),
+                        "ID=33; Parametro=DSPT; Subparametro=---; Descricao=Modo de apresentação Display; Valor=" + MoniUni.Msg("MNU_DSPT_D3"),
+                    }, MoniUni.Linhas(MoniUni.Relatorio(m)).Where(l => Regex.IsMatch(l, "Parametro=(OUTC|DSPT);")));
                 });
             File.Delete(sRegistros);
+            File.Delete(sArquivo);
         }
 
         [Fact]
