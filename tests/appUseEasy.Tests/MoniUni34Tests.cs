@@ -12,6 +12,14 @@ namespace appUseEasy.Tests
 
         static string Monitor(string sForm) { return sForm == "FormMoniUni3" ? "MoniUni 2 (3)" : "MoniUni 2 (4)"; }
 
+        /// <summary>Opens the monitor on the connected stand-in and waits for its read.</summary>
+        static Form Recebe(string sMonitor, string sForm)
+        {
+            Form m = MoniUni.Abre(sMonitor, sForm);
+            Assert.True(Ui.PumpUntil(() => Ui.Find<TextBox>(m, "txtPassword").Text == "4321", 30000), string.Join(" | ", Ui.Messages));
+            return m;
+        }
+
         [Theory]
         [InlineData("FormMoniUni3")]
         [InlineData("FormMoniUni4")]
@@ -38,6 +46,51 @@ namespace appUseEasy.Tests
                     Assert.Equal(9, nudTRD.Value);
                 });
             System.IO.File.Delete(sRegistros);
+        }
+
+        /// <summary>A 92 without sensor 1 showing display SEN2 (code 2, the list's 2nd item): Enviar sends the code, the report prints it.</summary>
+        [Theory]
+        [InlineData("MoniUni 2", "FormMoniUni2")]
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
+        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
+        public void WithoutSensor1TheDisplayGoesOutAsItsCode(string sMonitor, string sForm)
+        {
+            int[] w = MoniUni.Palavras(0, 4321);
+            w[20] = 2;
+            string sRegistros = MoniUni.Registros(w);
+            using (Device dev = Inicia("--options", "0,1,1,3", "--registers", sRegistros))
+                Ui.Run(() =>
+                {
+                    Form m = Recebe(sMonitor, sForm);
+                    Assert.Equal(MoniUni.Msg("MNU2_DSPT_D2"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                    MoniUni.DigitaSenha("4321");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(2, Ui.Words(dev.Log(), "RX cmd=1 ")[20]);
+                    // The report prints the item (MoniUni 2) or its code, and stays up without the type of sensor 1.
+                    Assert.Contains("ID=22; Parametro=DSPT; Subparametro=---; Descricao=Modo de apresentação Display; Valor=" + (sForm == "FormMoniUni2" ? MoniUni.Msg("MNU2_DSPT_D2") : "2"), MoniUni.Linhas(MoniUni.Relatorio(m)));
+                });
+            System.IO.File.Delete(sRegistros);
+        }
+
+        /// <summary>Offline, the model without inputs opens a file of three sensors showing display SEN1: the
+        /// display falls back to Varredura and the form stays.</summary>
+        [Theory]
+        [InlineData("FormMoniUni3")]
+        [InlineData("FormMoniUni4")]
+        [InlineData("FormMoniUni201")]
+        public void OfflineTheModelWithoutInputsOpensAFileOfThreeSensors(string sForm)
+        {
+            Ui.Run(() =>
+            {
+                MoniUni.EscolheModelo("0003");
+                Form m = MoniUni.Abre(sForm == "FormMoniUni201" ? "MoniUni 2 (firmware novo)" : Monitor(sForm), sForm, 92);
+                Assert.True(Ui.PumpUntil(() => Ui.Find<ComboBox>(m, "cmbTSEN1").Items.Count > 0 && Ui.Messages.Count == 1, 30000));
+                MoniUni.AbreArquivo(m, MoniUni.Palavras(0, 2468));
+                Assert.True(Ui.PumpUntil(() => Ui.Messages.Count == 2, 30000));
+                Assert.Equal(MoniUni.Msg("TransmissaoSucessoRecebida"), Ui.Messages[1]);
+                Assert.Equal(MoniUni.Msg("MNU2_DSPT_D0"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+            });
         }
 
         [Fact]

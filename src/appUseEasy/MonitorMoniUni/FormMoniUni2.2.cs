@@ -90,16 +90,16 @@ namespace appUseEasy.MonitorMoniUni
 
             //TSEN: Tipo de entrada SEN
             //7
-            Value = cmbTSEN1.SelectedItem.ToString();
-            // SelectedItem is null when nothing is selected, and ToString() on it then throws
-            // NullReferenceException. The same applies to every combo box read through
-            // SelectedItem in this method, so each must have an item selected before this runs.
+            Value = cmbTSEN1.Text;
+            // The types print the combo's text: an absent sensor's type has no selection (-1) and
+            // prints empty, as the screen shows it. Every other combo box read through
+            // SelectedItem in this method must have an item selected before this runs.
             Processed_Table.Rows.Add(7, "TSEN", "SEN1", "Tipo de entrada do Sensor 1", Value);
             //8
-            Value = cmbTSEN2.SelectedItem.ToString();
+            Value = cmbTSEN2.Text;
             Processed_Table.Rows.Add(8, "TSEN", "SEN2", "Tipo de entrada do Sensor 2", Value);
             //9
-            Value = cmbTSEN3.SelectedItem.ToString();
+            Value = cmbTSEN3.Text;
             Processed_Table.Rows.Add(9, "TSEN", "SEN3", "Tipo de entrada do Sensor 3", Value);
 
             //PDEC

@@ -497,8 +497,8 @@ namespace appUseEasy.MonitorMoniUni
                     cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
                     cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
-                    cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
-                    iValueOriginalDSPT = cmbDSPT.SelectedIndex;
+                    // The DSPT code is kept; doUpdateDSPT below selects its text in the list without absent sensors.
+                    iValueOriginalDSPT = Convert.ToInt32(listDadosDecimalParaLer[20]);
 
                     // (7) (6) (5) (4) (3) (2) (1) (0)
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[21]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbOnSEN1.Checked = true;

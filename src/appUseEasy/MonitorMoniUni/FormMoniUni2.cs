@@ -99,8 +99,10 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(s, 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(s), 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbDSPT.SelectedIndex).ToString(), 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
+                // DSPT sends the code of the chosen item too, as OUT1.
+                s = cmbDSPT.SelectedItem.ToString().Split(']')[0].Substring(2);
+                Save16Bits(cm2.TheValueWithoutComma(s, 0));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(s), 0, 0, dtValues));
 
                 // Each packed byte starts with ResetVariavel. It sets b00 to b07 back to their
                 // starting values, so bits set for the previous byte do not leak into this one.

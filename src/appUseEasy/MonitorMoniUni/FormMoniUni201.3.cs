@@ -71,8 +71,10 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(s, 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(s), 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
+                // DSPT goes in the same way, as the code of its chosen item.
+                s = cmbDSPT.SelectedItem.ToString().Split(']')[0].Substring(2);
+                Save16Bits(cm2.TheValueWithoutComma(s, 0));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(s), 0, 0, dtValues));
 
                 // The bits this group does not assign (b03 to b07 here) are written as left by
                 // ResetVariavel. Calling it first keeps bits from the previous group out of this

@@ -196,9 +196,8 @@ namespace appUseEasy.MonitorMoniUni
 
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]); //18 -> RASA
 
-                    cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]); //20 -> PDSPT
-
-                    iValueOriginalDSPT = cmbDSPT.SelectedIndex;
+                    // The code is kept; doUpdateDSPT below selects its text in the list without absent sensors.
+                    iValueOriginalDSPT = Convert.ToInt32(listDadosDecimalParaLer[20]); //20 -> PDSPT
 
                     // Each flag is one bit of a 16-character binary string, where character 15 is
                     // bit 0 and character 14 is bit 1. For example, 5 gives "0000000000000101",

@@ -85,8 +85,10 @@ namespace appUseEasy.MonitorMoniUni
                 Save16Bits(cm2.TheValueWithoutComma(s, 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToInt32(s), 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
+                // DSPT stores the code of its chosen item too.
+                s = cmbDSPT.SelectedItem.ToString().Split(']')[0].Substring(2);
+                Save16Bits(cm2.TheValueWithoutComma(s, 0));
+                dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToInt32(s), 0, 0, dtValues));
 
                 // Every flag byte starts with ResetVariavel, so bits set for the byte before
                 // cannot leak into this one. Skipping it would carry b03..b07 over from the

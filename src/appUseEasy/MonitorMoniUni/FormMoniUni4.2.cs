@@ -84,8 +84,10 @@ namespace appUseEasy.MonitorMoniUni
                 string siOutput1 = cmbOUT1.SelectedItem.ToString().Split(']')[0].Substring(2);
                 Save16Bits(cm2.TheValueWithoutComma(siOutput1, 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(siOutput1), 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
-                dtValues.Rows.Add(cm2.DoValuesRow16(cmbDSPT.SelectedIndex, 0, 0, dtValues));
+                // DSPT sends the code of its chosen item the same way.
+                siOutput1 = cmbDSPT.SelectedItem.ToString().Split(']')[0].Substring(2);
+                Save16Bits(cm2.TheValueWithoutComma(siOutput1, 0));
+                dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(siOutput1), 0, 0, dtValues));
                 #endregion
 
                 #region "DIs SEN1 a 3"

@@ -200,10 +200,9 @@ namespace appUseEasy.MonitorMoniUni
                     //Escrita do Parametro RASA
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
                     //Escrita do Parametro DSPT
-                    cmbDSPT.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[20]);
-                    // Keeps the received DSPT index so that later changes can be compared with
-                    // what the device holds.
-                    iValueOriginalDSPT = cmbDSPT.SelectedIndex;
+                    // Keeps the received DSPT code; doUpdateDSPT below selects its text in the list
+                    // without absent sensors.
+                    iValueOriginalDSPT = Convert.ToInt32(listDadosDecimalParaLer[20]);
                     //Escrita do Parametro OnOffSEN1
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[21]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
                         rdbOnSEN1.Checked = true;
