@@ -73,6 +73,28 @@ namespace appUseEasy.Tests
             System.IO.File.Delete(sRegistros);
         }
 
+        /// <summary>A 92 without sensor 3: Enviar sends its type as -1 (65535), and the next Receber takes it back.</summary>
+        [Theory]
+        [InlineData("MoniUni 2", "FormMoniUni2")]
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
+        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
+        public void WithoutSensor3AReadAfterASendShowsTheSame(string sMonitor, string sForm)
+        {
+            using (Device dev = Inicia("--options", "1,1,0,3"))
+                Ui.Run(() =>
+                {
+                    Form m = Recebe(sMonitor, sForm);
+                    MoniUni.DigitaSenha("4321");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(65535, Ui.Words(dev.Log(), "RX cmd=1 ")[17]);
+                    Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value = 0;
+                    MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
+                    Assert.Equal(-1, Ui.Find<ComboBox>(m, "cmbTSEN3").SelectedIndex);
+                });
+        }
+
         /// <summary>Offline, the model without inputs opens a file of three sensors showing display SEN1: the
         /// display falls back to Varredura and the form stays.</summary>
         [Theory]

@@ -141,9 +141,10 @@ namespace appUseEasy.MonitorMoniUni
 
                 // Sensor types and decimal-place choices are set first because every PV call below
                 // depends on them.
-                cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]); //15 -> TSEN1
-                cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]); //16 -> TSEN2
-                cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]); //17 -> TSEN3
+                // The type words are 16 bits signed: an absent sensor's -1, sent as 65535, reads back as -1.
+                cmbTSEN1.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[15]); //15 -> TSEN1
+                cmbTSEN2.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[16]); //16 -> TSEN2
+                cmbTSEN3.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[17]); //17 -> TSEN3
 
                 cmbPDECSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[26]); //26 -> PDECSEN1
                 // The decimal index is captured before doReturnOriginalParameters runs, and the
@@ -190,9 +191,9 @@ namespace appUseEasy.MonitorMoniUni
                     if (PV(cmbTSEN3.SelectedIndex, iValueSEN3DECPlaceholder, nudFLSMinSEN3, Convert.ToDecimal(listDadosDecimalParaLer[13]) - (1000)) == -9999999) return; //13 - FLSMIN3
                     if (PV(cmbTSEN3.SelectedIndex, iValueSEN3DECPlaceholder, nudFLSMaxSEN3, Convert.ToDecimal(listDadosDecimalParaLer[14]) - (1000)) == -9999999) return; //14 - FLSMAX3
 
-                    cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]); //15 -> TSEN1
-                    cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]); //16 -> TSEN2
-                    cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]); //17 -> TSEN3
+                    cmbTSEN1.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[15]); //15 -> TSEN1
+                    cmbTSEN2.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[16]); //16 -> TSEN2
+                    cmbTSEN3.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[17]); //17 -> TSEN3
 
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]); //18 -> RASA
 

@@ -143,9 +143,10 @@ namespace appUseEasy.MonitorMoniUni
                 bOnlyOneTime = true;
                 // Aplica na interface a informação recebida.
                 // --------------------------------------------------------------------------------------
-                cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
-                cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                // The type words are 16 bits signed: an absent sensor's -1, sent as 65535, reads back as -1.
+                cmbTSEN1.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[15]);
+                cmbTSEN2.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                cmbTSEN3.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[17]);
 
                 cmbPDECSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[26]);
                 // The decimal index is kept in a local before doReturnOriginalParameters runs. All
@@ -185,9 +186,9 @@ namespace appUseEasy.MonitorMoniUni
                     // --------------------------------------------------
                     // END -> 15 a 34
                     // --------------------------------------------------
-                    cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
-                    cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                    cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                    cmbTSEN1.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[15]);
+                    cmbTSEN2.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                    cmbTSEN3.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[17]);
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
                     // The DSPT code is kept; doUpdateDSPT below selects its text in the list without absent sensors.
                     iValueOriginalDSPT = Convert.ToInt32(listDadosDecimalParaLer[20]);

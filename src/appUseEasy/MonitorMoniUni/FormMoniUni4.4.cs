@@ -130,11 +130,12 @@ namespace appUseEasy.MonitorMoniUni
                 // of the user's edits is held (bOnlyOneTime) while they are filled.
                 bOnlyOneTime = true;
                 // Receber Configurações do Equipamento
-                cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
+                // The type words are 16 bits signed: an absent sensor's -1, sent as 65535, reads back as -1.
+                cmbTSEN1.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[15]);
                 // The sensor types are set before any value is converted, because each PV call
                 // below takes the selected type as its first argument.
-                cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
-                cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                cmbTSEN2.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[16]);
+                cmbTSEN3.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[17]);
                 // The decimal point setting stored on the device is selected first, and its index
                 // is kept in iValueSEN1. PV receives this device value as its reference, even if
                 // the combo is changed later in the method.
@@ -192,11 +193,11 @@ namespace appUseEasy.MonitorMoniUni
                     //Escrita do Parametro FLSMAX30
                     if (PV(cmbTSEN3.SelectedIndex, iValueSEN3, nudFLSMaxSEN3, Convert.ToDecimal(listDadosDecimalParaLer[14]) - 1000) == -9999999) return;
                     //Escrita do Parametro TSEN1
-                    cmbTSEN1.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[15]);
+                    cmbTSEN1.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[15]);
                     //Escrita do Parametro TSEN2
-                    cmbTSEN2.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[16]);
+                    cmbTSEN2.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[16]);
                     //Escrita do Parametro TSEN3
-                    cmbTSEN3.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[17]);
+                    cmbTSEN3.SelectedIndex = (short)Convert.ToInt32(listDadosDecimalParaLer[17]);
                     //Escrita do Parametro RASA
                     cmbRASA.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[18]);
                     //Escrita do Parametro DSPT
