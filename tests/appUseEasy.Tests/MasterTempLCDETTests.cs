@@ -317,7 +317,7 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
-        public void Et15OfflineASavedFileOpensWithTheSameValues()
+        public void Et15OfflineASavedFileOpensWithTheSameValuesAndIsSentToADevice()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtet-" + Guid.NewGuid().ToString("N") + ".MTF");
             Ui.Run(() =>
@@ -337,6 +337,24 @@ namespace appUseEasy.Tests
                 Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
                 Assert.Equal("", Ui.Find<TextBox>(m, "txtPassword").Text);
             });
+            // Opened with a device, the file keeps the device's password in the box, and Enviar sends the file's words (its line
+            // 71 is the password); the next Receber reads them back.
+            using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "15"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Arquivo(sArquivo);
+                    Ui.Press(m, "miFileOpen");
+                    Senha("1234");
+                    Ui.Press(m, "btnParametersSend");
+                    Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                    // The open reads a display variable of -1 (none chosen) as 0 and keeps the DTA CARR read (1) for the file's 0 (word 89).
+                    Assert.Equal(File.ReadAllLines(sArquivo).Skip(10).Where((l, i) => i != 61).Select((l, i) => i == 89 ? 1 : Math.Max(int.Parse(l), 0)),
+                        new[] { 1, 11, 12, 13, 14 }.SelectMany(c => Ui.Words(d.Log(), "RX cmd=" + c + " ")));
+                    Nud(m, "nudAgingE2").Value = 1;
+                    Ui.Press(m, "btnParametersReceive");
+                    Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
+                });
             File.Delete(sArquivo);
         }
     }

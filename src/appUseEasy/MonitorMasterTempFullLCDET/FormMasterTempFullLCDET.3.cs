@@ -60,6 +60,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             {
                 lblHorimetroG1.Text = "00d 00h 00m";
                 lblHorimetroG2.Text = "00d 00h 00m";
+                // Without a read these lists start at their first item, as the 14 LED's below; unselected they go out as 65535.
+                cmbVCS.SelectedIndex = 0;
+                cmbParidade.SelectedIndex = 0;
+                cmbAgingPaper.SelectedIndex = 0;
+                cmbIdioma2.SelectedIndex = 0;
             }
 
             // Each model and display pair picks its group layout. A pair not listed here keeps the

@@ -293,7 +293,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 for (int i = 10; i < sLinhas.Length; i++)
                     lListas[iEquipamento == 14 ? 0 : Math.Min((i - 10) / 23, 4)].Add(sLinhas[i]);
                 for (int i = 0; i < bVerifyPack.Length; i++) bVerifyPack[i] = true;
+                // Um arquivo salvo sem equipamento tem a senha vazia: a caixa fica com a senha lida do equipamento.
+                string sSenha = txtPassword.Text;
                 btnParametersReceive_Click(null, null);
+                if (txtPassword.Text == "") txtPassword.Text = sSenha;
             }
             catch (Exception exc)
             {
