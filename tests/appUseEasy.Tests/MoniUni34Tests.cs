@@ -89,7 +89,9 @@ namespace appUseEasy.Tests
                     MoniUni.Clica(m, "btnEnviarConfig");
                     Assert.Equal(65535, Ui.Words(dev.Log(), "RX cmd=1 ")[17]);
                     Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value = 0;
+                    Ui.Messages.Clear();
                     MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(new[] { MoniUni.Msg("TransmissaoSucessoRecebida") }, Ui.Messages);
                     Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
                     Assert.Equal(-1, Ui.Find<ComboBox>(m, "cmbTSEN3").SelectedIndex);
                 });
@@ -113,6 +115,27 @@ namespace appUseEasy.Tests
                 Assert.Equal(MoniUni.Msg("TransmissaoSucessoRecebida"), Ui.Messages[1]);
                 Assert.Equal(MoniUni.Msg("MNU2_DSPT_D0"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
             });
+        }
+
+        /// <summary>Opened on a device whose opening read gets no answer, Imprimir at once prints the display row
+        /// Varredura as the code (the item in MoniUni 2) of the list the code builds, not of the form's resources.</summary>
+        [Theory]
+        [InlineData("MoniUni 2", "FormMoniUni2")]
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
+        public void UnansweredTheReportPrintsTheDisplayCode(string sMonitor, string sForm)
+        {
+            // Registers without the reads 2 and 4: the stand-in greets and leaves the reads unanswered.
+            string sRegistros = System.IO.Path.GetTempFileName();
+            using (Inicia("--registers", sRegistros))
+                Ui.Run(() =>
+                {
+                    Form m = MoniUni.Abre(sMonitor, sForm);
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Count == 1, 30000));
+                    Assert.Equal(MoniUni.Msg("NenhumSucesso"), Ui.Messages[0]);
+                    Assert.Contains("ID=22; Parametro=DSPT; Subparametro=---; Descricao=Modo de apresentação Display; Valor=" + (sForm == "FormMoniUni2" ? MoniUni.Msg("MNU2_DSPT_D0") : "0"), MoniUni.Linhas(MoniUni.Relatorio(m)));
+                });
+            System.IO.File.Delete(sRegistros);
         }
 
         [Fact]
