@@ -97,23 +97,26 @@ namespace appUseEasy.Tests
                 });
         }
 
-        /// <summary>Offline, the model without inputs opens a file of three sensors showing display SEN1: the
-        /// display falls back to Varredura and the form stays.</summary>
+        /// <summary>Offline, the model without inputs opens a file of three sensors showing display SEN1 and OUT1 on
+        /// SEN1 (code 1): the display falls back to Varredura, OUT1 to Desligada, and Salvar writes the whole file.</summary>
         [Theory]
-        [InlineData("FormMoniUni3")]
-        [InlineData("FormMoniUni4")]
-        [InlineData("FormMoniUni201")]
-        public void OfflineTheModelWithoutInputsOpensAFileOfThreeSensors(string sForm)
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
+        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        public void OfflineTheModelWithoutInputsOpensAndSavesAFileOfThreeSensors(string sMonitor, string sForm)
         {
             Ui.Run(() =>
             {
                 MoniUni.EscolheModelo("0003");
-                Form m = MoniUni.Abre(sForm == "FormMoniUni201" ? "MoniUni 2 (firmware novo)" : Monitor(sForm), sForm, 92);
+                Form m = MoniUni.Abre(sMonitor, sForm, 92);
                 Assert.True(Ui.PumpUntil(() => Ui.Find<ComboBox>(m, "cmbTSEN1").Items.Count > 0 && Ui.Messages.Count == 1, 30000));
-                MoniUni.AbreArquivo(m, MoniUni.Palavras(0, 2468));
-                Assert.True(Ui.PumpUntil(() => Ui.Messages.Count == 2, 30000));
+                string[] l = MoniUni.AbreESalva(m, MoniUni.Palavras(0, 2468));
                 Assert.Equal(MoniUni.Msg("TransmissaoSucessoRecebida"), Ui.Messages[1]);
                 Assert.Equal(MoniUni.Msg("MNU2_DSPT_D0"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                Assert.Equal(131, l.Length);
+                Assert.Equal(new[] { "0", "0" }, l.Skip(19).Take(2));
             });
         }
 

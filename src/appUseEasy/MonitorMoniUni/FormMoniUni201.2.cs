@@ -376,8 +376,8 @@ namespace appUseEasy.MonitorMoniUni
             }
         }
         /// <summary>
-        /// Rebuilds the three output lists from the entries whose lstOUTC flag is 1, then reselects
-        /// each one's previous choice by its text.
+        /// Rebuilds the three output lists from the entries whose lstOUTC flag is 1, without "-"
+        /// entries, then reselects each one's previous choice by its text.
         /// </summary>
         private void doUpdateOUTC()
         {
@@ -386,7 +386,7 @@ namespace appUseEasy.MonitorMoniUni
             cmbOUT2.Items.Clear();
             cmbOUT3.Items.Clear();
             for (int i = 0; i < lstOUTC.Count; i++)
-                if (Convert.ToInt16(lstOUTC[i]) == 1)
+                if (Convert.ToInt16(lstOUTC[i]) == 1 && dicOUTC[i] != "-")
                 {
                     cmbOUT1.Items.Add(dicOUTC[i]);
                     cmbOUT2.Items.Add(dicOUTC[i]);

@@ -561,7 +561,7 @@ namespace appUseEasy.MonitorMoniUni
 
             // Preenche as 3 ComboBox's com itens
             for (int i = 0; i < lstOUTC.Count; i++)
-                if (Convert.ToInt16(lstOUTC[i]) == 1)
+                if (Convert.ToInt16(lstOUTC[i]) == 1 && dicOUTC[i] != "-")
                 {
                     cmbOUT1.Items.Add(dicOUTC[i]);
                     cmbOUT2.Items.Add(dicOUTC[i]);

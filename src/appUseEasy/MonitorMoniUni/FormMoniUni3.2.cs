@@ -488,10 +488,10 @@ namespace appUseEasy.MonitorMoniUni
             cmbOUT2.Items.Clear();
             cmbOUT3.Items.Clear();
 
-            // Only options whose flag is 1 are listed again, so the index in a combo box can
-            // differ from the dictionary key once an option is disabled.
+            // Only options whose flag is 1 and whose text is not "-" are listed again, so the index
+            // in a combo box can differ from the dictionary key once an option is disabled.
             for (int i = 0; i < lstOUTC.Count; i++)
-                if (Convert.ToInt16(lstOUTC[i]) == 1)
+                if (Convert.ToInt16(lstOUTC[i]) == 1 && dicOUTC[i] != @"-")
                 {
                     cmbOUT1.Items.Add(dicOUTC[i]);
                     cmbOUT2.Items.Add(dicOUTC[i]);

@@ -470,7 +470,7 @@ namespace appUseEasy.MonitorMoniUni
             cmbOUT2.Items.Clear();
             cmbOUT3.Items.Clear();
             for (int x = 0; x < lstOUTC.Count; x++)
-                if (Convert.ToInt16(lstOUTC[x]) == 1)
+                if (Convert.ToInt16(lstOUTC[x]) == 1 && dicOUTC[x] != "-")
                 {
                     cmbOUT1.Items.Add(dicOUTC[x]);
                     cmbOUT2.Items.Add(dicOUTC[x]);

@@ -689,11 +689,11 @@ namespace appUseEasy.MonitorMoniUni
             cmbOUT1.Items.Clear();
             cmbOUT2.Items.Clear();
             cmbOUT3.Items.Clear();
-            // Lists only the output choices whose flag is 1, so the list can be shorter than
-            // dicOUTC and an item's index is not always its code.
+            // Lists only the output choices whose flag is 1 and whose text is not "-", so the list
+            // can be shorter than dicOUTC and an item's index is not always its code.
             for (int i = 0; i < lstOUTC.Count; i++)
             {
-                if (Convert.ToInt16(lstOUTC[i]) == 1)
+                if (Convert.ToInt16(lstOUTC[i]) == 1 && dicOUTC[i] != "-")
                 {
                     cmbOUT1.Items.Add(dicOUTC[i]);
                     cmbOUT2.Items.Add(dicOUTC[i]);
