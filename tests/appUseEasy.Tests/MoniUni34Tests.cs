@@ -141,6 +141,22 @@ namespace appUseEasy.Tests
             System.IO.File.Delete(sRegistros);
         }
 
+        /// <summary>MoniUni 2 opened without a device: Salvar at once writes the file with the display Varredura
+        /// (word 20 = 0).</summary>
+        [Fact]
+        public void OfflineMoniUni2SavesAtOnce()
+        {
+            string sSaida = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "LP-" + System.Guid.NewGuid().ToString("N") + ".MNU");
+            Ui.Run(() =>
+            {
+                Form m = MoniUni.Abre("MoniUni 2", "FormMoniUni2", 92);
+                MoniUni.EscolheArquivo(sSaida);
+                MoniUni.Clica(m, "miPRSalvarArquivo");
+                Assert.Equal("0", System.IO.File.ReadAllLines(sSaida)[20]);
+            });
+            System.IO.File.Delete(sSaida);
+        }
+
         [Fact]
         public void AWrongPasswordSendsNothing()
         {
