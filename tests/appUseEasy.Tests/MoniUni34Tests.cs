@@ -89,30 +89,72 @@ namespace appUseEasy.Tests
                     MoniUni.Clica(m, "btnEnviarConfig");
                     Assert.Equal(65535, Ui.Words(dev.Log(), "RX cmd=1 ")[17]);
                     Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value = 0;
+                    Ui.Messages.Clear();
                     MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(new[] { MoniUni.Msg("TransmissaoSucessoRecebida") }, Ui.Messages);
                     Assert.Equal(80, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
                     Assert.Equal(-1, Ui.Find<ComboBox>(m, "cmbTSEN3").SelectedIndex);
                 });
         }
 
-        /// <summary>Offline, the model without inputs opens a file of three sensors showing display SEN1: the
-        /// display falls back to Varredura and the form stays.</summary>
+        /// <summary>Offline, the model without inputs opens a file of three sensors showing display SEN1 and OUT1 on
+        /// SEN1 (code 1): the display falls back to Varredura, OUT1 to Desligada, and Salvar writes the whole file.</summary>
         [Theory]
-        [InlineData("FormMoniUni3")]
-        [InlineData("FormMoniUni4")]
-        [InlineData("FormMoniUni201")]
-        public void OfflineTheModelWithoutInputsOpensAFileOfThreeSensors(string sForm)
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
+        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        public void OfflineTheModelWithoutInputsOpensAndSavesAFileOfThreeSensors(string sMonitor, string sForm)
         {
             Ui.Run(() =>
             {
                 MoniUni.EscolheModelo("0003");
-                Form m = MoniUni.Abre(sForm == "FormMoniUni201" ? "MoniUni 2 (firmware novo)" : Monitor(sForm), sForm, 92);
+                Form m = MoniUni.Abre(sMonitor, sForm, 92);
                 Assert.True(Ui.PumpUntil(() => Ui.Find<ComboBox>(m, "cmbTSEN1").Items.Count > 0 && Ui.Messages.Count == 1, 30000));
-                MoniUni.AbreArquivo(m, MoniUni.Palavras(0, 2468));
-                Assert.True(Ui.PumpUntil(() => Ui.Messages.Count == 2, 30000));
+                string[] l = MoniUni.AbreESalva(m, MoniUni.Palavras(0, 2468));
                 Assert.Equal(MoniUni.Msg("TransmissaoSucessoRecebida"), Ui.Messages[1]);
                 Assert.Equal(MoniUni.Msg("MNU2_DSPT_D0"), Ui.Find<ComboBox>(m, "cmbDSPT").Text);
+                Assert.Equal(131, l.Length);
+                Assert.Equal(new[] { "0", "0" }, l.Skip(19).Take(2));
             });
+        }
+
+        /// <summary>Opened on a device whose opening read gets no answer, Imprimir at once prints the display row
+        /// Varredura as the code (the item in MoniUni 2) of the list the code builds, not of the form's resources.</summary>
+        [Theory]
+        [InlineData("MoniUni 2", "FormMoniUni2")]
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
+        public void UnansweredTheReportPrintsTheDisplayCode(string sMonitor, string sForm)
+        {
+            // Registers without the reads 2 and 4: the stand-in greets and leaves the reads unanswered.
+            string sRegistros = System.IO.Path.GetTempFileName();
+            using (Inicia("--registers", sRegistros))
+                Ui.Run(() =>
+                {
+                    Form m = MoniUni.Abre(sMonitor, sForm);
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Count == 1, 30000));
+                    Assert.Equal(MoniUni.Msg("NenhumSucesso"), Ui.Messages[0]);
+                    Assert.Contains("ID=22; Parametro=DSPT; Subparametro=---; Descricao=Modo de apresentação Display; Valor=" + (sForm == "FormMoniUni2" ? MoniUni.Msg("MNU2_DSPT_D0") : "0"), MoniUni.Linhas(MoniUni.Relatorio(m)));
+                });
+            System.IO.File.Delete(sRegistros);
+        }
+
+        /// <summary>MoniUni 2 opened without a device: Salvar at once writes the file with the display Varredura
+        /// (word 20 = 0).</summary>
+        [Fact]
+        public void OfflineMoniUni2SavesAtOnce()
+        {
+            string sSaida = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "LP-" + System.Guid.NewGuid().ToString("N") + ".MNU");
+            Ui.Run(() =>
+            {
+                Form m = MoniUni.Abre("MoniUni 2", "FormMoniUni2", 92);
+                MoniUni.EscolheArquivo(sSaida);
+                MoniUni.Clica(m, "miPRSalvarArquivo");
+                Assert.Equal("0", System.IO.File.ReadAllLines(sSaida)[20]);
+            });
+            System.IO.File.Delete(sSaida);
         }
 
         [Fact]
