@@ -17,8 +17,8 @@ namespace appUseEasy
             {
                 SP = f.SP, ITimeOut = f.iTimeOut, IModoExecucao = iModo, IEquipamento = f.iEquipamento,
                 INumeroSerie = f.iNumeroSerie, DCalibragem = f.dCalibragem,
-                SVersaoFirmware = iModo == 0 && !f.bConectado ? null : VersaoCurta(f.sVersaoFirmware),
-                SVersaoHardware = iModo == 0 && !f.bConectado ? null : f.sVersaoHardware, SVersaoSoftware = f.sVersaoSoftware,
+                SVersaoFirmware = iModo == 0 ? null : VersaoCurta(f.sVersaoFirmware),
+                SVersaoHardware = iModo == 0 ? null : f.sVersaoHardware, SVersaoSoftware = f.sVersaoSoftware,
                 IModoTransmissao = f.iModoTransmissao, IArrayOpcoes = f.iArrayOpcoes, SWindowState = "Normal", IEscalaCFK = EscalaCFK(f)
             });
         }

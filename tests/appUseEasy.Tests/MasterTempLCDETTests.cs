@@ -288,9 +288,9 @@ namespace appUseEasy.Tests
         }
 
         /// <summary>The monitor opened by "Sem equipamento" for iEquipamento, as the main window opens it.</summary>
-        static FormMasterTempFullLCDET AbreSemEquipamento(int iEquipamento)
+        static FormMasterTempFullLCDET AbreSemEquipamento(int iEquipamento, bool bConectar = false)
         {
-            FormUseEasy f = Ui.MainWindow(false);
+            FormUseEasy f = Ui.MainWindow(bConectar);
             f.cmbEquipamento.SelectedItem = iEquipamento;
             f.cmbMonitorSemEquipamento.SelectedItem = f.cmbMonitorSemEquipamento.Items.Cast<object>().First(o => o.ToString() == Nome);
             f.btnAbrirSemEquipamento.PerformClick();
@@ -320,26 +320,28 @@ namespace appUseEasy.Tests
         public void Et15OfflineASavedFileOpensWithTheSameValuesAndIsSentToADevice()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtet-" + Guid.NewGuid().ToString("N") + ".MTF");
-            Ui.Run(() =>
-            {
-                var m = AbreSemEquipamento(15);
-                // The password box is empty without the device; the cooler share follows it in part 12, aging in part 14.
-                Nud(m, "nudResfriadoresG1E1PorCento").Value = 12.5M;
-                Nud(m, "nudAgingE2").Value = 1.25M;
-                Arquivo(sArquivo);
-                Ui.Press(m, "miFileSave");
-                Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
-                Nud(m, "nudResfriadoresG1E1PorCento").Value = 100;
-                Nud(m, "nudAgingE2").Value = 1;
-                Arquivo(sArquivo);
-                Ui.Press(m, "miFileOpen");
-                Assert.Equal(12.5M, Nud(m, "nudResfriadoresG1E1PorCento").Value);
-                Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
-                Assert.Equal("", Ui.Find<TextBox>(m, "txtPassword").Text);
-            });
-            // Opened with a device, the file keeps the device's password in the box, and Enviar sends the file's words (its line
-            // 71 is the password); the next Receber reads them back.
             using (Device d = Device.Start("--firmware", "2.0", "--options", "0,2", "15"))
+            {
+                // Opened without the device after a Conectar to it, the form keeps its own firmware (2.00), so the 15 takes its file.
+                Ui.Run(() =>
+                {
+                    var m = AbreSemEquipamento(15, true);
+                    // The password box is empty without the device; the cooler share follows it in part 12, aging in part 14.
+                    Nud(m, "nudResfriadoresG1E1PorCento").Value = 12.5M;
+                    Nud(m, "nudAgingE2").Value = 1.25M;
+                    Arquivo(sArquivo);
+                    Ui.Press(m, "miFileSave");
+                    Assert.True(File.Exists(sArquivo), string.Join(" | ", Ui.Messages));
+                    Nud(m, "nudResfriadoresG1E1PorCento").Value = 100;
+                    Nud(m, "nudAgingE2").Value = 1;
+                    Arquivo(sArquivo);
+                    Ui.Press(m, "miFileOpen");
+                    Assert.Equal(12.5M, Nud(m, "nudResfriadoresG1E1PorCento").Value);
+                    Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
+                    Assert.Equal("", Ui.Find<TextBox>(m, "txtPassword").Text);
+                });
+                // Opened with a device, the file keeps the device's password in the box, and Enviar sends the file's words (its line
+                // 71 is the password); the next Receber reads them back.
                 Ui.Run(() =>
                 {
                     var m = Abre();
@@ -355,6 +357,7 @@ namespace appUseEasy.Tests
                     Ui.Press(m, "btnParametersReceive");
                     Assert.Equal(1.25M, Nud(m, "nudAgingE2").Value);
                 });
+            }
             File.Delete(sArquivo);
         }
     }
