@@ -202,8 +202,9 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
                 // The device keeps the password as a number (the read gives 1807), so its word is
-                // the number in 16 binary digits. An empty box gives an empty binary string.
-                string binPassword = txtPassword.Text == "" ? "" : Convert.ToString(Convert.ToInt32(txtPassword.Text), 2).PadLeft(16, '0');
+                // the number in 16 binary digits. A box that holds no number gives an empty binary string.
+                int iPassword;
+                string binPassword = int.TryParse(txtPassword.Text, out iPassword) ? Convert.ToString(iPassword, 2).PadLeft(16, '0') : "";
                 // The password is written as a hand-built row rather than through factotum. The
                 // first column is the next sequence number (current row count plus one), and text
                 // is stored as typed.
