@@ -118,6 +118,7 @@ namespace appUseEasy.MonitorMoniTemp
                                 {
                                     bAlreadyIdentified = true;
                                 }
+                                break;
 
 
                             }
@@ -293,15 +294,18 @@ namespace appUseEasy.MonitorMoniTemp
                     }
                 }
 
+                if (iRet == 0 && iCommand == 21 && ftFirmwareVersion < 3 && bVerifyPack[0])
+                    iRet = 2;
+
                 if (sp.IsOpen)
                     sp.Close();
 
             }
             catch (Exception ex)
             {
-                // From here on sp is null, so any later use needs a new port object assigned
-                // first.
-                sp = null;
+                // The port is closed so that a later attempt can open it again.
+                if (sp.IsOpen)
+                    sp.Close();
                 cm.Make_Exception_Log_Save("makeConnectionTX()", ex.StackTrace.ToString());
             }
 
@@ -528,10 +532,10 @@ namespace appUseEasy.MonitorMoniTemp
 
                 string sPO = f.SPasswordOut;
                 // The password is split into two bytes, high byte first. Example: "1000" is
-                // 0000001111101000, giving iByte0 = 3 and iByte1 = 232. Text outside -32768..32767
-                // makes Convert.ToInt16 throw.
-                int iByte0 = Convert.ToInt16(Convert.ToString(Convert.ToInt16(sPO), 2).PadLeft(16, '0').Substring(0, 8), 2);
-                int iByte1 = Convert.ToInt16(Convert.ToString(Convert.ToInt16(sPO), 2).PadLeft(16, '0').Substring(8, 8), 2);
+                // 0000001111101000, giving iByte0 = 3 and iByte1 = 232. Text outside 0..65535
+                // makes Convert.ToUInt16 throw.
+                int iByte0 = Convert.ToInt16(Convert.ToString(Convert.ToUInt16(sPO), 2).PadLeft(16, '0').Substring(0, 8), 2);
+                int iByte1 = Convert.ToInt16(Convert.ToString(Convert.ToUInt16(sPO), 2).PadLeft(16, '0').Substring(8, 8), 2);
 
                 for (int iTX = 0; iTX < 3; iTX++)
                 {
@@ -619,7 +623,7 @@ namespace appUseEasy.MonitorMoniTemp
                         int start = (e.KeyCode == Keys.Back && nT.SelectionLength == 0)
                             ? (nT.SelectionStart - 1)
                             : nT.SelectionStart;
-                        if (start < 0) return;
+                        if (start < 0 || start >= nT.Text.Length) return;
 
                         int length = (nT.SelectionLength == 0) ? 1 : nT.SelectionLength;
                         nT.Text = nT.Text.Remove(start, length);
