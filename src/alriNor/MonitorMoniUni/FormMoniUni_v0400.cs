@@ -94,10 +94,11 @@ namespace appUseEasy.MonitorMoniUni
                     iNBytes -= 1;
                     if (iNBytes == 0) bStartCRCAfter = true;
                 }
+                if (i == 2 && iNBytes == 0) bStartCRCAfter = true;
 
                 // A 128 byte ends parsing only once the payload has been fully consumed, so a
                 // payload byte equal to 128 does not end the packet early.
-                if (buffer[i] == 128 && iNBytes == 0)
+                if (buffer[i] == 128 && iNBytes == 0 && !bStartCRCAfter)
                 {
                     if (iComando == 0 || iComando == 9 || iComando == 10)
                     {
@@ -388,6 +389,8 @@ namespace appUseEasy.MonitorMoniUni
             int iOKResp = 0;
 
             mySerialPort.PortName = sPort;
+            try
+            {
 
             // Probing runs only when iEquipamento is already 92 or 93. Otherwise the method
             // returns 0 without sending anything.
@@ -498,8 +501,12 @@ namespace appUseEasy.MonitorMoniUni
                     }
                 }
             }
-            // The port is closed after each exchange, so every call reopens it.
-            if (mySerialPort.IsOpen) mySerialPort.Close();
+            }
+            finally
+            {
+                // The port is closed after each exchange, so every call reopens it.
+                if (mySerialPort.IsOpen) mySerialPort.Close();
+            }
             return iOKResp;
         }
         public int DetectaIDProdutoComRetorno()
