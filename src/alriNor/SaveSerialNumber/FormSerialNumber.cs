@@ -254,7 +254,7 @@ namespace appUseEasy.SaveSerialNumber
 				case 41: listDadosBinario.Add(cm.TheByte("41",0)); break;
 				case 51: listDadosBinario.Add(cm.TheByte("51",0)); break;
 				case 61: listDadosBinario.Add(cm.TheByte("61",0)); break;
-				case 71: listDadosBinario.Add(cm.TheByte("72",0)); break;
+				case 71: listDadosBinario.Add(cm.TheByte("71",0)); break;
 				case 81: listDadosBinario.Add(cm.TheByte("81",0)); break;
 				case 91: listDadosBinario.Add(cm.TheByte("91",0)); break;
 				case 92: listDadosBinario.Add(cm.TheByte("92",0)); break;
