@@ -96,7 +96,7 @@ namespace appUseEasy.MonitorDVR
 
             // Formatting runs on every selection, not just the first. Rebinding can regenerate the
             // columns, and that would drop widths, styles and read-only flags set earlier.
-            if (cmbFunctionRelay06.SelectedIndex != 0)
+            if (cmbFunctionRelay06.SelectedIndex > 0)
             {
                 // The id column stays bound but hidden. Its width and alignment below only take
                 // effect if it is made visible again.
@@ -250,7 +250,7 @@ namespace appUseEasy.MonitorDVR
             #region Function Configure Table Relay 06 ~ 09
 
             // Every bind can rebuild the columns, so the formatting is applied again each time.
-            if (cmbFunctionRelay07.SelectedIndex != 0)
+            if (cmbFunctionRelay07.SelectedIndex > 0)
             {
                 dgvSetupRelay07.Columns["id"].Visible = false;
                 dgvSetupRelay07.Columns["function"].Visible = true;
@@ -394,7 +394,7 @@ namespace appUseEasy.MonitorDVR
 
             // Formatting is applied again after each bind because the columns may have been
             // regenerated.
-            if (cmbFunctionRelay08.SelectedIndex != 0)
+            if (cmbFunctionRelay08.SelectedIndex > 0)
             {
                 dgvSetupRelay08.Columns["id"].Visible = false;
                 dgvSetupRelay08.Columns["function"].Visible = true;
@@ -539,7 +539,7 @@ namespace appUseEasy.MonitorDVR
 
             // The format is applied again on every selection, since a new bind can reset the
             // columns.
-            if (cmbFunctionRelay09.SelectedIndex != 0)
+            if (cmbFunctionRelay09.SelectedIndex > 0)
             {
                 dgvSetupRelay09.Columns["id"].Visible = false;
                 dgvSetupRelay09.Columns["function"].Visible = true;
