@@ -152,7 +152,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay01.Visible = false;
+                decimal dTimerRelay01 = nudTimerRelay01.Value;
                 cmbTypeRelay01.SelectedIndex = 0;
+                nudTimerRelay01.Value = dTimerRelay01;
             }
             // A relay from 03 to 13 follows relay 01 only when it is in command mode (index 1) and
             // the second row (index 1) of its grid has column 2 set. Relay 02 uses the first row
