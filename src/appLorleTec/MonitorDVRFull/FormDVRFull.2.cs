@@ -98,7 +98,7 @@ namespace appUseEasy.MonitorDVRFull
             }
             // Layout shared by all four functions runs after binding, since it changes the columns
             // created by the bound table.
-            if (this.cmbFunctionRelay04.SelectedIndex != 0)
+            if (this.cmbFunctionRelay04.SelectedIndex > 0)
             {
                 // The id column stays bound but hidden; the user sees only the function name and
                 // its on value.
@@ -239,7 +239,7 @@ namespace appUseEasy.MonitorDVRFull
                 this.iRow3Col1 = 248;
             }
             // The shared layout must follow binding, because it changes the columns by name.
-            if (this.cmbFunctionRelay05.SelectedIndex != 0)
+            if (this.cmbFunctionRelay05.SelectedIndex > 0)
             {
                 this.dgvSetupRelay05.Columns["id"].Visible = false;
                 this.dgvSetupRelay05.Columns["function"].Visible = true;
@@ -368,7 +368,7 @@ namespace appUseEasy.MonitorDVRFull
             }
             // The shared layout runs after binding, as it needs the "id", "function" and "value"
             // columns.
-            if (this.cmbFunctionRelay06.SelectedIndex != 0)
+            if (this.cmbFunctionRelay06.SelectedIndex > 0)
             {
                 this.dgvSetupRelay06.Columns["id"].Visible = false;
                 this.dgvSetupRelay06.Columns["function"].Visible = true;
@@ -494,7 +494,7 @@ namespace appUseEasy.MonitorDVRFull
                 this.iRow4Col1 = 248;
             }
             // The shared layout follows binding, because it sets up the columns by name.
-            if (this.cmbFunctionRelay07.SelectedIndex != 0)
+            if (this.cmbFunctionRelay07.SelectedIndex > 0)
             {
                 this.dgvSetupRelay07.Columns["id"].Visible = false;
                 this.dgvSetupRelay07.Columns["function"].Visible = true;
