@@ -22,6 +22,7 @@ namespace appUseEasy.MonitorEP
                     dt = GetParameterization_Portugues();
                     break;
                 case "es-ES":
+                    dt = GetParameterization_Portugues();
                     break;
                 case "en-US":
                     dt = GetParameterization_Ingles();
