@@ -152,8 +152,8 @@ namespace appUseEasy.MonitorMasterTempFull
             for (int j = 0; j < dt.Rows.Count; j++)
             {
                 // Each row that already has a new address reserves it in turn. Each row's combo
-                // then lists only the addresses still free at that point, so later rows see fewer
-                // choices.
+                // then lists its own address and the addresses still free at that point, so later
+                // rows see fewer choices.
                 int newValue = Convert.ToInt32(dt.Rows[j]["NovoEndereço"]);
                 if (newValue != 0)
                 {
@@ -178,11 +178,11 @@ namespace appUseEasy.MonitorMasterTempFull
                     DataTable table = new DataTable();
                     table.Columns.Add("id", typeof(int));
                     table.Columns.Add("value", typeof(string));
-                    int n = 1;
                     foreach (int s in ListFull)
                     {
-                        table.Rows.Add(n++, s);
+                        table.Rows.Add(s, s);
                     }
+                    table.Rows.Add(newValue, newValue);
                     var cell = (DataGridViewComboBoxCell)dgvRealocation.Rows[j].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")];
                     cell.DataSource = table;
                     cell.ValueMember = "id";
@@ -190,7 +190,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                     // The saved address is put back into the cell after the new DataSource is set,
                     // because setting the DataSource replaces the cell's items.
-                    dgvRealocation.Rows[j].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = newValue.ToString();
+                    dgvRealocation.Rows[j].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = newValue;
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 iVetorKill[i] = -1;
             }
             //depois passo por toda a tabela para atualizar a lista
-            for (int j = 1; j < dt.Rows.Count; j++)
+            for (int j = 0; j < dt.Rows.Count; j++)
             {
                 int newValue = Convert.ToInt32(dt.Rows[j]["NovoEndereço"]);
                 // Only addresses from 0 to 120 are mirrored. A row with a value outside that range
@@ -762,10 +762,10 @@ namespace appUseEasy.MonitorMasterTempFull
                 System.Media.SystemSounds.Beep.Play();
             }
 
-            // The daily cache is rewritten from the table just loaded. In LT mode that is
-            // GraficoHoras, which holds address, value and time. If the write fails, the method
+            // In LE mode the daily cache is rewritten from the table just loaded. In LT mode the
+            // worker already writes the cache. If the write fails, the method
             // stops before the combos are filled.
-            if (bGravaEmArquivoCVS)
+            if (bGravaEmArquivoCVS && !rdbLT.Checked)
             {
                 try
                 {
@@ -876,6 +876,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 string[] vData = Directory.GetFiles(sFile, "LT*.MTF", SearchOption.AllDirectories);
                 if (vData == null)
                 {
+                    EncerraProgresso(o);
                     return;
                 }
 
@@ -950,6 +951,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 {
                     string message = "     " + ClassLanguages.RetornaMensagem("Corrompido") + ex.ToString();
                     MessageBox.Show(message, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK);
+                    EncerraProgresso(o);
                     return;
                 }
 
@@ -1081,15 +1083,23 @@ namespace appUseEasy.MonitorMasterTempFull
                     {
                         string message = "     " + ClassLanguages.RetornaMensagem("PodeAusenteCorrompido");
                         MessageBox.Show(message, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK);
+                        EncerraProgresso(o);
                     }
                 }
                 catch (Exception ex)
                 {
                     string message = "     " + ClassLanguages.RetornaMensagem("ContacteDesenvolvedor") + ex.ToString();
                     MessageBox.Show(message, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK);
+                    EncerraProgresso(o);
                 }
             }
             #endregion
+        }
+
+        private void EncerraProgresso(object o)
+        {
+            FormProgressBar form = o as FormProgressBar;
+            this.Invoke(new MethodInvoker(() => form.OnProgress(100, 100)));
         }
 
     }
