@@ -426,14 +426,14 @@ namespace appUseEasy.MonitorMasterTempFull
                 // that value must be valid in a DataTable filter expression.
                 DataRow[] iGTemp = ds.Tables["LogEscolhido"].Select("Endereco = " + ds.Tables["GraficoHoras"].Rows[iFim]["Endereco"].ToString());
                 DateTime dtF = Convert.ToDateTime(ds.Tables["GraficoHoras"].Rows[iFim]["DataHora"].ToString().Substring(0, 16));
-                int ultimoSegundo = 0;
+                int ultimoSegundo = -1;
                 foreach (DataRow row in iGTemp)
                 {
                     if (Convert.ToDateTime(row["DataHora"].ToString().Substring(0, 16)) == dtF)
                     {
                         // Within the same minute, the reading with the highest seconds wins.
-                        // ultimoSegundo starts at 0, so a reading stamped at second 00 is never
-                        // taken.
+                        // ultimoSegundo starts below 0, so a reading stamped at second 00 can
+                        // also be taken.
                         if (Convert.ToInt32(row["DataHora"].ToString().Substring(17, 2)) > ultimoSegundo)
                         {
                             ds.Tables["GraficoHoras"].Rows[iFim]["ValorAtual"] = Convert.ToDecimal(row["ValorAtual"]);
