@@ -340,14 +340,14 @@ namespace appUseEasy.MonitorMasterTempFull
             row = dtTScala.NewRow(); row["ID"] = 25; row["Variable"] = "nudResfriadoresG2E1"; row["MaximumC"] = 249.9; row["MinimumC"] = -49.9; row["MaximumF"] = 481.82; row["MinimumF"] = -57.82; row["MaximumK"] = 523.05; row["MinimumK"] = 223.25; dtTScala.Rows.Add(row);
             row = dtTScala.NewRow(); row["ID"] = 26; row["Variable"] = "nudResfriadoresG2E2"; row["MaximumC"] = 249.9; row["MinimumC"] = -49.9; row["MaximumF"] = 481.82; row["MinimumF"] = -57.82; row["MaximumK"] = 523.05; row["MinimumK"] = 223.25; dtTScala.Rows.Add(row);
             row = dtTScala.NewRow(); row["ID"] = 27; row["Variable"] = "nudResfriadoresG2E3"; row["MaximumC"] = 249.9; row["MinimumC"] = -49.9; row["MaximumF"] = 481.82; row["MinimumF"] = -57.82; row["MaximumK"] = 523.05; row["MinimumK"] = 223.25; dtTScala.Rows.Add(row);
-            row = dtTScala.NewRow(); row["ID"] = 28; row["Variable"] = "nudResfriadoresG1Histerese"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.25; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
+            row = dtTScala.NewRow(); row["ID"] = 28; row["Variable"] = "nudResfriadoresG1Histerese"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.15; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
             row = dtTScala.NewRow(); row["ID"] = 29; row["Variable"] = "nudTemperaturaAcionamentoReleAux1"; row["MaximumC"] = 249.9; row["MinimumC"] = -49.9; row["MaximumF"] = 481.82; row["MinimumF"] = -57.82; row["MaximumK"] = 523.05; row["MinimumK"] = 223.25; dtTScala.Rows.Add(row);
-            row = dtTScala.NewRow(); row["ID"] = 30; row["Variable"] = "nudTemperaturaHistereseReleAux1"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.25; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
+            row = dtTScala.NewRow(); row["ID"] = 30; row["Variable"] = "nudTemperaturaHistereseReleAux1"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.15; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
             row = dtTScala.NewRow(); row["ID"] = 31; row["Variable"] = "nudTemperaturaAcionamentoReleAux2"; row["MaximumC"] = 249.9; row["MinimumC"] = -49.9; row["MaximumF"] = 481.82; row["MinimumF"] = -57.82; row["MaximumK"] = 523.05; row["MinimumK"] = 223.25; dtTScala.Rows.Add(row);
-            row = dtTScala.NewRow(); row["ID"] = 32; row["Variable"] = "nudTemperaturaHistereseReleAux2"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.25; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
-            row = dtTScala.NewRow(); row["ID"] = 33; row["Variable"] = "nudGradienteE1"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.25; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
-            row = dtTScala.NewRow(); row["ID"] = 34; row["Variable"] = "nudGradienteE2"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.25; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
-            row = dtTScala.NewRow(); row["ID"] = 35; row["Variable"] = "nudGradienteE3"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.25; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);                        
+            row = dtTScala.NewRow(); row["ID"] = 32; row["Variable"] = "nudTemperaturaHistereseReleAux2"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.15; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
+            row = dtTScala.NewRow(); row["ID"] = 33; row["Variable"] = "nudGradienteE1"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.15; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
+            row = dtTScala.NewRow(); row["ID"] = 34; row["Variable"] = "nudGradienteE2"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.15; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
+            row = dtTScala.NewRow(); row["ID"] = 35; row["Variable"] = "nudGradienteE3"; row["MaximumC"] = 30; row["MinimumC"] = 0; row["MaximumF"] = 86; row["MinimumF"] = 32; row["MaximumK"] = 303.15; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);                        
             row = dtTScala.NewRow(); row["ID"] = 36; row["Variable"] = "nudHSPlus"; row["MaximumC"] = 20; row["MinimumC"] = 0; row["MaximumF"] = 68; row["MinimumF"] = 32; row["MaximumK"] = 293.15; row["MinimumK"] = 273.15; dtTScala.Rows.Add(row);
             dtValues.TableName= "TScalaTable";
         }
@@ -526,7 +526,8 @@ namespace appUseEasy.MonitorMasterTempFull
                     NumericUpDown value = this.Controls.Find(row["Variable"].ToString(), true).FirstOrDefault() as NumericUpDown;
                     // Each value is converted from its snapshot, not from the possibly clamped
                     // control. For example, a saved 100 °C is written back as 373.15 K.
-                    value.Value = ConvertScalaCelsiusFahrenheitKelvin(iTemperatureScaleOld, iEscalaCFK, Convert.ToDecimal(dtTScala.Rows[x]["Value"]));
+                    decimal dSnapshot = Convert.ToDecimal(dtTScala.Rows[x]["Value"]);
+                    value.Value = iTemperatureScaleOld == iEscalaCFK ? dSnapshot : ConvertScalaCelsiusFahrenheitKelvin(iTemperatureScaleOld, iEscalaCFK, dSnapshot);
                     x++;
                 }
                 isValidateRun = true;
