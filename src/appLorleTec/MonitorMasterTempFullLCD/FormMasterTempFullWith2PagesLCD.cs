@@ -190,9 +190,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 iVetorKill[ii] = -1;
             }
 
-            // The scan starts at row 1, so row 0 of dt is never marked as taken and its cell is
-            // never rebuilt here.
-            for (int i = 1; i < dt.Rows.Count; i++)
+            // The scan starts at row 0, so every row of dt is checked and its cell rebuilt here.
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int iValue = Convert.ToInt32(dt.Rows[i]["NovoEndereço"]);
                 // Only addresses 0 to 120 are rebuilt. Rows outside that range keep their current
