@@ -54,15 +54,13 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             datasource.Columns.Add("id", typeof(int));
             datasource.Columns.Add("value", typeof(string));
 
-            // The ids count from 1 in list order and are not the addresses themselves. For
-            // example, if 3 and 7 are free, the rows are (1,"3") and (2,"7"), so the address must
-            // be read from the formatted text.
-            int indexCombo = 1;
+            // Each id is the address itself, so a stored value keeps its address when the list
+            // changes. For example, if 3 and 7 are free, the rows are (3,"3") and (7,"7").
 
             //adiciona os valores existentes na lista para a combobox
             foreach (int iNumber in lstInt)
             {
-                datasource.Rows.Add(indexCombo++, iNumber);
+                datasource.Rows.Add(iNumber, iNumber);
             }
 
             //adiciona o datasource a combobox
