@@ -272,6 +272,11 @@ namespace appUseEasy.MonitorMasterTempLitePlus
                         MessageBox.Show(sCaption, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
+                else if (i >= 2)
+                {
+                    String sCaption = "     O aplicativo tentou várias transmissões mas nenhum sucesso!";
+                    MessageBox.Show(sCaption, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
 
             // The port is closed whatever the outcome, so each send or receive leaves it closed.
