@@ -220,9 +220,9 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN3.Minimum /= 10;
                     nudFLSMaxSEN3.Increment /= 10;
                     nudFLSMaxSEN3.Value = multValue / 10;
-                    // For this sensor the divide path applies the 850 cap on every step, whatever
-                    // the hardware level. The hardware-level cap below handles the multiply path.
-                    if (nudFLSMaxSEN3.Value > 850) nudFLSMaxSEN3.Value = 850;
+                    // For this sensor the divide path applies the 850 cap on every step on hardware
+                    // level 1. The hardware-level cap below handles the multiply path.
+                    if (iNivelHardware3 == 1 && nudFLSMaxSEN3.Value > 850) nudFLSMaxSEN3.Value = 850;
                 }
             }
             if (iValue < iOriginal)
@@ -477,11 +477,11 @@ namespace appUseEasy.MonitorMoniUni
             {
                 if (nudFLSMaxSEN1.Value > 850) nudFLSMaxSEN1.Value = 850;
             }
-            // Equal or inverted limits are not allowed. Min is pushed down by the amount stored in
-            // dicCasasDecimais for the current decimal-places index, so Max stays strictly above
-            // Min.
+            // Equal or inverted limits are not allowed. Min is set below Max by the amount stored in
+            // dicCasasDecimais for the current decimal-places index, within Min's lower bound, so
+            // Max stays strictly above Min.
             if (nudFLSMaxSEN1.Value <= nudFLSMinSEN1.Value)
-                nudFLSMinSEN1.Value = nudFLSMinSEN1.Value - dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
+                nudFLSMinSEN1.Value = Math.Max(nudFLSMinSEN1.Minimum, nudFLSMaxSEN1.Value - dicCasasDecimais[cmbPDECSEN1.SelectedIndex]);
 
             // Alarm limits are clamped only when they share the full-scale decimal places.
             // Otherwise the two values are in different scales during a rescale and comparing them
@@ -515,7 +515,7 @@ namespace appUseEasy.MonitorMoniUni
                 if (nudFLSMaxSEN2.Value > 850) nudFLSMaxSEN2.Value = 850;
             }
             if (nudFLSMaxSEN2.Value <= nudFLSMinSEN2.Value)
-                nudFLSMinSEN2.Value = nudFLSMinSEN2.Value - dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
+                nudFLSMinSEN2.Value = Math.Max(nudFLSMinSEN2.Minimum, nudFLSMaxSEN2.Value - dicCasasDecimais[cmbPDECSEN2.SelectedIndex]);
 
             if (nudALAAL1SEN2.Value > nudFLSMaxSEN2.Value && nudALAAL1SEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces)
                 nudALAAL1SEN2.Value = nudFLSMaxSEN2.Value;
@@ -545,7 +545,7 @@ namespace appUseEasy.MonitorMoniUni
                 if (nudFLSMaxSEN3.Value > 850) nudFLSMaxSEN3.Value = 850;
             }
             if (nudFLSMaxSEN3.Value <= nudFLSMinSEN3.Value)
-                nudFLSMinSEN3.Value = nudFLSMinSEN3.Value - dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
+                nudFLSMinSEN3.Value = Math.Max(nudFLSMinSEN3.Minimum, nudFLSMaxSEN3.Value - dicCasasDecimais[cmbPDECSEN3.SelectedIndex]);
 
             if (nudALAAL1SEN3.Value > nudFLSMaxSEN3.Value && nudALAAL1SEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces)
                 nudALAAL1SEN3.Value = nudFLSMaxSEN3.Value;
