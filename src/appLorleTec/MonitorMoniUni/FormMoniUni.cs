@@ -131,9 +131,11 @@ namespace appUseEasy.MonitorMoniUni
     			MessageBox.Show(message2, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
     			return;
     		}
-    		// Everything from here on runs outside the try block and looks up keys 0 to 59 by
+    		// Everything from here on looks up keys 0 to 59 by
     		// number. The file must therefore hold every one of them, in the same meaning as the
     		// order written by miPRSalvarArquivo_Click.
+    		try
+    		{
     		if (Convert.ToInt32(dicDadosDecimalParaLer[0]) == 1)
     		{
     			rdbOnSEN1.Checked = true;
@@ -329,6 +331,12 @@ namespace appUseEasy.MonitorMoniUni
     		// The password is kept as plain text in the file, exactly as it was written from
     		// txtPassword.
     		txtPassword.Text = dicDadosDecimalParaLer[59].ToString();
+    		}
+    		catch (Exception ex)
+    		{
+    			string message3 = "     " + ClassLanguages.RetornaMensagem("Corrompido") + ex.ToString();
+    			MessageBox.Show(message3, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+    		}
     	}
 
     	private void miPRSalvarArquivo_Click(object sender, EventArgs e)
