@@ -261,32 +261,31 @@ namespace appUseEasy.MonitorMoniUni
                 }
                 if (this.cmbPDECSEN1.SelectedIndex == 1)
                 {
-                    // Convert.ToDecimal(string) parses with the current culture. The literals use
-                    // a comma as the decimal separator, so they give 849.0 and the like only where
-                    // the culture's decimal separator is a comma.
-                    this.nudFLSMinSEN1.Maximum = Convert.ToDecimal("849,0");
-                    this.nudFLSMaxSEN1.Maximum = Convert.ToDecimal("850,0");
-                    this.nudFLSMinSEN1.Minimum = Convert.ToDecimal("-90,0");
-                    this.nudFLSMaxSEN1.Minimum = Convert.ToDecimal("-89,0");
+                    // The limits are decimal literals, so they give 849.0 and the like whatever
+                    // the current culture is.
+                    this.nudFLSMinSEN1.Maximum = 849.0m;
+                    this.nudFLSMaxSEN1.Maximum = 850.0m;
+                    this.nudFLSMinSEN1.Minimum = -90.0m;
+                    this.nudFLSMaxSEN1.Minimum = -89.0m;
                 }
                 if (this.cmbPDECSEN1.SelectedIndex == 2)
                 {
                     // With two decimal places the same displayed digits represent a value 100
                     // times smaller, for example 9999 becomes 99.99. The lower bounds follow the
                     // same idea, with -900 becoming -9.00.
-                    this.nudFLSMinSEN1.Maximum = Convert.ToDecimal("99,98");
-                    this.nudFLSMaxSEN1.Maximum = Convert.ToDecimal("99,99");
-                    this.nudFLSMinSEN1.Minimum = Convert.ToDecimal("-9,00");
-                    this.nudFLSMaxSEN1.Minimum = Convert.ToDecimal("-8,90");
+                    this.nudFLSMinSEN1.Maximum = 99.98m;
+                    this.nudFLSMaxSEN1.Maximum = 99.99m;
+                    this.nudFLSMinSEN1.Minimum = -9.00m;
+                    this.nudFLSMaxSEN1.Minimum = -8.90m;
                 }
                 if (this.cmbPDECSEN1.SelectedIndex == 3)
                 {
                     // With three decimal places the bounds shrink by another factor of 10, for
                     // example 9.999 and -0.900.
-                    this.nudFLSMinSEN1.Maximum = Convert.ToDecimal("9,998");
-                    this.nudFLSMaxSEN1.Maximum = Convert.ToDecimal("9,999");
-                    this.nudFLSMinSEN1.Minimum = Convert.ToDecimal("-0,900");
-                    this.nudFLSMaxSEN1.Minimum = Convert.ToDecimal("-0,890");
+                    this.nudFLSMinSEN1.Maximum = 9.998m;
+                    this.nudFLSMaxSEN1.Maximum = 9.999m;
+                    this.nudFLSMinSEN1.Minimum = -0.900m;
+                    this.nudFLSMaxSEN1.Minimum = -0.890m;
                 }
             }
             // Sensor 2 repeats sensor 1's scale rules, using cmbTSEN2 and cmbPDECSEN2.
@@ -315,24 +314,24 @@ namespace appUseEasy.MonitorMoniUni
                 }
                 if (this.cmbPDECSEN2.SelectedIndex == 1)
                 {
-                    this.nudFLSMinSEN2.Maximum = Convert.ToDecimal("849,0");
-                    this.nudFLSMaxSEN2.Maximum = Convert.ToDecimal("850,0");
-                    this.nudFLSMinSEN2.Minimum = Convert.ToDecimal("-90,0");
-                    this.nudFLSMaxSEN2.Minimum = Convert.ToDecimal("-89,0");
+                    this.nudFLSMinSEN2.Maximum = 849.0m;
+                    this.nudFLSMaxSEN2.Maximum = 850.0m;
+                    this.nudFLSMinSEN2.Minimum = -90.0m;
+                    this.nudFLSMaxSEN2.Minimum = -89.0m;
                 }
                 if (this.cmbPDECSEN2.SelectedIndex == 2)
                 {
-                    this.nudFLSMinSEN2.Maximum = Convert.ToDecimal("99,98");
-                    this.nudFLSMaxSEN2.Maximum = Convert.ToDecimal("99,99");
-                    this.nudFLSMinSEN2.Minimum = Convert.ToDecimal("-9,00");
-                    this.nudFLSMaxSEN2.Minimum = Convert.ToDecimal("-8,90");
+                    this.nudFLSMinSEN2.Maximum = 99.98m;
+                    this.nudFLSMaxSEN2.Maximum = 99.99m;
+                    this.nudFLSMinSEN2.Minimum = -9.00m;
+                    this.nudFLSMaxSEN2.Minimum = -8.90m;
                 }
                 if (this.cmbPDECSEN2.SelectedIndex == 3)
                 {
-                    this.nudFLSMinSEN2.Maximum = Convert.ToDecimal("9,998");
-                    this.nudFLSMaxSEN2.Maximum = Convert.ToDecimal("9,999");
-                    this.nudFLSMinSEN2.Minimum = Convert.ToDecimal("-0,900");
-                    this.nudFLSMaxSEN2.Minimum = Convert.ToDecimal("-0,890");
+                    this.nudFLSMinSEN2.Maximum = 9.998m;
+                    this.nudFLSMaxSEN2.Maximum = 9.999m;
+                    this.nudFLSMinSEN2.Minimum = -0.900m;
+                    this.nudFLSMaxSEN2.Minimum = -0.890m;
                 }
             }
             // Sensor 3 repeats sensor 1's scale rules, using cmbTSEN3 and cmbPDECSEN3.
@@ -361,24 +360,24 @@ namespace appUseEasy.MonitorMoniUni
                 }
                 if (this.cmbPDECSEN3.SelectedIndex == 1)
                 {
-                    this.nudFLSMinSEN3.Maximum = Convert.ToDecimal("849,0");
-                    this.nudFLSMaxSEN3.Maximum = Convert.ToDecimal("850,0");
-                    this.nudFLSMinSEN3.Minimum = Convert.ToDecimal("-90,0");
-                    this.nudFLSMaxSEN3.Minimum = Convert.ToDecimal("-89,0");
+                    this.nudFLSMinSEN3.Maximum = 849.0m;
+                    this.nudFLSMaxSEN3.Maximum = 850.0m;
+                    this.nudFLSMinSEN3.Minimum = -90.0m;
+                    this.nudFLSMaxSEN3.Minimum = -89.0m;
                 }
                 if (this.cmbPDECSEN3.SelectedIndex == 2)
                 {
-                    this.nudFLSMinSEN3.Maximum = Convert.ToDecimal("99,98");
-                    this.nudFLSMaxSEN3.Maximum = Convert.ToDecimal("99,99");
-                    this.nudFLSMinSEN3.Minimum = Convert.ToDecimal("-9,00");
-                    this.nudFLSMaxSEN3.Minimum = Convert.ToDecimal("-8,90");
+                    this.nudFLSMinSEN3.Maximum = 99.98m;
+                    this.nudFLSMaxSEN3.Maximum = 99.99m;
+                    this.nudFLSMinSEN3.Minimum = -9.00m;
+                    this.nudFLSMaxSEN3.Minimum = -8.90m;
                 }
                 if (this.cmbPDECSEN3.SelectedIndex == 3)
                 {
-                    this.nudFLSMinSEN3.Maximum = Convert.ToDecimal("9,998");
-                    this.nudFLSMaxSEN3.Maximum = Convert.ToDecimal("9,999");
-                    this.nudFLSMinSEN3.Minimum = Convert.ToDecimal("-0,900");
-                    this.nudFLSMaxSEN3.Minimum = Convert.ToDecimal("-0,890");
+                    this.nudFLSMinSEN3.Maximum = 9.998m;
+                    this.nudFLSMaxSEN3.Maximum = 9.999m;
+                    this.nudFLSMinSEN3.Minimum = -0.900m;
+                    this.nudFLSMaxSEN3.Minimum = -0.890m;
                 }
             }
             // The alarm fields tied to sensor 1 are the SPA, HRA, DIFPlus, DIFLess and RANG fields
@@ -632,34 +631,34 @@ namespace appUseEasy.MonitorMoniUni
                 this.nudRANGMin1E2.Minimum = (decimal)-990;
                 this.nudRANGMax1E2.Minimum = (decimal)-990;
 
-                // These SPA maximums come from culture-parsed literals and are not divided again
+                // These SPA maximums come from fixed literals and are not divided again
                 // in the block that follows, so each value is applied exactly once.
                 if (this.cmbPDECSEN1.SelectedIndex == 1)
                 {
-                    this.nudSPAAL1SEN1.Maximum = Convert.ToDecimal("850,0");
-                    this.nudSPAAL2SEN1.Maximum = Convert.ToDecimal("850,0");
-                    this.nudSPAAL3SEN1.Maximum = Convert.ToDecimal("850,0");
-                    this.nudSPAAL11E2.Maximum = Convert.ToDecimal("850,0");
-                    this.nudSPAAL21E2.Maximum = Convert.ToDecimal("850,0");
-                    this.nudSPAAL31E2.Maximum = Convert.ToDecimal("850,0");
+                    this.nudSPAAL1SEN1.Maximum = 850.0m;
+                    this.nudSPAAL2SEN1.Maximum = 850.0m;
+                    this.nudSPAAL3SEN1.Maximum = 850.0m;
+                    this.nudSPAAL11E2.Maximum = 850.0m;
+                    this.nudSPAAL21E2.Maximum = 850.0m;
+                    this.nudSPAAL31E2.Maximum = 850.0m;
                 }
                 if (this.cmbPDECSEN1.SelectedIndex == 2)
                 {
-                    this.nudSPAAL1SEN1.Maximum = Convert.ToDecimal("99,99");
-                    this.nudSPAAL2SEN1.Maximum = Convert.ToDecimal("99,99");
-                    this.nudSPAAL3SEN1.Maximum = Convert.ToDecimal("99,99");
-                    this.nudSPAAL11E2.Maximum = Convert.ToDecimal("99,99");
-                    this.nudSPAAL21E2.Maximum = Convert.ToDecimal("99,99");
-                    this.nudSPAAL31E2.Maximum = Convert.ToDecimal("99,99");
+                    this.nudSPAAL1SEN1.Maximum = 99.99m;
+                    this.nudSPAAL2SEN1.Maximum = 99.99m;
+                    this.nudSPAAL3SEN1.Maximum = 99.99m;
+                    this.nudSPAAL11E2.Maximum = 99.99m;
+                    this.nudSPAAL21E2.Maximum = 99.99m;
+                    this.nudSPAAL31E2.Maximum = 99.99m;
                 }
                 if (this.cmbPDECSEN1.SelectedIndex == 3)
                 {
-                    this.nudSPAAL1SEN1.Maximum = Convert.ToDecimal("9,999");
-                    this.nudSPAAL2SEN1.Maximum = Convert.ToDecimal("9,999");
-                    this.nudSPAAL3SEN1.Maximum = Convert.ToDecimal("9,999");
-                    this.nudSPAAL11E2.Maximum = Convert.ToDecimal("9,999");
-                    this.nudSPAAL21E2.Maximum = Convert.ToDecimal("9,999");
-                    this.nudSPAAL31E2.Maximum = Convert.ToDecimal("9,999");
+                    this.nudSPAAL1SEN1.Maximum = 9.999m;
+                    this.nudSPAAL2SEN1.Maximum = 9.999m;
+                    this.nudSPAAL3SEN1.Maximum = 9.999m;
+                    this.nudSPAAL11E2.Maximum = 9.999m;
+                    this.nudSPAAL21E2.Maximum = 9.999m;
+                    this.nudSPAAL31E2.Maximum = 9.999m;
                 }
                 // The SPA Minimum (-990) and all HRA, DIF and RANG limits are divided here. Moving
                 // this block above the SPA maximum assignments would change which values get
