@@ -123,9 +123,11 @@ namespace appUseEasy.MonitorMoniUni
             // from starting a second pass.
             if (isDecimalPlaces || bOnlyOneTime) return;
 
-            // The flag is not cleared here. The calling handler clears it after this method
-            // returns, so every correction made below stays inside a single pass.
+            // The flag stays set until this method ends, even if a correction throws, so every
+            // correction made below stays inside a single pass.
             bOnlyOneTime = true;
+            try
+            {
 
             // Equal values also count as a violation, so the hysteresis must be strictly lower
             // than both limits.
@@ -281,6 +283,11 @@ namespace appUseEasy.MonitorMoniUni
                 if (sControle == "nudDIFLessAL32E3") nudDIFLessAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudDIFLessAL32E3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
             }
+            }
+            finally
+            {
+                bOnlyOneTime = false;
+            }
         }
 
         /// <summary>
@@ -294,9 +301,9 @@ namespace appUseEasy.MonitorMoniUni
             // The string must match the control name exactly as written in the check method. A
             // name that does not match still runs the check and beeps, but no value is corrected.
             doValueVefiryBetweenHRA_DIF("nudHRAAL1SEN1");
-            // The flag is cleared here rather than in the check method. If the check throws, for
-            // example because a corrected Value falls outside the NumericUpDown Minimum or
-            // Maximum, the flag stays set and further checks are skipped.
+            // The flag is also cleared here. If the check throws, for example because a corrected
+            // Value falls outside the NumericUpDown Minimum or Maximum, the check method still
+            // clears the flag, so further checks run.
             bOnlyOneTime = false;
         }
 
