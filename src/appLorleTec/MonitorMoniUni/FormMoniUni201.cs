@@ -31,9 +31,9 @@ namespace appUseEasy.MonitorMoniUni
 
         private void Save16Bits(int i16Bits)
         {
-            // Negative values give 32 binary digits, so the slices take bits 31-16, not the low 16
-            // bits; values over 65535 likewise lose their top bits here.
-            string s16bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            // Only the low 16 bits are kept, so negative values and values over 65535
+            // are stored as their low 16 bits.
+            string s16bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
 
             this.listDadosBinario.Add(s16bits.Substring(8, 8));
             this.listDadosBinario.Add(s16bits.Substring(0, 8));
