@@ -751,8 +751,8 @@ namespace appUseEasy.MonitorMoniUni
                 // A pair is refused when one sensor has a type index below 4 and the other has
                 // type index 4. Setting the Off radio re-enters the pair handlers, so the pair is
                 // recorded as 0 again, and the method returns before any alarm group is enabled.
-                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4) ||
-                    (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4))
+                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) ||
+                    (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4))
                 {
                     rdbOff1E2.Checked = true;
                     return;
@@ -776,8 +776,8 @@ namespace appUseEasy.MonitorMoniUni
             if (rdbOn1E3.Checked)
             {
                 // Pair 1E3 is refused on the same mixed-type rule and falls back to off.
-                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
-                    (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4))
+                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+                    (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4))
                 {
                     rdbOff1E3.Checked = true;
                     return;
