@@ -268,7 +268,7 @@ namespace appUseEasy.Class
 
                     }
 
-                    if (dMinimum <= dValue && dValue <= dMaximum)
+                    if (((NumericUpDown)ctrl).Minimum <= dValue && dValue <= ((NumericUpDown)ctrl).Maximum)
                         nUpDownValue = (dValue);
                     else
                         nUpDownValue = dDefault;
