@@ -411,9 +411,9 @@ namespace appUseEasy.ExtraApps
                 chtGraph.ChartAreas[5].AxisX.ScrollBar.LineColor = Color.DarkGray;
 
                 //Definindo posição e tamanho da area do gráfico
-                chtGraph.ChartAreas[5].Position.Y = chtGraph.ChartAreas[4].Position.Bottom + 5;
-                // The two extra panels use a gap of 5 instead of 2. Area 5 runs from 74 + 5 = 79
-                // to 89, and area 6 starts at 89 + 5 = 94.
+                chtGraph.ChartAreas[5].Position.Y = chtGraph.ChartAreas[4].Position.Bottom + 2;
+                // The two extra panels use the same gap of 2. Area 5 runs from 74 + 2 = 76
+                // to 86, and area 6 runs from 86 + 2 = 88 to 98.
                 chtGraph.ChartAreas[5].Position.Height = 10;
                 chtGraph.ChartAreas[5].Position.X = 0;
                 chtGraph.ChartAreas[5].Position.Width = 90;
@@ -471,7 +471,7 @@ namespace appUseEasy.ExtraApps
                 chtGraph.ChartAreas[6].AxisX.ScrollBar.LineColor = Color.DarkGray;
 
                 //Definindo posição e tamanho da area do gráfico
-                chtGraph.ChartAreas[6].Position.Y = chtGraph.ChartAreas[5].Position.Bottom + 5;
+                chtGraph.ChartAreas[6].Position.Y = chtGraph.ChartAreas[5].Position.Bottom + 2;
                 chtGraph.ChartAreas[6].Position.Height = 10;
                 chtGraph.ChartAreas[6].Position.X = 0;
                 chtGraph.ChartAreas[6].Position.Width = 90;
