@@ -392,12 +392,12 @@ namespace appUseEasy.ExtraApps
                 DataRow[] drGUR = ds.Tables["LogEscolhidoLT"].Select("Endereco = " + ds.Tables["GraficoHoras"].Rows[iGUR]["Endereco"].ToString());
 
                 DateTime dtGUR = Convert.ToDateTime(ds.Tables["GraficoHoras"].Rows[iGUR]["DataHora"].ToString().Substring(0, 16));
-                int segundos = 0;
+                int segundos = -1;
                 foreach (DataRow drV in drGUR)  //valor dos endereços - por hora
                 {
                     // Among the readings for this address in the same minute, the one with the
-                    // highest seconds value wins. Because segundos starts at 0, a reading taken at
-                    // second 00 never replaces the zero placeholder.
+                    // highest seconds value wins. Because segundos starts at -1, a reading taken at
+                    // second 00 also replaces the zero placeholder.
                     if (Convert.ToDateTime(drV["DataHora"].ToString().Substring(0, 16)) == dtGUR && Convert.ToInt32(drV["DataHora"].ToString().Substring(17, 2)) > segundos)
                     {
                         ds.Tables["GraficoHoras"].Rows[iGUR]["ValorAtual"] = Convert.ToDecimal(drV["ValorAtual"]);
