@@ -170,7 +170,7 @@ namespace appUseEasy.ExtraApps
             int iHeight = (this.Size.Height - this.iSizeHeightForm) / 2;
             // The panel moves by half the change in form size, so it stays centred under the
             // chart. Example: widening from 800 to 900 gives iWidth = 50.
-            this.pnlBottonData.Location = new Point((this.iLocationWidthPanel + iWidth) + 2, this.iLocationHeightPanel + iHeight);
+            this.pnlBottonData.Location = new Point(this.iLocationWidthPanel + iWidth, this.iLocationHeightPanel + iHeight);
             // The current size and position are stored after moving, so the next resize measures
             // only the change since this one.
             this.iSizeWidthForm = this.Width;
