@@ -66,8 +66,8 @@ namespace appUseEasy.ExtraApps
         {
             try
             {
-                // KeyDown fires before the key is applied, so the length checked here is the text
-                // as it was before this keystroke.
+                // This handler runs on KeyUp, after the key is applied, so the length checked here
+                // includes this keystroke.
                 if ((mtbNewDateTime.Text.Length == 12) || (mtbNewDateTime.Text.Length == 13))
                 {
                     System.Media.SystemSounds.Beep.Play();
@@ -162,7 +162,7 @@ namespace appUseEasy.ExtraApps
             this.mtbNewDateTime.TabIndex = 3;
             this.mtbNewDateTime.TextAlign = HorizontalAlignment.Center;
             this.mtbNewDateTime.ValidatingType = typeof(DateTime);
-            this.mtbNewDateTime.KeyDown += new KeyEventHandler(this.mtbNewDateTime_KeyDown);
+            this.mtbNewDateTime.KeyUp += new KeyEventHandler(this.mtbNewDateTime_KeyDown);
             //
             // panel1
             //
