@@ -139,10 +139,10 @@ namespace appUseEasy.ExtraApps
 
         private void btnChosed_Click(object sender, EventArgs e)
         {
+            if (sParts.Length < 2) return;
+
             pnlPhase2.Visible = true;
 
-            // sParts is filled only by a list selection, so a folder must be picked before this
-            // runs.
             di = new DirectoryInfo(Path.Combine(cm.readRegistry("Path"), "GrphData", sParts[1]));
         }
         #endregion
