@@ -299,7 +299,7 @@ namespace appUseEasy.ExtraUpdateFirmware
                         DataRow[] drs = dtEquipments.Select("id = " + iIDEquip.ToString());
                         if (drs.Length > 0)
                         {
-                            if (iFWMajor > (Int16)drs[0]["major_firmware"] || iFWMinus > (Int16)drs[0]["minus_firmware"])
+                            if (iFWMajor > (Int16)drs[0]["major_firmware"] || (iFWMajor == (Int16)drs[0]["major_firmware"] && iFWMinus > (Int16)drs[0]["minus_firmware"]))
                             {
                                 drs[0]["major_firmware"] = iFWMajor;
                                 drs[0]["minus_firmware"] = iFWMinus;
@@ -326,7 +326,7 @@ namespace appUseEasy.ExtraUpdateFirmware
                         }
                     }
 
-                    if (major > Convert.ToInt16(linksFW[0]) || iMinusWrite > Convert.ToInt16(linksFW[1]))
+                    if (major > Convert.ToInt16(linksFW[0]) || (major == Convert.ToInt16(linksFW[0]) && iMinusWrite > Convert.ToInt16(linksFW[1])))
                     {
                         string sPathAppBoorload = string.Empty;
                         string sNameBootFW = string.Empty;
@@ -611,11 +611,11 @@ namespace appUseEasy.ExtraUpdateFirmware
                     Directory.CreateDirectory(sPathWork);
                 }
 
-                string sID = iID.ToString("D2").PadLeft(4, '0');
-                string str_HM = iHardwareMajor.ToString("D2").PadLeft(2, '0');
-                string str_Hm = iHardwareMinus.ToString("D2").PadLeft(2, '0');
-                string str_Fm = iFirmwareMajor.ToString("D2").PadLeft(2, '0');
-                string str_FM = iFirmwareMinus.ToString("D2").PadLeft(2, '0');
+                string sID = iID.ToString("X4").PadLeft(4, '0');
+                string str_HM = iHardwareMajor.ToString("X2").PadLeft(2, '0');
+                string str_Hm = iHardwareMinus.ToString("X2").PadLeft(2, '0');
+                string str_Fm = iFirmwareMajor.ToString("X2").PadLeft(2, '0');
+                string str_FM = iFirmwareMinus.ToString("X2").PadLeft(2, '0');
 
                 sHexName = "4551" + sID + "5648" + str_HM + str_Hm + "5646" + str_Fm + str_FM;
 
