@@ -257,6 +257,8 @@ namespace appUseEasy.MonitorDVR
             // flag set, those handlers return at once, so a correction does not trigger another
             // validation or a refresh. The flag is cleared only at the end of the method.
             noValueChanged = true;
+            try
+            {
             NumericUpDown numeric = (NumericUpDown)sender;
             switch (numeric.Name)
             {
@@ -292,8 +294,11 @@ namespace appUseEasy.MonitorDVR
                     // In mode 1 the span is capped by raising the minimum instead of lowering the
                     // maximum the user just set.
                     if (cmbSaida1.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                             nudRangeSaidaMinima1.UpButton();
+                        dtCurrent.Rows[cmbSaida1.SelectedIndex][9] = nudRangeSaidaMinima1.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMinima2":
@@ -388,7 +393,11 @@ namespace appUseEasy.MonitorDVR
                             nudRangeSaidaMinima5.UpButton();
                     break;
             }
-            noValueChanged = false;
+            }
+            finally
+            {
+                noValueChanged = false;
+            }
         }
 
         /// <summary>
