@@ -359,7 +359,7 @@ namespace appUseEasy.MonitorDVR {
 
             // This shared styling runs for all three functions because every template table has
             // the same three columns. With index 0 or -1 it is skipped.
-            if (cmbFunctionRelay01.SelectedIndex != 0) {
+            if (cmbFunctionRelay01.SelectedIndex > 0) {
                 dgvSetupRelay01.Columns["id"].Visible = false;
                 dgvSetupRelay01.Columns["function"].Visible = true;
                 dgvSetupRelay01.Columns["value"].Visible = true;
