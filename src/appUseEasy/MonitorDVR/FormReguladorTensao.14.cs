@@ -215,7 +215,7 @@ namespace appUseEasy.MonitorDVR
 
             // Modes 2 and 3 flip only the row stored by CellEnter, which may be any row. A null or
             // empty cell counts as false, so the first click sets it to true.
-            if (cmbFunctionRelay03.SelectedIndex == 2 || cmbFunctionRelay03.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay03.SelectedIndex == 2 || cmbFunctionRelay03.SelectedIndex == 3))
                 dgvSetupRelay03.Rows[iRowIndex03].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay03.Rows[iRowIndex03].Cells[2].Value);
 
             int iRelayTemp03 = dtRelaysCommand03.Rows.Count;
