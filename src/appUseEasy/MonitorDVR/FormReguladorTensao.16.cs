@@ -436,7 +436,7 @@ namespace appUseEasy.MonitorDVR
             // Commits the checkbox edit as soon as the mouse moves over the enabled column so the
             // bound value updates without leaving the cell.
             if (iColIndexNet == 2)
-                if (dgvNet.CurrentCell.ColumnIndex == dgvNet.Columns.IndexOf(dgvNet.Columns[iColIndexNet]))
+                if (dgvNet.CurrentCell != null && dgvNet.CurrentCell.ColumnIndex == dgvNet.Columns.IndexOf(dgvNet.Columns[iColIndexNet]))
                     dgvNet.EndEdit();
 
         }
