@@ -117,7 +117,7 @@ namespace appUseEasy.MonitorDVR
 
                     if (cmb.SelectedIndex == 2)
                     {
-                        sBinary = "0000000011110111";
+                        sBinary = Convert.ToString(Convert.ToInt32(sValue), 2).PadLeft(16, '0');
 
                         // The first flag that matches sets bDuoStates, and later matches then add
                         // " / " before their own text, so several flags end up on one line.
@@ -132,9 +132,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Alarme por Sobre Tensão";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(13, 1) == "1")
@@ -142,9 +143,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Alarme por Sobre Corrente";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(10, 1) == "1")
@@ -152,9 +154,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Manutenção do Comutador";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(9, 1) == "1")
@@ -162,9 +165,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Alarme de Compensação";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(8, 1) == "1")
@@ -172,9 +176,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Alarme de Corrente Reversa";
+                            bDuoStates = true;
                         }
                     }
 
@@ -193,9 +198,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Manutenção do Comutador";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(8, 1) == "1")
@@ -203,9 +209,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Falha de Compensação Máxima";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(7, 1) == "1")
@@ -213,9 +220,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Falha de Corrente Reversa";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(6, 1) == "1")
@@ -223,7 +231,7 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Falha de Regulação";
                         }
@@ -250,7 +258,7 @@ namespace appUseEasy.MonitorDVR
 
                     if (cmb.SelectedIndex == 2)
                     {
-                        sBinary = "0000000011110111";
+                        sBinary = Convert.ToString(Convert.ToInt32(sValue), 2).PadLeft(16, '0');
 
                         if (sBinary.Substring(15, 1) == "1")
                         {
@@ -263,9 +271,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Overvoltage Alarm";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(13, 1) == "1")
@@ -273,9 +282,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Overcurrent Alarm";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(10, 1) == "1")
@@ -283,9 +293,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Commutator Maintenance";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(9, 1) == "1")
@@ -293,9 +304,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Compensation Alarm";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(8, 1) == "1")
@@ -303,9 +315,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Reverse Current Alarm";
+                            bDuoStates = true;
                         }
                     }
 
@@ -324,9 +337,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Commutator Maintenance";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(8, 1) == "1")
@@ -334,9 +348,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Maximum Compensation Failure";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(7, 1) == "1")
@@ -344,9 +359,10 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Reverse Current Failure";
+                            bDuoStates = true;
                         }
 
                         if (sBinary.Substring(6, 1) == "1")
@@ -354,7 +370,7 @@ namespace appUseEasy.MonitorDVR
                             if (bDuoStates)
                                 sResult += " / ";
                             else
-                                sResult = sResult ?? "";
+                                sResult = "";
 
                             sResult += "Regulation Failure";
                         }
