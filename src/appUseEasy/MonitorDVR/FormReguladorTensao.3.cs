@@ -355,14 +355,14 @@ namespace appUseEasy.MonitorDVR
 
 
                 isLoading = ctl.Name.ToString() == "pictureBox3" ? true : false;
-                isLoading = ctl.Name.ToString() == "pictureBox4" ? true : false;
-                isLoading = ctl.Name.ToString() == "pictureBox7" ? true : false;
-                isLoading = ctl.Name.ToString() == "pictureBox8" ? true : false;
-                isLoading = ctl.Name.ToString() == "pictureBox9" ? true : false;
-                isLoading = ctl.Name.ToString() == "pictureBox10" ? true : false;
+                isLoading = ctl.Name.ToString() == "pictureBox4" ? true : isLoading;
+                isLoading = ctl.Name.ToString() == "pictureBox7" ? true : isLoading;
+                isLoading = ctl.Name.ToString() == "pictureBox8" ? true : isLoading;
+                isLoading = ctl.Name.ToString() == "pictureBox9" ? true : isLoading;
+                isLoading = ctl.Name.ToString() == "pictureBox10" ? true : isLoading;
 
-                isLoading = ctl.Name.ToString() == "pictureBox11" ? true : false;
-                isLoading = ctl.Name.ToString() == "pictureBox17" ? true : false;
+                isLoading = ctl.Name.ToString() == "pictureBox11" ? true : isLoading;
+                isLoading = ctl.Name.ToString() == "pictureBox17" ? true : isLoading;
             }
         }
         
