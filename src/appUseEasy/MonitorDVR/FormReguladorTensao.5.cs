@@ -273,8 +273,12 @@ namespace appUseEasy.MonitorDVR
             // are refilled from the lists left by that read.
             if (!bVerifyPack.Contains(false))
             {
+                // Only the layout of software "1.0" is known here (the send leaves the five
+                // outputs out for any other version), so no control is filled for another one.
                 if (sSoftwareVersion != "1.0")
                 {
+                    MessageBox.Show("   A versão de software " + sSoftwareVersion + " do equipamento não é suportada!", ClassLanguages.RetornaMensagem("Erro"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    if (sp.IsOpen) sp.Close();
                     Cursor.Current = Cursors.Default;
                     return;
                 }
