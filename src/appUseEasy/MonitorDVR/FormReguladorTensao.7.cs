@@ -509,12 +509,12 @@ namespace appUseEasy.MonitorDVR
 					string strBits = bit_4 + bit_3 + bit_2 + bit_1;
 					int len = strBits.Length;
 					// The bank list gives 27 flags, so strBits holds 8+8+8+3 = 27 characters and
-					// len is 27. These offsets work out to Substring(18, 8), Substring(10, 8) and
-					// Substring(2, 8). Each window is one character to the left of the 8-bit
+					// len is 27. These offsets work out to Substring(19, 8), Substring(11, 8) and
+					// Substring(3, 8). Each window matches one of the 8-bit
 					// groups built above. bit_4 takes the first 3 characters.
-					bit_1 = strBits.Substring((len - 1)-8, 8);
-					bit_2 = strBits.Substring((len - 1)-16, 8);
-					bit_3 = strBits.Substring((len - 1)-24, 8);
+					bit_1 = strBits.Substring(len-8, 8);
+					bit_2 = strBits.Substring(len-16, 8);
+					bit_3 = strBits.Substring(len-24, 8);
 					bit_4 = strBits.Substring(0, 3);
 				}
 
