@@ -255,6 +255,8 @@ namespace appUseEasy.MonitorDVRFull
             // ValueChanged again, and every range handler returns early while the flag is set, so
             // the corrections do not re-enter this switch.
             noValueChanged = true;
+            try
+            {
             // Casting sender means this must only be wired to NumericUpDown events. The case
             // labels must match the designer Name of each control exactly, or the switch silently
             // does nothing.
@@ -265,10 +267,10 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMinima1.Value >= nudRangeSaidaMaxima1.Value)
                     {
                         // Push the maximum one Increment above the new minimum and store it first,
-                        // so the table never holds a minimum at or above its maximum. UpButton is
+                        // so the table never holds a minimum at or above its maximum. The value is
                         // clamped to Maximum, so at the top of the range the two can still end up
                         // equal.
-                        nudRangeSaidaMaxima1.UpButton();
+                        nudRangeSaidaMaxima1.Value = Math.Min(nudRangeSaidaMaxima1.Maximum, nudRangeSaidaMinima1.Value + nudRangeSaidaMaxima1.Increment);
                         // Rows are indexed here by position, while doDisplaysCurrentValues looks
                         // them up by primary key with the same SelectedIndex. Both stay on the
                         // same row only while row position equals key.
@@ -289,9 +291,9 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMaxima1.Value <= nudRangeSaidaMinima1.Value)
                     {
                         // Mirror of the minimum case: pull the minimum one Increment below the new
-                        // maximum and store it before the maximum. DownButton stops at Minimum, so
+                        // maximum and store it before the maximum. The value stops at Minimum, so
                         // at the bottom of the range the two can meet.
-                        nudRangeSaidaMinima1.DownButton();
+                        nudRangeSaidaMinima1.Value = Math.Max(nudRangeSaidaMinima1.Minimum, nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Increment);
                         dtCurrent.Rows[cmbSaida1.SelectedIndex][9] = nudRangeSaidaMinima1.Value;
                     }
                     dtCurrent.Rows[cmbSaida1.SelectedIndex][6] = nudRangeSaidaMaxima1.Value;
@@ -305,7 +307,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMinima2":
                     if (nudRangeSaidaMinima2.Value >= nudRangeSaidaMaxima2.Value)
                     {
-                        nudRangeSaidaMaxima2.UpButton();
+                        nudRangeSaidaMaxima2.Value = Math.Min(nudRangeSaidaMaxima2.Maximum, nudRangeSaidaMinima2.Value + nudRangeSaidaMaxima2.Increment);
                         dtCurrent.Rows[cmbSaida2.SelectedIndex][6] = nudRangeSaidaMaxima2.Value;
                     }
                     dtCurrent.Rows[cmbSaida2.SelectedIndex][9] = nudRangeSaidaMinima2.Value;
@@ -317,7 +319,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMaxima2":
                     if (nudRangeSaidaMaxima2.Value <= nudRangeSaidaMinima2.Value)
                     {
-                        nudRangeSaidaMinima2.DownButton();
+                        nudRangeSaidaMinima2.Value = Math.Max(nudRangeSaidaMinima2.Minimum, nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Increment);
                         dtCurrent.Rows[cmbSaida2.SelectedIndex][9] = nudRangeSaidaMinima2.Value;
                     }
                     dtCurrent.Rows[cmbSaida2.SelectedIndex][6] = nudRangeSaidaMaxima2.Value;
@@ -329,7 +331,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMinima3":
                     if (nudRangeSaidaMinima3.Value >= nudRangeSaidaMaxima3.Value)
                     {
-                        nudRangeSaidaMaxima3.UpButton();
+                        nudRangeSaidaMaxima3.Value = Math.Min(nudRangeSaidaMaxima3.Maximum, nudRangeSaidaMinima3.Value + nudRangeSaidaMaxima3.Increment);
                         dtCurrent.Rows[cmbSaida3.SelectedIndex][6] = nudRangeSaidaMaxima3.Value;
                     }
                     dtCurrent.Rows[cmbSaida3.SelectedIndex][9] = nudRangeSaidaMinima3.Value;
@@ -341,7 +343,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMaxima3":
                     if (nudRangeSaidaMaxima3.Value <= nudRangeSaidaMinima3.Value)
                     {
-                        nudRangeSaidaMinima3.DownButton();
+                        nudRangeSaidaMinima3.Value = Math.Max(nudRangeSaidaMinima3.Minimum, nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Increment);
                         dtCurrent.Rows[cmbSaida3.SelectedIndex][9] = nudRangeSaidaMinima3.Value;
                     }
                     dtCurrent.Rows[cmbSaida3.SelectedIndex][6] = nudRangeSaidaMaxima3.Value;
@@ -353,7 +355,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMinima4":
                     if (nudRangeSaidaMinima4.Value >= nudRangeSaidaMaxima4.Value)
                     {
-                        nudRangeSaidaMaxima4.UpButton();
+                        nudRangeSaidaMaxima4.Value = Math.Min(nudRangeSaidaMaxima4.Maximum, nudRangeSaidaMinima4.Value + nudRangeSaidaMaxima4.Increment);
                         dtCurrent.Rows[cmbSaida4.SelectedIndex][6] = nudRangeSaidaMaxima4.Value;
                     }
                     dtCurrent.Rows[cmbSaida4.SelectedIndex][9] = nudRangeSaidaMinima4.Value;
@@ -365,7 +367,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMaxima4":
                     if (nudRangeSaidaMaxima4.Value <= nudRangeSaidaMinima4.Value)
                     {
-                        nudRangeSaidaMinima4.DownButton();
+                        nudRangeSaidaMinima4.Value = Math.Max(nudRangeSaidaMinima4.Minimum, nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Increment);
                         dtCurrent.Rows[cmbSaida4.SelectedIndex][9] = nudRangeSaidaMinima4.Value;
                     }
                     dtCurrent.Rows[cmbSaida4.SelectedIndex][6] = nudRangeSaidaMaxima4.Value;
@@ -376,7 +378,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMinima5":
                     if (nudRangeSaidaMinima5.Value >= nudRangeSaidaMaxima5.Value)
                     {
-                        nudRangeSaidaMaxima5.UpButton();
+                        nudRangeSaidaMaxima5.Value = Math.Min(nudRangeSaidaMaxima5.Maximum, nudRangeSaidaMinima5.Value + nudRangeSaidaMaxima5.Increment);
                         dtCurrent.Rows[cmbSaida5.SelectedIndex][6] = nudRangeSaidaMaxima5.Value;
                     }
                     dtCurrent.Rows[cmbSaida5.SelectedIndex][9] = nudRangeSaidaMinima5.Value;
@@ -388,7 +390,7 @@ namespace appUseEasy.MonitorDVRFull
                 case "nudRangeSaidaMaxima5":
                     if (nudRangeSaidaMaxima5.Value <= nudRangeSaidaMinima5.Value)
                     {
-                        nudRangeSaidaMinima5.DownButton();
+                        nudRangeSaidaMinima5.Value = Math.Max(nudRangeSaidaMinima5.Minimum, nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Increment);
                         dtCurrent.Rows[cmbSaida5.SelectedIndex][9] = nudRangeSaidaMinima5.Value;
                     }
                     dtCurrent.Rows[cmbSaida5.SelectedIndex][6] = nudRangeSaidaMaxima5.Value;
@@ -397,9 +399,13 @@ namespace appUseEasy.MonitorDVRFull
                             nudRangeSaidaMinima5.UpButton();
                     break;
             }
-            // Lowering the flag here hands ValueChanged back to the handlers. Any exit that skips
-            // this line leaves every range handler returning immediately.
+            }
+            finally
+            {
+            // Lowering the flag here hands ValueChanged back to the handlers. Because it runs in
+            // finally, every exit, an exception included, reaches this line.
             noValueChanged = false;
+            }
         }
 
         /// <summary>
