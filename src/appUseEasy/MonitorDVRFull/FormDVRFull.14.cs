@@ -66,7 +66,7 @@ namespace appUseEasy.MonitorDVRFull
         {
             if (cmbNetworkTopology.SelectedIndex == 0)//Network is MachineID
             {
-                bs.DataSource = dgvNet.DataSource;
+                bs.DataSource = dtParallelism;
                 // Machine topology shows ids 0 to the machine count minus 1. For example, 3
                 // machines show ids 0..2.
                 bs.Filter = "id <= " + (nudNetNrMachine.Value - 1).ToString();
