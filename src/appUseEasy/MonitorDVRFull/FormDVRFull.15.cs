@@ -604,7 +604,7 @@ namespace appUseEasy.MonitorDVRFull
                 clbVariableDisplay1.Size = new Size(901, 720);
                 clbVariableDisplay1.Visible = true;
             }
-            if (clbVariableDisplay1.Visible)
+            else if (clbVariableDisplay1.Visible)
             {
                 clbVariableDisplay1.Visible = false;
             }
