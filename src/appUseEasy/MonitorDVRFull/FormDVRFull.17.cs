@@ -48,10 +48,10 @@ namespace appUseEasy.MonitorDVRFull
             {
                 if (neutralPosition < initialPosition && neutralPosition > finalPosition) { lblTAPNeutralOff.Visible = false; } else { lblTAPNeutralOff.Visible = true; }
             }
-            // This block can only show the warning and never hides it.
+            // This block shows or hides the warning like the others.
             if (initialPosition <= 0 && finalPosition >= 0)
             {
-                if (!(neutralPosition > initialPosition && neutralPosition < finalPosition)) { lblTAPNeutralOff.Visible = true; }
+                if (!(neutralPosition > initialPosition && neutralPosition < finalPosition)) { lblTAPNeutralOff.Visible = true; } else { lblTAPNeutralOff.Visible = false; }
             }
             if (initialPosition >= 0 && finalPosition <= 0)
             {
