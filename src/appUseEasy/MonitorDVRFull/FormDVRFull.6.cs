@@ -19,8 +19,8 @@ namespace appUseEasy.MonitorDVRFull {
             if (sender != null) {
                 iRefaz = 1;
                 // iRefaz drives this loop: 1 means keep reading, 3 means every packet was
-                // attempted, and 0 means the user gave up. An exception caught below leaves iRefaz
-                // unchanged, so the whole thirteen-packet sequence starts again from packet 1.
+                // attempted, and 0 means the user gave up. An exception caught below sets iRefaz
+                // to 0, so the loop ends instead of starting the sequence again.
                 while ((iRefaz != 0) && (iRefaz != 3)) {
                     Cursor.Current = Cursors.WaitCursor;
                     try {
@@ -289,6 +289,7 @@ namespace appUseEasy.MonitorDVRFull {
                         iRefaz = 3;
                     } catch (Exception ex) {
                         cm.Make_Exception_Log_Save(sender, ex, 1);
+                        iRefaz = 0;
                     }
                 }
             }
@@ -644,7 +645,7 @@ namespace appUseEasy.MonitorDVRFull {
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay02.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay02.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay02.SelectedIndex = 3;				
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[36], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[36], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay03.SelectedIndex = 0; else cmbLogicRelay03.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay03.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay03.SelectedIndex = 1;
@@ -654,70 +655,70 @@ namespace appUseEasy.MonitorDVRFull {
 				// set and bits 1–2 are clear. It is checked last, so it overrides the index 0 set
 				// just above.
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay03.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[37], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[37], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay04.SelectedIndex = 0; else cmbLogicRelay04.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay04.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay04.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay04.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay04.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay04.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[38], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[38], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay05.SelectedIndex = 0; else cmbLogicRelay05.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay05.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay05.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay05.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay05.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay05.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[39], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[39], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay06.SelectedIndex = 0; else cmbLogicRelay06.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay06.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay06.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay06.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay06.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay06.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[40], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[40], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay07.SelectedIndex = 0; else cmbLogicRelay07.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay07.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay07.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay07.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay07.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay07.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[41], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[41], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay08.SelectedIndex = 0; else cmbLogicRelay08.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay08.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay08.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay08.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay08.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay08.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[42], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[42], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay09.SelectedIndex = 0; else cmbLogicRelay09.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay09.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay09.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay09.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay09.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay09.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[43], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[43], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay10.SelectedIndex = 0; else cmbLogicRelay10.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay10.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay10.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay10.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay10.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay10.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[44], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[44], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay11.SelectedIndex = 0; else cmbLogicRelay11.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay11.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay11.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay11.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay11.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay11.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[45], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[45], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay12.SelectedIndex = 0; else cmbLogicRelay12.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay12.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay12.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "0") cmbFunctionRelay12.SelectedIndex = 2;
 				if (rB.Substring(5, 1) == "1" && rB.Substring(6, 1) == "1") cmbFunctionRelay12.SelectedIndex = 3;
 				if (rB.Substring(4, 1) == "1" && rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay12.SelectedIndex = 4;
-				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[46], 0, 7, 0, 0),2).PadLeft(8, '0');
+				rB = Convert.ToString((int) chk.CheckValues(listDataToRead02[46], 0, 255, 0, 0),2).PadLeft(8, '0');
 				if (rB.Substring(7, 1) == "0") cmbLogicRelay13.SelectedIndex = 0; else cmbLogicRelay13.SelectedIndex = 1;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "0") cmbFunctionRelay13.SelectedIndex = 0;
 				if (rB.Substring(5, 1) == "0" && rB.Substring(6, 1) == "1") cmbFunctionRelay13.SelectedIndex = 1;
