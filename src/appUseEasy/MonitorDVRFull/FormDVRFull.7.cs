@@ -122,6 +122,7 @@ namespace appUseEasy.MonitorDVRFull
             else return;
 
             int iTx = 1;         // controle de envia para todas as teclas
+            TextWriter twFileTX = null;
             Cursor.Current = Cursors.WaitCursor;
 
             try
@@ -137,7 +138,7 @@ namespace appUseEasy.MonitorDVRFull
                 // Limpa o conteúdo do arquivo...
                 System.IO.File.WriteAllText(fileName, string.Empty);
                 // Cria o arquivo e escreve conteúdo nele...
-                TextWriter twFileTX = new StreamWriter(fileName, true);
+                twFileTX = new StreamWriter(fileName, true);
                 // Controle do package...
                 int iCountTX = 1;
                 int iArrayIn = 0;
@@ -344,6 +345,9 @@ namespace appUseEasy.MonitorDVRFull
                 // This always runs, so the cursor is restored and the port is closed even after an
                 // exception or an early failure.
                 Cursor.Current = Cursors.Default;
+
+                if (twFileTX != null)
+                    twFileTX.Close();
 
                 // Fecha a comunicacao USB do modulo ...
                 if (sp.IsOpen)
