@@ -327,9 +327,9 @@ namespace appUseEasy.MonitorDVRFull
                     S = decimal.Round(Convert.ToDecimal(listDataToRead04[3]), 1).ToString();
                     txtResult.Text += (mTR("CarregamentoPercentualEnrolamentoFase") + " A ").PadRight(60, '.') + ": " + S + " %" + Environment.NewLine;
 
-                    // The value is offset by 2000 and scaled by 1000, then rounded to a whole
-                    // number. Example: 2950 gives 0.95, which prints as 1.
-                    S = decimal.Round((Convert.ToDecimal(listDataToRead03[8]) - 2000) / (decimal)1000, 0).ToString();
+                    // The value is offset by 2000 and scaled by 1000, then rounded to three
+                    // decimals. Example: 2950 gives 0.950.
+                    S = decimal.Round((Convert.ToDecimal(listDataToRead03[8]) - 2000) / (decimal)1000, 3).ToString("F3");
                     txtResult.Text += (mTR("FatorPotenciaFase") + " A ").PadRight(60, '.') + ": " + S + Environment.NewLine;
 
                     // The same frequency field is printed under all three phases. Example: 6000
@@ -402,7 +402,7 @@ namespace appUseEasy.MonitorDVRFull
                     S = decimal.Round(Convert.ToDecimal(listDataToRead04[4]), 1).ToString();
                     txtResult.Text += (mTR("CarregamentoPercentualEnrolamentoFase") + " B ").PadRight(60, '.') + ": " + S + " %" + Environment.NewLine;
 
-                    S = decimal.Round((Convert.ToDecimal(listDataToRead03[9]) - 2000) / (decimal)1000, 0).ToString();
+                    S = decimal.Round((Convert.ToDecimal(listDataToRead03[9]) - 2000) / (decimal)1000, 3).ToString("F3");
                     txtResult.Text += (mTR("FatorPotenciaFase") + " B ").PadRight(60, '.') + ": " + S + Environment.NewLine;
 
                     S = decimal.Round(Convert.ToDecimal(listDataToRead03[11]) / (decimal)100, 2).ToString("F2");
@@ -468,7 +468,7 @@ namespace appUseEasy.MonitorDVRFull
                     S = decimal.Round(Convert.ToDecimal(listDataToRead04[5]), 1).ToString();
                     txtResult.Text += (mTR("CarregamentoPercentualEnrolamentoFase") + " C ").PadRight(60, '.') + ": " + S + " %" + Environment.NewLine;
 
-                    S = decimal.Round((Convert.ToDecimal(listDataToRead03[10]) - 2000) / (decimal)1000, 0).ToString();
+                    S = decimal.Round((Convert.ToDecimal(listDataToRead03[10]) - 2000) / (decimal)1000, 3).ToString("F3");
                     txtResult.Text += (mTR("FatorPotenciaFase") + " C ").PadRight(60, '.') + ": " + S + Environment.NewLine;
 
                     S = decimal.Round(Convert.ToDecimal(listDataToRead03[11]) / (decimal)100, 2).ToString("F2");
@@ -683,9 +683,9 @@ namespace appUseEasy.MonitorDVRFull
                         if (cmbNetworkTopology.SelectedIndex == 1) nudNetAddressMachineBank.Maximum = 35;
 
                         iRead = Convert.ToInt32(listDataToRead12[32]);    //Endereço
-                        // An address outside 1 to 35 is replaced by 1. This keeps the assignment
-                        // within the control's range.
-                        nudNetAddressMachineBank.Value = (iRead >= 1 && iRead <= 35) ? iRead : 1;
+                        // An address outside 1 to the limit set above is replaced by 1. This keeps
+                        // the assignment within the control's range.
+                        nudNetAddressMachineBank.Value = (iRead >= 1 && iRead <= nudNetAddressMachineBank.Maximum) ? iRead : 1;
                         iOldValue = (Int32)nudNetAddressMachineBank.Value;
 
                         //bitStatus
@@ -1010,7 +1010,7 @@ namespace appUseEasy.MonitorDVRFull
 
                         if (cmbParallelismType.SelectedIndex == 1 || cmbParallelismType.SelectedIndex == 2)
                         {
-                            if (ftSoftwareVersion >= 3)
+                            if (ftSoftwareVersion >= 3 && ftSoftwareVersion < 4)
                             {
                                 if (cmbNetworkTopology.SelectedIndex == 0)
                                 {
@@ -1197,7 +1197,7 @@ namespace appUseEasy.MonitorDVRFull
 
                                 }
                             }
-                            // This block runs as well as the one above when the firmware version
+                            // This block runs instead of the one above when the firmware version
                             // is 4 or higher. It adds duplicate address lines taken from the third
                             // failure word.
                             if (ftSoftwareVersion >= 4)
