@@ -379,6 +379,7 @@ namespace appUseEasy.MonitorEP3
                     dt = GetParameterization_Portugues();
                     break;
                 case "es-ES":
+                    dt = GetParameterization_Portugues();
                     break;
                 case "en-US":
                     dt = GetParameterization_Ingles();
