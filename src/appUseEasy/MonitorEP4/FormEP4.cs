@@ -271,6 +271,14 @@ namespace appUseEasy.MonitorEP4
                                 listDadosDecimalParaLer.Add(sRead);
                             }
                         }
+
+                        // Every line is parsed once here, before any control changes.
+                        if (listDadosDecimalParaLer.Count < 31) throw new InvalidDataException();
+                        for (int i = 0; i < 31; i++)
+                        {
+                            if (i < 18) double.Parse(listDadosDecimalParaLer[i]);
+                            else Convert.ToInt32(listDadosDecimalParaLer[i]);
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -281,9 +289,8 @@ namespace appUseEasy.MonitorEP4
                     
 
 
-                    // Needs at least 31 lines. These reads sit outside the try, so a short file or
-                    // a non-numeric line throws here instead of showing the corrupted-file
-                    // message. A value outside a control's Minimum/Maximum also throws.
+                    // Needs at least 31 lines, and their count and format were checked inside the
+                    // try above. A value outside a control's Minimum/Maximum still throws.
                     nudATASEN1.Value                    = Reverte_CasasDecimais(listDadosDecimalParaLer[0], 0);
                     nudATASEN2.Value                    = Reverte_CasasDecimais(listDadosDecimalParaLer[1], 0);
                     nudATASEN3.Value                    = Reverte_CasasDecimais(listDadosDecimalParaLer[2], 0);
