@@ -422,8 +422,17 @@ namespace appUseEasy.MonitorIPTE
                             // Words 0 to 2 carry the 1000 offset added on send. MCPO uses no
                             // decimal places and CPAR uses one, matching the controls'
                             // DecimalPlaces.
-                            nudMCPOInicial.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[0]) - 1000).ToString(), 0); //firt sequence: MCPOinicial
-                            nudMCPOFinal.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[1]) - 1000).ToString(), 0); //second sequence: MCPOfinal
+                            bool bValidar = isValidateRun;
+                            isValidateRun = false;
+                            try
+                            {
+                                nudMCPOInicial.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[0]) - 1000).ToString(), 0); //firt sequence: MCPOinicial
+                                nudMCPOFinal.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[1]) - 1000).ToString(), 0); //second sequence: MCPOfinal
+                            }
+                            finally
+                            {
+                                isValidateRun = bValidar;
+                            }
                             nudCPAR.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[2]) - 1000).ToString(), 1); //third sequence: CPAR
                             cmbMODO.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[3]); //forth sequence: MODO
                             // A TIPO word other than 0 or 1 leaves both radio buttons as they
@@ -563,11 +572,13 @@ namespace appUseEasy.MonitorIPTE
                     MessageBox.Show(message2, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
+                bool bValidar = isValidateRun;
+                isValidateRun = false;
+                try
                 {
-                    // Values are assigned one after another and raise ValueChanged, so once the
-                    // form is shown ValidateRange may nudge the other MCPO bound in between. A
-                    // saved pair that already met its rules ends as saved. A value outside a
-                    // control's Minimum and Maximum makes NumericUpDown throw.
+                    // ValidateRange is held off while the values are assigned, so the MCPO pair
+                    // ends as saved. A value outside a control's Minimum and Maximum makes
+                    // NumericUpDown throw, and is reported as a corrupt file.
                     nudMCPOInicial.Value = Convert.ToInt32(dicDadosDecimalParaLer[0]);
                     nudMCPOFinal.Value = Convert.ToInt32(dicDadosDecimalParaLer[1]);
                     nudCPAR.Value = Convert.ToDecimal(dicDadosDecimalParaLer[2]);
@@ -582,6 +593,15 @@ namespace appUseEasy.MonitorIPTE
                     cmbParidade.SelectedIndex = (int)Convert.ToInt16(dicDadosDecimalParaLer[11]);
                     rdbNormal_REL1.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[12]);
                     rdbInversa_REL1.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[13]);
+                }
+                catch (Exception ex)
+                {
+                    string message2 = "     " + ClassLanguages.RetornaMensagem("Corrompido") + ex.ToString();
+                    MessageBox.Show(message2, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                finally
+                {
+                    isValidateRun = bValidar;
                 }
             }
         }
