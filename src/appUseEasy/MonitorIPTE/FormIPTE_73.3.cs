@@ -396,11 +396,12 @@ namespace appUseEasy.MonitorIPTE
             }
             catch (Exception ex)
             {
-                // On failure, the stack trace is written to the exception log and nothing is shown
-                // to the user.
+                // On failure, the stack trace is written to the exception log and the user is told
+                // that the file could not be read.
                 sMsg = sMsg + "Details: ".PadRight(100, '-') + Environment.NewLine;
                 sMsg += ex.StackTrace.ToString();
                 cm.Make_Exception_Log_Save(sender, sMsg);
+                MessageBox.Show("     " + mTR("Corrompido"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
         #endregion
@@ -427,7 +428,20 @@ namespace appUseEasy.MonitorIPTE
                 {
                     // The screen values are collected first, so that dtValues holds the current
                     // rows before they are normalized.
-                    ColherDados_IPTE();
+                    try
+                    {
+                        ColherDados_IPTE();
+                    }
+                    catch (FormatException ex)
+                    {
+                        MessageBox.Show(ex.Message, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
+                    catch (OverflowException ex)
+                    {
+                        MessageBox.Show(ex.Message, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
 
                     string jsonStrDs = string.Empty;
                     string jsonStrDset = string.Empty;
