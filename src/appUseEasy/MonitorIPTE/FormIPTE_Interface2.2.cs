@@ -420,6 +420,7 @@ namespace appUseEasy.MonitorIPTE
             ColherDados_IPTE();     // Colhe os dados
 
             const int iSendSingle = 2;       // Enviar os dados setados em 1 transmissão
+            bool bMensagem = false;          // Indica se alguma mensagem de resultado foi exibida
 
             // At most three attempts; the loop stops early only on a valid reply whose command is
             // 1.
@@ -461,6 +462,7 @@ namespace appUseEasy.MonitorIPTE
                             cm.spSucess.Play();
                             sMSG = mTR("TransmissaoSucesso");
                             MessageBox.Show(sMSG, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            bMensagem = true;
                             break;
                         }
                     }
@@ -468,9 +470,16 @@ namespace appUseEasy.MonitorIPTE
                     {
                         sMSG = mTR("NenhumSucesso");
                         MessageBox.Show(sMSG, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        bMensagem = true;
                     }
                 }   // Fim do if iDadosRecebidos != 0
             }   // Fim do for tentativa
+
+            if ( !bMensagem )
+            {
+                sMSG = mTR("NenhumSucesso");
+                MessageBox.Show(sMSG, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
 
             // The port is closed whether or not any attempt succeeded.
             if ( sp.IsOpen )
