@@ -47,6 +47,8 @@ namespace appUseEasy.MonitorIPTP
                 System.Threading.Thread.Sleep(this.frame_time);
                 byte[] buffer = new byte[_ESTACAOIPTP.BytesToRead];
                 _ESTACAOIPTP.Read(buffer, 0, buffer.Length);
+                this.Invoke((MethodInvoker)delegate
+                {
                 foreach (byte b in buffer)
                 {
                     Thread.Sleep(0);
@@ -173,7 +175,7 @@ namespace appUseEasy.MonitorIPTP
                                         MessageBoxIcon.Warning
                                     );
                                     //------------------------
-                                    return;
+                                    break;
                                 }
                             }
                             //--------------------------------------------
@@ -192,14 +194,17 @@ namespace appUseEasy.MonitorIPTP
                     }
                     else
                     {
-                        // Any other byte is appended; RX_BEGIN has no upper check here, so a
-                        // stream without ':' keeps growing the index.
+                        // Any other byte is appended; RX_BEGIN restarts at 0 when it reaches the
+                        // buffer end, so a stream without ':' does not run past the buffer.
                         this.value_receiving[this.RX_BEGIN] = (char)b;
                         this.RX_BEGIN++;
+                        if (this.RX_BEGIN >= this.value_receiving.Length)
+                            this.RX_BEGIN = 0;
                     }
                     //-------------------------------------------------------
                     Thread.Sleep(0);
                 }
+                });
                 // The buffer is reallocated but not read; bytes still pending are handled by the
                 // next DataReceived event.
                 buffer = new byte[_ESTACAOIPTP.BytesToRead];
