@@ -258,6 +258,7 @@ namespace appUseEasy.MonitorIPTP
                 if (fs.DialogResult == DialogResult.Cancel)
                 {
                     Close();
+                    return;
                 }
             }
 
