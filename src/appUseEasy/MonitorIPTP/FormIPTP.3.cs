@@ -332,9 +332,9 @@ namespace appUseEasy.MonitorIPTP
             }
             dtValues.Rows.Add(cm2.DoValuesRow16(PTyKind, 0, 0, dtValues));
 
-            // Topology 0 sends the machine count and topology 1 sends the bank count. Only one of
-            // these rows is added.
-            if (cmbNetworkTopology.SelectedIndex == 0) // Máquina 
+            // Topology 0, or no topology selected, sends the machine count and topology 1 sends the
+            // bank count. Only one of these rows is added.
+            if (cmbNetworkTopology.SelectedIndex == 0 || cmbNetworkTopology.SelectedIndex == -1) // Máquina 
             {
                 dtValues.Rows.Add(cm2.DoValuesRow16(nudNetNrMachine.Value, nudNetNrMachine.DecimalPlaces, 0, dtValues));
             }
