@@ -387,7 +387,7 @@ namespace appUseEasy.MonitorIPTP
                 // versions hide the INC and TCM panels.
                 if (ftSoftwareVersion >= 2)
                 {
-                    int iImpedance = (int)cm.Reverte_CasasDecimais((System.Convert.ToInt16(listDataToRead01[24]) - 1000).ToString(), 1);
+                    decimal iImpedance = cm.Reverte_CasasDecimais((System.Convert.ToInt16(listDataToRead01[24]) - 1000).ToString(), 1);
                     // Negative impedance after the offset is shown as 0.
                     nudImpedance.Value = (iImpedance >= 0 ? iImpedance : 0);
 
