@@ -657,6 +657,9 @@ namespace appUseEasy.MonitorIPTP
 
                                     txtResult.Text += ("  " + mTR("Equipamento") + " " + paraType + " ").PadRight(60, '.') + ": " + (valueBool ? mTR("Habilitado") : mTR("Desabilitado")) + Environment.NewLine;
 
+                                    if (i >= dtStatusReading.Rows.Count)
+                                        continue;
+
                                     var typeParallelism = System.Convert.ToInt16(dtStatusReading.Rows[i][1]);
 
                                     // Tap data and fault codes are shown only for types 0, 2, 4
