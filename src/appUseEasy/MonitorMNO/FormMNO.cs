@@ -487,11 +487,17 @@ namespace appUseEasy.MonitorMNO
                         #region Preenche os campos
                         #region RESI e RANGE
                         // Any value outside a control's Minimum and Maximum makes the Value
-                        // assignment throw ArgumentOutOfRangeException. With ValidateRange active,
-                        // setting the initial resistance first compares it against the final value
-                        // still on screen.
-                        nudRESIInicial.Value = cm.Reverte_CasasDecimais((Convert.ToInt32(listDadosDecimalParaLer[0]) - 1000).ToString(), 1);
-                        nudRESIFinal.Value = cm.Reverte_CasasDecimais((Convert.ToInt32(listDadosDecimalParaLer[1]) - 1000).ToString(), 1);
+                        // assignment throw ArgumentOutOfRangeException. ValidateRange is held off
+                        // while both values are set, so the received pair is not compared against
+                        // the value still on screen.
+                        bool bValidarRESI = isValidateRun;
+                        isValidateRun = false;
+                        try
+                        {
+                            nudRESIInicial.Value = cm.Reverte_CasasDecimais((Convert.ToInt32(listDadosDecimalParaLer[0]) - 1000).ToString(), 1);
+                            nudRESIFinal.Value = cm.Reverte_CasasDecimais((Convert.ToInt32(listDadosDecimalParaLer[1]) - 1000).ToString(), 1);
+                        }
+                        finally { isValidateRun = bValidarRESI; }
                         #endregion
 
                         #region NIV
@@ -695,8 +701,14 @@ namespace appUseEasy.MonitorMNO
                 // These lookups run outside the try, so every key from 0 to 20 must be present.
                 // Convert.ToDecimal uses the current culture, so the decimal separator must match
                 // the one used when the file was saved.
-                nudRESIInicial.Value = Convert.ToDecimal(dicDadosDecimalParaLer[0]);
-                nudRESIFinal.Value = Convert.ToDecimal(dicDadosDecimalParaLer[1]);
+                bool bValidarRESI = isValidateRun;
+                isValidateRun = false;
+                try
+                {
+                    nudRESIInicial.Value = Convert.ToDecimal(dicDadosDecimalParaLer[0]);
+                    nudRESIFinal.Value = Convert.ToDecimal(dicDadosDecimalParaLer[1]);
+                }
+                finally { isValidateRun = bValidarRESI; }
 
                 nudNIVPlus.Value = Convert.ToDecimal(dicDadosDecimalParaLer[2]);
                 nudNIVMinus.Value = Convert.ToDecimal(dicDadosDecimalParaLer[3]);
