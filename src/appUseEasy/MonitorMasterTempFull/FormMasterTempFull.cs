@@ -486,7 +486,7 @@ namespace appUseEasy.MonitorMasterTempFull {
                         return;
                     }
                     //decidir em que TextBox e valor o dado fica
-
+                    try {
                     nudATAOleo.Value = Convert.ToDecimal(listDadosDecimalParaLer[0]);
                     nudATAE1.Value = Convert.ToDecimal(listDadosDecimalParaLer[1]);
                     nudATAE2.Value = Convert.ToDecimal(listDadosDecimalParaLer[2]);
@@ -578,6 +578,10 @@ namespace appUseEasy.MonitorMasterTempFull {
                     rdbOff_Enrolamento1.Checked = !(rdbOn_Enrolamento1.Checked);
                     rdbOff_Enrolamento2.Checked = !(rdbOn_Enrolamento2.Checked);
                     rdbOff_Enrolamento3.Checked = !(rdbOn_Enrolamento3.Checked);
+                    } catch (Exception ex) {
+                        String message0 = "Dados do arquivo inválidos! \n\nMensagem de erro: \n" + ex.ToString();
+                        MessageBox.Show(message0, "Atenção", MessageBoxButtons.OK);
+                    }
                 }
             }
         }
