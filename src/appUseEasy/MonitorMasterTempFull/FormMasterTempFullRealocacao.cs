@@ -74,7 +74,7 @@ namespace appUseEasy.MonitorMasterTempFull
             cm.spSucess.Play();
 
             for (int i = 0; i < 77; i++)
-                iVetorShow[i] = i;
+                iVetorShow[i] = i + 1;
 
             dgvRealocacao.DataError += dgvRealocation_DataError;
             // Load always replaces dt with a fresh table, so a table assigned through DT before
@@ -264,7 +264,7 @@ namespace appUseEasy.MonitorMasterTempFull
                         // The pools are reset before reading so addresses from the previous map
                         // are not counted as taken.
                         for (int i = 0; i < 77; i++)
-                            iVetorShow[i] = i;
+                            iVetorShow[i] = i + 1;
 
                         for (int i = 0; i < 77; i++)
                             iVetorKill[i] = 0;
@@ -655,12 +655,13 @@ namespace appUseEasy.MonitorMasterTempFull
         private void dgvRealocation_SelectionChanged(object sender, EventArgs e)
         {
             // Skipped while the form is loading. When a cell in one of the first two columns is
-            // entered, the current cell moves to column 2 of the same row.
+            // entered, the current cell moves to the visible "Novo Endereço" column of the same row.
             if (isCarregando == false)
             {
                 if (col_index < 2)
                 {
-                    dgvRealocacao.CurrentCell = dgvRealocacao[2, row_index];
+                    col_index = dgvRealocacao.Columns["Novo Endereço"].Index;
+                    dgvRealocacao.CurrentCell = dgvRealocacao["Novo Endereço", row_index];
                 }
             }
         }
