@@ -362,9 +362,9 @@ namespace appUseEasy.MonitorMasterTempFull
                                 //a rotina para retornar os valores removidos e passados novamente ao combobox
                                 List<int> listShow = new List<int>();
                                 {
-                                    // Only the addresses still free after this line is applied are
-                                    // listed, in ascending order.
-                                    for (int i = 1; i <= iLimiteDeEndereco; i++) if (iVetorShow[i] != 0) listShow.Add(iVetorShow[i]); //mostra os valores não informados, i=1
+                                    // The addresses still free after this line is applied, plus this
+                                    // line's own address, are listed in ascending order.
+                                    for (int i = 1; i <= iLimiteDeEndereco; i++) if (iVetorShow[i] != 0 || i == valor) listShow.Add(i); //mostra os valores não informados, i=1
                                 }
 
                                 //toda vez percorre a lista de remocao para repopular os combos aceitando as alteracoes.
@@ -376,9 +376,9 @@ namespace appUseEasy.MonitorMasterTempFull
                                 int j = 1;
                                 foreach (int i in listShow)
                                 {
-                                    // The combo id is a running position that starts at 1, and the
-                                    // displayed value is the address itself.
-                                    dtComboValue.Rows.Add(j++, i);
+                                    // The combo id and the displayed value are both the address
+                                    // itself.
+                                    dtComboValue.Rows.Add(i, i);
                                 }
 
                                 // Then assign the data to the DataGridView Cell
@@ -387,7 +387,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                 dgvCell.ValueMember = "id";
                                 dgvCell.DisplayMember = "value";
 
-                                dgvRealocation.Rows[count].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = valor.ToString();
+                                dgvRealocation.Rows[count].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = valor;
                             }
                             else
                             {
@@ -460,39 +460,41 @@ namespace appUseEasy.MonitorMasterTempFull
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-            // This replaces the form-level dt with a freshly built table whose new addresses are
-            // all 0. The send handler transmits dt, and the receive handler fills it.
+            // A freshly built table supplies the translated descriptions, while the new addresses
+            // come from the form-level dt, which the send handler transmits and the receive
+            // handler fills.
+            DataTable dtIdioma;
             switch (System.Threading.Thread.CurrentThread.CurrentUICulture.Name)
             {
                 case "pt-BR":
-                    dt = getRealocationTable_Portugues();
+                    dtIdioma = getRealocationTable_Portugues();
                     break;
                 case "es-ES":
-                    dt = getRealocationTable_Espanhol();
+                    dtIdioma = getRealocationTable_Espanhol();
                     break;
                 case "en-US":
-                    dt = getRealocationTable_Ingles();
+                    dtIdioma = getRealocationTable_Ingles();
                     break;
                 default:
-                    dt = getRealocationTable_Portugues();
+                    dtIdioma = getRealocationTable_Portugues();
                     break;
             }
 
 
-            DataTable dtSaida = dt.Clone();
+            DataTable dtSaida = dtIdioma.Clone();
 
             //Artificio pra adicionar as linhas 
-            for (int i = 0; i < dt.Rows.Count; i++)
+            for (int i = 0; i < dtIdioma.Rows.Count; i++)
             {
-                string EnderecoOriginal = dt.Rows[i][ClassLanguages.RetornaMensagem("EnderecoOriginal")].ToString();
-                string descricao = dt.Rows[i][ClassLanguages.RetornaMensagem("Descricao")].ToString();
-                string novoendereco = dt.Rows[i]["NovoEndereço"].ToString();
+                string EnderecoOriginal = dtIdioma.Rows[i][ClassLanguages.RetornaMensagem("EnderecoOriginal")].ToString();
+                string descricao = dtIdioma.Rows[i][ClassLanguages.RetornaMensagem("Descricao")].ToString();
+                object novoendereco = dt.Rows[i]["NovoEndereço"];
 
                 dtSaida.Rows.Add(EnderecoOriginal, descricao, novoendereco);
             }
 
             FormReportRegistradoresMasterTempFull frmReportRegistradores = new FormReportRegistradoresMasterTempFull();
-            frmReportRegistradores.DT = dt;
+            frmReportRegistradores.DT = dtSaida;
             // LanguageNumber is read from the registry as a string and converted. A missing or
             // non-numeric value throws here.
             frmReportRegistradores.ILanguage = Convert.ToInt16(cm.readRegistry("LanguageNumber"));
