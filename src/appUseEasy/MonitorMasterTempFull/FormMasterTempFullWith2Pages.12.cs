@@ -169,7 +169,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 iVetorKill[i] = -1;
             }
 
-            for (int i = 1; i <= dt.Rows.Count; i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int value = System.Convert.ToInt32(dt.Rows[i]["NovoEndereço"]);
                 // Only addresses 0..120 are booked. Other values leave the row's cell as it was.
