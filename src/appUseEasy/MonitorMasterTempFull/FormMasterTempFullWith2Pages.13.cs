@@ -70,6 +70,8 @@ namespace appUseEasy.MonitorMasterTempFull
         {
             decimal dRetorno = 0;
 
+            if (iEscalaOrigem == iEscalaDestino) dRetorno = dValue;
+
             if (iEscalaOrigem == 0)
             {
                 if (iEscalaDestino == 1) dRetorno = (dValue * Convert.ToDecimal(1.8)) + 32;
