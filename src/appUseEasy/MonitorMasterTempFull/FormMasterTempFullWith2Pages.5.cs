@@ -97,9 +97,9 @@ namespace appUseEasy.MonitorMasterTempFull
         /// </summary>
         private void PreGravacaoDosDadosLog(DataTable tableLog)
         {
-            // The bound is offset by 3 because the outer index also starts at 3, so words 0 to 2
-            // of the list are never read as events.
-            var NrRegistros = listDadosDecimalParaLer.Count() + 3;
+            // The bound leaves room for the eleven words one record reads from i onward; the outer
+            // index starts at 3, so words 0 to 2 of the list are never read as events.
+            var NrRegistros = listDadosDecimalParaLer.Count() - 10;
             int sensor = 0;
             int ApagaEvento = 0;
             int enderecoEvento = 0;
@@ -120,10 +120,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 // branch, so each record consumes fewer than 13 list entries.
                 for (int i2 = 0; i2 < 13; i2++)
                 {
-                    // Slot 0 reads without advancing i, so the sensor word is read again as
-                    // ApagaEvento in slot 1.
                     if (i2 == 0)
-                        sensor = Convert.ToInt32(listDadosDecimalParaLer[i]);
+                        sensor = Convert.ToInt32(listDadosDecimalParaLer[i++]);
 
                     if (i2 == 1)
                         ApagaEvento = Convert.ToInt32(listDadosDecimalParaLer[i++]);
