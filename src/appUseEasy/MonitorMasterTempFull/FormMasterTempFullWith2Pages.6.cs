@@ -226,8 +226,8 @@ namespace appUseEasy.MonitorMasterTempFull
             // Sub-codes and descriptions are paired by position in these four rows. Keep each code
             // with its own control when editing.
             parameterizationTable.Rows.Add(86, "EXER", "HI", "Hora Inicial do Exercícios de Ventilação", nudExerciciosInicialHora.Value.ToString());
-            parameterizationTable.Rows.Add(87, "EXER", "HF", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
-            parameterizationTable.Rows.Add(88, "EXER", "MI", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
+            parameterizationTable.Rows.Add(87, "EXER", "MI", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
+            parameterizationTable.Rows.Add(88, "EXER", "HF", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
             parameterizationTable.Rows.Add(89, "EXER", "MF", "Minuto Final do Exercícios de Ventilação", nudExerciciosFinalMinutos.Value.ToString());
 
             // Checked DNP reports "DNP3.0". Everything else, including no protocol radio checked,
