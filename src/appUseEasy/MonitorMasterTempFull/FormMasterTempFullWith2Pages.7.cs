@@ -201,8 +201,8 @@ namespace appUseEasy.MonitorMasterTempFull
             dtDetails.Rows.Add(84, "EXER", "TIPO", "Tipo de Exercícios de Ventilação", cmbFrequenciaExercicios.Text);
             dtDetails.Rows.Add(85, "EXER", "DSEM", "Dia da Semana do Exercícios de Ventilação", cmbDiaDaSemana.Text);
             dtDetails.Rows.Add(86, "EXER", "HI", "Hora Inicial do Exercícios de Ventilação", nudExerciciosInicialHora.Value.ToString());
-            dtDetails.Rows.Add(87, "EXER", "HF", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
-            dtDetails.Rows.Add(88, "EXER", "MI", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
+            dtDetails.Rows.Add(87, "EXER", "MI", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
+            dtDetails.Rows.Add(88, "EXER", "HF", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
             dtDetails.Rows.Add(89, "EXER", "MF", "Minuto Final do Exercícios de Ventilação", nudExerciciosFinalMinutos.Value.ToString());
             // Only the DNP radio button is tested. Any other state, including none checked, is
             // reported as "MODBUS".
