@@ -8,14 +8,15 @@ namespace appUseEasy.MonitorMasterTempFull
     {
         /// <summary>
         /// Rebuilds both relay lists from dicRAux, keeping only entries whose value is 1. Each list
-        /// starts with the "Desligado" entry at index 0. The previous indexes are restored by
-        /// position, not by text, so a restored index can point at a different item when entries
-        /// drop out. It can also be out of range for the shorter list.
+        /// starts with the "Desligado" entry at index 0. The previous selections are restored by
+        /// text; when an entry is no longer listed, the relay falls back to index 0.
         /// </summary>
         private void somenteLigadoRAux()
         {
             iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
             iSelectionRAux2 = cmbParametrosSensoresReleAux2.SelectedIndex;
+            string sPrevRAux1 = Convert.ToString(cmbParametrosSensoresReleAux1.SelectedItem);
+            string sPrevRAux2 = Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem);
             cmbParametrosSensoresReleAux1.Items.Clear();
             cmbParametrosSensoresReleAux1.Items.Add(ClassLanguages.RetornaMensagem("Desligado"));
             foreach (KeyValuePair<string, int> item in dicRAux)
@@ -43,8 +44,10 @@ namespace appUseEasy.MonitorMasterTempFull
                     iPos = 0;
 
             }
-            cmbParametrosSensoresReleAux1.SelectedIndex = iSelectionRAux1;
-            cmbParametrosSensoresReleAux2.SelectedIndex = iSelectionRAux2;
+            int iFound1 = cmbParametrosSensoresReleAux1.FindStringExact(sPrevRAux1);
+            cmbParametrosSensoresReleAux1.SelectedIndex = (iSelectionRAux1 < 0) ? -1 : ((iFound1 < 0) ? 0 : iFound1);
+            int iFound2 = cmbParametrosSensoresReleAux2.FindStringExact(sPrevRAux2);
+            cmbParametrosSensoresReleAux2.SelectedIndex = (iSelectionRAux2 < 0) ? -1 : ((iFound2 < 0) ? 0 : iFound2);
         }
 
         /// <summary>
