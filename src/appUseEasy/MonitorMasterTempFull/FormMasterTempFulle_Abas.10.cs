@@ -9,15 +9,16 @@ namespace appUseEasy.MonitorMasterTempFull
     {
         /// <summary>
         /// Rebuilds both relay lists from dicRAux, keeping entries whose value is 1 behind a
-        /// leading "Desligado" item, then restores the previous selected indexes. Restoring by
-        /// index assumes the lists keep the same length; if entries were removed, an old index past
-        /// the new end makes the SelectedIndex setter throw.
+        /// leading "Desligado" item, then restores the previous selections by their text. If a
+        /// previously selected entry was removed, item 0 is selected.
         /// </summary>
         private void somenteLigadoRAux()
         {
             // Indexes are read before Items.Clear, which resets SelectedIndex to -1.
             iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
             iSelectionRAux2 = cmbParametrosSensoresReleAux2.SelectedIndex;
+            string sRAux1 = Convert.ToString(cmbParametrosSensoresReleAux1.SelectedItem);
+            string sRAux2 = Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem);
             cmbParametrosSensoresReleAux1.Items.Clear();
             cmbParametrosSensoresReleAux1.Items.Add(ClassLanguages.RetornaMensagem("Desligado"));
             foreach (KeyValuePair<string, int> i in dicRAux)
@@ -41,8 +42,10 @@ namespace appUseEasy.MonitorMasterTempFull
                 id = dicRAuxID[sel];
                 if (id < 0 || id > 5) id = 0;
             }
-            cmbParametrosSensoresReleAux1.SelectedIndex = iSelectionRAux1;
-            cmbParametrosSensoresReleAux2.SelectedIndex = iSelectionRAux2;
+            int iRAux1 = cmbParametrosSensoresReleAux1.FindStringExact(sRAux1);
+            cmbParametrosSensoresReleAux1.SelectedIndex = (iRAux1 < 0 && iSelectionRAux1 >= 0) ? 0 : iRAux1;
+            int iRAux2 = cmbParametrosSensoresReleAux2.FindStringExact(sRAux2);
+            cmbParametrosSensoresReleAux2.SelectedIndex = (iRAux2 < 0 && iSelectionRAux2 >= 0) ? 0 : iRAux2;
         }
 
         /// <summary>
