@@ -725,13 +725,13 @@ namespace appUseEasy.MonitorMasterTempFull
                                     if (index > -1 && Value != 0) { iVetorShow[index] = 0; iVetorKill[index] = Value; }
 
                                     List<int> items = new List<int>();
-                                    // The choices are built from what is still free after this
-                                    // row's address was taken out. Each row therefore sees fewer
-                                    // choices than the rows loaded before it.
+                                    // The choices are built from what is still free, plus this
+                                    // row's own address. Each row therefore sees fewer choices
+                                    // than the rows loaded before it.
                                     for (int i = 1; i <= this.iLimiteDeEndereco; i++)
                                     {
-                                        if (iVetorShow[i] == 0) { continue; }
-                                        else { items.Add(iVetorShow[i]); }
+                                        if (iVetorShow[i] == 0 && i != Value) { continue; }
+                                        else { items.Add(i); }
                                     } //adiciona valores de enderecos para exibição
 
                                     DataTable dataSource = new DataTable();
@@ -741,18 +741,15 @@ namespace appUseEasy.MonitorMasterTempFull
 
                                     int id = 1;
 
-                                    // Ids run 1, 2, 3 in list order, while the shown value is the
-                                    // address itself. Once addresses have been taken out, id and
-                                    // address no longer match. For example, if 2 is taken, id 2
-                                    // shows address 3.
-                                    foreach (int item in items) { dataSource.Rows.Add(id++, item); }
+                                    // The id and the shown value are both the address itself.
+                                    foreach (int item in items) { dataSource.Rows.Add(item, item); id++; }
 
                                     var cell = (DataGridViewComboBoxCell)dgvRealocation.Rows[indice].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")];
 
                                     cell.DataSource = dataSource;
                                     cell.ValueMember = "id";
                                     cell.DisplayMember = "value";
-                                    this.dgvRealocation.Rows[indice].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = Value.ToString();
+                                    this.dgvRealocation.Rows[indice].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = Value;
                                 }
                                 else
                                 {
@@ -822,34 +819,35 @@ namespace appUseEasy.MonitorMasterTempFull
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            // The table is rebuilt in the language of the current UI culture. Any culture other
-            // than pt-BR, es-ES or en-US falls back to Portuguese.
+            // A copy of the table is built in the language of the current UI culture. Any culture
+            // other than pt-BR, es-ES or en-US falls back to Portuguese.
+            DataTable dtIdioma;
             switch (CultureInfo.CurrentUICulture.Name)
             {
                 case "pt-BR":
-                    dt = getRealocationTable_Portugues();
+                    dtIdioma = getRealocationTable_Portugues();
                     break;
                 case "es-ES":
-                    dt = getRealocationTable_Espanhol();
+                    dtIdioma = getRealocationTable_Espanhol();
                     break;
                 case "en-US":
-                    dt = getRealocationTable_Ingles();
+                    dtIdioma = getRealocationTable_Ingles();
                     break;
                 default:
-                    dt = getRealocationTable_Portugues();
+                    dtIdioma = getRealocationTable_Portugues();
                     break;
             }
 
             // Clone copies only the column schema and no rows. The loop below then copies each row
             // as text.
-            DataTable objNewDt = dt.Clone();
+            DataTable objNewDt = dtIdioma.Clone();
 
-            for (int indice = 0; indice < dt.Rows.Count; indice++)
+            for (int indice = 0; indice < dtIdioma.Rows.Count; indice++)
             {
                 string str1, str2, str3;
 
-                str1 = dt.Rows[indice][ClassLanguages.RetornaMensagem("EnderecoOriginal")].ToString();
-                str2 = dt.Rows[indice][ClassLanguages.RetornaMensagem("Descricao")].ToString();
+                str1 = dtIdioma.Rows[indice][ClassLanguages.RetornaMensagem("EnderecoOriginal")].ToString();
+                str2 = dtIdioma.Rows[indice][ClassLanguages.RetornaMensagem("Descricao")].ToString();
                 str3 = dt.Rows[indice]["NovoEndereço"].ToString();
 
                 objNewDt.Rows.Add(str1, str2, str3);
@@ -857,9 +855,8 @@ namespace appUseEasy.MonitorMasterTempFull
 
             FormReportRegistradoresMasterTempFull objFormReportRegistradoresMasterTempFull = new FormReportRegistradoresMasterTempFull();
 
-            // The report receives the table that was just rebuilt, so every new address in it is
-            // 0.
-            objFormReportRegistradoresMasterTempFull.DT = dt;
+            // The report receives the copy, which holds the form's current new addresses.
+            objFormReportRegistradoresMasterTempFull.DT = objNewDt;
             objFormReportRegistradoresMasterTempFull.ILanguage = Convert.ToInt16(this.cm.readRegistry("LanguageNumber"));
             objFormReportRegistradoresMasterTempFull.DCalibragem = dCalibragem;
             // A null version is replaced by a single space, so the report always gets a string.
