@@ -499,10 +499,15 @@ namespace appUseEasy.MonitorMasterTempFull
                 cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 50, iEquipamento, iModoTransmissao);
                 System.Threading.Thread.Sleep(100);
                 int iTam = sp.IsOpen ? sp.BytesToRead : 0;
-                // If nothing was received, the loop moves to the next attempt without showing any
-                // message.
+                // If nothing was received, the loop moves to the next attempt. On the last attempt
+                // a warning is shown first.
                 if (iTam == 0)
+                {
+                    if (iConta >= 2)
+                        MessageBox.Show("     " + ClassLanguages.RetornaMensagem("NenhumSucesso"), ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
                     continue;
+                }
                 byte[] bPacoteRecebido = new byte[iTam];
                 sp.Read(bPacoteRecebido, 0, iTam);
 
@@ -538,12 +543,14 @@ namespace appUseEasy.MonitorMasterTempFull
                         int iCountCol = dtValues.Columns.Count;
                         break;
                     }
+                    else if (iConta >= 2)
+                        MessageBox.Show("     " + ClassLanguages.RetornaMensagem("NenhumSucesso"), ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
                 }
                 else if(iResposta != 1 && iTam != 0 && iConta >= 2)
                 {
                     // The warning appears only on the third attempt, and only if that attempt
-                    // received bytes. If the last attempt got no reply, the user sees no message
-                    // at all.
+                    // received bytes. A last attempt with no reply is warned about above.
                     string sMsg = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
                     MessageBox.Show(sMsg, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
