@@ -256,7 +256,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 }
                 else
                 {
-                    // Only reading and splitting the file is guarded here. The conversions into
+                    // This block guards reading and splitting the file. The conversions into
                     // controls below run after the reader is closed.
                     try
                     {
@@ -284,6 +284,8 @@ namespace appUseEasy.MonitorMasterTempFull
                         return;
                     }
 
+                    try
+                    {
                     iAcerto = 0;
                     // Files tagged "V1.2" keep the tag at key 0, so every field sits one key
                     // later. iAcerto adds that offset to each lookup below, and untagged files
@@ -477,6 +479,12 @@ namespace appUseEasy.MonitorMasterTempFull
                     cmbDTAHabilitaCARR_SelectedIndexChanged(null, null);
                     cmbVCS_SelectedIndexChanged(null, null);
                     cmbParidade_SelectedIndexChanged(null, null);
+                    }
+                    catch (Exception ex)
+                    {
+                        string msgCorrompido = @"     " + ClassLanguages.RetornaMensagem("Corrompido") + ex.ToString();
+                        MessageBox.Show(msgCorrompido, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                 }
             }
         } // miPRAbrirArquivo_Click
