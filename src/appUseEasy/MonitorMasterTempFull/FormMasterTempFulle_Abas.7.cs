@@ -90,10 +90,9 @@ namespace appUseEasy.MonitorMasterTempFull
 		/// </summary>
 		private void PreGravacaoDosDadosLog (System.Data.DataTable tableLog)
 		{
-			// The loop bound is Count + 3 while reading starts at index 3, so the bound runs three
-			// words past the last index; a record cut short there throws
-			// ArgumentOutOfRangeException.
-			int iQuantidadeLinhaBuffer = listDadosDecimalParaLer.Count + 3;
+			// The loop bound is Count while reading starts at index 3, so the loop stops after the
+			// last complete record; a record cut short there throws ArgumentOutOfRangeException.
+			int iQuantidadeLinhaBuffer = listDadosDecimalParaLer.Count;
 			int iSensor = 0;
 			int iSensorLink = 0;
 			int iHistorico = 0;
@@ -163,10 +162,9 @@ namespace appUseEasy.MonitorMasterTempFull
 						break;
 					}
 				}
-				// The text is built as day/month/year and parsed with the current culture, so the
-				// same words can give a different date, or a FormatException, on a month-first
-				// culture.
-				DateTime dHistorico = Convert.ToDateTime(iDia.ToString() + "/" + iMes.ToString() + "/" + iAno.ToString() + " " + iHora.ToString() + ":" + iMinuto.ToString() + ":" + iSegundos.ToString());
+				// The text is built as day/month/year and parsed with a day-first culture, so the
+				// result does not depend on the current culture.
+				DateTime dHistorico = Convert.ToDateTime(iDia.ToString() + "/" + iMes.ToString() + "/" + iAno.ToString() + " " + iHora.ToString() + ":" + iMinuto.ToString() + ":" + iSegundos.ToString(), CultureInfo.GetCultureInfo("pt-BR"));
 				tableLog.Rows.Add(iSensor, iSensorLink, dHumidade, dTemperatura, dHistorico, iHistorico);
 			}
 		}
