@@ -469,11 +469,11 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Minuto inicial do exercicio de refrigeração
             parameterization.Rows.Add(87, "EXER",
-            "HF", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
+            "MI", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
 
             // Hora final do exercicio de refrigeração
             parameterization.Rows.Add(88, "EXER",
-            "MI", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
+            "HF", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
 
             // Minutos finais do exercicio de refrigeração
             parameterization.Rows.Add(89, "EXER",
