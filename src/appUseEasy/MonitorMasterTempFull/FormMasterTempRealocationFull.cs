@@ -334,8 +334,8 @@ namespace appUseEasy.MonitorMasterTempFull
                                 if (dValue != 0)
                                 {
                                     // The address is marked taken before this row's list is built,
-                                    // so the list leaves it out. A row's list excludes only
-                                    // addresses claimed by itself and the rows above it.
+                                    // but the list still offers it to this row. A row's list
+                                    // excludes only addresses claimed by the rows above it.
                                     int iIndex0 = Array.IndexOf(iVetorShow, dValue);
                                     if (iIndex0 > -1 && dValue != 0)
                                     {
@@ -346,8 +346,8 @@ namespace appUseEasy.MonitorMasterTempFull
 
                                     for (int k = 0; k < iLimiteDeEndereco; k++)
                                     {
-                                        if (iVetorShow[k] != 0)
-                                            display.Add(iVetorShow[k]);
+                                        if (iVetorShow[k] != 0 || iVetorKill[k] == dValue)
+                                            display.Add(iVetorShow[k] != 0 ? iVetorShow[k] : iVetorKill[k]);
                                     }
 
                                     DataTable dt = new DataTable();
@@ -355,12 +355,12 @@ namespace appUseEasy.MonitorMasterTempFull
                                     dt.Columns.Add("id", typeof(int));
                                     dt.Columns.Add("value", typeof(string));
 
-                                    // Ids run 1, 2, 3… in list order and are not the addresses;
-                                    // the address text is the display value.
+                                    // Ids are the addresses themselves; the address text is the
+                                    // display value.
                                     int i1 = 1;
                                     foreach (int i in display)
                                     {
-                                        dt.Rows.Add(i1++, i);
+                                        dt.Rows.Add(i, i);
                                     }
 
                                     // Each combo cell gets its own item table, so rows can offer
@@ -372,7 +372,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                                     cell.DisplayMember = "value";
 
-                                    dgvRealocation.Rows[row].Cells["Novo Endereço"].Value = dValue.ToString();
+                                    dgvRealocation.Rows[row].Cells["Novo Endereço"].Value = dValue;
 
                                 }
                                 else
@@ -731,7 +731,7 @@ namespace appUseEasy.MonitorMasterTempFull
             int i1 = 1;
             foreach (int i in display)
             {
-                dt.Rows.Add(i1++,i);
+                dt.Rows.Add(i,i);
             }
 
             DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)dgvRealocation.Rows[row_index].Cells["Novo Endereço"];
@@ -766,8 +766,8 @@ namespace appUseEasy.MonitorMasterTempFull
         }
 
         /// <summary>
-        /// Rebuilds the pool and combos from dt after a receive. Rows holding 0 are skipped and
-        /// keep whatever their combo showed before.
+        /// Rebuilds the pool and combos from dt after a receive. Rows holding 0 get an empty
+        /// combo.
         /// </summary>
         public void UpdateData()
         {
@@ -794,8 +794,8 @@ namespace appUseEasy.MonitorMasterTempFull
 
                     for (int k = 0; k < iLimiteDeEndereco; k++)
                     {
-                        if (iVetorShow[k] != 0)
-                            display.Add(iVetorShow[k]);
+                        if (iVetorShow[k] != 0 || iVetorKill[k] == dValue)
+                            display.Add(iVetorShow[k] != 0 ? iVetorShow[k] : iVetorKill[k]);
                     }
 
                     DataTable dt = new DataTable();
@@ -806,7 +806,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     int i1 = 1;
                     foreach (int i in display)
                     {
-                        dt.Rows.Add(i1++, i);
+                        dt.Rows.Add(i, i);
                     }
 
                     DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)dgvRealocation.Rows[j].Cells["Novo Endereço"];
@@ -816,7 +816,11 @@ namespace appUseEasy.MonitorMasterTempFull
 
                     cell.DisplayMember = "value";
 
-                    dgvRealocation.Rows[j].Cells["Novo Endereço"].Value = dValue.ToString();
+                    dgvRealocation.Rows[j].Cells["Novo Endereço"].Value = dValue;
+                }
+                else
+                {
+                    dgvRealocation.Rows[j].Cells["Novo Endereço"].Value = "";
                 }
             }
         }
