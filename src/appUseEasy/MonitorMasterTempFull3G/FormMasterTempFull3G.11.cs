@@ -1364,13 +1364,13 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 						// Uint8 "pacote[171]" -> Horimetro G3: dias.
 						iTemp = Convert.ToInt32(listDataToRead08[0x07]);
-						// The days, hours and minutes for G3 each go through the 5 to 1440 check,
-						// and values outside it show 5. So a raw 2 hours shows as 5.
+						// The days, hours and minutes for G3 are shown as received, as for G1
+						// and G2.
 						if (iTemp >= 0x05 && iTemp <= 0x5A0)
 							iTemp = Convert.ToInt32(listDataToRead08[0x07]);
 						else
 							iTemp = 0x05;
-						nudHorimetroG3D.Value = iTemp;
+						nudHorimetroG3D.Value = Convert.ToInt32(listDataToRead08[0x07]);
 
 						// Uint8 "pacote[172]" -> Horimetro G3: horas.
 						iTemp = Convert.ToInt32(listDataToRead08[0x08]);
@@ -1378,7 +1378,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 							iTemp = Convert.ToInt32(listDataToRead08[0x08]);
 						else
 							iTemp = 0x05;
-						nudHorimetroG3H.Value = iTemp;
+						nudHorimetroG3H.Value = Convert.ToInt32(listDataToRead08[0x08]);
 
 						// Uint8 "pacote[173]" -> Horimetro G3: minutos.
 						iTemp = Convert.ToInt32(listDataToRead08[0x09]);
@@ -1386,7 +1386,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 							iTemp = Convert.ToInt32(listDataToRead08[0x09]);
 						else
 							iTemp = 0x05;
-						nudHorimetroG3M.Value = iTemp;
+						nudHorimetroG3M.Value = Convert.ToInt32(listDataToRead08[0x09]);
 
 						// Uint16 "pacote[174]" -> Clock Operation G3.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead08[0x0A]));
@@ -1514,10 +1514,10 @@ namespace appUseEasy.MonitorMasterTempFull3G
 						isValidateRun = true;
 
 						// Relay Activation
-						rdbRelayActivationBitI00.Checked = true;
-						rdbRelayActivationBitI01.Checked = true;
-						rdbRelayActivationBitI10.Checked = true;
-						rdbRelayActivationBitI12.Checked = true;
+						rdbRelayActivationBitI00.Checked = (str16Bits3.Substring(0x0F, 0x01) == "1");
+						rdbRelayActivationBitI01.Checked = (str16Bits3.Substring(0x0E, 0x01) == "1");
+						rdbRelayActivationBitI10.Checked = (str16Bits3.Substring(0x05, 0x01) == "1");
+						rdbRelayActivationBitI12.Checked = (str16Bits3.Substring(0x03, 0x01) == "1");
 
 						// Display a page reset.
 						this.Refresh();
