@@ -615,17 +615,31 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 if(iVersaoSoftware_EntirePart == 0)
                     sVersaoSoftware = "5.00";
 
+                // For software major version 1 there is one general output, so only the first
+                // combo stays active.
+                if (iVersaoSoftware_EntirePart == 1)
+                {
+                    cmbOutput1.SelectedIndex = 0;
+                    cmbOutput2.Enabled = false;
+                    cmbOutput3.Enabled = false;
+                    cmbOutput4.Enabled = false;
+                    cmbOutput5.Enabled = false;
+                }
+
                 // This sender value marks the receive call as a serial read. The offline path
                 // passes null instead.
                 Object p = "RX:SERIAL";
-                // Only iRefaz == 1 ends this loop. Every other value, including 0 after OnClosing,
+                // iRefaz == 1 ends this loop, and so does 0 after OnClosing. Every other value
                 // runs the receive again.
                 while (true)
                 {
                     btnParametersReceive_Click(p, null);
 
                     if (iRefaz == 0)
+                    {
                         OnClosing(null);
+                        break;
+                    }
 
                     if (iRefaz == 1)
                     {
