@@ -632,9 +632,9 @@ namespace appUseEasy.MonitorMasterTempFull3G
 		/// </summary>
 		void PreGravacaoDosDadosLog(DataTable tableLog)
 		{
-			// The loop bound keeps the same +3 offset that ExtracaoDosDados uses for the frame
-			// header.
-			int finalCount = (listDadosDecimalParaLer.Count + 3);
+			// The loop bound is the number of decoded words. The list holds only payload words and
+			// is indexed from zero.
+			int finalCount = listDadosDecimalParaLer.Count;
 			//Structure of log / read 
 			int RecNo = 0;
 			int Preset = 0;
@@ -652,7 +652,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 			// x is advanced inside the inner loop as fields are read, and once more by the outer
 			// loop after each record.
-			for(int x = 3; x < finalCount; x++)
+			for(int x = 0; x < finalCount; x++)
 			{
 				// i selects which field of the record is being read. Values of i with no matching
 				// branch read nothing and leave x unchanged.
@@ -660,7 +660,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 				{
 
 					if(i==0)
-						RecNo = System.Convert.ToInt32(listDadosDecimalParaLer[x]);
+						RecNo = System.Convert.ToInt32(listDadosDecimalParaLer[x++]);
 			
 					if(i==1)
 						Preset = System.Convert.ToInt32(listDadosDecimalParaLer[x++]);
