@@ -201,8 +201,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Relay 2's trigger value comes from the delta-T control when its function is
             // "DeltaT", and from the ordinary trigger temperature control otherwise. The
             // comparison is against the exact item text, so renaming that combo item changes which
-            // control is read. SelectedItem must not be null here, or ToString throws.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT") auxDeltaT = nudDeltaT1.Value.ToString(); else auxDeltaT = nudTemperaturaAcionamentoReleAux2.Value.ToString();
+            // control is read. With no item selected, the ordinary trigger temperature is read.
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") auxDeltaT = nudDeltaT1.Value.ToString(); else auxDeltaT = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             myParameterizationTableLCD.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
             myParameterizationTableLCD.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", auxDeltaT, aux2);
             myParameterizationTableLCD.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
