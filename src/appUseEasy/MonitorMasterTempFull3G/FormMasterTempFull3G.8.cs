@@ -787,7 +787,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // When relay 2 is set to "DeltaT", the actuation row shows the DeltaT setting instead
             // of the temperature setpoint. SelectedItem is null when nothing is selected, so
             // calling ToString() on it would throw.
-            string value = (this.cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT") ? this.nudDeltaT1.Value.ToString() : this.nudTemperaturaAcionamentoReleAux2.Value.ToString();
+            string value = (Convert.ToString(this.cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") ? this.nudDeltaT1.Value.ToString() : this.nudTemperaturaAcionamentoReleAux2.Value.ToString();
             dataTable.Rows.Add(new object[]
             {
                 67,
@@ -1093,8 +1093,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
         }
         /// <summary>
         /// Refills both auxiliary-relay lists with "Desligado" first, then the dicRAux entries
-        /// whose value is 1. Afterwards it puts back the indexes that were selected before. Because
-        /// the lists were rebuilt, the same index can now point at a different entry.
+        /// whose value is 1. Afterwards it puts back the entries that were selected before, by
+        /// text; when an entry is no longer listed, the relay falls back to index 0.
         /// </summary>
         private void somenteLigadoRAux()
         {
@@ -1102,6 +1102,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // SelectedIndex to -1.
             this.iSelectionRAux1 = this.cmbParametrosSensoresReleAux1.SelectedIndex;
             this.iSelectionRAux2 = this.cmbParametrosSensoresReleAux2.SelectedIndex;
+            string sPrevRAux1 = Convert.ToString(this.cmbParametrosSensoresReleAux1.SelectedItem);
+            string sPrevRAux2 = Convert.ToString(this.cmbParametrosSensoresReleAux2.SelectedItem);
             this.cmbParametrosSensoresReleAux1.Items.Clear();
             this.cmbParametrosSensoresReleAux1.Items.Add(this.mTR("Desligado"));
             foreach (KeyValuePair<string, int> item in this.dicRAux)
@@ -1128,10 +1130,10 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 this.cmbParametrosSensoresReleAux2.Items.Add("DeltaT");
             }
             int num = 0;
-            // This runs after Clear(), so SelectedIndex is -1 here and the condition holds. If the
+            // This runs after Clear(), so SelectedIndex is -1 here and the condition does not hold. If the
             // list has no current item, SelectedItem is null. The value computed into num is not
             // used later in this method.
-            bool flag4 = this.cmbParametrosSensoresReleAux1.SelectedIndex != 0;
+            bool flag4 = this.cmbParametrosSensoresReleAux1.SelectedIndex > 0;
             if (flag4)
             {
                 string key = this.cmbParametrosSensoresReleAux1.SelectedItem.ToString();
@@ -1145,10 +1147,11 @@ namespace appUseEasy.MonitorMasterTempFull3G
                     num = 0;
                 }
             }
-            // Restoring an index throws ArgumentOutOfRangeException when the rebuilt list is now
-            // shorter than the saved index. A saved -1 simply clears the selection.
-            this.cmbParametrosSensoresReleAux1.SelectedIndex = this.iSelectionRAux1;
-            this.cmbParametrosSensoresReleAux2.SelectedIndex = this.iSelectionRAux2;
+            // A saved -1 simply clears the selection.
+            int iFound1 = this.cmbParametrosSensoresReleAux1.FindStringExact(sPrevRAux1);
+            this.cmbParametrosSensoresReleAux1.SelectedIndex = (this.iSelectionRAux1 < 0) ? -1 : ((iFound1 < 0) ? 0 : iFound1);
+            int iFound2 = this.cmbParametrosSensoresReleAux2.FindStringExact(sPrevRAux2);
+            this.cmbParametrosSensoresReleAux2.SelectedIndex = (this.iSelectionRAux2 < 0) ? -1 : ((iFound2 < 0) ? 0 : iFound2);
         }
         /// <summary>
         /// Rebuilds both auxiliary-relay lists from dtRAux. A row appears in a relay's list only
