@@ -80,6 +80,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
         {
             iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
             iSelectionRAux2 = cmbParametrosSensoresReleAux2.SelectedIndex;
+            string sSelRAux1 = Convert.ToString(cmbParametrosSensoresReleAux1.SelectedItem);
+            string sSelRAux2 = Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem);
             cmbParametrosSensoresReleAux1.Items.Clear();
             cmbParametrosSensoresReleAux1.Items.Add(ClassLanguages.RetornaMensagem("Desligado"));
             foreach (KeyValuePair<string, int> par in dicRAux)
@@ -111,11 +113,12 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 if (iRAuxMDTE < 0 || iRAuxMDTE > 5)
                     iRAuxMDTE = 0;
             }
-            // The indexes were captured before Items.Clear(); restoring them puts back the same
-            // position, which may now point at a different entry if the list shrank or grew. An
-            // index past the new item count throws.
-            cmbParametrosSensoresReleAux1.SelectedIndex = iSelectionRAux1;
-            cmbParametrosSensoresReleAux2.SelectedIndex = iSelectionRAux2;
+            // The selected texts were captured before Items.Clear(); each choice is found again by
+            // text, and if it is no longer offered, the relay falls back to index 0.
+            int idxRAux1 = cmbParametrosSensoresReleAux1.FindStringExact(sSelRAux1);
+            cmbParametrosSensoresReleAux1.SelectedIndex = idxRAux1 < 0 ? 0 : idxRAux1;
+            int idxRAux2 = cmbParametrosSensoresReleAux2.FindStringExact(sSelRAux2);
+            cmbParametrosSensoresReleAux2.SelectedIndex = idxRAux2 < 0 ? 0 : idxRAux2;
         }
 
         /// <summary>
