@@ -333,17 +333,18 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                         if (iVetorShow[i] == 0) continue;
                                         else li.Add(iVetorShow[i]);
                                     }
+                                    li.Add(iNovoEnderecoTexto);
+                                    li.Sort();
 
                                     DataTable dt = new DataTable();
-                                    int z = 1;
                                     dt.Columns.Add("id", typeof(int));
                                     dt.Columns.Add("value", typeof(System.String));
 
                                     foreach (var i in li)
                                     {
-                                        // The id is the position in the free list, not the
-                                        // address. With 5 taken, id 5 shows address 6.
-                                        dt.Rows.Add(new Object[] { z++, i });
+                                        // The id is the address itself, so the cell value
+                                        // selects the matching entry.
+                                        dt.Rows.Add(new Object[] { i, i });
                                     }
 
 
@@ -438,8 +439,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
         {
             Cursor.Current = Cursors.WaitCursor;
             // The table is rebuilt for the current UI culture. Any culture other than the three
-            // listed falls back to Portuguese. This replaces the form's dt with a freshly built
-            // table.
+            // listed falls back to Portuguese. This builds a fresh local table and leaves the
+            // form's dt as it is.
+            DataTable dt;
             switch (System.Globalization.CultureInfo.CurrentUICulture.Name)
             {
                 case "pt-BR":
@@ -462,7 +464,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             {
                 string endOriginal = dt.Rows[i][ClassLanguages.RetornaMensagem("EnderecoOriginal")].ToString();
                 string descricao = dt.Rows[i][ClassLanguages.RetornaMensagem("Descricao")].ToString();
-                string novoEndereco = dt.Rows[i]["NovoEndereço"].ToString();
+                string novoEndereco = this.dt.Rows[i]["NovoEndereço"].ToString();
 
                 dtTemp.Rows.Add(endOriginal, descricao, novoEndereco);
             }
