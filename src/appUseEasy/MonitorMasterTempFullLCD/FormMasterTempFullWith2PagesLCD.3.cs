@@ -454,8 +454,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     if (iReturnPackage == 1)
                     {
                         // A packet can pass VerificaPacote and still not be a success reply. In
-                        // that case nothing is shown, and because this branch holds the else-if,
-                        // the failure dialog is skipped for that attempt, even on the last one.
+                        // that case nothing is shown for that attempt, and the failure dialog
+                        // follows on the last one.
                         if (cm.IComando == 1) // Pacote de retorno enviado pelo MasterTemp é de sucesso
                         {
                             //efetua o som de sucesso
@@ -467,15 +467,15 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                             break;
                         }
                     }
-
-                    // Caso falhe por 3 vezes soara o alerta.
-                    else if (iReturnPackage != 1 && iBPacote != 0 && iEnvio >= 2)
-                    {
-                        string sMensagem = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
-                        MessageBox.Show(sMensagem, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
                 }
                 #endregion
+
+                // Caso falhe por 3 vezes soara o alerta.
+                if (iEnvio >= 2)
+                {
+                    string sMensagem = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                    MessageBox.Show(sMensagem, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
             // The port is closed after every send, whatever the result. Any later use of sp must
             // open it again.
