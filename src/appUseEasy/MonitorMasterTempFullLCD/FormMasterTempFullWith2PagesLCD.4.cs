@@ -121,9 +121,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
         void Save16Bits(int i16Bits)
         {
-            // For negative values the binary text is 32 bits long, so the two substrings take bits
-            // from the upper half.
-            var bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            // Only the low 16 bits are kept, so negative values give their 16-bit two's complement.
+            var bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(bits.Substring(8, 8));
             listDadosBinario.Add(bits.Substring(0, 8));
         }
