@@ -99,6 +99,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     }
 
                     //Importando os dados do arquivo para o Form
+                    try
+                    {
                     iInicial = 0;
                     // A file whose first entry is "V1.2" carries a version marker at key 0, so
                     // every field index shifts by one; without the marker, field 0 is the oil
@@ -112,7 +114,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
                     // Fields are read by fixed position; a file with fewer entries than the
                     // highest index used throws KeyNotFoundException here or below, which is
-                    // outside the try block and is not caught in this method.
+                    // caught at the end of this block and reported as a corrupted file.
                     nudATAOleo.Value = Convert.ToDecimal((dicDadosDecimalParaLer[(0 + iInicial)]));
                     nudATAE1.Value = Convert.ToDecimal(dicDadosDecimalParaLer[(1 + iInicial)]);
                     nudATAE2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[(2 + iInicial)]);
@@ -270,6 +272,15 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                     cmbDTAHabilitaCARR_SelectedIndexChanged(null, null);
                     cmbVCS_SelectedIndexChanged(null, null);
                     cmbParidade_SelectedIndexChanged(null, null);
+                    }
+                    catch (Exception em)
+                    {
+                        string sMensagem = "     " + ClassLanguages.RetornaMensagem("Corrompido") + em.ToString();
+
+                        MessageBox.Show(sMensagem, ClassLanguages.RetornaMensagem("Atencao"),
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
+                    }
                 }
             }
         }
