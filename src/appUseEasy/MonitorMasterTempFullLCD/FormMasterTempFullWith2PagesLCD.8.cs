@@ -111,25 +111,24 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
         private void PreGravacaoDosDadosLog(DataTable tableLog)
         {
-            // The bound is the word count plus 3 while reading starts at index 3, so the loop runs
-            // up to three positions past the last word. Each record then takes its fields with
-            // i++, which can run off the end of the list on a short or ragged buffer.
-            int iN = listDadosDecimalParaLer.Count + 3;
+            // The bound is the word count and reading starts at the first word. Each record takes
+            // its fields with i++, which can run off the end of the list on a short or ragged
+            // buffer.
+            int iN = listDadosDecimalParaLer.Count;
             int iEnderecoPVPARAMETRIZACAO = 0;
             int iEnderecoPVTEMPO = 0;
             int iBytesEscritos = 0;
             decimal dValorLido = 0;
             decimal dValorSetupPV = 0;
             int iDia = 0, iMes = 0, iAno = 0, iHora = 0, iMinuto = 0, iSegundo = 0;
-            for (int i = 3; i < iN; i++)
+            for (int i = 0; i < iN; i++)
             {
                 // A single pass takes one log record. j values 3 and 5 read nothing, so those
-                // slots are not consumed. The j == 0 read does not advance i, and the j == 1 read
-                // takes the same word again, so both addresses get the same value. The outer
+                // slots are not consumed. Each read advances i to the next word. The outer
                 // loop's own i++ then adds one more step after j == 12.
                 for (int j = 0; j < 13; j++)
                 {
-                    if (j == 0) iEnderecoPVPARAMETRIZACAO = Convert.ToInt32(listDadosDecimalParaLer[i]);
+                    if (j == 0) iEnderecoPVPARAMETRIZACAO = Convert.ToInt32(listDadosDecimalParaLer[i++]);
                     if (j == 1) iEnderecoPVTEMPO = Convert.ToInt32(listDadosDecimalParaLer[i++]);
                     if (j == 2) dValorLido = Convert.ToDecimal(listDadosDecimalParaLer[i++]);
                     if (j == 4) dValorSetupPV = Convert.ToDecimal(listDadosDecimalParaLer[i++]);
