@@ -164,8 +164,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                     if (Convert.ToInt16(drRAux["ActiveRA1"]) == 1) cmbParametrosSensoresReleAux1.Items.Add(drRAux["Description"]);
                                 }
                                 // IDs 0 to 5 are matched by description. If the matching row is
-                                // inactive, FindStringExact returns -1 and the selection is
-                                // cleared. Out-of-range IDs select the first item.
+                                // inactive, FindStringExact returns -1 and the first item is
+                                // selected instead. Out-of-range IDs select the first item.
                                 int ireleAux1 = Convert.ToInt32(listDadosDecimalParaLer[40]);
                                 if (ireleAux1 >= 0 && ireleAux1 <= 5)
                                 {
@@ -174,6 +174,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                             cmbParametrosSensoresReleAux1.SelectedIndex = cmbParametrosSensoresReleAux1.FindStringExact(drRAux["Description"].ToString());
                                 }
                                 else cmbParametrosSensoresReleAux1.SelectedIndex = 0;
+                                if (cmbParametrosSensoresReleAux1.SelectedIndex < 0) cmbParametrosSensoresReleAux1.SelectedIndex = 0;
                                 //Tracker
                                 iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
                                 // SelectedItem must not be null here. This requires the combo to
@@ -650,6 +651,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                                 cmbParametrosSensoresReleAux1.SelectedIndex = cmbParametrosSensoresReleAux1.FindStringExact(drRAux["Description"].ToString());
                     }
                     else cmbParametrosSensoresReleAux1.SelectedIndex = 0;
+                    if (cmbParametrosSensoresReleAux1.SelectedIndex < 0) cmbParametrosSensoresReleAux1.SelectedIndex = 0;
                     //Tracker
                     iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
                     // Requires at least one item in the combo, as above.
