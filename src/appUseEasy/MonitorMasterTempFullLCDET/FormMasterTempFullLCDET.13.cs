@@ -216,8 +216,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     int i_01 = Convert.ToInt32(listDataToRead01[40]); //VariableRelayAuxiliar01
 
                     // Codes 0 to 5 refer to dtRAux IDs. If the matching row is disabled,
-                    // FindStringExact returns -1 and the combo ends up with no selection, and
-                    // SelectedItem on the next lines would then be null.
+                    // FindStringExact returns -1 and the selection falls back to the first item.
                     if (i_01 >= 0 && i_01 <= 5)
                     {
                         foreach (DataRow dr in dtRAux.Rows)
@@ -225,6 +224,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                                 cmbParametrosSensoresReleAux1.SelectedIndex = cmbParametrosSensoresReleAux1.FindStringExact(dr["Description"].ToString());
                     }
                     else
+                        cmbParametrosSensoresReleAux1.SelectedIndex = 0;
+
+                    if (cmbParametrosSensoresReleAux1.SelectedIndex < 0)
                         cmbParametrosSensoresReleAux1.SelectedIndex = 0;
 
                     iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
@@ -833,6 +835,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                                 cmbParametrosSensoresReleAux1.SelectedIndex = cmbParametrosSensoresReleAux1.FindStringExact(dr["Description"].ToString());
                     }
                     else
+                        cmbParametrosSensoresReleAux1.SelectedIndex = 0;
+
+                    if (cmbParametrosSensoresReleAux1.SelectedIndex < 0)
                         cmbParametrosSensoresReleAux1.SelectedIndex = 0;
 
                     iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
