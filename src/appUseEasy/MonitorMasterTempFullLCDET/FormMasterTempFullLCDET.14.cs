@@ -96,12 +96,12 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                                     break;
                                 }
                             }
-                            else if (iRetorno != 0x01 && iDataToRead != 0 && i >= 2)
-                            {
-                                string strMessage2 = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
-                                MessageBox.Show(strMessage2, ClassLanguages.RetornaMensagem("Atencao"),
-                                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            }
+                        }
+                        if (i >= 2)
+                        {
+                            string strMessage2 = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                            MessageBox.Show(strMessage2, ClassLanguages.RetornaMensagem("Atencao"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
 
