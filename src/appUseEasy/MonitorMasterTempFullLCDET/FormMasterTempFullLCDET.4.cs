@@ -300,22 +300,21 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
         private void PreGravacaoDosDadosLog(DataTable tableLog)
         {
             // Reads start at index 3, so the first three list entries are skipped. The bound is
-            // Count + 3, which is three past the end of the list; the loop only stays in range
-            // because the inner loop advances i and the outer loop then stops.
-            int iLimiteMaximoArrays = listDadosDecimalParaLer.Count + 3; // 3 - Offset inicial
+            // Count, so no record is started once i has passed the end of the list.
+            int iLimiteMaximoArrays = listDadosDecimalParaLer.Count;
             Int32 idsp = 0, inumes = 0, ivalorsensor = 0;
             decimal values = 0, decimais = 0;
             Int32 ihora = 0, imin = 0, iseg = 0, idia = 0, ises = 0, iano = 0;
 
-            // One log record per outer pass. Each field read other than the first advances i, and
-            // the for statement adds one more after the record. With 9 post-increments plus the
-            // outer i++, a record takes 10 list entries, starting at 3, then 13, then 23.
+            // One log record per outer pass. Each field read advances i, and the for statement
+            // adds one more after the record. With 11 post-increments plus the outer i++, a
+            // record takes 12 list entries, starting at 3, then 15, then 27.
             for (Int32 i = 3; i < iLimiteMaximoArrays; i++) {
                 for (Int32 j = 0; j <= 12; j++) {
-                    // The j == 0 read does not advance i, and the j == 1 read uses the same index.
-                    // So idsp and ivalorsensor come from the same list entry.
+                    // The j == 0 read advances i, so idsp and ivalorsensor come from consecutive
+                    // list entries.
                     if (j == 0)
-                        idsp = Convert.ToInt32(listDadosDecimalParaLer[i]);
+                        idsp = Convert.ToInt32(listDadosDecimalParaLer[i++]);
 
                     if (j == 1)
                         ivalorsensor = Convert.ToInt32(listDadosDecimalParaLer[i++]);
@@ -354,11 +353,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     }
                 }
 
-                // Builds the date as text in day/month/year order, then parses it with the current
-                // culture. Under a culture that expects month first, the same numbers give a
-                // different date or a FormatException. Fields are not zero padded, so "5/3/2021
-                // 7:4:9" is the form produced.
-                DateTime dTime = Convert.ToDateTime(idia.ToString() + "/" + ises.ToString() + "/" + iano.ToString() + " " + ihora.ToString() + ":" + imin.ToString() + ":" + iseg.ToString());
+                // Builds the date as text in day/month/year order and parses it with pt-BR rules,
+                // so the result does not depend on the current culture. Fields are not zero
+                // padded, so "5/3/2021 7:4:9" is the form produced.
+                DateTime dTime = Convert.ToDateTime(idia.ToString() + "/" + ises.ToString() + "/" + iano.ToString() + " " + ihora.ToString() + ":" + imin.ToString() + ":" + iseg.ToString(), new System.Globalization.CultureInfo("pt-BR"));
 
                 // The values array is positional, so tableLog must already have six columns in
                 // this order: dsp, sensor value, value, decimals, time, and number.
