@@ -198,7 +198,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // MDTE value instead of the relay's own trigger field. The choice is made by comparing
             // the selected item's text with "MDTE", so that combo item text must stay exactly
             // "MDTE" for this branch to match.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "MDTE") temperatura = nudMDTE.Value.ToString();
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "MDTE") temperatura = nudMDTE.Value.ToString();
             else temperatura = nudTemperaturaAcionamentoReleAux2.Value.ToString();
 
             DataTableGeral.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
