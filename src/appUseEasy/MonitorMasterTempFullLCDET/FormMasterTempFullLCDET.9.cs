@@ -280,7 +280,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             int IDRelAux;
             IDRelAux = 0;
-            if (cmbParametrosSensoresReleAux1.SelectedIndex != 0)
+            if (cmbParametrosSensoresReleAux1.SelectedIndex > 0)
             {
                 string strDescriptionSelect;
                 strDescriptionSelect = cmbParametrosSensoresReleAux1.SelectedItem.ToString();
