@@ -1041,16 +1041,16 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         }
 
                         // Correction values are taken as entered, with no scale conversion. The
-                        // saved field has no offset, while the table row is given the 1000 offset.
-                        Save16Bits(TheValueWithoutComma(nudCorrectionTempS1.Value.ToString(), nudCorrectionTempS1.DecimalPlaces));
+                        // saved field and the table row both carry the 1000 offset.
+                        Save16Bits(TheValueWithoutComma(nudCorrectionTempS1.Value.ToString(), nudCorrectionTempS1.DecimalPlaces) + 1000);
                         dtValues.Rows.Add(factotum(nudCorrectionTempS1.Value, nudCorrectionTempS1.DecimalPlaces, 1000));
-                        Save16Bits(TheValueWithoutComma(nudCorrectionTempS2.Value.ToString(), nudCorrectionTempS2.DecimalPlaces));
+                        Save16Bits(TheValueWithoutComma(nudCorrectionTempS2.Value.ToString(), nudCorrectionTempS2.DecimalPlaces) + 1000);
                         dtValues.Rows.Add(factotum(nudCorrectionTempS2.Value, nudCorrectionTempS2.DecimalPlaces, 1000));
-                        Save16Bits(TheValueWithoutComma(nudCorrectionTempE1.Value.ToString(), nudCorrectionTempE1.DecimalPlaces));
+                        Save16Bits(TheValueWithoutComma(nudCorrectionTempE1.Value.ToString(), nudCorrectionTempE1.DecimalPlaces) + 1000);
                         dtValues.Rows.Add(factotum(nudCorrectionTempE1.Value, nudCorrectionTempE1.DecimalPlaces, 1000));
-                        Save16Bits(TheValueWithoutComma(nudCorrectionTempE2.Value.ToString(), nudCorrectionTempE2.DecimalPlaces));
+                        Save16Bits(TheValueWithoutComma(nudCorrectionTempE2.Value.ToString(), nudCorrectionTempE2.DecimalPlaces) + 1000);
                         dtValues.Rows.Add(factotum(nudCorrectionTempE2.Value, nudCorrectionTempE2.DecimalPlaces, 1000));
-                        Save16Bits(TheValueWithoutComma(nudCorrectionTempE3.Value.ToString(), nudCorrectionTempE3.DecimalPlaces));
+                        Save16Bits(TheValueWithoutComma(nudCorrectionTempE3.Value.ToString(), nudCorrectionTempE3.DecimalPlaces) + 1000);
                         dtValues.Rows.Add(factotum(nudCorrectionTempE3.Value, nudCorrectionTempE3.DecimalPlaces, 1000));
 
                         // Aging values use the control's decimal places and no offset.
