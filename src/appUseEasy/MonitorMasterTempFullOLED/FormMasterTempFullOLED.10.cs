@@ -30,7 +30,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             }
 
             // Grava os valores trocados;
-            for (int i = 1; i < dt.Rows.Count; i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int iNovo = Convert.ToInt32(dt.Rows[i]["NovoEndereço"]);
                 // Only new addresses from 0 to 120 are remapped. Any other value leaves the row's
@@ -47,7 +47,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                         // A taken address is moved from iVetorShow to iVetorKill at the same
                         // index. Later combos then leave it out, so the same address cannot be
                         // picked twice. Each row's list drops every address taken by rows up to
-                        // and including itself.
+                        // and including itself, except its own address.
                         iVetorShow[iExiste] = -1;
                         iVetorKill[iExiste] = iNovo;
                     }
@@ -57,8 +57,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                     List<int> list = new List<int>();
                     for (int j = 0; j <= iLimiteDeEndereco; j++)
                     {
-                        if (iVetorShow[j] == -1) { continue; }
-                        list.Add(iVetorShow[j]);
+                        if (iVetorShow[j] == -1 && iVetorKill[j] != iNovo) { continue; }
+                        list.Add(iVetorShow[j] == -1 ? iVetorKill[j] : iVetorShow[j]);
                     }
 
                     DataTable table = new DataTable();
@@ -79,7 +79,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
                     // The DataSource is replaced before the value is set, so the value is checked
                     // against the new item list.
-                    dgvRealocation.Rows[i].Cells[mTR("NovoEnderecoComEspaco")].Value = iNovo.ToString();
+                    dgvRealocation.Rows[i].Cells[mTR("NovoEnderecoComEspaco")].Value = list.IndexOf(iNovo);
                 }
             }
         }
@@ -129,13 +129,12 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                             x[0] = x[0] / 1000;
                             x[1] = x[1] / 1000;
                         }
-                        // The values are written back only when casas_decimais is not zero. When
-                        // it is zero, any offset subtracted above stays in the local array and is
-                        // never stored in the row. Values of casas_decimais outside 1..3 are
-                        // written back with only the offset applied.
-                        dtData.Rows[i]["ValorAnterior"] = x[0];
-                        dtData.Rows[i]["ValorAtual"] = x[1];
                     }
+                    // The values are written back for every matched row, with the offset and any
+                    // scaling applied. Values of casas_decimais outside 1..3 are written back
+                    // with only the offset applied.
+                    dtData.Rows[i]["ValorAnterior"] = x[0];
+                    dtData.Rows[i]["ValorAtual"] = x[1];
 
                     dtData.Rows[i]["Descricao"] = row[0]["descricao_longa"].ToString();
                 }
