@@ -38,6 +38,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             Cursor.Current = Cursors.WaitCursor;
 
+            System.IO.TextWriter ftTxReceived = null;
+
             try
             {
                 int iNumBytes = 0;
@@ -48,7 +50,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 // Empty the log file on each run, then open it for appending, so it holds only
                 // this run's packages.
                 File.WriteAllText(txtSaveData, String.Empty);
-                System.IO.TextWriter ftTxReceived = new System.IO.StreamWriter(txtSaveData, true);
+                ftTxReceived = new System.IO.StreamWriter(txtSaveData, true);
                 
                 int iReportPackage = 1;
 
@@ -243,6 +245,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             finally
             {
                 Cursor.Current = Cursors.Default;
+
+                if (ftTxReceived != null)
+                    ftTxReceived.Close();
 
                 // The port is closed after every run, including after an exception. The next run
                 // needs a port that is already open or reopened elsewhere.
