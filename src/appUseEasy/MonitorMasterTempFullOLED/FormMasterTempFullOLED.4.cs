@@ -500,9 +500,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         }
         private void PreGravacaoDosDadosLog(DataTable tableLog)
         {
-            // The +3 offsets the starting index of 3 below. Records are read from entry 3 onward,
-            // and the first three entries are skipped.
-            int Numlinhas = listDadosDecimalParaLer.Count() + 3; // linhas da amostra
+            // A record is started only while its last field (nine entries after its first) is in
+            // the list. Records are read from entry 3 onward, and the first three entries are skipped.
+            int Numlinhas = listDadosDecimalParaLer.Count() - 9; // linhas da amostra
             int NumID = 0;
             int NumSequenc = 0;
             decimal KWA = 0;
