@@ -195,8 +195,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // When relay 2 is set to DeltaT, its trigger value comes from the DeltaT control
             // instead of the normal trigger temperature. The comparison is against the item text,
             // so renaming that combo item changes which value is shown. If nothing is selected,
-            // SelectedItem is null and the ToString call throws.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT") strTemperaturaOn = nudDeltaT1.Value.ToString();
+            // the normal trigger temperature is shown.
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") strTemperaturaOn = nudDeltaT1.Value.ToString();
             else strTemperaturaOn = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             dataTable.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
             dataTable.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", strTemperaturaOn, sUnidadeTemperatura);
