@@ -231,9 +231,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             string sAuxiliaryRelay2Value;
 
-            // SelectedItem is null when nothing is selected, so this line throws. The Text check
-            // at row 67 below does not.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT")
+            // SelectedItem is null when nothing is selected; Convert.ToString then gives an empty
+            // string, like the Text check at row 67 below.
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT")
                 sAuxiliaryRelay2Value = nudDeltaT1.Value.ToString();
             else
                 sAuxiliaryRelay2Value = nudTemperaturaAcionamentoReleAux2.Value.ToString();
@@ -320,6 +320,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
             iSelectionRAux2 = cmbParametrosSensoresReleAux2.SelectedIndex;
+            object oSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedItem;
+            object oSelectionRAux2 = cmbParametrosSensoresReleAux2.SelectedItem;
 
             // Clearing Items resets SelectedIndex, which is why both indices were saved just
             // above.
@@ -359,11 +361,10 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                     iChoose = 0;
             }
 
-            // Restores the old positions, not the old texts. If the list of enabled sensors has
-            // shrunk, the same index can now point at another sensor. An index past the new end
-            // throws ArgumentOutOfRangeException. An index of -1 clears the selection.
-            cmbParametrosSensoresReleAux1.SelectedIndex = iSelectionRAux1;
-            cmbParametrosSensoresReleAux2.SelectedIndex = iSelectionRAux2;
+            // Restores the old choices by their texts. A choice that is no longer in the list, or
+            // no previous choice, clears the selection.
+            cmbParametrosSensoresReleAux1.SelectedIndex = oSelectionRAux1 == null ? -1 : cmbParametrosSensoresReleAux1.Items.IndexOf(oSelectionRAux1);
+            cmbParametrosSensoresReleAux2.SelectedIndex = oSelectionRAux2 == null ? -1 : cmbParametrosSensoresReleAux2.Items.IndexOf(oSelectionRAux2);
         }
 
         private void updateRAux()
@@ -461,8 +462,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // Runs in row order, and each row's list is built from what is still free at that
             // moment. A row therefore never offers an address chosen by an earlier row, but it can
-            // still offer one chosen by a later row. The row's own choice is removed before its
-            // list is built, so it is never in its own list.
+            // still offer one chosen by a later row. The row's own choice is taken from the free
+            // ones but is added back to its own list.
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int iComboNew = Convert.ToInt32(dt.Rows[i]["NovoEndereço"]);
@@ -487,17 +488,22 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                             list.Add(iVetorShow[j]);
                     }
 
+                    if (!list.Contains(iComboNew))
+                    {
+                        list.Add(iComboNew);
+                        list.Sort();
+                    }
+
                     DataTable dtCombo = new DataTable();
 
                     dtCombo.Columns.Add("id", typeof(int));
                     dtCombo.Columns.Add("value", typeof(string));
 
-                    // Ids are the positions 1..n in the filtered list, not the addresses. For
-                    // example, with free addresses 3, 5 and 9, the ids are 1, 2 and 3.
-                    int z = 1;
+                    // Ids are the addresses themselves. For example, with free addresses 3, 5 and
+                    // 9, the ids are 3, 5 and 9.
                     foreach (int valor in list)
                     {
-                        dtCombo.Rows.Add(z++, valor);
+                        dtCombo.Rows.Add(valor, valor);
                     }
 
                     // The column is found by its translated header name, so the key depends on the
@@ -507,10 +513,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                     dgvCell.DataSource = dtCombo;
                     dgvCell.ValueMember = "id";
                     dgvCell.DisplayMember = "value";
-                    // Sets the cell value to the address text, while ValueMember points at the id
-                    // column. The value only lines up with the list where an id happens to equal
-                    // the text.
-                    dgvRealocation.Rows[i].Cells[mTR("NovoEnderecoComEspaco")].Value = iComboNew.ToString();
+                    // Sets the cell value to the chosen address, which matches an id in the list.
+                    dgvRealocation.Rows[i].Cells[mTR("NovoEnderecoComEspaco")].Value = iComboNew;
                 }
             }
         }
