@@ -1114,9 +1114,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                         lblRANGEMaxS5.Text = dtGreatness.Rows[id]["unit"].ToString();
                         isValidateRun = true;
 
-                        rdbRelayActivationBitI00.Checked = true;
-                        rdbRelayActivationBitI01.Checked = true;
-                        rdbRelayActivationBitI10.Checked = true;
+                        rdbRelayActivationBitI00.Checked = Convert.ToString(Convert.ToInt32(listDataToRead06[6]), 2).PadLeft(16, '0').Substring(15, 1) == "1";
+                        rdbRelayActivationBitI01.Checked = Convert.ToString(Convert.ToInt32(listDataToRead06[6]), 2).PadLeft(16, '0').Substring(14, 1) == "1";
+                        rdbRelayActivationBitI10.Checked = Convert.ToString(Convert.ToInt32(listDataToRead06[6]), 2).PadLeft(16, '0').Substring(5, 1) == "1";
 
                         //-------------------------------------
                         // Atualizar Form
@@ -1131,9 +1131,10 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                     }
                     catch (Exception erro)
                     {
-                        // An error while filling is kept only in `sMsg`. No message is shown and
-                        // the form may be partly filled.
+                        // An error while filling is kept in `sMsg` and shown in a message. The
+                        // form may be partly filled.
                         sMsg = erro.StackTrace.ToString();
+                        MessageBox.Show(erro.Message, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
