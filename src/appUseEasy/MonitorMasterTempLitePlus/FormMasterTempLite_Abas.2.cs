@@ -432,9 +432,8 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 
         private void PreGravacaoDosDadosLog(DataTable tableLog)
         {
-            // The list is indexed from entry 3 up to Count + 3, mirroring the byte offsets used
-            // when it was filled.
-            Int32 iTamanhoPayload = listDadosDecimalParaLer.Count + 3;
+            // The list is indexed from entry 0 up to Count, one entry per field as it was filled.
+            Int32 iTamanhoPayload = listDadosDecimalParaLer.Count;
 
             Int32 ini = 0;
             Int32 fim = 0;
@@ -450,13 +449,12 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             Int32 cp = 0;
             Int32 cs = 0;
 
-            for (int b = 3; b < iTamanhoPayload; b++)
+            for (int b = 0; b < iTamanhoPayload; b++)
             {
-                // One log record per outer pass. z == 0 does not advance b, so ini and aux come
-                // from the same entry; z 3 and 5 read nothing.
+                // One log record per outer pass; z 3 and 5 read nothing.
                 for (int z = 0; z < 13; z++)
                 {
-                    if (z == 0) { ini = Convert.ToInt32(listDadosDecimalParaLer[b]); }
+                    if (z == 0) { ini = Convert.ToInt32(listDadosDecimalParaLer[b++]); }
 
                     if (z == 1) { aux = Convert.ToInt32(listDadosDecimalParaLer[b++]); }
 
@@ -471,15 +469,15 @@ namespace appUseEasy.MonitorMasterTempLitePlus
                     if (z == 10) { cp = Convert.ToInt32(listDadosDecimalParaLer[b++]); }
                     if (z == 11) { cs = Convert.ToInt32(listDadosDecimalParaLer[b++]); }
 
-                    // After the ten reads inside the record, the outer loop's b++ adds one more,
-                    // so each record moves b forward by 11 entries.
+                    // After the eleven reads inside the record, the outer loop's b++ adds one more,
+                    // so each record moves b forward by 12 entries.
                     if (z == 12) { fim = Convert.ToInt32(listDadosDecimalParaLer[b++]); break; }
                 }
 
-                // Parsed with the current culture, so bc, bs and by are taken in that culture's
-                // date order, e.g. "5/3/24 14:7:9". A text that is not a valid date throws
+                // Parsed with the pt-BR culture, so bc, bs and by are taken as day, month and
+                // year, e.g. "5/3/24 14:7:9". A text that is not a valid date throws
                 // FormatException.
-                DateTime da = Convert.ToDateTime(bc.ToString() + "/" + bs.ToString() + "/" + by.ToString() + " " + ci.ToString() + ":" + cp.ToString() + ":" + cs.ToString());
+                DateTime da = Convert.ToDateTime(bc.ToString() + "/" + bs.ToString() + "/" + by.ToString() + " " + ci.ToString() + ":" + cp.ToString() + ":" + cs.ToString(), new CultureInfo("pt-BR"));
 
                 // tableLog must already have six columns in this order, with types that accept
                 // int, int, decimal, decimal, DateTime, int.
