@@ -366,17 +366,17 @@ namespace appUseEasy.MonitorMasterTempLitePlus
                                     // Ajeita a combo box dentro da celula selecionda
                                     List<int> _vetorDeEnderecos = new List<int>();
                                     // The list is built after this row's address is marked taken,
-                                    // so the row's own value is not among its options. Rows later
+                                    // but the row's own value is kept among its options. Rows later
                                     // in the file can still take addresses that appear in earlier
                                     // rows' lists. Example: a file of 3, 1, 0 gives row 0 the list
-                                    // 1, 2, 4..120 and row 1 the list 2, 4..120.
+                                    // 1..120 and row 1 the list 1, 2, 4..120.
                                     for (int i = 0; i < iLimiteDeEndereco; i++)
                                     {
-                                        if (iVetorShow[i] == 0)
+                                        if (iVetorShow[i] == 0 && iVetorKill[i] != iEndereco)
                                         {
                                             continue;
                                         }
-                                        _vetorDeEnderecos.Add(iVetorShow[i]);
+                                        _vetorDeEnderecos.Add(iVetorShow[i] != 0 ? iVetorShow[i] : iVetorKill[i]);
 
                                     }
 
@@ -395,7 +395,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 
                                     var cmbEndereco = (DataGridViewComboBoxCell)dgvRealocation.Rows[rowindex].Cells[3];
                                     cmbEndereco.DataSource = tb;
-                                    cmbEndereco.ValueMember = "id";
+                                    cmbEndereco.ValueMember = "value";
                                     cmbEndereco.DisplayMember = "value";
                                     dgvRealocation.Rows[rowindex].Cells[3].Value = iEndereco.ToString();
                                 }
@@ -749,7 +749,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 
             var cmbEndereco = (DataGridViewComboBoxCell)dgvRealocation.Rows[row_index].Cells[3];
             cmbEndereco.DataSource = tb;
-            cmbEndereco.ValueMember = "id";
+            cmbEndereco.ValueMember = "value";
             cmbEndereco.DisplayMember = "value";
 
 
@@ -777,7 +777,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 
         /// <summary>
         /// This rebuilds both arrays and every combo from dt alone, in row order, by the same rule
-        /// as opening a file. Rows holding 0 are left untouched.
+        /// as opening a file. Rows holding 0 are shown empty.
         /// </summary>
         public void UpdateData()
         {
@@ -807,11 +807,11 @@ namespace appUseEasy.MonitorMasterTempLitePlus
                     List<int> _vetorDeEnderecos = new List<int>();
                     for (int k = 0; k < iLimiteDeEndereco; k++)
                     {
-                        if (iVetorShow[k] == 0)
+                        if (iVetorShow[k] == 0 && iVetorKill[k] != iEndereco)
                         {
                             continue;
                         }
-                        _vetorDeEnderecos.Add(iVetorShow[k]);
+                        _vetorDeEnderecos.Add(iVetorShow[k] != 0 ? iVetorShow[k] : iVetorKill[k]);
 
                     }
 
@@ -826,9 +826,13 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 
                     var cmbEndereco = (DataGridViewComboBoxCell)dgvRealocation.Rows[i].Cells[3];
                     cmbEndereco.DataSource = tb;
-                    cmbEndereco.ValueMember = "id";
+                    cmbEndereco.ValueMember = "value";
                     cmbEndereco.DisplayMember = "value";
                     dgvRealocation.Rows[i].Cells[3].Value = iEndereco.ToString();
+                }
+                else
+                {
+                    dgvRealocation.Rows[i].Cells[3].Value = "";
                 }
             }
         }
