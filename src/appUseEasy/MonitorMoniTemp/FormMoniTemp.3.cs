@@ -262,6 +262,7 @@ namespace appUseEasy.MonitorMoniTemp
             else return;            //O usuáro não digitou a senha correta ou saiu da rotina
 
             Cursor.Current = Cursors.WaitCursor;    //Muda o cursor do mouse
+            System.IO.TextWriter writeText = null;
             try
             {
                 // Firmware below 3 sends only command 1. Firmware 3 and above also sends command
@@ -282,7 +283,7 @@ namespace appUseEasy.MonitorMoniTemp
                 // The file is truncated first, so the report holds only the current transmission
                 // even though the writer opens in append mode.
                 System.IO.File.WriteAllText(saveFile, String.Empty);
-                System.IO.TextWriter writeText = new System.IO.StreamWriter(saveFile, true);
+                writeText = new System.IO.StreamWriter(saveFile, true);
 
                 int iLn = 1;
                 //Fim daparte de segurança                
@@ -430,7 +431,7 @@ namespace appUseEasy.MonitorMoniTemp
 
 
                 //Mensagem final
-                if (bVerifyPack[0])
+                if (ftFirmwareVersion < 3 ? bVerifyPack[0] : (bVerifyPack[0] && bVerifyPack[1]))
                 {
                     cm.spSucess.Play();                                                             //Som de sucesso
                     string informacao = mTR("TransmissaoSucesso");
@@ -443,8 +444,8 @@ namespace appUseEasy.MonitorMoniTemp
                     MessageBox.Show("     " + informacao, mTR("Atencao") + " - E3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
-                // Close is reached only on the normal path. If an exception is thrown, the catch
-                // logs it and the writer is left open.
+                // Close is reached here on the normal path. If an exception is thrown, the catch
+                // logs it and the finally block closes the writer.
                 writeText.Close();
 
             }
@@ -459,6 +460,7 @@ namespace appUseEasy.MonitorMoniTemp
                 // The port is closed whatever the outcome. makesAssemblyGlobalProtocol opens it
                 // again on the next send.
                 if (sp.IsOpen) sp.Close();     //Fecha serial port se estiver aberta
+                if (writeText != null) writeText.Close();
             }
         }
 
