@@ -509,7 +509,7 @@ namespace appUseEasy.MonitorMoniTemp
                 {
                     int iTemp = CheckTheSerialPorts();
 
-                    // CheckTheSerialPorts returns the result of the last port it probed, so a
+                    // CheckTheSerialPorts returns the result of the last port that answered, so a
                     // match here requires that value to be one of the recorded devices.
                     if (dicMyPortCOM.Count > 0 && dicMyPortCOM.ContainsValue(iTemp))
                     {
@@ -704,11 +704,13 @@ namespace appUseEasy.MonitorMoniTemp
                     }
                 }
 
-                iEquipment = ccm.CheckTheSerialPorts(item.ToString(), dicSP[7], iTimeout, iCommand, icMinFwV, iTypeTransmission, EQUIPMENT);
+                int iAnswer = ccm.CheckTheSerialPorts(item.ToString(), dicSP[7], iTimeout, iCommand, icMinFwV, iTypeTransmission, EQUIPMENT);
 
                 // -1 means no device answered on this port.
-                if (iEquipment == -1)
+                if (iAnswer == -1)
                     continue;
+
+                iEquipment = iAnswer;
 
                 // Only equipment codes present in dtEquipments are accepted. Rows.Find requires a
                 // primary key on that table.
