@@ -492,9 +492,8 @@ namespace appUseEasy.MonitorMoniTempPlus {
 
 						cmbParidade.SelectedIndex = (int)Convert.ToInt16(listDadosDecimalParaLer[35]);
 
-						// Only the on state is set. When bit 0 is clear, the EXC radio buttons
-						// keep their previous state.
-						if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[36]), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbOnEXC.Checked = true;
+						// When bit 0 is clear, the EXC off button is checked.
+						if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[36]), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbOnEXC.Checked = true; else rdbOffEXC.Checked = true;
 						if (sVersao == "1.1") {
 							cmbVCS.SelectedIndex = (int)Convert.ToInt16(listDadosDecimalParaLer[37]);
 						}
