@@ -111,9 +111,8 @@ namespace appUseEasy.MonitorMoniTempPlus
 
         #region FIND BY MIME - PrintParameters
         /// <summary>
-        /// Chooses the report table from the UI culture. pt-BR and any unlisted culture get the
-        /// Portuguese table, and en-US gets the English one. es-ES leaves dt as it was before, so
-        /// the report shows whatever table dt last held.
+        /// Chooses the report table from the UI culture. pt-BR, es-ES and any unlisted culture get
+        /// the Portuguese table, and en-US gets the English one.
         /// </summary>
         private void miPRImprimirOsValoresDoMoniTempPlus_Click(object sender, EventArgs e)
         {
@@ -126,6 +125,7 @@ namespace appUseEasy.MonitorMoniTempPlus
                     break;
 
                 case "es-ES":
+                    dt = GetParameterization_Portugues();
                     break;
 
                 case "en-US":
