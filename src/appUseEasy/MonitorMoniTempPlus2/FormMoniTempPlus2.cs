@@ -338,12 +338,17 @@ namespace appUseEasy.MonitorMoniTempPlus2
                         if (Convert.ToString((Convert.ToInt32(listDadosDecimalParaLer[30])), 2).PadLeft(16, '0').Substring(12, 1) == "1") rdbOn_DEEN.Checked = true; else rdbOff_DEEN.Checked = true;
                         if (Convert.ToString((Convert.ToInt32(listDadosDecimalParaLer[30])), 2).PadLeft(16, '0').Substring(11, 1) == "1") rdbOn_FAIL.Checked = true; else rdbOff_FAIL.Checked = true;
 
-                        nudRANGMinOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[31]) - 1000).ToString(), 1);
-                        nudRANGMaxOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[32]) - 1000).ToString(), 1);
-                        nudRANGMinENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[33]) - 1000).ToString(), 1);
-                        nudRANGMaxENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[34]) - 1000).ToString(), 1);
-                        nudRANGMinENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[35]) - 1000).ToString(), 1);
-                        nudRANGMaxENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[36]) - 1000).ToString(), 1);
+                        isValidateRun = false;
+                        try
+                        {
+                            nudRANGMinOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[31]) - 1000).ToString(), 1);
+                            nudRANGMaxOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[32]) - 1000).ToString(), 1);
+                            nudRANGMinENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[33]) - 1000).ToString(), 1);
+                            nudRANGMaxENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[34]) - 1000).ToString(), 1);
+                            nudRANGMinENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[35]) - 1000).ToString(), 1);
+                            nudRANGMaxENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[36]) - 1000).ToString(), 1);
+                        }
+                        finally { isValidateRun = true; }
 
                         nudERS.Value = cm.Reverte_CasasDecimais(listDadosDecimalParaLer[37], 0);
 
@@ -378,7 +383,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
                         cmbParidade.SelectedIndex = Convert.ToInt16(listDadosDecimalParaLer[41]);
 
                         // Calculando Bits
-                        if (Convert.ToString((Convert.ToInt32(listDadosDecimalParaLer[42])), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbOnEXER.Checked = true;
+                        if (Convert.ToString((Convert.ToInt32(listDadosDecimalParaLer[42])), 2).PadLeft(8, '0').Substring(7, 1) == "1") rdbOnEXER.Checked = true; else rdbOffEXER.Checked = true;
 
                         cmbVCS.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[43]);
 
@@ -437,6 +442,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
         #endregion
 
         #region Eventos
+        bool isValidateRun = true;
         /// <summary>
         /// Keeps each range start below its end. When an edit breaks this, the value the user moved
         /// is pulled back to 0.1 from the other one. If the start already sits at -49.9, the end is
@@ -445,45 +451,46 @@ namespace appUseEasy.MonitorMoniTempPlus2
         /// </summary>
         private void ValidateRange(object sender, EventArgs e)
         {
+            if (!isValidateRun) return;
             var objSend = (NumericUpDown)sender;
             if (nudRANGMinOLEO.Value >= nudRANGMaxOLEO.Value)
             {
                 ErrorShow();
-                // The choice of which value to move is made by comparing the sender's Name with
-                // fixed strings. Renaming a control in the designer changes which branch runs.
-                if (objSend.Name == "nudRANGInicialSensor1" && nudRANGMinOLEO.Value != (decimal)-49.9)
+                // The choice of which value to move is made by comparing the sender with the
+                // range controls themselves.
+                if (objSend == nudRANGMinOLEO && nudRANGMinOLEO.Value != (decimal)-49.9)
                     nudRANGMinOLEO.Value = nudRANGMaxOLEO.Value - (decimal)0.1;
-                if (objSend.Name == "nudRANGInicialSensor1" && nudRANGMinOLEO.Value == (decimal)-49.9)
+                if (objSend == nudRANGMinOLEO && nudRANGMinOLEO.Value == (decimal)-49.9)
                     nudRANGMaxOLEO.Value = nudRANGMaxOLEO.Value + (decimal)0.1;
-                if (objSend.Name == "nudRANGFinalSensor1" && nudRANGMaxOLEO.Value != (decimal)249.9)
+                if (objSend == nudRANGMaxOLEO && nudRANGMaxOLEO.Value != (decimal)249.9)
                     nudRANGMaxOLEO.Value = nudRANGMinOLEO.Value + (decimal)0.1;
-                if (objSend.Name == "nudRANGFinalSensor1" && nudRANGMaxOLEO.Value == (decimal)249.9)
+                if (objSend == nudRANGMaxOLEO && nudRANGMaxOLEO.Value == (decimal)249.9)
                     nudRANGMinOLEO.Value = nudRANGMinOLEO.Value - (decimal)0.1;
             }
 
             if (nudRANGMinENR1.Value >= nudRANGMaxENR1.Value)
             {
                 ErrorShow();
-                if (objSend.Name == "nudRANGInicialOleo" && nudRANGMinENR1.Value != (decimal)-49.9)
+                if (objSend == nudRANGMinENR1 && nudRANGMinENR1.Value != (decimal)-49.9)
                     nudRANGMinENR1.Value = nudRANGMaxENR1.Value - (decimal)0.1;
-                if (objSend.Name == "nudRANGInicialOleo" && nudRANGMinENR1.Value == (decimal)-49.9)
+                if (objSend == nudRANGMinENR1 && nudRANGMinENR1.Value == (decimal)-49.9)
                     nudRANGMaxENR1.Value = nudRANGMaxENR1.Value + (decimal)0.1;
-                if (objSend.Name == "nudRANGFinalOleo" && nudRANGMaxENR1.Value != (decimal)249.9)
+                if (objSend == nudRANGMaxENR1 && nudRANGMaxENR1.Value != (decimal)249.9)
                     nudRANGMaxENR1.Value = nudRANGMinENR1.Value + (decimal)0.1;
-                if (objSend.Name == "nudRANGFinalOleo" && nudRANGMaxENR1.Value == (decimal)249.9)
+                if (objSend == nudRANGMaxENR1 && nudRANGMaxENR1.Value == (decimal)249.9)
                     nudRANGMinENR1.Value = nudRANGMinENR1.Value - (decimal)0.1;
             }
 
             if (nudRANGMinENR2.Value >= nudRANGMaxENR2.Value)
             {
                 ErrorShow();
-                if (objSend.Name == "nudRANGInicialEnr" && nudRANGMinENR2.Value != (decimal)-49.9)
+                if (objSend == nudRANGMinENR2 && nudRANGMinENR2.Value != (decimal)-49.9)
                     nudRANGMinENR2.Value = nudRANGMaxENR2.Value - (decimal)0.1;
-                if (objSend.Name == "nudRANGInicialEnr" && nudRANGMinENR2.Value == (decimal)-49.9)
+                if (objSend == nudRANGMinENR2 && nudRANGMinENR2.Value == (decimal)-49.9)
                     nudRANGMaxENR2.Value = nudRANGMaxENR2.Value + (decimal)0.1;
-                if (objSend.Name == "nudRANGFinalEnr" && nudRANGMaxENR2.Value != (decimal)249.9)
+                if (objSend == nudRANGMaxENR2 && nudRANGMaxENR2.Value != (decimal)249.9)
                     nudRANGMaxENR2.Value = nudRANGMinENR2.Value + (decimal)0.1;
-                if (objSend.Name == "nudRANGFinalEnr" && nudRANGMaxENR2.Value == (decimal)249.9)
+                if (objSend == nudRANGMaxENR2 && nudRANGMaxENR2.Value == (decimal)249.9)
                     nudRANGMinENR2.Value = nudRANGMinENR2.Value - (decimal)0.1;
             }
         }
