@@ -185,6 +185,8 @@ namespace appUseEasy.MonitorMoniTempPlus2
 
                         if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[42]), 2).PadLeft(8, '0').Substring(7, 1) == "1")
                             rdbOnEXER.Checked = true;
+                        else
+                            rdbOffEXER.Checked = true;
                         cmbVCS.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[43]);
                         cm.spSucess.Play();
                         string paddingMsg = "     ";
