@@ -52,6 +52,8 @@ namespace appUseEasy.MonitorMoniTempPlus2
                             dicDadosDecimalParaLer.Add((int)key, parts[1]);
                         }
                     }
+                    for (int i = 0; i < 50; i++)
+                        if (!dicDadosDecimalParaLer.ContainsKey(i)) throw new InvalidDataException();
                 }
                 catch (System.Exception ex)
                 {
