@@ -58,7 +58,7 @@ namespace appUseEasy.MonitorMoniUni
             dtValuesLimits.Rows.Add(11, "nudDIFLessAL1SEN", "Minimum", PV("0"), PV("0,0"), PV("0,00"), PV("0,000"), PV("0"), PV("0,0"), PV("0,00"), PV("0,000"), PV("0"), PV("0,0"), PV("0,00"), PV("0,000"));
             dtValuesLimits.Rows.Add(12, "nudDIFLessAL1SEN", "Maximum", PV("850"), PV("850,0"), PV("99,99"), PV("9,999"), PV("150"), PV("150,0"), PV("15,00"), PV("1,500"), PV("9999"), PV("999,9"), PV("99,99"), PV("9,999"));
 
-            dtValuesLimits.Rows.Add(13, "nudRANGMinSEN", "Minimum", PV("-990"), PV("-990,0"), PV("-99,00"), PV("-9,900"), PV("-50"), PV("-50,0"), PV("5,00"), PV("0,500"), PV("-990"), PV("-99,0"), PV("-9,90"), PV("-0,990"));
+            dtValuesLimits.Rows.Add(13, "nudRANGMinSEN", "Minimum", PV("-990"), PV("-990,0"), PV("-99,00"), PV("-9,900"), PV("-50"), PV("-50,0"), PV("-5,00"), PV("-0,500"), PV("-990"), PV("-99,0"), PV("-9,90"), PV("-0,990"));
             dtValuesLimits.Rows.Add(14, "nudRANGMinSEN", "Maximum", PV("849"), PV("849,0"), PV("99,99"), PV("9,999"), PV("149"), PV("149,0"), PV("14,90"), PV("1,490"), PV("9998"), PV("999,8"), PV("99,98"), PV("9,998"));
 
             dtValuesLimits.Rows.Add(15, "nudRANGMaxSEN", "Minimum", PV("-989"), PV("-989,0"), PV("-98,90"), PV("-9,890"), PV("-49"), PV("-49,0"), PV("-4,90"), PV("-0,490"), PV("-989"), PV("-98,9"), PV("-9,89"), PV("-0,989"));
