@@ -259,17 +259,17 @@ namespace appUseEasy.MonitorMoniUni
 
         private void nudFLSMinSEN1_ValueChanged(object sender, EventArgs e)
         {
-            if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value) nudFLSMaxSEN1.Value = nudFLSMaxSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
+            if (nudFLSMinSEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces && nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value) nudFLSMaxSEN1.Value = nudFLSMinSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
         }
 
         private void nudFLSMinSEN2_ValueChanged(object sender, EventArgs e)
         {
-            if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value) nudFLSMaxSEN2.Value = nudFLSMaxSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
+            if (nudFLSMinSEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces && nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value) nudFLSMaxSEN2.Value = nudFLSMinSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
         }
 
         private void nudFLSMinSEN3_ValueChanged(object sender, EventArgs e)
         {
-            if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value) nudFLSMaxSEN3.Value = nudFLSMaxSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
+            if (nudFLSMinSEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces && nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value) nudFLSMaxSEN3.Value = nudFLSMinSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
         }
     }
 }
