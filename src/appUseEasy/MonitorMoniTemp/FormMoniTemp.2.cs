@@ -419,8 +419,8 @@ namespace appUseEasy.MonitorMoniTemp
 
         /// <summary>
         /// The serial port is closed before the form so that the port is released even if other
-        /// code keeps a reference to sp. The close only runs on a port that exists (a failed
-        /// makeConnectionTX leaves sp null) and is actually open.
+        /// code keeps a reference to sp. The close only runs on a port that exists and is actually
+        /// open.
         /// </summary>
         private void miPRFechar_Click(object sender, EventArgs e)
         {
