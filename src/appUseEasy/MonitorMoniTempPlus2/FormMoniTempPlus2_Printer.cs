@@ -126,6 +126,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
 
                 case ("es-ES"):
                     {
+                        dt = GetParameterization_Portugues();
                         break;
                     }
 
