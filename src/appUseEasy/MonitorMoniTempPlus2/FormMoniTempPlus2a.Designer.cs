@@ -229,6 +229,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
                     dt = GetParameterization_Portugues();
                     break;
                 case ("es-ES"):
+                    dt = GetParameterization_Portugues();
                     break;
                 case ("en-US"):
                     dt = GetParameterization_Ingles();
