@@ -253,55 +253,54 @@ namespace appUseEasy.MonitorMoniTempPlus2
         {
             NumericUpDown nudRange = (NumericUpDown)sender;
             // All three pairs are checked on every change, so a still-invalid pair shows the error
-            // whatever control moved. The sender's Name decides which side is pushed, so these
-            // strings must equal the Name set on the controls.
+            // whatever control moved. The sender decides which side is pushed.
             if (this.nudRANGIniOLEO.Value >= this.nudRANGFinOLEO.Value)
             {
                 ErrorShow();
                 // For example, with the end at 30.0, raising the start to 30.0 resets it to 29.9.
                 // At the lower limit -49.9 the start cannot drop, so the end rises by 0.1 instead.
-                if (nudRange.Name == "nudRANGInicialSensor1" && nudRANGIniOLEO.Value != Convert.ToDecimal(-49.9))
+                if (nudRange == this.nudRANGIniOLEO && nudRANGIniOLEO.Value != Convert.ToDecimal(-49.9))
                     this.nudRANGIniOLEO.Value = this.nudRANGFinOLEO.Value - Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGInicialSensor1" && nudRANGIniOLEO.Value == Convert.ToDecimal(-49.9))
+                if (nudRange == this.nudRANGIniOLEO && nudRANGIniOLEO.Value == Convert.ToDecimal(-49.9))
                     this.nudRANGFinOLEO.Value += Convert.ToDecimal(0.1);
 
                 // When the end is lowered onto the start, it becomes start + 0.1. At 249.9 the end
                 // cannot rise, so the start drops by 0.1.
-                if (nudRange.Name == "nudRANGFinalSensor1" && nudRANGFinOLEO.Value != Convert.ToDecimal(249.9))
+                if (nudRange == this.nudRANGFinOLEO && nudRANGFinOLEO.Value != Convert.ToDecimal(249.9))
                     this.nudRANGFinOLEO.Value = this.nudRANGIniOLEO.Value + Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGFinalSensor1" && nudRANGFinOLEO.Value == Convert.ToDecimal(249.9))
+                if (nudRange == this.nudRANGFinOLEO && nudRANGFinOLEO.Value == Convert.ToDecimal(249.9))
                     this.nudRANGIniOLEO.Value -= Convert.ToDecimal(0.1);
             }
             if (this.nudRANGIniENR1.Value >= this.nudRANGFinENR1.Value)
             {
                 ErrorShow();
-                if (nudRange.Name == "nudRANGInicialOleo" && nudRANGIniENR1.Value != Convert.ToDecimal(-49.9))
+                if (nudRange == this.nudRANGIniENR1 && nudRANGIniENR1.Value != Convert.ToDecimal(-49.9))
                     this.nudRANGIniENR1.Value = this.nudRANGFinENR1.Value - Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGInicialOleo" && nudRANGIniENR1.Value == Convert.ToDecimal(-49.9))
+                if (nudRange == this.nudRANGIniENR1 && nudRANGIniENR1.Value == Convert.ToDecimal(-49.9))
                     this.nudRANGFinENR1.Value += Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGFinalOleo" && nudRANGFinENR1.Value != Convert.ToDecimal(249.9))
+                if (nudRange == this.nudRANGFinENR1 && nudRANGFinENR1.Value != Convert.ToDecimal(249.9))
                     this.nudRANGFinENR1.Value = this.nudRANGIniENR1.Value + Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGFinalOleo" && nudRANGFinENR1.Value == Convert.ToDecimal(249.9))
+                if (nudRange == this.nudRANGFinENR1 && nudRANGFinENR1.Value == Convert.ToDecimal(249.9))
                     this.nudRANGIniENR1.Value -= Convert.ToDecimal(0.1);
             }
             if (this.nudRANGIniENR2.Value >= this.nudRANGFinENR2.Value)
             {
                 ErrorShow();
-                if (nudRange.Name == "nudRANGInicialEnr" && nudRANGIniENR2.Value != Convert.ToDecimal(-49.9))
+                if (nudRange == this.nudRANGIniENR2 && nudRANGIniENR2.Value != Convert.ToDecimal(-49.9))
                     this.nudRANGIniENR2.Value = this.nudRANGFinENR2.Value - Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGInicialEnr" && nudRANGIniENR2.Value == Convert.ToDecimal(-49.9))
+                if (nudRange == this.nudRANGIniENR2 && nudRANGIniENR2.Value == Convert.ToDecimal(-49.9))
                     this.nudRANGFinENR2.Value += Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGFinalEnr" && nudRANGFinENR2.Value != Convert.ToDecimal(249.9))
+                if (nudRange == this.nudRANGFinENR2 && nudRANGFinENR2.Value != Convert.ToDecimal(249.9))
                     this.nudRANGFinENR2.Value = this.nudRANGIniENR2.Value + Convert.ToDecimal(0.1);
 
-                if (nudRange.Name == "nudRANGFinalEnr" && nudRANGFinENR2.Value == Convert.ToDecimal(249.9))
+                if (nudRange == this.nudRANGFinENR2 && nudRANGFinENR2.Value == Convert.ToDecimal(249.9))
                     this.nudRANGIniENR2.Value -= Convert.ToDecimal(0.1);
             }
         }
