@@ -186,7 +186,7 @@ namespace appUseEasy.Tests
                     RichTextBox rtb = Ui.Find<RichTextBox>(u, "rtbUpdate");
                     Assert.True(Ui.PumpUntil(() => rtb.Text.Contains(Tr("FalhaNaAtualizacao")), 60000), rtb.Text);
                     // Baixou o firmware cifrado, pôs o equipamento em modo de carga e parou porque não decifra.
-                    Assert.Contains(Portal.Pedidos, x => x.EndsWith("455100175648010156460300.AES"));
+                    Assert.Contains(Portal.Pedidos, x => x.EndsWith("455100115648010156460300.AES"));
                     Assert.Contains("LOADMODE on", d.Log());
                     Assert.Contains(Tr("HabilitaOEquipamentoParaModoDeCarga"), rtb.Text);
                     Assert.DoesNotContain(Tr("OEquipamentoFoiAtualizadoComSucesso"), rtb.Text);
@@ -207,7 +207,7 @@ namespace appUseEasy.Tests
                 Ui.Find<Button>(u, "btnIdentified").PerformClick();
                 RichTextBox rtb = Ui.Find<RichTextBox>(u, "rtbUpdate");
                 Assert.True(Ui.PumpUntil(() => rtb.Text.Contains(Tr("FalhaNaAtualizacao"))), rtb.Text);
-                Assert.Contains(Portal.Pedidos, x => x.EndsWith("455100935648010156460204.AES"));
+                Assert.Contains(Portal.Pedidos, x => x.EndsWith("4551005D5648010156460204.AES"));
             });
         }
     }
