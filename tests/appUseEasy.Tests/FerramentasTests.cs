@@ -54,6 +54,20 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void NumeroDeSerie_IPTEGravaOProprioCodigo()
+        {
+            using (Device d = Device.Start("71"))
+                Ui.Run(() =>
+                {
+                    Form s = Ferramenta(Principal(true), "Gravar número de série", "FormSerialNumber");
+                    Ui.Find<NumericUpDown>(s, "nudNumeroSerie").Value = 70123;
+                    Ui.Find<Button>(s, "btnTransmitirSN").PerformClick();
+                    Assert.True(Mensagem("A transmissão foi enviada com sucesso!"), string.Join(" | ", Ui.Messages));
+                    Assert.Contains("SERIAL 70123 (equipment byte 71)", d.Log());
+                });
+        }
+
+        [Fact]
         public void NumeroDeSerie_SemEquipamentoAvisaEFecha()
         {
             Ui.Run(() =>
@@ -105,6 +119,17 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void DataDoMicroSD_ConvertidaNoUltimoDigito()
+        {
+            Ui.Run(() =>
+            {
+                Form n = Ferramenta(Principal(false), "Converter data e hora do micro SD", "FormNewDateTime");
+                Ui.Type(Ui.Find<MaskedTextBox>(n, "mtbNewDateTime"), "311225235958");
+                Assert.Equal(new DateTime(2025, 12, 31, 23, 59, 58), DateTime.Parse(Ui.Find<MaskedTextBox>(n, "mtbDateTime").Text));
+            });
+        }
+
+        [Fact]
         public void RelatoriosDoMicroSD_ListaAsPastasEBuscaMaisDados()
         {
             string sPasta = Path.Combine(new ClassModulo().readRegistry("Path"), "GrphData");
@@ -117,6 +142,9 @@ namespace appUseEasy.Tests
                     FormUseEasy f = Principal(false);
                     Form r = Ferramenta(f, "Relatórios do micro SD", "FormReportsMicroSD");
                     ListBox lsb = Ui.Find<ListBox>(r, "lsbFolderChoose");
+                    // Sem pasta escolhida, o botão não faz nada.
+                    Ui.Find<Button>(r, "btnChosed").PerformClick();
+                    Assert.False(Ui.Find<Panel>(r, "pnlPhase2").Visible);
                     string sItem = lsb.Items.Cast<string>().First(x => x.EndsWith("N0004321"));
                     lsb.SelectedItem = sItem;
                     Assert.EndsWith("N0004321", Ui.Find<Button>(r, "btnChosed").Text);

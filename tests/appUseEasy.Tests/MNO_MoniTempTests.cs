@@ -77,9 +77,12 @@ namespace appUseEasy.Tests
                     Menu(m, "btnEnviarConfig");
                     Assert.True(Recebido("TransmissaoSucesso"), string.Join(" | ", Ui.Messages));
                     trd.Value = 1;
+                    F<NumericUpDown>(m, "nudRESIInicial").Value = 2;
+                    F<NumericUpDown>(m, "nudRESIFinal").Value = 8;
                     Menu(m, "btnReceberConfig");
                     Assert.True(Recebido("TransmissaoSucessoRecebida", 2));
                     Assert.Equal(7m, trd.Value);
+                    Assert.Equal(10.0m, F<NumericUpDown>(m, "nudRESIInicial").Value);
 
                     string r = Relatorio(() => Menu(m, "miPRImprimirOsValoresDoMNO"));
                     Assert.Contains("Parametro=TRD", r);

@@ -76,7 +76,9 @@ namespace appUseEasy.Tests
                     Assert.Contains(",3,0,0,0,0,0,3,0 crc=ok", d.Log());
                     Nud(m, "nudDTAEnr").Value = 10;
                     Cmb(m, "cmbVCS").SelectedIndex = 0;
+                    Ui.Find<RadioButton>(m, "rdbOnEXC").PerformClick();
                     Clica(m, "btnReceberConfig");
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOffEXC").Checked);
                     Assert.Equal(99.5M, Nud(m, "nudDTAEnr").Value);
                     Assert.Equal(3, Cmb(m, "cmbVCS").SelectedIndex);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);

@@ -195,8 +195,10 @@ namespace appUseEasy.Tests
                     Clica(m, "btnEnviarConfig");
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     Nud(m, "nudDTAENR1").Value = 10;
+                    Ui.Find<RadioButton>(m, "rdbOnEXER").PerformClick();
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(99.5M, Nud(m, "nudDTAENR1").Value);
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOffEXER").Checked);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex = 1;
                     string sRelatorio = null;
@@ -211,6 +213,10 @@ namespace appUseEasy.Tests
                     Assert.Contains("99.5", sRelatorio.Replace(',', '.'));
                     Assert.Contains("rpSubTitulo=MoniTemp Plus 2", sRelatorio);
                     Assert.Contains("Subparametro=VCS; Descricao=Velocidade de Comunicação Serial; Valor=" + Ui.Find<ComboBox>(m, "cmbVCS").Text, sRelatorio);
+                    // Um início acima do fim volta para 0,1 abaixo do fim.
+                    Nud(m, "nudRANGFinOLEO").Value = 100;
+                    Nud(m, "nudRANGIniOLEO").Value = 150;
+                    Assert.Equal(99.9M, Nud(m, "nudRANGIniOLEO").Value);
                 });
         }
 
@@ -309,6 +315,9 @@ namespace appUseEasy.Tests
                 {
                     var m = Abre<appUseEasy.MonitorMoniTempPlus2.FormMoniTempPlus2>("MoniTemp Plus 2 - tela antiga");
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOLEO").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    Ui.Find<RadioButton>(m, "rdbOnEXER").PerformClick();
+                    Clica(m, "btnReceberConfig");
+                    Assert.True(Ui.Find<RadioButton>(m, "rdbOffEXER").Checked);
                     // The identity panel's values show what was read: each value and its caption draws more than its background.
                     foreach (string[] a in new[] { new[] { "label20", "lblHardware", "MoniTemp Plus 2" }, new[] { "label19", "lblDataCalibragem", "02/01/2025" },
                         new[] { "label18", "lblVersaoFirmware", "2.01" }, new[] { "label16", "lblNumeroSerie", "24680" } })
@@ -335,6 +344,9 @@ namespace appUseEasy.Tests
                     Clica(m, "miPRImprimirOsValoresDoMoniTempPlus2");
                     Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
                     Assert.Contains("ID=10; Parametro=TRD; Subparametro=TRD; Descricao=Tempo de Retardo para o Desligamento em minutos; Valor=7", MoniUni.Linhas(sRelatorio));
+                    Nud(m, "nudRANGMaxOLEO").Value = 100;
+                    Nud(m, "nudRANGMinOLEO").Value = 150;
+                    Assert.Equal(99.9M, Nud(m, "nudRANGMinOLEO").Value);
                     Clica(m, "miPRFechar");
                     Assert.True(m.IsDisposed);
                 });
