@@ -132,17 +132,21 @@ namespace appUseEasy.MonitorMoniTempPlus2
                         else
                             rdbOff_AEN2.Checked = true;
 
-                        // Each start is written before its end. If the range handlers are
-                        // attached, a new start not below the previous end is adjusted and
-                        // reported before the new end arrives.
-                        nudRANGIniOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[31]) - 1000).ToString(), 1);
-                        nudRANGFinOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[32]) - 1000).ToString(), 1);
+                        // Each start is written before its end. The range check is held off
+                        // meanwhile, so a new start not below the previous end stays as received.
+                        isValidateRun = false;
+                        try
+                        {
+                            nudRANGIniOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[31]) - 1000).ToString(), 1);
+                            nudRANGFinOLEO.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[32]) - 1000).ToString(), 1);
 
-                        nudRANGIniENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[33]) - 1000).ToString(), 1);
-                        nudRANGFinENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[34]) - 1000).ToString(), 1);
+                            nudRANGIniENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[33]) - 1000).ToString(), 1);
+                            nudRANGFinENR1.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[34]) - 1000).ToString(), 1);
 
-                        nudRANGIniENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[35]) - 1000).ToString(), 1);
-                        nudRANGFinENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[36]) - 1000).ToString(), 1);
+                            nudRANGIniENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[35]) - 1000).ToString(), 1);
+                            nudRANGFinENR2.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDadosDecimalParaLer[36]) - 1000).ToString(), 1);
+                        }
+                        finally { isValidateRun = true; }
 
                         nudERS.Value = cm.Reverte_CasasDecimais(listDadosDecimalParaLer[37], 0);
 
@@ -244,6 +248,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
         #endregion
 
         #region Metodos responsáveis pela validação do Range inicial maior que o ValorRange final
+        bool isValidateRun = true;
         /// <summary>
         /// Evento responsável por impedir a inserção de valor incoerente nas propriedades Range inicial e final
         /// </summary>
@@ -251,6 +256,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
         /// <param name="e">Argumentos do evento</param>
         private void ValidateRange(object sender, EventArgs e)
         {
+            if (!isValidateRun) return;
             NumericUpDown nudRange = (NumericUpDown)sender;
             // All three pairs are checked on every change, so a still-invalid pair shows the error
             // whatever control moved. The sender decides which side is pushed.
