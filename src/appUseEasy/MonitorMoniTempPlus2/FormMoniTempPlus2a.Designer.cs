@@ -111,12 +111,17 @@ namespace appUseEasy.MonitorMoniTempPlus2
                 rdbOff_DENR.Checked = !rdbOn_DENR.Checked;
                 rdbOn_FAIL.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[36]);
                 rdbOff_FAIL.Checked = !rdbOn_FAIL.Checked;
-                nudRANGIniOLEO.Value = Convert.ToDecimal(dicDadosDecimalParaLer[37]);
-                nudRANGFinOLEO.Value = Convert.ToDecimal(dicDadosDecimalParaLer[38]);
-                nudRANGIniENR1.Value = Convert.ToDecimal(dicDadosDecimalParaLer[39]);
-                nudRANGFinENR1.Value = Convert.ToDecimal(dicDadosDecimalParaLer[40]);
-                nudRANGIniENR2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[41]);
-                nudRANGFinENR2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[42]);
+                isValidateRun = false;
+                try
+                {
+                    nudRANGIniOLEO.Value = Convert.ToDecimal(dicDadosDecimalParaLer[37]);
+                    nudRANGFinOLEO.Value = Convert.ToDecimal(dicDadosDecimalParaLer[38]);
+                    nudRANGIniENR1.Value = Convert.ToDecimal(dicDadosDecimalParaLer[39]);
+                    nudRANGFinENR1.Value = Convert.ToDecimal(dicDadosDecimalParaLer[40]);
+                    nudRANGIniENR2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[41]);
+                    nudRANGFinENR2.Value = Convert.ToDecimal(dicDadosDecimalParaLer[42]);
+                }
+                finally { isValidateRun = true; }
                 nudERS.Value = Convert.ToInt16(dicDadosDecimalParaLer[43]);
                 rdbPROT_DNP.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[44]);
                 rdbPROT_MDB.Checked = !rdbPROT_DNP.Checked;
