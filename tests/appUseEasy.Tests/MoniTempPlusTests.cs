@@ -196,8 +196,11 @@ namespace appUseEasy.Tests
                     Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                     Nud(m, "nudDTAENR1").Value = 10;
                     Ui.Find<RadioButton>(m, "rdbOnEXER").PerformClick();
+                    Nud(m, "nudRANGIniOLEO").Value = -20;
+                    Nud(m, "nudRANGFinOLEO").Value = -10;
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(99.5M, Nud(m, "nudDTAENR1").Value);
+                    Assert.Equal(0.0M, Nud(m, "nudRANGIniOLEO").Value);
                     Assert.True(Ui.Find<RadioButton>(m, "rdbOffEXER").Checked);
                     Assert.Equal("1234", Ui.Find<TextBox>(m, "txtPassword").Text);
                     Ui.Find<ComboBox>(m, "cmbVCS").SelectedIndex = 1;
