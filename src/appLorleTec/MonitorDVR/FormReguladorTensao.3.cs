@@ -194,7 +194,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay02.Visible = false;
+                decimal dTimerRelay02 = nudTimerRelay02.Value;
                 cmbTypeRelay02.SelectedIndex = 0;
+                nudTimerRelay02.Value = dTimerRelay02;
             }
             // Same follow rule as relay 01, but keyed on row 0 of each follower's grid. If both
             // rows are set, the handler that ran last wins.
@@ -235,7 +237,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay03.Visible = false;
+                decimal dTimerRelay03 = nudTimerRelay03.Value;
                 cmbTypeRelay03.SelectedIndex = 0;
+                nudTimerRelay03.Value = dTimerRelay03;
             }
 
         }
@@ -249,7 +253,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay04.Visible = false;
+                decimal dTimerRelay04 = nudTimerRelay04.Value;
                 cmbTypeRelay04.SelectedIndex = 0;
+                nudTimerRelay04.Value = dTimerRelay04;
             }
 
         }
@@ -263,7 +269,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay05.Visible = false;
+                decimal dTimerRelay05 = nudTimerRelay05.Value;
                 cmbTypeRelay05.SelectedIndex = 0;
+                nudTimerRelay05.Value = dTimerRelay05;
             }
 
         }
@@ -277,7 +285,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay06.Visible = false;
+                decimal dTimerRelay06 = nudTimerRelay06.Value;
                 cmbTypeRelay06.SelectedIndex = 0;
+                nudTimerRelay06.Value = dTimerRelay06;
             }
 
         }
@@ -291,7 +301,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay07.Visible = false;
+                decimal dTimerRelay07 = nudTimerRelay07.Value;
                 cmbTypeRelay07.SelectedIndex = 0;
+                nudTimerRelay07.Value = dTimerRelay07;
             }
 
         }
@@ -305,7 +317,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay08.Visible = false;
+                decimal dTimerRelay08 = nudTimerRelay08.Value;
                 cmbTypeRelay08.SelectedIndex = 0;
+                nudTimerRelay08.Value = dTimerRelay08;
             }
 
         }
@@ -319,7 +333,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay09.Visible = false;
+                decimal dTimerRelay09 = nudTimerRelay09.Value;
                 cmbTypeRelay09.SelectedIndex = 0;
+                nudTimerRelay09.Value = dTimerRelay09;
             }
 
         }
@@ -333,7 +349,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay10.Visible = false;
+                decimal dTimerRelay10 = nudTimerRelay10.Value;
                 cmbTypeRelay10.SelectedIndex = 0;
+                nudTimerRelay10.Value = dTimerRelay10;
             }
 
         }
@@ -347,7 +365,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay11.Visible = false;
+                decimal dTimerRelay11 = nudTimerRelay11.Value;
                 cmbTypeRelay11.SelectedIndex = 0;
+                nudTimerRelay11.Value = dTimerRelay11;
             }
 
         }
@@ -361,7 +381,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay12.Visible = false;
+                decimal dTimerRelay12 = nudTimerRelay12.Value;
                 cmbTypeRelay12.SelectedIndex = 0;
+                nudTimerRelay12.Value = dTimerRelay12;
             }
 
         }
@@ -375,7 +397,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay13.Visible = false;
+                decimal dTimerRelay13 = nudTimerRelay13.Value;
                 cmbTypeRelay13.SelectedIndex = 0;
+                nudTimerRelay13.Value = dTimerRelay13;
             }
 
         }
@@ -393,7 +417,9 @@ namespace appUseEasy.MonitorDVR
             else
             {
                 lblOffRelay14.Visible = false;
+                decimal dTimerRelay14 = nudTimerRelay14.Value;
                 cmbTypeRelay14.SelectedIndex = 0;
+                nudTimerRelay14.Value = dTimerRelay14;
             }
 
         }
