@@ -62,7 +62,7 @@ namespace appUseEasy.MonitorDVR {
             }
             // Shared grid setup for every enabled function; it runs after DataSource is bound so
             // the named columns exist.
-            if(cmbFunctionRelay02.SelectedIndex != 0) {
+            if(cmbFunctionRelay02.SelectedIndex > 0) {
                 dgvSetupRelay02.Columns["id"].Visible = false;
                 dgvSetupRelay02.Columns["function"].Visible = true;
                 dgvSetupRelay02.Columns["value"].Visible = true;
@@ -159,7 +159,7 @@ namespace appUseEasy.MonitorDVR {
                 dgvSetupRelay03.Columns["value"].HeaderCell.Value = ClassLanguages.RetornaMensagem("Ligado");
                 iRow2Col1 = 270;
             }
-            if(cmbFunctionRelay03.SelectedIndex != 0) {
+            if(cmbFunctionRelay03.SelectedIndex > 0) {
                 dgvSetupRelay03.Columns["id"].Visible = false;
                 dgvSetupRelay03.Columns["function"].Visible = true;
                 dgvSetupRelay03.Columns["value"].Visible = true;
@@ -346,7 +346,7 @@ namespace appUseEasy.MonitorDVR {
                 dgvSetupRelay04.Columns["value"].HeaderCell.Value = ClassLanguages.RetornaMensagem("Ligado");
                 iRow2Col2 = 270;
             }
-            if(cmbFunctionRelay04.SelectedIndex != 0) {
+            if(cmbFunctionRelay04.SelectedIndex > 0) {
                 dgvSetupRelay04.Columns["id"].Visible = false;
                 dgvSetupRelay04.Columns["function"].Visible = true;
                 dgvSetupRelay04.Columns["value"].Visible = true;
@@ -448,7 +448,7 @@ namespace appUseEasy.MonitorDVR {
                 dgvSetupRelay05.Columns["value"].HeaderCell.Value = ClassLanguages.RetornaMensagem("Ligado");
                 iRow3Col1 = 270;
             }
-            if(cmbFunctionRelay05.SelectedIndex != 0) {
+            if(cmbFunctionRelay05.SelectedIndex > 0) {
                 dgvSetupRelay05.Columns["id"].Visible = false;
                 dgvSetupRelay05.Columns["function"].Visible = true;
                 dgvSetupRelay05.Columns["value"].Visible = true;
