@@ -61,7 +61,7 @@ namespace appUseEasy.MonitorDVR
                iRow5Col2 = 270;
             }
 
-            if (cmbFunctionRelay10.SelectedIndex != 0)
+            if (cmbFunctionRelay10.SelectedIndex > 0)
             {
                dgvSetupRelay10.Columns["id"].Visible = false;
                dgvSetupRelay10.Columns["function"].Visible = true;
@@ -182,7 +182,7 @@ namespace appUseEasy.MonitorDVR
                iRow6Col1 = 270;
             }
 
-            if (cmbFunctionRelay11.SelectedIndex != 0)
+            if (cmbFunctionRelay11.SelectedIndex > 0)
             {
                dgvSetupRelay11.Columns["id"].Visible = false;
                dgvSetupRelay11.Columns["function"].Visible = true;
@@ -304,7 +304,7 @@ namespace appUseEasy.MonitorDVR
                iRow6Col2 = 270;
             }
 
-            if (cmbFunctionRelay12.SelectedIndex != 0)
+            if (cmbFunctionRelay12.SelectedIndex > 0)
             {
                dgvSetupRelay12.Columns["id"].Visible = false;
                dgvSetupRelay12.Columns["function"].Visible = true;
@@ -426,7 +426,7 @@ namespace appUseEasy.MonitorDVR
                iRow7Col1 = 270;
             }
 
-            if (cmbFunctionRelay13.SelectedIndex != 0)
+            if (cmbFunctionRelay13.SelectedIndex > 0)
             {
                dgvSetupRelay13.Columns["id"].Visible = false;
                dgvSetupRelay13.Columns["function"].Visible = true;
