@@ -81,7 +81,7 @@ namespace appUseEasy.MonitorDVR
             }
             // The columns are configured after DataSource is set, because the columns named id,
             // function and value exist only once the table is bound.
-            if (cmbFunctionRelay14.SelectedIndex != 0)
+            if (cmbFunctionRelay14.SelectedIndex > 0)
             {
                 // The id column stays bound but hidden, so column 2 is still the index the follow
                 // checks read.
