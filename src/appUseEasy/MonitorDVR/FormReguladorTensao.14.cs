@@ -252,7 +252,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay04.SelectedIndex == 2 || cmbFunctionRelay04.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay04.SelectedIndex == 2 || cmbFunctionRelay04.SelectedIndex == 3))
                 dgvSetupRelay04.Rows[iRowIndex04].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay04.Rows[iRowIndex04].Cells[2].Value);
 
             int iRelayTemp04 = dtRelaysCommand04.Rows.Count;
@@ -287,7 +287,7 @@ namespace appUseEasy.MonitorDVR
             }
 
             // Toggle mode flips the stored row. Convert.ToBoolean treats a null cell as false.
-            if (cmbFunctionRelay05.SelectedIndex == 2 || cmbFunctionRelay05.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay05.SelectedIndex == 2 || cmbFunctionRelay05.SelectedIndex == 3))
                 dgvSetupRelay05.Rows[iRowIndex05].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay05.Rows[iRowIndex05].Cells[2].Value);
 
             int iRelayTemp05 = dtRelaysCommand05.Rows.Count;
@@ -321,7 +321,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay06.SelectedIndex == 2 || cmbFunctionRelay06.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay06.SelectedIndex == 2 || cmbFunctionRelay06.SelectedIndex == 3))
                 dgvSetupRelay06.Rows[iRowIndex06].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay06.Rows[iRowIndex06].Cells[2].Value);
 
             int iRelayTemp06 = dtRelaysCommand06.Rows.Count;
@@ -355,7 +355,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay07.SelectedIndex == 2 || cmbFunctionRelay07.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay07.SelectedIndex == 2 || cmbFunctionRelay07.SelectedIndex == 3))
                 dgvSetupRelay07.Rows[iRowIndex07].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay07.Rows[iRowIndex07].Cells[2].Value);
 
             int iRelayTemp07 = dtRelaysCommand07.Rows.Count;
@@ -389,7 +389,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay08.SelectedIndex == 2 || cmbFunctionRelay08.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay08.SelectedIndex == 2 || cmbFunctionRelay08.SelectedIndex == 3))
                 dgvSetupRelay08.Rows[iRowIndex08].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay08.Rows[iRowIndex08].Cells[2].Value);
 
             int iRelayTemp08 = dtRelaysCommand08.Rows.Count;
@@ -423,7 +423,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay09.SelectedIndex == 2 || cmbFunctionRelay09.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay09.SelectedIndex == 2 || cmbFunctionRelay09.SelectedIndex == 3))
                 dgvSetupRelay09.Rows[iRowIndex09].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay09.Rows[iRowIndex09].Cells[2].Value);
 
             int iRelayTemp09 = dtRelaysCommand09.Rows.Count;
@@ -457,7 +457,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay10.SelectedIndex == 2 || cmbFunctionRelay10.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay10.SelectedIndex == 2 || cmbFunctionRelay10.SelectedIndex == 3))
                 dgvSetupRelay10.Rows[iRowIndex10].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay10.Rows[iRowIndex10].Cells[2].Value);
 
             int iRelayTemp10 = dtRelaysCommand10.Rows.Count;
@@ -491,7 +491,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay11.SelectedIndex == 2 || cmbFunctionRelay11.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay11.SelectedIndex == 2 || cmbFunctionRelay11.SelectedIndex == 3))
                 dgvSetupRelay11.Rows[iRowIndex11].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay11.Rows[iRowIndex11].Cells[2].Value);
 
             int iRelayTemp11 = dtRelaysCommand11.Rows.Count;
@@ -525,7 +525,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay12.SelectedIndex == 2 || cmbFunctionRelay12.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay12.SelectedIndex == 2 || cmbFunctionRelay12.SelectedIndex == 3))
                 dgvSetupRelay12.Rows[iRowIndex12].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay12.Rows[iRowIndex12].Cells[2].Value);
 
             int iRelayTemp12 = dtRelaysCommand12.Rows.Count;
@@ -559,7 +559,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay13.SelectedIndex == 2 || cmbFunctionRelay13.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay13.SelectedIndex == 2 || cmbFunctionRelay13.SelectedIndex == 3))
                 dgvSetupRelay13.Rows[iRowIndex13].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay13.Rows[iRowIndex13].Cells[2].Value);
 
             int iRelayTemp13 = dtRelaysCommand13.Rows.Count;
@@ -588,7 +588,7 @@ namespace appUseEasy.MonitorDVR
                     }
             }
 
-            if (cmbFunctionRelay14.SelectedIndex == 2 || cmbFunctionRelay14.SelectedIndex == 3)
+            if (e.RowIndex >= 0 && (cmbFunctionRelay14.SelectedIndex == 2 || cmbFunctionRelay14.SelectedIndex == 3))
                 dgvSetupRelay14.Rows[iRowIndex14].Cells[2].Value = !Convert.ToBoolean(dgvSetupRelay14.Rows[iRowIndex14].Cells[2].Value);
 
             int iRelayTemp14 = dtRelaysCommand14.Rows.Count;
