@@ -320,8 +320,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida2.SelectedIndex][6] = nudRangeSaidaMaxima2.Value;
                     if (cmbSaida2.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                             nudRangeSaidaMinima2.UpButton();
+                        dtCurrent.Rows[cmbSaida2.SelectedIndex][9] = nudRangeSaidaMinima2.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMinima3":
@@ -343,8 +346,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida3.SelectedIndex][6] = nudRangeSaidaMaxima3.Value;
                     if (cmbSaida3.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                             nudRangeSaidaMinima3.UpButton();
+                        dtCurrent.Rows[cmbSaida3.SelectedIndex][9] = nudRangeSaidaMinima3.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMinima4":
@@ -366,8 +372,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida4.SelectedIndex][6] = nudRangeSaidaMaxima4.Value;
                     if (cmbSaida4.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                             nudRangeSaidaMinima4.UpButton();
+                        dtCurrent.Rows[cmbSaida4.SelectedIndex][9] = nudRangeSaidaMinima4.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMinima5":
@@ -389,8 +398,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida5.SelectedIndex][6] = nudRangeSaidaMaxima5.Value;
                     if (cmbSaida5.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                             nudRangeSaidaMinima5.UpButton();
+                        dtCurrent.Rows[cmbSaida5.SelectedIndex][9] = nudRangeSaidaMinima5.Value;
+                    }
                     break;
             }
             }
