@@ -234,18 +234,59 @@ namespace appUseEasy.Tests
             // Relay 14 (failure function) reports a commutation failure in word 16 of status packet 104; word 16 of packet 114 is a power.
             string sRegistros = Path.Combine(Path.GetTempPath(), "dvr-status-" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/101.txt"))
-                .Select(l => !l.StartsWith("104 =") ? l : "104 = " + string.Join(",", l.Substring(6).Split(',').Select((v, i) => i == 32 ? "4" : v))));
+                .Select(l => !l.StartsWith("104 =") ? l : "104 = " + string.Join(",", l.Substring(6).Split(',').Select((v, i) => i == 32 ? "4" : i == 10 ? "6" : v))));
             using (Device.Start("--registers", sRegistros, "--options", OPCOES, "101"))
                 Ui.Run(() =>
                 {
                     var m = Abre();
                     Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
+                    // Relay 03 made an alarm relay; its word 5 (value 6) sets the over-voltage and over-current bits.
+                    Ui.Find<ComboBox>(m, "cmbFunctionRelay03").SelectedIndex = 2;
                     Ui.Find<Button>(m, "btnStatusRun").PerformClick();
                     TextBox txt = Ui.Find<TextBox>(m, "txtResult");
                     Assert.True(Ui.PumpUntil(() => txt.Text.Contains("Relé 14"), 30000), txt.Text + string.Join(" | ", Ui.Messages));
                     Assert.EndsWith(": Falha de Comutação", txt.Lines.First(l => l.Contains("Relé 14")));
+                    Assert.EndsWith(": Alarme por Sobre Tensão / Alarme por Sobre Corrente", txt.Lines.First(l => l.Contains("Relé 3 ")));
                 });
             File.Delete(sRegistros);
+        }
+
+        [Fact]
+        public void SendingInBankTopologyKeepsTheParallelismFlags()
+        {
+            // Bank topology (byte 76 of read 21) with units 1 and 3 of the bank in parallel (byte 14 of read 22).
+            string sRegistros = Path.Combine(Path.GetTempPath(), "dvr-bank-" + Guid.NewGuid().ToString("N") + ".txt");
+            Func<string, int, string, string> troca = (l, i, v) => l.Substring(0, 5) + string.Join(",", l.Substring(5).Split(',').Select((x, j) => j == i ? v : x));
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/101.txt"))
+                .Select(l => l.StartsWith("21 =") ? troca(l, 76, "1") : l.StartsWith("22 =") ? troca(l, 14, "5") : l));
+            using (var dev = Device.Start("--registers", sRegistros, "--options", "0,1,1,1,0,0,1,0", "101"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
+                    Senha("1234");
+                    Clica(m, "btnEnviarConfig");
+                    Assert.True(Ui.Messages.Contains(Msg("TransmissaoSucesso")), string.Join(" | ", Ui.Messages) + dev.Log());
+                    Func<string, string> dados = f => dev.Log().Split('\n').First(l => l.Contains(f)).Split(new[] { "data=" }, StringSplitOptions.None)[1].Split(' ')[0];
+                    Assert.Equal(dados("TX cmd=22 "), dados("RX cmd=12 "));
+                });
+            File.Delete(sRegistros);
+        }
+
+        [Fact]
+        public void ATimeTypedOnALatchedRelayStays()
+        {
+            Ui.Run(() =>
+            {
+                var m = Abre(100);
+                Mouse(Ui.Find<Button>(m, "btnPage04"));
+                Ui.Pump(500);
+                NumericUpDown n = Nud(m, "nudTimerRelay01");
+                TextBox txt = n.Controls.OfType<TextBox>().First();
+                foreach (string s in new[] { "0\r", "1500\r" }) { txt.Focus(); txt.SelectAll(); Ui.Type(txt, s); }
+                Assert.Equal(1500M, n.Value);
+                Assert.Equal(0, Ui.Find<ComboBox>(m, "cmbTypeRelay01").SelectedIndex);
+            });
         }
 
         [Fact]
