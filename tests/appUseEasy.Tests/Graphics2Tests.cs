@@ -143,6 +143,12 @@ namespace appUseEasy.Tests
                         Assert.Equal(new[] { 1.0, 1.0, 0.0 }, cht.Series[0].Points.Select(p => p.YValues[0]));
                         Assert.Equal(new[] { 0.0, 1.0, 0.0 }, cht.Series[2].Points.Select(p => p.YValues[0]));
                         Assert.Equal(new DateTime(DateTime.Now.Year, 1, 10, 9, 30, 0).ToOADate(), cht.Series[2].Points[1].XValue);
+                        // A visualização 1 (endereço 73) empilha sete painéis; o último termina dentro do gráfico.
+                        Ui.Find<ComboBox>(g, "cmbVisualizar").SelectedIndex = 1;
+                        cmbMes.SelectedIndex = 0;
+                        cmbDia.SelectedIndex = 0;
+                        Ui.Find<Button>(g, "btnGrafico").PerformClick();
+                        Assert.Equal(98f, cht.ChartAreas[6].Position.Bottom);
                         g.Close();
                         File.AppendAllText(sLog, "71,4,1,12/01/" + sAno + " 07:00:00\n");
                     }
