@@ -226,10 +226,12 @@ namespace appUseEasy.MonitorDVR
             if (!bVerifyPack.Contains(false))
             {
                 // The report is produced only when sSoftwareVersion is exactly "1.0". For any
-                // other value the method returns here. It shows no message, leaves the port open,
-                // and leaves the save and print buttons unchanged.
+                // other value the method says so, closes the port and returns, leaving the save
+                // and print buttons unchanged.
                 if (sSoftwareVersion != "1.0")
                 {
+                    MessageBox.Show("   A versão de software " + sSoftwareVersion + " do equipamento não é suportada!", ClassLanguages.RetornaMensagem("Erro"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    if (sp.IsOpen) sp.Close();
                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                     return;
                 }
