@@ -87,7 +87,7 @@ namespace appUseEasy.MonitorDVRFull
                 dgvSetupRelay01.Columns["value"].HeaderCell.Value = this.mTR("Ligado");
                 iRow1Col1 = 270;
             }
-            if (cmbFunctionRelay01.SelectedIndex != 0)
+            if (cmbFunctionRelay01.SelectedIndex > 0)
             {
                 dgvSetupRelay01.Columns["id"].Visible = false;
                 dgvSetupRelay01.Columns["function"].Visible = true;
@@ -168,7 +168,7 @@ namespace appUseEasy.MonitorDVRFull
                 dgvSetupRelay02.Columns["value"].HeaderCell.Value = this.mTR("Ligado");
                 iRow1Col2 = 270;
             }
-            if (cmbFunctionRelay02.SelectedIndex != 0)
+            if (cmbFunctionRelay02.SelectedIndex > 0)
             {
                 dgvSetupRelay02.Columns["id"].Visible = false;
                 dgvSetupRelay02.Columns["function"].Visible = true;
@@ -261,7 +261,7 @@ namespace appUseEasy.MonitorDVRFull
                 dgvSetupRelay03.Columns["value"].HeaderCell.Value = this.mTR("Ligado");
                 iRow2Col1 = 248;
             }
-            if (cmbFunctionRelay03.SelectedIndex != 0)
+            if (cmbFunctionRelay03.SelectedIndex > 0)
             {
                 dgvSetupRelay03.Columns["id"].Visible = false;
                 dgvSetupRelay03.Columns["function"].Visible = true;
