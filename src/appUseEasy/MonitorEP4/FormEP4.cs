@@ -439,6 +439,7 @@ namespace appUseEasy.MonitorEP4
             }
             else if (CultureInfo.CurrentUICulture.Name == "es-ES")
             {
+                this.dt = GetParameterization_Portugues();
             }
             else if (CultureInfo.CurrentUICulture.Name == "en-US")
             {
