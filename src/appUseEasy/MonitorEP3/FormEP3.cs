@@ -267,6 +267,14 @@ namespace appUseEasy.MonitorEP3
                                 listDadosDecimalParaLer.Add(sLine);
                             }
                         }
+
+                        // Every line is parsed once here, before any control changes.
+                        if (listDadosDecimalParaLer.Count < 17) throw new InvalidDataException();
+                        for (int i = 0; i < 17; i++)
+                        {
+                            if (i < 9) cm.Reverte_CasasDecimais(listDadosDecimalParaLer[i], 0);
+                            else Convert.ToInt32(listDadosDecimalParaLer[i]);
+                        }
                     }
                     catch (System.Exception ex)                    
                     {
@@ -276,8 +284,8 @@ namespace appUseEasy.MonitorEP3
                         return;
                     }
 
-                    // The file must have at least 17 lines. This indexing sits outside the try, so
-                    // a shorter file throws. Numbers are read unscaled (0 places), as saved by
+                    // The file must have at least 17 lines, and their count and format were checked
+                    // inside the try above. Numbers are read unscaled (0 places), as saved by
                     // miPRSalvarArquivo_Click.
                     nudATASEN1.Value = cm.Reverte_CasasDecimais(listDadosDecimalParaLer[0], 0);
                     nudATASEN2.Value = cm.Reverte_CasasDecimais(listDadosDecimalParaLer[1], 0);
