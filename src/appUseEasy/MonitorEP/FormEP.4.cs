@@ -515,6 +515,7 @@ namespace appUseEasy.MonitorEP {
                 return;
 
             Cursor.Current = Cursors.WaitCursor;
+            System.IO.TextWriter txtStatusFileTx = null;
             try {
                 iTransmissionOrFile = 1;
                 // Three packages are sent, on ports 1, 11 and 12, the sending counterparts of the
@@ -530,7 +531,7 @@ namespace appUseEasy.MonitorEP {
                 // The log is emptied first and then opened for appending, so it holds only the
                 // packages of this send.
                 System.IO.File.WriteAllText(sLocalPathStatusFileTx, string.Empty);
-                System.IO.TextWriter txtStatusFileTx = new System.IO.StreamWriter(sLocalPathStatusFileTx, true);
+                txtStatusFileTx = new System.IO.StreamWriter(sLocalPathStatusFileTx, true);
                 int iTxNumberPack = 1;
 
                 listDataToRead01.Clear();
@@ -663,6 +664,8 @@ namespace appUseEasy.MonitorEP {
                 // The cursor is reset and the port closed whether the send succeeded, failed or
                 // threw.
                 Cursor.Current = Cursors.Default;
+                if (txtStatusFileTx != null)
+                    txtStatusFileTx.Close();
                 if (sp.IsOpen)
                     sp.Close();
             }
