@@ -279,6 +279,40 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void DVRFull_RelaysInOperationModeReadThenSentKeepTheirWords()
+        {
+            // Relés 3 e 5 em modo de operação (bit 3) com lógica inversa: a palavra 9.
+            string sRegistros = Registradores(21, 36, 9, 21, 38, 9);
+            using (Device dev = Device.Start("--options", "1,1,1,1,1,1,1,1", "--registers", sRegistros, "102"))
+                Ui.Run(() =>
+                {
+                    Form m = AbreMonitor();
+                    Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbFunctionRelay03").SelectedIndex);
+                    Assert.Equal(4, Ui.Find<ComboBox>(m, "cmbFunctionRelay05").SelectedIndex);
+                    EnviaEConferePacote2(m, dev);
+                });
+            File.Delete(sRegistros);
+        }
+
+        [Fact]
+        public void DVRFull_Offline_AMinimumTypedAboveTheMaximumRaisesTheMaximum()
+        {
+            Ui.Run(() =>
+            {
+                Form m = AbreSemEquipamento();
+                DVRTests.Mouse(Ui.Find<Button>(m, "btnPage03"));
+                Ui.Pump(500);
+                // Variação de tensão da fase A: mínimo e máximo 0,0; o mínimo digitado 5,0 leva o máximo a 5,1.
+                Ui.Find<ComboBox>(m, "cmbSaida1").SelectedIndex = 20;
+                NumericUpDown minimo = Ui.Find<NumericUpDown>(m, "nudRangeSaidaMinima1"), maximo = Ui.Find<NumericUpDown>(m, "nudRangeSaidaMaxima1");
+                minimo.Value = 5.0m;
+                Assert.Equal(5.1m, maximo.Value);
+                maximo.Value = -3.0m;
+                Assert.Equal(-3.1m, minimo.Value);
+            });
+        }
+
+        [Fact]
         public void DVRFull_ParallelismTypeReadAgainTurnsParallelismOn()
         {
             // Mestre (tipo 1) em rede trifásica, leitura por coroa ligada.

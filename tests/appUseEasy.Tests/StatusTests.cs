@@ -92,6 +92,8 @@ namespace appUseEasy.Tests
                     {
                         string s = Status(Abre(dev, t.Item2, t.Item3), t.Item4, "txtResult");
                         Assert.Contains(t.Item5, s);
+                        // The power factor of phase A (2950: 0,950) with its three decimals.
+                        if (t.Item1 == "102") Assert.Matches(ClassLanguages.RetornaMensagem("FatorPotenciaFase") + " A \\.*: 0,950\\s", s);
                     });
         }
     }
