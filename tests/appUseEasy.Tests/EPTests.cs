@@ -260,6 +260,49 @@ namespace appUseEasy.Tests
             File.Delete(sArquivo);
         }
 
+        /// <summary>A user whose interface is in Spanish prints the report: it lists the parameters (in Portuguese).</summary>
+        [Theory]
+        [InlineData(120, "FormEP", "miPRImprimir", "FormReportParametrizacaoEP_01")]
+        [InlineData(21, "FormEP3", "miPRImprimirOsValoresDoEP3", "FormReportParametrizacaoEP3_01")]
+        [InlineData(31, "FormEP4", "miPRImprimirOsValoresDoMasterTemp", "FormReportParametrizacaoEP4_01")]
+        public void EP_ASpanishInterfacePrintsTheParameters(int iId, string sForm, string sImprime, string sRelatorio)
+        {
+            Ui.Run(() =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("es-ES");
+                FormUseEasy f = Ui.MainWindow(false);
+                f.cmbEquipamento.SelectedItem = iId;
+                f.btnAbrirSemEquipamento.PerformClick();
+                Form ep = Application.OpenForms.Cast<Form>().First(x => x.Name == sForm);
+                Ui.Find<NumericUpDown>(ep, "nudATASEN1").Value = 77m;
+                Assert.Contains("Valor=77", Imprime(ep, sImprime, sRelatorio));
+            });
+        }
+
+        /// <summary>EP3 and EP4 without a device: a file cut short after its first lines shows the corrupted-file message and changes nothing.</summary>
+        [Theory]
+        [InlineData(21, "FormEP3")]
+        [InlineData(31, "FormEP4")]
+        public void EP3_EP4_AShortFileChangesNothing(int iId, string sForm)
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "ep-curto-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".EP3");
+            File.WriteAllLines(sArquivo, new[] { "66", "71", "72", "60", "61" });
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Ui.MainWindow(false);
+                f.cmbEquipamento.SelectedItem = iId;
+                f.btnAbrirSemEquipamento.PerformClick();
+                Form ep = Application.OpenForms.Cast<Form>().First(x => x.Name == sForm);
+                NumericUpDown ata = Ui.Find<NumericUpDown>(ep, "nudATASEN1");
+                decimal dAntes = ata.Value;
+                ArquivoAoAbrir(sArquivo);
+                Chama(ep, "miPRAbrirArquivo");
+                Assert.True(Recebeu("Corrompido"), string.Join(" | ", Ui.Messages));
+                Assert.Equal(dAntes, ata.Value);
+            });
+            File.Delete(sArquivo);
+        }
+
         [Theory]
         [InlineData("21", "FormEP3", "miPRImprimirOsValoresDoEP3", "FormReportParametrizacaoEP3_01")]
         [InlineData("31", "FormEP4", "miPRImprimirOsValoresDoMasterTemp", "FormReportParametrizacaoEP4_01")]
