@@ -53,13 +53,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dt.Columns.Add("id", typeof(Int32));
             dt.Columns.Add("value", typeof(String));
 
-            // The combo ids run from 1 in list order, and the address travels as the display text.
-            // FormattedValue therefore yields the address, while the id changes every time the
+            // Each combo id is the address itself, so a stored value keeps its address when the
             // list is rebuilt.
-            int j = 1;
             foreach (var el in l_codigos)
             {
-                dt.Rows.Add(j++, el);
+                dt.Rows.Add(el, el);
             }
             // Each row gets its own DataSource, so addresses taken by other rows are missing from
             // this row's list.
