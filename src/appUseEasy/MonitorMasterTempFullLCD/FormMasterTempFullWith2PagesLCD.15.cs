@@ -537,12 +537,12 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                             break;
                         }
                     }
-                    else if (c != 1 && x != 0 && !(i < 3))
-                    {
-                        string strMessage = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
-                        System.Windows.Forms.MessageBox.Show(strMessage, ClassLanguages.RetornaMensagem("Atencao"), System.Windows.Forms.MessageBoxButtons.OK);
-                    }
                 }//if posta x
+                if (i >= 2)
+                {
+                    string strMessage = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                    System.Windows.Forms.MessageBox.Show(strMessage, ClassLanguages.RetornaMensagem("Atencao"), System.Windows.Forms.MessageBoxButtons.OK);
+                }
             }//for tentativas 3
             // The port is closed after every attempt ends, whether or not any attempt succeeded.
             if (sp.IsOpen) sp.Close();
@@ -609,12 +609,12 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                             break;
                         }
                     }
-                    else if (c != 1 && x != 0 && !(i < 3))
-                    {
-                        string strMessage = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
-                        System.Windows.Forms.MessageBox.Show(strMessage, ClassLanguages.RetornaMensagem("Atencao"), System.Windows.Forms.MessageBoxButtons.OK);
-                    }
                 }//if posta x
+                if (i >= 2)
+                {
+                    string strMessage = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                    System.Windows.Forms.MessageBox.Show(strMessage, ClassLanguages.RetornaMensagem("Atencao"), System.Windows.Forms.MessageBoxButtons.OK);
+                }
             }//for tentativas 3
             if (sp.IsOpen) sp.Close();
         }
@@ -683,12 +683,12 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                             break;
                         }
                     }
-                    else if (iVerificaPacote != 1 && sBytes != 0 && !(i < 3))
-                    {
-                        string strMessage = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
-                        System.Windows.Forms.MessageBox.Show(strMessage, ClassLanguages.RetornaMensagem("Atencao"), System.Windows.Forms.MessageBoxButtons.OK);
-                    }
                 }//if posta x
+                if (i >= 2)
+                {
+                    string strMessage = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                    System.Windows.Forms.MessageBox.Show(strMessage, ClassLanguages.RetornaMensagem("Atencao"), System.Windows.Forms.MessageBoxButtons.OK);
+                }
             }//for tentativas 3
 
 
