@@ -700,12 +700,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             );
 
             // When relay 2 follows MDTE, its setpoint is reported from the MDTE control rather
-            // than from relay 2's own temperature control. SelectedItem must not be null here,
-            // because ToString is called on it directly.
+            // than from relay 2's own temperature control.
             string setpointRelayAux2;
             // The comparison is on the raw item text, so it is case-sensitive and must match
             // exactly.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "MDTE") setpointRelayAux2 = nudMDTE.Value.ToString();
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "MDTE") setpointRelayAux2 = nudMDTE.Value.ToString();
             else setpointRelayAux2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
 
             // The combo's displayed text is used as the value.
