@@ -306,8 +306,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             String strTempReleAux2;
             // When Aux Relay 2 is set to the MDTE function, its trigger value comes from nudMDTE
             // instead of the relay's own temperature control. The unit column still shows the
-            // temperature unit. SelectedItem must not be null here, or ToString throws.
-            if ((cmbParametrosSensoresReleAux2.SelectedItem.ToString()) == "MDTE") strTempReleAux2 = nudMDTE.Value.ToString();
+            // temperature unit.
+            if ((Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem)) == "MDTE") strTempReleAux2 = nudMDTE.Value.ToString();
             else strTempReleAux2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
 
             tableParameterization.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
