@@ -215,8 +215,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             string sValorReleAux2 = "";
             // When the auxiliary relay 2 source is MDTE, the TEMP row shows the MDTE differential
             // (the same value as row 7) instead of the relay's own activation temperature.
-            // SelectedItem must be set here, because ToString is called on it directly.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "MDTE")
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "MDTE")
                 sValorReleAux2 = nudMDTE.Value.ToString();
             else
                 sValorReleAux2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
