@@ -185,10 +185,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // RELE AUXILIAR - RELE 2
             string strtemperaturaAcionarReleAux2 = "";
-            // This needs a selected item, because SelectedItem.ToString is called directly. When
-            // MDTE is chosen, the actuation value comes from nudMDTE instead of the relay's own
-            // temperature control.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "MDTE") strtemperaturaAcionarReleAux2 = nudMDTE.Value.ToString();
+            // When MDTE is chosen, the actuation value comes from nudMDTE instead of the relay's
+            // own temperature control.
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "MDTE") strtemperaturaAcionarReleAux2 = nudMDTE.Value.ToString();
             else strtemperaturaAcionarReleAux2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             // MDTE is printed as "Temperature Difference"; every other choice is printed as its
             // list text.
