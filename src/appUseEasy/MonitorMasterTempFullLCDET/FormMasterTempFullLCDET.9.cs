@@ -251,11 +251,12 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
         /// </summary>
         private void somenteLigadoRAux()
         {
-            // The indices are saved before Items.Clear, because clearing resets SelectedIndex to
-            // -1. They are put back by position at the end, so they only point at the same entry
-            // if the entries before it are unchanged.
+            // The choices are saved before Items.Clear, because clearing resets SelectedIndex to
+            // -1. They are found again by text at the end.
             iSelectionRAux1 = cmbParametrosSensoresReleAux1.SelectedIndex;
             iSelectionRAux2 = cmbParametrosSensoresReleAux2.SelectedIndex;
+            string sSelRAux1 = Convert.ToString(cmbParametrosSensoresReleAux1.SelectedItem);
+            string sSelRAux2 = Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem);
 
             // Relé Aux 1
             cmbParametrosSensoresReleAux1.Items.Clear();
@@ -291,11 +292,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 if (IDRelAux < 0 || IDRelAux > 5) IDRelAux = 0;
             }
 
-            // Setting an index at or past the rebuilt item count throws
-            // ArgumentOutOfRangeException. A saved -1 is accepted and leaves the box with no
-            // selection.
-            cmbParametrosSensoresReleAux1.SelectedIndex = iSelectionRAux1;
-            cmbParametrosSensoresReleAux2.SelectedIndex = iSelectionRAux2;
+            // A choice that is no longer offered falls back to index 0.
+            int idxRAux1 = cmbParametrosSensoresReleAux1.FindStringExact(sSelRAux1);
+            cmbParametrosSensoresReleAux1.SelectedIndex = idxRAux1 < 0 ? 0 : idxRAux1;
+            int idxRAux2 = cmbParametrosSensoresReleAux2.FindStringExact(sSelRAux2);
+            cmbParametrosSensoresReleAux2.SelectedIndex = idxRAux2 < 0 ? 0 : idxRAux2;
         }
         /// <summary>
         /// Refills both lists from dtRAux, using ActiveRA1 and ActiveRA2 separately for each relay.
