@@ -606,13 +606,12 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
         }
 
         /// <summary>
-        /// Always writes exactly two bytes, low then high. Convert.ToString on a negative Int32
-        /// gives 32 bits, and Substring(0, 8) and (8, 8) then take the two top bytes, not the
-        /// bottom two.
+        /// Always writes exactly two bytes, low then high. Only the low 16 bits are kept, so a
+        /// negative value gives its 16-bit two's complement.
         /// </summary>
         private void Save16Bits(Int32 i16Bits)
         {
-            String s16Bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            String s16Bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
 
             listDadosBinario.Add(s16Bits.Substring(8, 8));
             listDadosBinario.Add(s16Bits.Substring(0, 8));
