@@ -117,6 +117,36 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void Et14AReadNamingASensorThatIsOffForRelay1FillsTheForm()
+        {
+            // Word 39 turns sensor 2 off (29 = 11101b) while word 40 still names it as auxiliary relay 1's source.
+            string sRegistros = MasterTempLCDTests.Registros14(39, 29, 40, 2);
+            using (Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", sRegistros, "14"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Contains(Msg("TransmissaoSucessoRecebida")), 10000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal(0, Ui.Find<ComboBox>(m, "cmbParametrosSensoresReleAux1").SelectedIndex);
+                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                });
+            File.Delete(sRegistros);
+        }
+
+        [Fact]
+        public void Et14ASendThatGetsNoAnswerSaysSo()
+        {
+            using (Device d = Device.Start("--firmware", "1.3", "--options", "0,2", "14"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    d.Dispose();
+                    Senha("1234");
+                    Ui.Press(m, "btnParametersSend");
+                    Assert.Contains(Msg("NenhumSucesso"), Ui.Messages);
+                });
+        }
+
+        [Fact]
         public void Et14ASavedFileOpensWithTheSameValues()
         {
             string sArquivo = Path.Combine(Path.GetTempPath(), "mtet-" + Guid.NewGuid().ToString("N") + ".MTF");

@@ -175,6 +175,22 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void LcdAFileWithTooFewFieldsIsReportedAsCorrupted()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtl-" + Guid.NewGuid().ToString("N") + ".MTF");
+            File.WriteAllText(sArquivo, "0|77,7\r\n"); // an older file that holds the first field only
+            using (Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    Arquivo(sArquivo);
+                    Ui.Press(m, "miPRAbrirArquivo");
+                    Assert.Contains(Ui.Messages, s => s.StartsWith(Msg("Corrompido")));
+                });
+            File.Delete(sArquivo);
+        }
+
+        [Fact]
         public void LcdTheParameterReportShowsTheRows()
         {
             using (Device.Start(Lcd))
@@ -208,11 +224,45 @@ namespace appUseEasy.Tests
                     Ui.Press(m, "btnReceberRegistradores");
                     Assert.Equal(5, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
                     MasterTempFullTests.NovoEndereco(g, 4, 7);
+                    // Printing the map leaves the form's map as it is, so the send gives the device the new address.
+                    var r = Relatorio(x => x is FormReportRegistradoresMasterTempFullLCD);
+                    Ui.Press(m, "miRLImprimirAPlanilha");
+                    Assert.True(Ui.PumpUntil(() => r() != null, 30000));
                     Ui.Press(m, "btnEnviarRegistradores");
                     Ui.Press(m, "btnReceberRegistradores");
                     Assert.Equal(7, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
                     Assert.Equal(0, Convert.ToInt32(g.Rows[6].Cells["NovoEndereço"].Value));
                     Assert.Contains("RX cmd=3 ", d.Log());
+                });
+        }
+
+        [Fact]
+        public void LcdAReadNamingASensorThatIsOffForRelay1FillsTheForm()
+        {
+            // Word 39 turns sensor 2 off (29 = 11101b) while word 40 still names it as auxiliary relay 1's source.
+            string sRegistros = Registros14(39, 29, 40, 2);
+            using (Device.Start("--firmware", "1.3", "--options", "0,2", "--registers", sRegistros, "14"))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Contains(Msg("TransmissaoSucessoRecebida")), 10000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal(0, Ui.Find<ComboBox>(m, "cmbParametrosSensoresReleAux1").SelectedIndex);
+                    Assert.StartsWith("12 ", Ui.Find<Label>(m, "lblHorimetroG1").Text);
+                });
+            File.Delete(sRegistros);
+        }
+
+        [Fact]
+        public void LcdASendThatGetsNoAnswerSaysSo()
+        {
+            using (Device d = Device.Start(Lcd))
+                Ui.Run(() =>
+                {
+                    var m = AbreLcd();
+                    d.Dispose();
+                    Ui.Press(m, "btnEnviarConfig");
+                    Ui.Press(m, "btnEnviarRegistradores");
+                    Assert.Equal(2, Ui.Messages.Count(s => s == Msg("NenhumSucesso")));
                 });
         }
 
