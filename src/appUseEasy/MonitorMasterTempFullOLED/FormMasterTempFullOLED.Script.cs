@@ -19,7 +19,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         /// </summary>
         private void dgvRealocation_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            int id;
             int index;
             // An empty cell counts as 0, which means no address; 0 is never stored as a real
             // address in either array.
@@ -52,12 +51,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dtCombo.Columns.Add("id", typeof(int));
             dtCombo.Columns.Add("value", typeof(string));
 
-            id = 1;
             foreach (var item in enderecosLivres)
             {
-                // Ids are positions in this list, not addresses, so the displayed text is the part
-                // read back as the address.
-                dtCombo.Rows.Add(id++, item);
+                // Ids are the addresses themselves, as UpdateData gives them, so the cell's value
+                // keeps showing its own address.
+                dtCombo.Rows.Add(item, item);
             }
             DataGridViewComboBoxCell comboBoxCell = (DataGridViewComboBoxCell)dgvRealocation.Rows[row_index].Cells[mTR("NovoEnderecoComEspaco")];
             comboBoxCell.DataSource = dtCombo;
