@@ -93,8 +93,17 @@ namespace appUseEasy.MonitorIPTE
                 // The device sends these three values shifted by 1000, so the offset is removed
                 // before the decimals are restored. For example, "1005" becomes "5". CPAR is
                 // restored with one decimal place, the two positions with none.
-                nudMCPOInicial.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDataToRead01[0]) - 1000).ToString(), 0);
-                nudMCPOFinal.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDataToRead01[1]) - 1000).ToString(), 0);
+                bool bValidar = isValidateRun;
+                isValidateRun = false;
+                try
+                {
+                    nudMCPOInicial.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDataToRead01[0]) - 1000).ToString(), 0);
+                    nudMCPOFinal.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDataToRead01[1]) - 1000).ToString(), 0);
+                }
+                finally
+                {
+                    isValidateRun = bValidar;
+                }
                 nudCPAR.Value = cm.Reverte_CasasDecimais((Convert.ToInt16(listDataToRead01[2]) - 1000).ToString(), 1);
                 // Only 0 and 1 select a button. Any other value leaves both buttons as they were.
                 if (Convert.ToInt32(listDataToRead01[3]) == 0) rdbTipoLeituraPInicial.Checked = true;
