@@ -423,9 +423,18 @@ namespace appUseEasy.MonitorIPTE {
                     // received for MP 2.
                     DataView dvCMD002 = new DataView(ds.Tables["dtCMD01_02"], rowFilter, "", DataViewRowState.CurrentRows);
                     //RAIS1    = 02     
-                    nudMCPOInicial.Value = chk.CheckTheValuesOfTheVariables(nudMCPOInicial, 950, 1049, 0, 1.0m, 1000, Convert.ToInt64(dvCMD002[0]["VL"]), 1000);
-                    //RAIS2    = 03     
-                    nudMCPOFinal.Value = chk.CheckTheValuesOfTheVariables(nudMCPOFinal, 951, 1050, 0, 1.0m, 1000, Convert.ToInt64(dvCMD002[1]["VL"]), 1050);
+                    bool bValidar = isValidateRun;
+                    isValidateRun = false;
+                    try
+                    {
+                        nudMCPOInicial.Value = chk.CheckTheValuesOfTheVariables(nudMCPOInicial, 950, 1049, 0, 1.0m, 1000, Convert.ToInt64(dvCMD002[0]["VL"]), 1000);
+                        //RAIS2    = 03     
+                        nudMCPOFinal.Value = chk.CheckTheValuesOfTheVariables(nudMCPOFinal, 951, 1050, 0, 1.0m, 1000, Convert.ToInt64(dvCMD002[1]["VL"]), 1050);
+                    }
+                    finally
+                    {
+                        isValidateRun = bValidar;
+                    }
                     //RRES     = 04     
                     nudCPAR.Value = chk.CheckTheValuesOfTheVariables(nudCPAR, 1047, 2000, 1, 0.1m, 1000, Convert.ToInt64(dvCMD002[2]["VL"]), 1100);
              
@@ -555,7 +564,8 @@ namespace appUseEasy.MonitorIPTE {
             // Escreva os dados em until 3 vezes se não teve sucesso avise seu usuário.
             i = 1; // Zero(0) não usamos polling no registro 11 - MP
             // Up to three writes; the loop only stops early on a confirmed reply, so an unanswered
-            // write is simply repeated, and after three failures there is no final message.
+            // write is simply repeated, and after three failures with no message a warning follows.
+            bool bMensagem = false;
             for(int index = 0; index < 3; index++) {
                     cm.makesAssemblyGlobalProtocol(sp, iModoTransmissao, i, dtValues, iOption);
                 // The 200 ms wait lets the reply arrive before BytesToRead is sampled; a slower
@@ -582,14 +592,18 @@ namespace appUseEasy.MonitorIPTE {
                                 cm.spSucess.Play();
                                 msg = mTR("TransmissaoSucesso");
                                 MessageBox.Show(msg, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                bMensagem = true;
                                 break;
                             }
                     } else if(iResultado != 1 && iBytes != 0x00) {
                         msg = mTR("NenhumSucesso");
                         MessageBox.Show(msg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        bMensagem = true;
                     }
                 }
             }
+            if(!bMensagem)
+                MessageBox.Show(mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             if(sp.IsOpen) 
                 sp.Close();
         }
