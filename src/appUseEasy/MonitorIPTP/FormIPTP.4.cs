@@ -162,9 +162,18 @@ namespace appUseEasy.MonitorIPTP
 
                 //-----------------------------------------------------------------------------
                 //-----------------------------------------------------------------------------
-                nudMCPOInicial.Value = cm.Reverte_CasasDecimais((System.Convert.ToInt16(listDataToRead01[0]) - 1000).ToString(), 0);
+                bool bValidar = isValidateRun;
+                isValidateRun = false;
+                try
+                {
+                    nudMCPOInicial.Value = cm.Reverte_CasasDecimais((System.Convert.ToInt16(listDataToRead01[0]) - 1000).ToString(), 0);
 
-                nudMCPOFinal.Value = cm.Reverte_CasasDecimais((System.Convert.ToInt16(listDataToRead01[1]) - 1000).ToString(), 0);
+                    nudMCPOFinal.Value = cm.Reverte_CasasDecimais((System.Convert.ToInt16(listDataToRead01[1]) - 1000).ToString(), 0);
+                }
+                finally
+                {
+                    isValidateRun = bValidar;
+                }
 
                 // Uses the same +1000 offset, with one decimal place restored by
                 // Reverte_CasasDecimais.
@@ -547,22 +556,37 @@ namespace appUseEasy.MonitorIPTP
                         return;
                     }
 
-                    // Reads keys 0 to 10 in the order the save routine writes them. A file without
-                    // one of these keys throws here, outside the try block.
-                    nudMCPOInicial.Value = Convert.ToInt32(dicDadosDecimalParaLer[0]);
-                    nudMCPOFinal.Value = Convert.ToInt32(dicDadosDecimalParaLer[1]);
-                    nudCPAR.Value = Convert.ToDecimal(dicDadosDecimalParaLer[2]);
+                    bool bValidar = isValidateRun;
+                    isValidateRun = false;
+                    try
+                    {
+                        // Reads keys 0 to 10 in the order the save routine writes them. A file
+                        // without one of these keys is reported as a corrupt file, and ValidateRange
+                        // is held off while the values are assigned.
+                        nudMCPOInicial.Value = Convert.ToInt32(dicDadosDecimalParaLer[0]);
+                        nudMCPOFinal.Value = Convert.ToInt32(dicDadosDecimalParaLer[1]);
+                        nudCPAR.Value = Convert.ToDecimal(dicDadosDecimalParaLer[2]);
 
-                    rdbTipoLeituraPInicial.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[3]);
-                    rdbTipoLeituraPResistivo.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[4]);
+                        rdbTipoLeituraPInicial.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[3]);
+                        rdbTipoLeituraPResistivo.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[4]);
 
-                    cmbRASAValorSaida.SelectedIndex = (Convert.ToInt32(dicDadosDecimalParaLer[5]));
-                    cmbVCS.SelectedIndex = (Convert.ToInt32(dicDadosDecimalParaLer[6]));
-                    nudERS.Value = Convert.ToInt32(dicDadosDecimalParaLer[7]);
+                        cmbRASAValorSaida.SelectedIndex = (Convert.ToInt32(dicDadosDecimalParaLer[5]));
+                        cmbVCS.SelectedIndex = (Convert.ToInt32(dicDadosDecimalParaLer[6]));
+                        nudERS.Value = Convert.ToInt32(dicDadosDecimalParaLer[7]);
 
-                    rdbProtocoloDNP.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[8]);
-                    rdbProtocoloModbus.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[9]);
-                    cmbParidade.SelectedIndex = System.Convert.ToInt16(dicDadosDecimalParaLer[10]);
+                        rdbProtocoloDNP.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[8]);
+                        rdbProtocoloModbus.Checked = Convert.ToBoolean(dicDadosDecimalParaLer[9]);
+                        cmbParidade.SelectedIndex = System.Convert.ToInt16(dicDadosDecimalParaLer[10]);
+                    }
+                    catch (Exception ex)
+                    {
+                        string sMSG = "     " + mTR("Corrompido") + ex.ToString();
+                        System.Windows.Forms.MessageBox.Show(sMSG, mTR("Atencao"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                    }
+                    finally
+                    {
+                        isValidateRun = bValidar;
+                    }
                 }
             }
         }
