@@ -163,10 +163,11 @@ namespace appUseEasy.MonitorIPTE
             #endregion
             #region Enviando dados
             // Up to three attempts. The 200 ms sleep gives the device time to answer before
-            // BytesToRead is sampled. If no byte arrives in any attempt, nothing is shown. A reply
-            // that fails the packet check shows a warning on each such attempt, so the user can
-            // see up to three.
+            // BytesToRead is sampled. If no attempt shows a message, a warning follows the loop. A
+            // reply that fails the packet check shows a warning on each such attempt, so the user
+            // can see up to three.
             ushort comando = 50;
+            bool bMensagem = false;
             for (int x = 0; x < 3; x++)
             {
                 cm.EnviaConfiguracoesGlobal(sp, comando, 71);
@@ -197,6 +198,7 @@ namespace appUseEasy.MonitorIPTE
                             cm.spSucess.Play();
                             string message8 = ClassLanguages.RetornaMensagem("TransmissaoSucesso");
                             MessageBox.Show(message8, ClassLanguages.RetornaMensagem("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            bMensagem = true;
                             break;
                         }
                     }
@@ -204,9 +206,12 @@ namespace appUseEasy.MonitorIPTE
                     {
                         string message8 = ClassLanguages.RetornaMensagem("NenhumSucesso");
                         MessageBox.Show(message8, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        bMensagem = true;
                     }
                 }
             }
+            if (!bMensagem)
+                MessageBox.Show(ClassLanguages.RetornaMensagem("NenhumSucesso"), ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // The port is closed after the loop whatever the outcome.
             if (sp.IsOpen)
                 sp.Close();
