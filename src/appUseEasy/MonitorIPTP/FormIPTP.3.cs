@@ -248,7 +248,8 @@ namespace appUseEasy.MonitorIPTP
             #endregion
 
             // There are at most three attempts. The loop stops early only when the packet checks
-            // out and IComando is 1.
+            // out and IComando is 1. With no message from any attempt, a warning follows the loop.
+            bool bMensagem = false;
             for (int Tries = 0; Tries < 3; Tries++)
             {
                 cm.EnviaConfiguracoesGlobalModoTransmissao(sp, iTimeOut, iEquipamento, iModoTransmissao, Sender);
@@ -279,6 +280,7 @@ namespace appUseEasy.MonitorIPTP
                             cm.spSucess.Play();
                             string txtMessageBox = mTR("TransmissaoSucesso");
                             MessageBox.Show(txtMessageBox, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            bMensagem = true;
                             break;
                         }
                     }
@@ -286,9 +288,12 @@ namespace appUseEasy.MonitorIPTP
                     {
                         string txtMessageBox = mTR("NenhumSucesso");
                         MessageBox.Show(txtMessageBox, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        bMensagem = true;
                     }
                 }
             }
+            if (!bMensagem)
+                MessageBox.Show(mTR("NenhumSucesso"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // The port is closed after the attempts whatever the outcome, so the next send depends
             // on it being reopened.
             if (sp.IsOpen == true) sp.Close();
