@@ -117,9 +117,29 @@ namespace appUseEasy.Tests
                     using (Responde("12345")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     C<NumericUpDown>(m, "nudCPAR").Value = 5m;
+                    // A pair below the device's initial position (1) is read back as the device has it.
+                    C<NumericUpDown>(m, "nudMCPOInicial").Value = -20;
+                    C<NumericUpDown>(m, "nudMCPOFinal").Value = -10;
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(12.5m, C<NumericUpDown>(m, "nudCPAR").Value);
+                    Assert.Equal(new[] { 1m, 33m }, new[] { C<NumericUpDown>(m, "nudMCPOInicial").Value, C<NumericUpDown>(m, "nudMCPOFinal").Value });
                 }, 90);
+        }
+
+        [Fact]
+        public void IPTE_ASendThatIsNotAnsweredIsReported()
+        {
+            Form m = null;
+            Ui.Run(() =>
+            {
+                using (Device.Start("--password-word", "71"))
+                    m = Abre("IPTE");
+                using (Device.Start("--mute", "71"))
+                {
+                    using (Responde("1234")) Clica(m, "btnEnviarConfig");
+                    Assert.Contains(ClassLanguages.RetornaMensagem("NenhumSucesso"), Ui.Messages);
+                }
+            }, 90);
         }
 
         [Fact]
@@ -134,8 +154,11 @@ namespace appUseEasy.Tests
                     using (Responde(sArquivo: sArq)) Clica(m, "miPRSalvarArquivo");
                     Assert.True(File.Exists(sArq), string.Join(" | ", Ui.Messages));
                     C<ComboBox>(m, "cmbParidade").SelectedIndex = 0;
+                    C<NumericUpDown>(m, "nudMCPOInicial").Value = -20;
+                    C<NumericUpDown>(m, "nudMCPOFinal").Value = -10;
                     using (Responde(sArquivo: sArq)) Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(2, C<ComboBox>(m, "cmbParidade").SelectedIndex);
+                    Assert.Equal(new[] { 1m, 33m }, new[] { C<NumericUpDown>(m, "nudMCPOInicial").Value, C<NumericUpDown>(m, "nudMCPOFinal").Value });
                     using (Responde()) Clica(m, "miPRImprimirOsValoresDoMasterTemp");
                     Assert.Contains("Parametro=PARI; Subparametro=PARI", sRelatorio);
                 }, 90);
@@ -274,11 +297,13 @@ namespace appUseEasy.Tests
                     Assert.Equal(33, C<NumericUpDown>(m, "nudMCPOFinal").Value);
                     Assert.Equal("783", C<TextBox>(m, "txtPassword").Text);
                     C<NumericUpDown>(m, "nudCommutionFullTime").Value = 99;
+                    C<NumericUpDown>(m, "nudImpedance").Value = 12.5m;
                     using (Responde("783")) Clica(m, "btnEnviarConfig");
                     Assert.Contains(ClassLanguages.RetornaMensagem("TransmissaoSucesso"), Ui.Messages);
                     C<NumericUpDown>(m, "nudCommutionFullTime").Value = 1;
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(99, C<NumericUpDown>(m, "nudCommutionFullTime").Value);
+                    Assert.Equal(12.5m, C<NumericUpDown>(m, "nudImpedance").Value);
                     Clica(m, "miPRFechar");
                     Assert.True(m.IsDisposed);
                 }, 90);
