@@ -115,6 +115,21 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void ASendThatNoDeviceAnswersIsReportedAsFailed()
+        {
+            using (Device d = Device.Start("--firmware", "1.2", "12"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<FormMasterTempFulle_Abas>("MasterTemp Full");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                    d.Dispose();
+                    Senha("1234");
+                    Clica(m, "btnEnviarConfig");
+                    Assert.Equal(Msg("NenhumSucesso"), Ui.Messages.Last());
+                });
+        }
+
+        [Fact]
         public void AWrongPasswordSendsNothing()
         {
             using (Device d = Device.Start("--firmware", "1.2", "12"))
@@ -231,6 +246,12 @@ namespace appUseEasy.Tests
                     Ui.Pump(300);
                     Clica(m, "btnReceberRegistradores");
                     Assert.Equal(5, Convert.ToInt32(g.Rows[4].Cells["NovoEndereço"].Value));
+                    // "Imprimir a planilha" prints the map received and leaves it to the send.
+                    string sPlanilha = null;
+                    QuandoAbrir(x => x is FormReportRegistradoresMasterTempFull, r => { sPlanilha = Ui.Find<TextBox>(r, "txtReport").Text; r.Close(); });
+                    Clica(m, "miRLImprimirAPlanilha");
+                    Assert.True(Ui.PumpUntil(() => sPlanilha != null, 30000));
+                    Assert.Contains(sPlanilha.Replace("\r", "").Split('\n'), l => l.StartsWith("  IValue01=5; ") && l.EndsWith("; IValue02=5"));
                     NovoEndereco(g, 4, 7);
                     Clica(m, "btnEnviarRegistradores");
                     Clica(m, "btnReceberRegistradores");
@@ -419,10 +440,23 @@ namespace appUseEasy.Tests
                     Nud(m, "nudATAOleo").Value = 10;
                     Clica(m, "btnReceberConfig");
                     Assert.Equal("91,5", Nud(m, "nudATAOleo").Text);
+                    // A parameter file cut short: its values are taken and the rest is reported.
+                    File.WriteAllText(sRegistros + ".txt", "95\r\n");
+                    Arquivo(sRegistros + ".txt");
+                    Clica(m, "miMTAbrirArquivo");
+                    Assert.Equal("95,0", Nud(m, "nudATAOleo").Text);
+                    Assert.StartsWith("Dados do arquivo inválidos!", Ui.Messages.Last());
                     bool bHabilitado = false;
                     int iEndereco = 0;
+                    bool b77 = false;
                     QuandoAbrir(x => x is FormMasterTempFullRealocacao, r =>
                     {
+                        // Before any read the list offers 1 to 77.
+                        var g = Ui.Find<DataGridView>(r, "dgvRealocacao");
+                        g.CurrentCell = g["Novo Endereço", 0];
+                        g.BeginEdit(true);
+                        b77 = ((ComboBox)g.EditingControl).Items.Cast<object>().Select(((ComboBox)g.EditingControl).GetItemText).Contains("77");
+                        g.CancelEdit();
                         var b = (ToolStripItem)typeof(FormMasterTempFullRealocacao).GetField("btnReceberRegistradores", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(r);
                         bHabilitado = b.Enabled;
                         if (bHabilitado) b.PerformClick();
@@ -430,6 +464,7 @@ namespace appUseEasy.Tests
                         r.Close();
                     });
                     Clica(m, "btnMapaRegistradores");
+                    Assert.True(b77);
                     Assert.True(bHabilitado);
                     Assert.Equal(5, iEndereco);
                     // "Imprimir": the report prints the editor's register table.
@@ -443,6 +478,7 @@ namespace appUseEasy.Tests
                     Assert.Contains("  Endereço Original=2; Descrição=2. Limite de temperatura de alarme do sensor do Óleo; NovoEndereço=0", sRelatorio.Replace("\r", "").Split('\n'));
                 });
             File.Delete(sRegistros);
+            File.Delete(sRegistros + ".txt");
         }
 
         /// <summary>A card folder N&lt;serial&gt; with an LT and an LE log of this year, and where the jobs put what they make from it.</summary>
@@ -519,6 +555,24 @@ namespace appUseEasy.Tests
                     Assert.True(sw.ElapsedMilliseconds < 20000, "the first load never ended");
                     Assert.True(Ui.Find<ComboBox>(m, "cmbMes").Items.Contains("12/" + DateTime.Now.Year), string.Join(" | ", Ui.Messages));
                     Assert.True(File.Exists(Path.Combine(c.Pasta, "DataLTG" + c.Ano + ".csv")));
+                });
+        }
+
+        /// <summary>An LT log with a line cut short: the load reports it and ends, and a load that never ends is cancelled after 20 s.</summary>
+        [Fact]
+        public void TheLogPageEndsALoadOfAnLTLogItCannotRead()
+        {
+            using (var c = new Cartao(new ClassModulo().readRegistry("Path"), "01", "53|995"))
+                Ui.Run(() =>
+                {
+                    var m = PaginaDosLogs(c.Nome);
+                    Ui.Find<RadioButton>(m, "rdbLT").Checked = true;
+                    var sw = System.Diagnostics.Stopwatch.StartNew();
+                    QuandoAbrir(x => x is appUseEasy.ExtraApps.FormProgressBar && sw.ElapsedMilliseconds > 20000,
+                        p => ((Button)p.GetType().GetField("btnCancelar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p)).PerformClick());
+                    Ui.Find<Button>(m, "btnCarregarDados").PerformClick();
+                    Assert.True(sw.ElapsedMilliseconds < 20000, "the load never ended");
+                    Assert.Contains(Ui.Messages, x => x.StartsWith(Msg("Corrompido")));
                 });
         }
 
