@@ -915,12 +915,13 @@ namespace appUseEasy.MonitorMasterTempFull
 
                             break;
                         }
+                        else if (QuantidadeEnvios >= 2)
+                            MessageBox.Show("     " + ClassLanguages.RetornaMensagem("NenhumSucesso"), ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK);
                     }
                     else
                     {
-                        // A failure message appears only on the third attempt, and only when some
-                        // bytes came back. If the device never answers, all three attempts fail
-                        // with no message at all.
+                        // A failure message appears only on the third attempt. A last attempt
+                        // with no reply is warned about below.
                         if (Ok != 1 && sBytesToRead != 0)
                         {
                             if (QuantidadeEnvios >= 2)
@@ -932,6 +933,8 @@ namespace appUseEasy.MonitorMasterTempFull
                         }
                     }
                 }
+                else if (QuantidadeEnvios >= 2)
+                    MessageBox.Show("     " + ClassLanguages.RetornaMensagem("NenhumSucesso"), ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK);
             }
             //Fim do For
             if (sp.IsOpen) sp.Close();
