@@ -126,6 +126,8 @@ namespace appUseEasy.Tests
                     Senha("1234");
                     Clica(m, "btnEnviarConfig");
                     Assert.Equal(Msg("NenhumSucesso"), Ui.Messages.Last());
+                    Clica(m, "btnEnviarRegistradores");
+                    Assert.Equal(2, Ui.Messages.Count(x => x == Msg("NenhumSucesso")));
                 });
         }
 
