@@ -302,18 +302,17 @@ namespace appUseEasy.MonitorMasterTempFull
 
                                     for (int i = 0; i < 77; i++)
                                     {
-                                        AuxIntList.Add(iVetorShow[i]);
+                                        if (iVetorShow[i] != 0 || iVetorKill[i] == conv)
+                                            AuxIntList.Add(iVetorShow[i] != 0 ? iVetorShow[i] : iVetorKill[i]);
                                     }
 
                                     DataTable dtaux = new DataTable();
                                     dtaux.Columns.Add("id", typeof(int));
                                     dtaux.Columns.Add("value", typeof(string));
 
-                                    int cont = 1;
-
                                     foreach (var i in AuxIntList)
                                     {
-                                        dtaux.Rows.Add(cont++, i);
+                                        dtaux.Rows.Add(i, i);
                                     }
 
                                     DataGridViewComboBoxCell cbe = (DataGridViewComboBoxCell)dgvRealocacao.Rows[row].Cells["Novo Endereço"];
@@ -321,7 +320,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                     cbe.ValueMember = "id";
                                     cbe.DisplayMember = "value";
 
-                                    dgvRealocacao.Rows[row].Cells["Novo Endereço"].Value = conv.ToString();
+                                    dgvRealocacao.Rows[row].Cells["Novo Endereço"].Value = conv;
                                 }
                                 else
                                 {
@@ -673,8 +672,8 @@ namespace appUseEasy.MonitorMasterTempFull
         /// </summary>
         private void dgvRealocation_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            // The address is read from FormattedValue because the cell's Value is the list
-            // position id, not the address. An empty cell counts as 0, meaning no new address.
+            // The address is read from FormattedValue, the address the cell shows. An empty cell
+            // counts as 0, meaning no new address.
             iValueOld = Convert.ToInt32((dgvRealocacao.Rows[row_index].Cells["Novo Endereço"].FormattedValue.ToString() == "") ? "0" : dgvRealocacao.Rows[row_index].Cells["Novo Endereço"].FormattedValue.ToString());
 
             if (iValueOld != 0)
@@ -698,13 +697,10 @@ namespace appUseEasy.MonitorMasterTempFull
             dtaux.Columns.Add("id", typeof(int));
             dtaux.Columns.Add("value", typeof(string));
 
-            int cont = 1;
-
-            // Ids run 1, 2, 3… by list position, while the shown text is the address. With the
-            // pool {3, 7, 9}, address 7 gets id 2.
+            // The id and the shown text are both the address.
             foreach (var i in AuxIntList)
             {
-                dtaux.Rows.Add(cont++, i);
+                dtaux.Rows.Add(i, i);
             }
 
             DataGridViewComboBoxCell cb = (DataGridViewComboBoxCell)dgvRealocacao.Rows[row_index].Cells["Novo Endereço"];
@@ -738,9 +734,9 @@ namespace appUseEasy.MonitorMasterTempFull
 
         /// <summary>
         /// Rebuilds the pool from dt after a read from the device. It offers 1 to 77 again, then
-        /// removes each row's address in row order. Each row's list is built right after its own
-        /// address is removed, so a later row is offered fewer addresses than an earlier one. Rows
-        /// holding 0 keep whatever list they had.
+        /// removes each row's address in row order. Each row's list, its own address and the ones
+        /// still free, is built right after its own address is removed, so a later row is offered
+        /// fewer addresses than an earlier one. Rows holding 0 get an empty combo.
         /// </summary>
         public void UpdateData()
         {
@@ -762,19 +758,17 @@ namespace appUseEasy.MonitorMasterTempFull
                     List<Int32> AuxIntList = new List<Int32>();
                     for (int k = 0; k < 77; k++)
                     {
-                        if (iVetorShow[k] == 0) { }
-                        else AuxIntList.Add(iVetorShow[k]);
+                        if (iVetorShow[k] == 0 && iVetorKill[k] != iConv) { }
+                        else AuxIntList.Add(iVetorShow[k] != 0 ? iVetorShow[k] : iVetorKill[k]);
                     }
 
                     DataTable dtaux = new DataTable();
                     dtaux.Columns.Add("id", typeof(int));
                     dtaux.Columns.Add("value", typeof(string));
 
-                    int cont = 1;
-
                     foreach (var j in AuxIntList)
                     {
-                        dtaux.Rows.Add(cont++, j);
+                        dtaux.Rows.Add(j, j);
                     }
 
                     DataGridViewComboBoxCell cb = (DataGridViewComboBoxCell)dgvRealocacao.Rows[i].Cells["Novo Endereço"];
@@ -782,8 +776,10 @@ namespace appUseEasy.MonitorMasterTempFull
                     cb.ValueMember = "id";
                     cb.DisplayMember = "value";
 
-                    dgvRealocacao.Rows[i].Cells["Novo Endereço"].Value = iConv.ToString();
+                    dgvRealocacao.Rows[i].Cells["Novo Endereço"].Value = iConv;
                 }
+                else
+                    dgvRealocacao.Rows[i].Cells["Novo Endereço"].Value = "";
             }
         }
 
