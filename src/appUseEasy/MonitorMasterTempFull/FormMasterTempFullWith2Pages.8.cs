@@ -238,12 +238,11 @@ namespace appUseEasy.MonitorMasterTempFull
             dataTable.Rows.Add(83, "EXER", "EXER", "Ventilation exercises", (System.Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")));
             dataTable.Rows.Add(84, "EXER", "TIPO", "Ventilation exercises type", cmbFrequenciaExercicios.Text);
             dataTable.Rows.Add(85, "EXER", "DSEM", "Day Week ventilation exercises", cmbDiaDaSemana.Text);
-            // The HI and HF rows hold the start hour and start minute, and MI and MF hold the end
-            // hour and end minute. The Descricao text for rows 87 and 88 does not match those
-            // sources.
+            // The HI and MI rows hold the start hour and start minute, and HF and MF hold the end
+            // hour and end minute.
             dataTable.Rows.Add(86, "EXER", "HI", "Initial hour of ventilation exercises", nudExerciciosInicialHora.Value.ToString());
-            dataTable.Rows.Add(87, "EXER", "HF", "Initial minute of ventilation exercises", nudExerciciosInicialMinutos.Value.ToString());
-            dataTable.Rows.Add(88, "EXER", "MI", "Hour end of ventilation exercises", nudExerciciosFinalHora.Value.ToString());
+            dataTable.Rows.Add(87, "EXER", "MI", "Initial minute of ventilation exercises", nudExerciciosInicialMinutos.Value.ToString());
+            dataTable.Rows.Add(88, "EXER", "HF", "Hour end of ventilation exercises", nudExerciciosFinalHora.Value.ToString());
             dataTable.Rows.Add(89, "EXER", "MF", "Minute end of Ventilation exercises", nudExerciciosFinalMinutos.Value.ToString());
             // This row is written as DNP3.0 only when the DNP radio is checked. Otherwise it is
             // always written as MODBUS.
