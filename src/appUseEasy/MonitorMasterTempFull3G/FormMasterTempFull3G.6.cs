@@ -226,10 +226,10 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
             // When relay 2 is set to the "DeltaT" function, its trigger value comes from the
             // delta-T control instead of the temperature control. This compares SelectedItem's
-            // text, so it throws if nothing is selected, and it depends on the item text staying
-            // exactly "DeltaT".
+            // text, so with nothing selected the temperature control is read, and it depends on
+            // the item text staying exactly "DeltaT".
             string text5;
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT")
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT")
                 text5 = nudDeltaT1.Value.ToString();
             else
                 text5 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
