@@ -186,10 +186,10 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtParam.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             string str1;
-            // SelectedItem must be set before this runs. With no selection, ToString on null
-            // throws and no table is built. When "DeltaT" is chosen, the value shown is the DeltaT
-            // setting from row 7, not the auxiliary 2 activation temperature.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT") str1 = nudDeltaT1.Value.ToString();
+            // With no selection, the auxiliary 2 activation temperature is shown. When "DeltaT"
+            // is chosen, the value shown is the DeltaT setting from row 7, not the auxiliary 2
+            // activation temperature.
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") str1 = nudDeltaT1.Value.ToString();
             else str1 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             // The sensor row uses the combo's Text, while the branch above compares SelectedItem.
             // With a normal list-style combo both show the same entry.
