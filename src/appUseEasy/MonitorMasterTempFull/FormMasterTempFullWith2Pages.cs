@@ -462,8 +462,8 @@ namespace appUseEasy.MonitorMasterTempFull {
             tw.Close();
 
 
-            // Up to three attempts; a successful reply with command 0x01 breaks out early. If all
-            // three attempts time out with nothing in the buffer, no message is shown at all.
+            // Up to three attempts; a successful reply with command 0x01 breaks out early. If the
+            // third attempt reads no bytes, or a packet that fails the check, a warning is shown.
             for (int iTentativas = 0; iTentativas < 3; iTentativas++) {
 
                 cm.EnviaConfiguracoesGlobalModoTransmissao(sp, 50, iEquipamento, iModoTransmissao);
@@ -524,6 +524,11 @@ namespace appUseEasy.MonitorMasterTempFull {
                     }
 
 
+
+                } else if (iTentativas >= 3 - 1) {
+
+                    string mens = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                    MessageBox.Show(mens, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 }
 
