@@ -533,7 +533,15 @@ namespace appUseEasy.MonitorMasterTempFull
                 Thread.Sleep(100);
 
                 int qc = sp.IsOpen ? sp.BytesToRead : 0;
-                if (qc == 0) continue;
+                if (qc == 0)
+                {
+                    if (i >= 2)
+                    {
+                        string sMsg = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                        MessageBox.Show(sMsg, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK);
+                    }
+                    continue;
+                }
 
                 Byte[] bQTemp = new Byte[qc];
                 sp.Read(bQTemp, 0, qc); //ByteTX[0]
@@ -563,8 +571,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 }
                 else
                 {
-                    // The failure message appears only on the third attempt, and only if bytes
-                    // arrived. If no attempt receives anything, the loop ends with no message.
+                    // The failure message appears only on the third attempt, as it does when
+                    // that attempt receives nothing.
                     if (iChecaPacote != 1 && qc != 0 && i >= 2)
                     {
                         string sMsg = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
@@ -724,8 +732,8 @@ namespace appUseEasy.MonitorMasterTempFull
                     }
                     else
                     {
-                        // The failure message appears only on the third attempt and only if bytes
-                        // arrived.
+                        // The failure message appears only on the third attempt, as it does when
+                        // that attempt receives nothing.
                         if (iChecaPacote != 1 && lenghtRecv != 0 && j >= 2)
                         {
                             string sMsg = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
@@ -733,6 +741,11 @@ namespace appUseEasy.MonitorMasterTempFull
                         }
                     }
                 } //end snd and recv buffer
+                else if (j >= 2)
+                {
+                    string sMsg = "     " + ClassLanguages.RetornaMensagem("NenhumSucesso");
+                    MessageBox.Show(sMsg, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK);
+                }
             }
 
             // The port is closed at the end, even though this handler opened it.
