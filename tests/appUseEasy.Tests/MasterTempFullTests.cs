@@ -372,6 +372,51 @@ namespace appUseEasy.Tests
                     Clica(m, "btnReceberConfig");
                     Assert.Equal(iMensagens, Ui.Messages.Count);
                     Assert.False(m.IsDisposed);
+                    // A send that no attempt gets an answer to ends with the warning.
+                    Senha("1234");
+                    Clica(m, "btnEnviarConfig");
+                    Assert.Equal(Msg("NenhumSucesso"), Ui.Messages.Last());
+                });
+        }
+
+        /// <summary>The register map read prints as read, and a send after the print gives it back.</summary>
+        [Fact]
+        public void TheTwoPagesFormPrintsTheRegisterMapItReadAndSendsItBack()
+        {
+            using (Device d = Device.Start("--firmware", "1.2", "12"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000));
+                    Clica(m, "btnReceberRegistradores");
+                    string sRelatorio = null;
+                    QuandoAbrir(x => x is FormReportRegistradoresMasterTempFull, r =>
+                    {
+                        Ui.PumpUntil(() => Ui.Find<TextBox>(r, "txtReport").Text.Length > 0, 30000);
+                        sRelatorio = Ui.Find<TextBox>(r, "txtReport").Text;
+                        r.Close();
+                    });
+                    Clica(m, "miRLImprimirAPlanilha");
+                    Assert.True(Ui.PumpUntil(() => sRelatorio != null, 30000));
+                    Assert.Contains("  IValue01=5; SValue01=Temperatura de alarme do Enrolamento 3; IValue02=5", sRelatorio.Replace("\r", "").Split('\n'));
+                    Clica(m, "btnEnviarRegistradores");
+                    Assert.Contains("RX cmd=3 n=201 data=" + string.Join(",", Enumerable.Range(1, 201)) + " ", d.Log());
+                });
+        }
+
+        /// <summary>MasterTemp Lite: a send that the device never answers ends with the warning.</summary>
+        [Fact]
+        public void LiteWarnsWhenNoSendAttemptIsAnswered()
+        {
+            using (Device d = Device.Start("11"))
+                Ui.Run(() =>
+                {
+                    var m = Abre<appUseEasy.MonitorMasterTempLitePlus.FormMasterTempLite_Abas>("MasterTemp Lite");
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 85.0M, 30000), string.Join(" | ", Ui.Messages));
+                    d.Dispose();
+                    Senha("1234");
+                    Clica(m, "btnEnviarConfig");
+                    Assert.Equal("O aplicativo tentou várias transmissões mas nenhum sucesso!", Ui.Messages.Last());
                 });
         }
 
