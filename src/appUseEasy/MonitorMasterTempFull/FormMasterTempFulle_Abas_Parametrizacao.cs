@@ -217,11 +217,10 @@ namespace appUseEasy.MonitorMasterTempFull
             dtbFormParameterization.Rows.Add(84, "EXER", "TIPO", "Tipo de Exercícios de Ventilação", cmbFrequenciaExercicios.Text);
             dtbFormParameterization.Rows.Add(85, "EXER", "DSEM", "Dia da Semana do Exercícios de Ventilação", cmbDiaDaSemana.Text);
             // Rows 86 to 89 go in the order start hour, start minute, end hour, end minute,
-            // following the controls read. Consumers should rely on the control order rather than
-            // the subparameter codes.
+            // following the controls read.
             dtbFormParameterization.Rows.Add(86, "EXER", "HI", "Hora Inicial do Exercícios de Ventilação", nudExerciciosInicialHora.Value.ToString());
-            dtbFormParameterization.Rows.Add(87, "EXER", "HF", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
-            dtbFormParameterization.Rows.Add(88, "EXER", "MI", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
+            dtbFormParameterization.Rows.Add(87, "EXER", "MI", "Minuto Inicial do Exercícios de Ventilação", nudExerciciosInicialMinutos.Value.ToString());
+            dtbFormParameterization.Rows.Add(88, "EXER", "HF", "Hora Final do Exercícios de Ventilação", nudExerciciosFinalHora.Value.ToString());
             dtbFormParameterization.Rows.Add(89, "EXER", "MF", "Minuto Final do Exercícios de Ventilação", nudExerciciosFinalMinutos.Value.ToString());
             // The protocol row has only two states. Anything other than the DNP radio button being
             // checked is reported as MODBUS.
