@@ -177,8 +177,8 @@ namespace appUseEasy.MonitorMasterTempFull
             dt.Rows.Add(84, "EXER", "TIPO", "Ventilation exercises type", cmbFrequenciaExercicios.Text);
             dt.Rows.Add(85, "EXER", "DSEM", "Day Week ventilation exercises", cmbDiaDaSemana.Text);
             dt.Rows.Add(86, "EXER", "HI", "Initial hour of ventilation exercises", nudExerciciosInicialHora.Value.ToString());
-            dt.Rows.Add(87, "EXER", "HF", "Initial minute of ventilation exercises", nudExerciciosInicialMinutos.Value.ToString());
-            dt.Rows.Add(88, "EXER", "MI", "Hour end of ventilation exercises", nudExerciciosFinalHora.Value.ToString());
+            dt.Rows.Add(87, "EXER", "MI", "Initial minute of ventilation exercises", nudExerciciosInicialMinutos.Value.ToString());
+            dt.Rows.Add(88, "EXER", "HF", "Hour end of ventilation exercises", nudExerciciosFinalHora.Value.ToString());
             dt.Rows.Add(89, "EXER", "MF", "Minute end of Ventilation exercises", nudExerciciosFinalMinutos.Value.ToString());
             dt.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             // The password text is copied verbatim into the table, so anything that exports or
