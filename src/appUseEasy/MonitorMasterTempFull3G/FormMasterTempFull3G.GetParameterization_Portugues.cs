@@ -217,8 +217,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 ParameterizationTable.Rows.Add(86, "EXER", "TIPO", "Tipo de Exercícios de refrigeração", cmbFrequenciaExercicios.Text);
                 ParameterizationTable.Rows.Add(87, "EXER", "DSEM", "Dia da Semana do Exercícios de refrigeração", cmbDiaDaSemana.Text);
                 ParameterizationTable.Rows.Add(88, "EXER", "HI", "Hora Inicial do Exercícios de refrigeração", nudExerciciosInicialHora.Value.ToString());
-                ParameterizationTable.Rows.Add(89, "EXER", "HF", "Minuto Inicial do Exercícios de refrigeração", nudExerciciosInicialMinutos.Value.ToString());
-                ParameterizationTable.Rows.Add(90, "EXER", "MI", "Hora Final do Exercícios de refrigeração", nudExerciciosFinalHora.Value.ToString());
+                ParameterizationTable.Rows.Add(89, "EXER", "MI", "Minuto Inicial do Exercícios de refrigeração", nudExerciciosInicialMinutos.Value.ToString());
+                ParameterizationTable.Rows.Add(90, "EXER", "HF", "Hora Final do Exercícios de refrigeração", nudExerciciosFinalHora.Value.ToString());
                 ParameterizationTable.Rows.Add(91, "EXER", "MF", "Minuto Final do Exercícios de refrigeração", nudExerciciosFinalMinutos.Value.ToString());
             }
 
