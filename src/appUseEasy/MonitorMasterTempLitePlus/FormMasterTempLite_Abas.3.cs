@@ -372,8 +372,8 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             t.Rows.Add(85, "EXER", "FREQ", "Frequência do Exercícios", "NA");
             t.Rows.Add(86, "EXER", "DSEM", "O Dia da Semana", "NA");
             t.Rows.Add(87, "EXER", "HI", "Hora Inicial do Exercício", "NA");
-            t.Rows.Add(88, "EXER", "HF", "Minuto Inicial do Exercício", "NA");
-            t.Rows.Add(89, "EXER", "MI", "Hora Final do Exercício", "NA");
+            t.Rows.Add(88, "EXER", "MI", "Minuto Inicial do Exercício", "NA");
+            t.Rows.Add(89, "EXER", "HF", "Hora Final do Exercício", "NA");
             t.Rows.Add(90, "EXER", "MF", "Minuto Final do Exercício", "NA");
             // Any state other than the DNP button being checked is reported as MODBUS.
             t.Rows.Add(91, "PROT", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"));
