@@ -250,8 +250,8 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             dt.Rows.Add(85, "EXER", "FREQ", "Frequency of exercises", "NA");
             dt.Rows.Add(86, "EXER", "DSEM", "Day Week ventilation exercises", "NA");
             dt.Rows.Add(87, "EXER", "HI", "Initial hour of ventilation exercises", "NA");
-            dt.Rows.Add(88, "EXER", "HF", "Initial minute of ventilation exercises", "NA");
-            dt.Rows.Add(89, "EXER", "MI", "Hour end of ventilation exercises", "NA");
+            dt.Rows.Add(88, "EXER", "MI", "Initial minute of ventilation exercises", "NA");
+            dt.Rows.Add(89, "EXER", "HF", "Hour end of ventilation exercises", "NA");
             dt.Rows.Add(90, "EXER", "MF", "Minute end of Ventilation exercises", "NA");
 
             //Protocolo de Comunicação
