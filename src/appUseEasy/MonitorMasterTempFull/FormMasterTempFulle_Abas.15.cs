@@ -525,9 +525,9 @@ namespace appUseEasy.MonitorMasterTempFull
                 chtGraph.ChartAreas[5].AxisX.ScrollBar.LineColor = Color.DarkGray;
 
                 // Posição e Tamanho da área do gráfico
-                chtGraph.ChartAreas[5].Position.Y = chtGraph.ChartAreas[4].Position.Bottom + 5f;
-                // Area 4 ends at 64 + 10 = 74, so with the gap of 5 this area starts at 79. The
-                // seventh area chains from this one in the same way.
+                chtGraph.ChartAreas[5].Position.Y = chtGraph.ChartAreas[4].Position.Bottom + 2f;
+                // Area 4 ends at 64 + 10 = 74, so with the gap of 2 this area starts at 76. The
+                // seventh area chains from this one in the same way and ends at 98.
                 chtGraph.ChartAreas[5].Position.Height = 10f;
                 chtGraph.ChartAreas[5].Position.X = 0f;
                 chtGraph.ChartAreas[5].Position.Width = 90f;
@@ -603,7 +603,7 @@ namespace appUseEasy.MonitorMasterTempFull
                 chtGraph.ChartAreas[6].AxisX.ScrollBar.LineColor = Color.DarkGray;
 
                 // Posição e Tamanho da área do gráfico
-                chtGraph.ChartAreas[6].Position.Y = chtGraph.ChartAreas[5].Position.Bottom + 5f;
+                chtGraph.ChartAreas[6].Position.Y = chtGraph.ChartAreas[5].Position.Bottom + 2f;
                 chtGraph.ChartAreas[6].Position.Height = 10f;
                 chtGraph.ChartAreas[6].Position.X = 0f;
                 chtGraph.ChartAreas[6].Position.Width = 90f;
