@@ -801,14 +801,14 @@ namespace appUseEasy.MonitorMasterTempFull
             dtTScala.Rows.Add(new object[] { 25, "nudResfriadoresG2E1", 249.9, -49.9, 481.82, -57.82, 523.05, 223.25 });
             dtTScala.Rows.Add(new object[] { 26, "nudResfriadoresG2E2", 249.9, -49.9, 481.82, -57.82, 523.05, 223.25 });
             dtTScala.Rows.Add(new object[] { 27, "nudResfriadoresG2E3", 249.9, -49.9, 481.82, -57.82, 523.05, 223.25 });
-            dtTScala.Rows.Add(new object[] { 28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new object[] { 28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.15, 273.15 });
             dtTScala.Rows.Add(new object[] { 29, "nudTemperaturaAcionamentoReleAux1", 249.9, -49.9, 481.82, -57.82, 523.05, 223.25 });
-            dtTScala.Rows.Add(new object[] { 30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new object[] { 30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.15, 273.15 });
             dtTScala.Rows.Add(new object[] { 31, "nudTemperaturaAcionamentoReleAux2", 249.9, -49.9, 481.82, -57.82, 523.05, 223.25 });
-            dtTScala.Rows.Add(new object[] { 32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.25, 273.15 });
-            dtTScala.Rows.Add(new object[] { 33, "nudGradienteE1", 30, 0, 86, 32, 303.25, 273.15 });
-            dtTScala.Rows.Add(new object[] { 34, "nudGradienteE2", 30, 0, 86, 32, 303.25, 273.15 });
-            dtTScala.Rows.Add(new object[] { 35, "nudGradienteE3", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new object[] { 32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.15, 273.15 });
+            dtTScala.Rows.Add(new object[] { 33, "nudGradienteE1", 30, 0, 86, 32, 303.15, 273.15 });
+            dtTScala.Rows.Add(new object[] { 34, "nudGradienteE2", 30, 0, 86, 32, 303.15, 273.15 });
+            dtTScala.Rows.Add(new object[] { 35, "nudGradienteE3", 30, 0, 86, 32, 303.15, 273.15 });
             dtTScala.Rows.Add(new object[] { 36, "nudHSPlus", 20, 0, 68, 32, 293.15, 273.15 });
 
             dtValues.TableName = "TScalaTable";

@@ -301,12 +301,12 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtTScala.Rows.Add(38, "nudResfriadoresG3E1", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(39, "nudResfriadoresG3E2", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(40, "nudResfriadoresG3E3", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.25, 273.15);
+            dtTScala.Rows.Add(28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.15, 273.15);
             
             dtTScala.Rows.Add(29, "nudTemperaturaAcionamentoReleAux1", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.25, 273.15);
+            dtTScala.Rows.Add(30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.15, 273.15);
             dtTScala.Rows.Add(31, "nudTemperaturaAcionamentoReleAux2", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.25, 273.15);
+            dtTScala.Rows.Add(32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.15, 273.15);
 
             dtTScala.Rows.Add(33, "nudGradienteE1", 100, 0, 212, 32, 373.25, 273.15);
             dtTScala.Rows.Add(34, "nudGradienteE2", 100, 0, 212, 32, 373.25, 273.15);

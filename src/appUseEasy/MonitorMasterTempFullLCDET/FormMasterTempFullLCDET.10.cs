@@ -563,14 +563,14 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             dtTScala.Rows.Add(25, "nudResfriadoresG2E1", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(26, "nudResfriadoresG2E2", 250, -50, 482, -58, 523.15, 223.15);
             dtTScala.Rows.Add(27, "nudResfriadoresG2E3", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.25, 273.15);
+            dtTScala.Rows.Add(28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.15, 273.15);
             dtTScala.Rows.Add(29, "nudTemperaturaAcionamentoReleAux1", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.25, 273.15);
+            dtTScala.Rows.Add(30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.15, 273.15);
             dtTScala.Rows.Add(31, "nudTemperaturaAcionamentoReleAux2", 250, -50, 482, -58, 523.15, 223.15);
-            dtTScala.Rows.Add(32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.25, 273.15);
-            dtTScala.Rows.Add(33, "nudGradienteE1", 30, 0, 86, 32, 303.25, 273.15);
-            dtTScala.Rows.Add(34, "nudGradienteE2", 30, 0, 86, 32, 303.25, 273.15);
-            dtTScala.Rows.Add(35, "nudGradienteE3", 30, 0, 86, 32, 303.25, 273.15);
+            dtTScala.Rows.Add(32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.15, 273.15);
+            dtTScala.Rows.Add(33, "nudGradienteE1", 30, 0, 86, 32, 303.15, 273.15);
+            dtTScala.Rows.Add(34, "nudGradienteE2", 30, 0, 86, 32, 303.15, 273.15);
+            dtTScala.Rows.Add(35, "nudGradienteE3", 30, 0, 86, 32, 303.15, 273.15);
             dtTScala.Rows.Add(36, "nudHSPlus", 20, 0, 68, 32, 293.15, 273.15);
 
             dtValues.TableName = "TScalaTable";

@@ -244,14 +244,14 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dtTScala.Rows.Add(new Object[] { 25, "nudResfriadoresG2E1", 250, -50, 482, -58, 523.15, 223.15 });
             dtTScala.Rows.Add(new Object[] { 26, "nudResfriadoresG2E2", 250, -50, 482, -58, 523.15, 223.15 });
             dtTScala.Rows.Add(new Object[] { 27, "nudResfriadoresG2E3", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new Object[] { 28, "nudResfriadoresG1Histerese", 30, 0, 86, 32, 303.15, 273.15 });
             dtTScala.Rows.Add(new Object[] { 29, "nudTemperaturaAcionamentoReleAux1", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new Object[] { 30, "nudTemperaturaHistereseReleAux1", 30, 0, 86, 32, 303.15, 273.15 });
             dtTScala.Rows.Add(new Object[] { 31, "nudTemperaturaAcionamentoReleAux2", 250, -50, 482, -58, 523.15, 223.15 });
-            dtTScala.Rows.Add(new Object[] { 32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.25, 273.15 });
-            dtTScala.Rows.Add(new Object[] { 33, "nudGradienteE1", 30, 0, 86, 32, 303.25, 273.15 });
-            dtTScala.Rows.Add(new Object[] { 34, "nudGradienteE2", 30, 0, 86, 32, 303.25, 273.15 });
-            dtTScala.Rows.Add(new Object[] { 35, "nudGradienteE3", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new Object[] { 32, "nudTemperaturaHistereseReleAux2", 30, 0, 86, 32, 303.15, 273.15 });
+            dtTScala.Rows.Add(new Object[] { 33, "nudGradienteE1", 30, 0, 86, 32, 303.15, 273.15 });
+            dtTScala.Rows.Add(new Object[] { 34, "nudGradienteE2", 30, 0, 86, 32, 303.15, 273.15 });
+            dtTScala.Rows.Add(new Object[] { 35, "nudGradienteE3", 30, 0, 86, 32, 303.15, 273.15 });
             dtTScala.Rows.Add(new Object[] { 36, "nudHSPlus", 20, 0, 68, 32, 293.15, 273.15 });
             dtValues.TableName = "TScalaTable";
         }

@@ -495,10 +495,10 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 
 
             
-            dtTScala.Rows.Add(new object[] { 28, "nudHDR", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new object[] { 28, "nudHDR", 30, 0, 86, 32, 303.15, 273.15 });
             
-            dtTScala.Rows.Add(new object[] { 29, "nudGEO1", 30, 0, 86, 32, 303.25, 273.15 });
-            dtTScala.Rows.Add(new object[] { 30, "nudGEO2", 30, 0, 86, 32, 303.25, 273.15 });
+            dtTScala.Rows.Add(new object[] { 29, "nudGEO1", 30, 0, 86, 32, 303.15, 273.15 });
+            dtTScala.Rows.Add(new object[] { 30, "nudGEO2", 30, 0, 86, 32, 303.15, 273.15 });
 
             dtTScala.Rows.Add(new object[] { 31, "nudHSPlus", 20, 0, 68, 32, 293.15, 273.15 });
 
