@@ -353,8 +353,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 dataTable.Rows.Add(84, "EXER", "TIPO", "Refrigeration exercises type", cmbFrequenciaExercicios.Text);
                 dataTable.Rows.Add(85, "EXER", "DSEM", "Day Week refrigeration exercises", cmbDiaDaSemana.Text);
                 dataTable.Rows.Add(86, "EXER", "HI", "Initial hour of refrigeration exercises", nudExerciciosInicialHora.Value.ToString());
-                dataTable.Rows.Add(87, "EXER", "HF", "Initial minute of refrigeration exercises", nudExerciciosInicialMinutos.Value.ToString());
-                dataTable.Rows.Add(88, "EXER", "MI", "Hour end of refrigeration exercises", nudExerciciosFinalHora.Value.ToString());
+                dataTable.Rows.Add(87, "EXER", "MI", "Initial minute of refrigeration exercises", nudExerciciosInicialMinutos.Value.ToString());
+                dataTable.Rows.Add(88, "EXER", "HF", "Hour end of refrigeration exercises", nudExerciciosFinalHora.Value.ToString());
                 dataTable.Rows.Add(89, "EXER", "MF", "Minute end of refrigeration exercises", nudExerciciosFinalMinutos.Value.ToString());
             }
 

@@ -204,11 +204,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                 dataTable.Rows.Add(84, "EXER", "TIPO", "Tipo de Exercícios de refrigeração", cmbFrequenciaExercicios.Text);
                 dataTable.Rows.Add(85, "EXER", "DSEM", "Dia da Semana do Exercícios de refrigeração", cmbDiaDaSemana.Text);
                 dataTable.Rows.Add(86, "EXER", "HI", "Hora Inicial do Exercícios de refrigeração", nudExerciciosInicialHora.Value.ToString());
-                // The labels on rows 87 to 89 do not match their descriptions: "HF" is described
-                // as the start minute, and "MI" and "MF" as the end hour and end minute. Each
-                // row's value follows its description, not its label.
-                dataTable.Rows.Add(87, "EXER", "HF", "Minuto Inicial do Exercícios de refrigeração", nudExerciciosInicialMinutos.Value.ToString());
-                dataTable.Rows.Add(88, "EXER", "MI", "Hora Final do Exercícios de refrigeração", nudExerciciosFinalHora.Value.ToString());
+                dataTable.Rows.Add(87, "EXER", "MI", "Minuto Inicial do Exercícios de refrigeração", nudExerciciosInicialMinutos.Value.ToString());
+                dataTable.Rows.Add(88, "EXER", "HF", "Hora Final do Exercícios de refrigeração", nudExerciciosFinalHora.Value.ToString());
                 dataTable.Rows.Add(89, "EXER", "MF", "Minuto Final do Exercícios de refrigeração", nudExerciciosFinalMinutos.Value.ToString());
             }
             // Index 0 shows the localized automatic label, and indexes 1 to 6 show the fixed baud

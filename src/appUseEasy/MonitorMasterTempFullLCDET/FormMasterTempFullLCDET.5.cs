@@ -783,22 +783,20 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     nudExerciciosInicialHora.Value.ToString()
                 );
 
-                // The subparameter code is HF, but the description and the value are both the
-                // start minute.
+                // Start minute of the exercise.
                 parameterizationTable.Rows.Add(
                     87,
                     "EXER",
-                    "HF",
+                    "MI",
                     "Minuto Inicial do Exercícios de refrigeração",
                     nudExerciciosInicialMinutos.Value.ToString()
                 );
 
-                // The subparameter code is MI, but the description and the value are both the end
-                // hour.
+                // End hour of the exercise.
                 parameterizationTable.Rows.Add(
                     88,
                     "EXER",
-                    "MI",
+                    "HF",
                     "Hora Final do Exercícios de refrigeração",
                     nudExerciciosFinalHora.Value.ToString()
                 );

@@ -232,8 +232,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 _Retorno.Rows.Add(new object[] { 84, "EXER", "TIPO", "Refrigeration exercises type", cmbFrequenciaExercicios.Text });
                 _Retorno.Rows.Add(new object[] { 85, "EXER", "DSEM", "Day Week refrigeration exercises", cmbDiaDaSemana.Text });
                 _Retorno.Rows.Add(new object[] { 86, "EXER", "HI", "Initial hour of refrigeration exercises", nudExerciciosInicialHora.Value.ToString() });
-                _Retorno.Rows.Add(new object[] { 87, "EXER", "HF", "Initial minute of refrigeration exercises", nudExerciciosInicialMinutos.Value.ToString() });
-                _Retorno.Rows.Add(new object[] { 88, "EXER", "MI", "Hour end of refrigeration exercises", nudExerciciosFinalHora.Value.ToString() });
+                _Retorno.Rows.Add(new object[] { 87, "EXER", "MI", "Initial minute of refrigeration exercises", nudExerciciosInicialMinutos.Value.ToString() });
+                _Retorno.Rows.Add(new object[] { 88, "EXER", "HF", "Hour end of refrigeration exercises", nudExerciciosFinalHora.Value.ToString() });
                 _Retorno.Rows.Add(new object[] { 89, "EXER", "MF", "Minute end of refrigeration exercises", nudExerciciosFinalMinutos.Value.ToString() });
             }
             //Fim Acinamento dos Grupos de Resfriadores 

@@ -231,14 +231,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             mTable.Rows.Add(85, "EXER", "EXER", "Exercícios de refrigeração", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
             if (iFuncoesEspeciais == 1)
             {
-                // HF, MI and MF do not follow their descriptions. HF holds the start minute, MI
-                // the end hour and MF the end minute. Consumers have to go by the description and
-                // control, not the subparameter code.
                 mTable.Rows.Add(86, "EXER", "TIPO", "Tipo de Exercícios de refrigeração", cmbFrequenciaExercicios.Text);
                 mTable.Rows.Add(87, "EXER", "DSEM", "Dia da Semana do Exercícios de refrigeração", cmbDiaDaSemana.Text);
                 mTable.Rows.Add(88, "EXER", "HI", "Hora Inicial do Exercícios de refrigeração", nudExerciciosInicialHora.Value.ToString());
-                mTable.Rows.Add(89, "EXER", "HF", "Minuto Inicial do Exercícios de refrigeração", nudExerciciosInicialMinutos.Value.ToString());
-                mTable.Rows.Add(90, "EXER", "MI", "Hora Final do Exercícios de refrigeração", nudExerciciosFinalHora.Value.ToString());
+                mTable.Rows.Add(89, "EXER", "MI", "Minuto Inicial do Exercícios de refrigeração", nudExerciciosInicialMinutos.Value.ToString());
+                mTable.Rows.Add(90, "EXER", "HF", "Hora Final do Exercícios de refrigeração", nudExerciciosFinalHora.Value.ToString());
                 mTable.Rows.Add(91, "EXER", "MF", "Minuto Final do Exercícios de refrigeração", nudExerciciosFinalMinutos.Value.ToString());
             }
 

@@ -209,16 +209,14 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             dt.Rows.Add(83, "EXER", "EXER", "Refrigeration exercises", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
             // The exercise schedule rows use IDs 84 to 89, the same IDs as the RS485 rows added
-            // next, which are written unconditionally. The HF and MI subparameter codes are
-            // attached to the minute-start and hour-end controls, so code that maps these codes
-            // back to fields must follow the control, not the code name.
+            // next, which are written unconditionally.
             if (iFuncoesEspeciais == 1)
             {
                 dt.Rows.Add(84, "EXER", "TIPO", "Refrigeration exercises type", cmbFrequenciaExercicios.Text);
                 dt.Rows.Add(85, "EXER", "DSEM", "Day Week refrigeration exercises", cmbDiaDaSemana.Text);
                 dt.Rows.Add(86, "EXER", "HI", "Initial hour of refrigeration exercises", nudExerciciosInicialHora.Value.ToString());
-                dt.Rows.Add(87, "EXER", "HF", "Initial minute of refrigeration exercises", nudExerciciosInicialMinutos.Value.ToString());
-                dt.Rows.Add(88, "EXER", "MI", "Hour end of refrigeration exercises", nudExerciciosFinalHora.Value.ToString());
+                dt.Rows.Add(87, "EXER", "MI", "Initial minute of refrigeration exercises", nudExerciciosInicialMinutos.Value.ToString());
+                dt.Rows.Add(88, "EXER", "HF", "Hour end of refrigeration exercises", nudExerciciosFinalHora.Value.ToString());
                 dt.Rows.Add(89, "EXER", "MF", "Minute end of refrigeration exercises", nudExerciciosFinalMinutos.Value.ToString());
             }
 
