@@ -368,14 +368,13 @@ namespace appUseEasy.MonitorMoniUni
 
                 if (nudFLSMaxSEN1.DecimalPlaces == 0)
                     nudFLSMaxSEN1.Maximum = 850;
-                // These strings use a comma as the decimal separator and are parsed with the
-                // current culture by Convert.ToDecimal.
+                // Decimal literals, the same whatever the current culture is.
                 if (nudFLSMaxSEN1.DecimalPlaces == 1)
-                    nudFLSMaxSEN1.Maximum = Convert.ToDecimal("850,0");
+                    nudFLSMaxSEN1.Maximum = 850.0m;
                 if (nudFLSMaxSEN1.DecimalPlaces == 2)
-                    nudFLSMaxSEN1.Maximum = Convert.ToDecimal("99,99");
+                    nudFLSMaxSEN1.Maximum = 99.99m;
                 if (nudFLSMaxSEN1.DecimalPlaces == 3)
-                    nudFLSMaxSEN1.Maximum = Convert.ToDecimal("9,999");
+                    nudFLSMaxSEN1.Maximum = 9.999m;
             }
             // Hardware level 2 always forces type 5, whatever the user picked. The forced set
             // raises the event again and ends with the same index.
@@ -417,11 +416,11 @@ namespace appUseEasy.MonitorMoniUni
                 if (nudFLSMaxSEN2.DecimalPlaces == 0)
                     nudFLSMaxSEN2.Maximum = 850;
                 if (nudFLSMaxSEN2.DecimalPlaces == 1)
-                    nudFLSMaxSEN2.Maximum = Convert.ToDecimal("850,0");
+                    nudFLSMaxSEN2.Maximum = 850.0m;
                 if (nudFLSMaxSEN2.DecimalPlaces == 2)
-                    nudFLSMaxSEN2.Maximum = Convert.ToDecimal("99,99");
+                    nudFLSMaxSEN2.Maximum = 99.99m;
                 if (nudFLSMaxSEN2.DecimalPlaces == 3)
-                    nudFLSMaxSEN2.Maximum = Convert.ToDecimal("9,999");
+                    nudFLSMaxSEN2.Maximum = 9.999m;
             }
             if (iNivelHardware2 == 2)
                 cmbTSEN2.SelectedIndex = 5;
@@ -458,11 +457,11 @@ namespace appUseEasy.MonitorMoniUni
                 if (nudFLSMaxSEN3.DecimalPlaces == 0)
                     nudFLSMaxSEN3.Maximum = 850;
                 if (nudFLSMaxSEN3.DecimalPlaces == 1)
-                    nudFLSMaxSEN3.Maximum = Convert.ToDecimal("850,0");
+                    nudFLSMaxSEN3.Maximum = 850.0m;
                 if (nudFLSMaxSEN3.DecimalPlaces == 2)
-                    nudFLSMaxSEN3.Maximum = Convert.ToDecimal("99,99");
+                    nudFLSMaxSEN3.Maximum = 99.99m;
                 if (nudFLSMaxSEN3.DecimalPlaces == 3)
-                    nudFLSMaxSEN3.Maximum = Convert.ToDecimal("9,999");
+                    nudFLSMaxSEN3.Maximum = 9.999m;
             }
             if (iNivelHardware3 == 2)
                 cmbTSEN3.SelectedIndex = 5;
