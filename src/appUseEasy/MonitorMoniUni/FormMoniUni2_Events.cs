@@ -35,12 +35,11 @@ namespace appUseEasy.MonitorMoniUni
                     // Min stays at least 0.1 below max: the min field goes up to 4999.9 and the
                     // max field goes from 0.1 to 5000.0.
                     nudFLSMinSEN1.Minimum = 0;
-                    // These strings use a comma as the decimal separator. Convert.ToDecimal reads
-                    // them with the current culture, so they give 4999.9 and the like only where
-                    // the comma is the separator.
-                    nudFLSMinSEN1.Maximum = Convert.ToDecimal("4999,9");
-                    nudFLSMaxSEN1.Minimum = Convert.ToDecimal("0,1");
-                    nudFLSMaxSEN1.Maximum = Convert.ToDecimal("5000,0");
+                    // Decimal literals: they give 4999.9 and the like whatever the current
+                    // culture is.
+                    nudFLSMinSEN1.Maximum = 4999.9m;
+                    nudFLSMaxSEN1.Minimum = 0.1m;
+                    nudFLSMaxSEN1.Maximum = 5000.0m;
                 }
             }
             //NTC
@@ -50,9 +49,9 @@ namespace appUseEasy.MonitorMoniUni
                 // 9.999 with 3. Only the maximum field is changed for these types; the minimum
                 // field keeps its current limits.
                 if (nudFLSMaxSEN1.DecimalPlaces == 0) nudFLSMaxSEN1.Maximum = 850;
-                if (nudFLSMaxSEN1.DecimalPlaces == 1) nudFLSMaxSEN1.Maximum = Convert.ToDecimal("850,0");
-                if (nudFLSMaxSEN1.DecimalPlaces == 2) nudFLSMaxSEN1.Maximum = Convert.ToDecimal("99,99");
-                if (nudFLSMaxSEN1.DecimalPlaces == 3) nudFLSMaxSEN1.Maximum = Convert.ToDecimal("9,999");
+                if (nudFLSMaxSEN1.DecimalPlaces == 1) nudFLSMaxSEN1.Maximum = 850.0m;
+                if (nudFLSMaxSEN1.DecimalPlaces == 2) nudFLSMaxSEN1.Maximum = 99.99m;
+                if (nudFLSMaxSEN1.DecimalPlaces == 3) nudFLSMaxSEN1.Maximum = 9.999m;
             }
 
 
@@ -170,18 +169,18 @@ namespace appUseEasy.MonitorMoniUni
                 if (nudFLSMaxSEN2.DecimalPlaces == 1)
                 {
                     nudFLSMinSEN2.Minimum = 0;
-                    nudFLSMinSEN2.Maximum = Convert.ToDecimal("4999,9");
-                    nudFLSMaxSEN2.Minimum = Convert.ToDecimal("0,1");
-                    nudFLSMaxSEN2.Maximum = Convert.ToDecimal("5000,0");
+                    nudFLSMinSEN2.Maximum = 4999.9m;
+                    nudFLSMaxSEN2.Minimum = 0.1m;
+                    nudFLSMaxSEN2.Maximum = 5000.0m;
                 }
             }
             //NTC
             if (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3)
             {
                 if (nudFLSMaxSEN2.DecimalPlaces == 0) nudFLSMaxSEN2.Maximum = 850;
-                if (nudFLSMaxSEN2.DecimalPlaces == 1) nudFLSMaxSEN2.Maximum = Convert.ToDecimal("850,0");
-                if (nudFLSMaxSEN2.DecimalPlaces == 2) nudFLSMaxSEN2.Maximum = Convert.ToDecimal("99,99");
-                if (nudFLSMaxSEN2.DecimalPlaces == 3) nudFLSMaxSEN2.Maximum = Convert.ToDecimal("9,999");
+                if (nudFLSMaxSEN2.DecimalPlaces == 1) nudFLSMaxSEN2.Maximum = 850.0m;
+                if (nudFLSMaxSEN2.DecimalPlaces == 2) nudFLSMaxSEN2.Maximum = 99.99m;
+                if (nudFLSMaxSEN2.DecimalPlaces == 3) nudFLSMaxSEN2.Maximum = 9.999m;
             }
 
 
@@ -289,18 +288,18 @@ namespace appUseEasy.MonitorMoniUni
                 if (nudFLSMaxSEN3.DecimalPlaces == 1)
                 {
                     nudFLSMinSEN3.Minimum = 0;
-                    nudFLSMinSEN3.Maximum = Convert.ToDecimal("4999,9");
-                    nudFLSMaxSEN3.Minimum = Convert.ToDecimal("0,1");
-                    nudFLSMaxSEN3.Maximum = Convert.ToDecimal("5000,0");
+                    nudFLSMinSEN3.Maximum = 4999.9m;
+                    nudFLSMaxSEN3.Minimum = 0.1m;
+                    nudFLSMaxSEN3.Maximum = 5000.0m;
                 }
             }
             //NTC
             if (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3)
             {
                 if (nudFLSMaxSEN3.DecimalPlaces == 0) nudFLSMaxSEN3.Maximum = 850;
-                if (nudFLSMaxSEN3.DecimalPlaces == 1) nudFLSMaxSEN3.Maximum = Convert.ToDecimal("850,0");
-                if (nudFLSMaxSEN3.DecimalPlaces == 2) nudFLSMaxSEN3.Maximum = Convert.ToDecimal("99,99");
-                if (nudFLSMaxSEN3.DecimalPlaces == 3) nudFLSMaxSEN3.Maximum = Convert.ToDecimal("9,999");
+                if (nudFLSMaxSEN3.DecimalPlaces == 1) nudFLSMaxSEN3.Maximum = 850.0m;
+                if (nudFLSMaxSEN3.DecimalPlaces == 2) nudFLSMaxSEN3.Maximum = 99.99m;
+                if (nudFLSMaxSEN3.DecimalPlaces == 3) nudFLSMaxSEN3.Maximum = 9.999m;
             }
 
 
