@@ -101,10 +101,11 @@ namespace appUseEasy.MonitorMoniUni
                         bPosicionaOPonteiro = true;
 
                 }
+                if (i == 2 && iNBytes == 0) bPosicionaOPonteiro = true;
 
                 // A 128 counts as the frame end only after the payload has been consumed. A 128
                 // inside the payload does not end parsing.
-                if (buffer[i] == (byte)128 && iNBytes == 0)
+                if (buffer[i] == (byte)128 && iNBytes == 0 && !bPosicionaOPonteiro)
                 {
 
                     if (iComando == 0 || iComando == 9 || iComando == 10)
@@ -422,6 +423,8 @@ namespace appUseEasy.MonitorMoniUni
             int iIDSerial = 0;
 
             mySerialPort.PortName = sPort;
+            try
+            {
 
             // Identification only runs when iEquipamento is already 92 or 93. That value comes
             // from an earlier reply, so at least one earlier reply must have set it.
@@ -556,9 +559,13 @@ namespace appUseEasy.MonitorMoniUni
                 }
             }
 
-            // The port is closed after every probe, so each call to makeConnectionTX reopens it.
-            if (mySerialPort.IsOpen)
-                mySerialPort.Close();
+            }
+            finally
+            {
+                // The port is closed after every probe, so each call to makeConnectionTX reopens it.
+                if (mySerialPort.IsOpen)
+                    mySerialPort.Close();
+            }
 
             return iIDSerial;
         }
