@@ -63,7 +63,7 @@ namespace appUseEasy.MonitorMoniUni
         private void nudDIFPlusAL3SEN1_ValueChanged(object sender, EventArgs e)
         {
             if (bOnlyOneTime) return;
-            doValueVefiryBetweenHRA_DIF("nudDIFPlusAL3SEN");
+            doValueVefiryBetweenHRA_DIF("nudDIFPlusAL3SEN1");
             bOnlyOneTime = false;
         }
 
