@@ -84,7 +84,7 @@ namespace appUseEasy.MonitorMoniUni
             if (bOnlyOneTime)
                 return;
             
-            doValueVefiryBetweenHRA_DIF("nudDIFPlusAL3SEN");
+            doValueVefiryBetweenHRA_DIF("nudDIFPlusAL3SEN1");
             bOnlyOneTime = false;
         }
 
