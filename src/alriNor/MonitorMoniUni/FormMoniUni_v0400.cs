@@ -32,12 +32,12 @@ namespace appUseEasy.MonitorMoniUni
         }
         /// <summary>
         /// Stores the value as two 8-bit strings, low byte first. For example, 300 becomes
-        /// 0000000100101100, stored as "00101100" and then "00000001". A negative value gives 32
-        /// bits, so the bytes taken are not the low 16 bits.
+        /// 0000000100101100, stored as "00101100" and then "00000001". A negative value is stored
+        /// as its low 16 bits.
         /// </summary>
         void Save16Bits(int i16Bits)
         {
-            string si16bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            string si16bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(si16bits.Substring(8, 8));
             listDadosBinario.Add(si16bits.Substring(0, 8));
         }
