@@ -35,7 +35,7 @@ namespace appUseEasy.MonitorMoniUni
 
         private void Save16Bits(int i16Bits)
         {
-            String s16Bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            String s16Bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(s16Bits.Substring(8, 8));
             listDadosBinario.Add(s16Bits.Substring(0, 8));
         }
