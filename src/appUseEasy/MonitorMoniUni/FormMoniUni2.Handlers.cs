@@ -146,7 +146,7 @@ namespace appUseEasy.MonitorMoniUni
         {
             // For example, 300 pads to "0000000100101100", which is added as "00101100" and then
             // "00000001".
-            String s16Bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            String s16Bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(s16Bits.Substring(8, 8));
             listDadosBinario.Add(s16Bits.Substring(0, 8));
         }
