@@ -33,9 +33,8 @@ namespace appUseEasy.MonitorMoniUni
 
         private void Save16Bits(int i16Bits)
         {
-            // Negative values give 32 binary digits, so the two substrings come from the upper
-            // half.
-            string s16Bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0'); //Converte pra binário e salva a string.
+            // Only the low 16 bits are kept, so a negative value is stored as its low 16 bits.
+            string s16Bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0'); //Converte pra binário e salva a string.
 
             this.listDadosBinario.Add(s16Bits.Substring(8, 8));
             this.listDadosBinario.Add(s16Bits.Substring(0, 8));
