@@ -169,10 +169,10 @@ namespace appUseEasy.MonitorMoniUni
 
 				// Only the limit that was edited is pushed back to threshold plus one step. The
 				// other limit in the pair is left as it is.
-				if (sControle == "nudDIFPlusAL1SEN1")
+				if (sControle == "nudDIFPlusAL1SEN1" && nudDIFPlusAL1SEN1.Value <= nudHRAAL1SEN1.Value)
 					nudDIFPlusAL1SEN1.Value = nudHRAAL1SEN1.Value + dicCasasDecimais[nudDIFPlusAL1SEN1.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL1SEN1")
+				if (sControle == "nudDIFLessAL1SEN1" && nudDIFLessAL1SEN1.Value <= nudHRAAL1SEN1.Value)
 					nudDIFLessAL1SEN1.Value = nudHRAAL1SEN1.Value + dicCasasDecimais[nudDIFLessAL1SEN1.DecimalPlaces];
 
 				// The beep sounds whether or not a value was corrected, as long as this pair
@@ -187,10 +187,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL1SEN2.Value = nudHRAAL1SEN2.Value + dicCasasDecimais[nudHRAAL1SEN2.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL1SEN2")
+				if (sControle == "nudDIFPlusAL1SEN2" && nudDIFPlusAL1SEN2.Value <= nudHRAAL1SEN2.Value)
 					nudDIFPlusAL1SEN2.Value = nudHRAAL1SEN2.Value + dicCasasDecimais[nudDIFPlusAL1SEN2.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL1SEN2")
+				if (sControle == "nudDIFLessAL1SEN2" && nudDIFLessAL1SEN2.Value <= nudHRAAL1SEN2.Value)
 					nudDIFLessAL1SEN2.Value = nudHRAAL1SEN2.Value + dicCasasDecimais[nudDIFLessAL1SEN2.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -203,10 +203,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL1SEN3.Value = nudHRAAL1SEN3.Value + dicCasasDecimais[nudHRAAL1SEN3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL1SEN3")
+				if (sControle == "nudDIFPlusAL1SEN3" && nudDIFPlusAL1SEN3.Value <= nudHRAAL1SEN3.Value)
 					nudDIFPlusAL1SEN3.Value = nudHRAAL1SEN3.Value + dicCasasDecimais[nudDIFPlusAL1SEN3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL1SEN3")
+				if (sControle == "nudDIFLessAL1SEN3" && nudDIFLessAL1SEN3.Value <= nudHRAAL1SEN3.Value)
 					nudDIFLessAL1SEN3.Value = nudHRAAL1SEN3.Value + dicCasasDecimais[nudDIFLessAL1SEN3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -219,10 +219,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL11E2.Value = nudHRAAL11E2.Value + dicCasasDecimais[nudHRAAL11E2.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL11E2")
+				if (sControle == "nudDIFPlusAL11E2" && nudDIFPlusAL11E2.Value <= nudHRAAL11E2.Value)
 					nudDIFPlusAL11E2.Value = nudHRAAL11E2.Value + dicCasasDecimais[nudDIFPlusAL11E2.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL11E2")
+				if (sControle == "nudDIFLessAL11E2" && nudDIFLessAL11E2.Value <= nudHRAAL11E2.Value)
 					nudDIFLessAL11E2.Value = nudHRAAL11E2.Value + dicCasasDecimais[nudDIFLessAL11E2.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -235,10 +235,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL11E3.Value = nudHRAAL11E3.Value + dicCasasDecimais[nudHRAAL11E3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL11E3")
+				if (sControle == "nudDIFPlusAL11E3" && nudDIFPlusAL11E3.Value <= nudHRAAL11E3.Value)
 					nudDIFPlusAL11E3.Value = nudHRAAL11E3.Value + dicCasasDecimais[nudDIFPlusAL11E3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL11E3")
+				if (sControle == "nudDIFLessAL11E3" && nudDIFLessAL11E3.Value <= nudHRAAL11E3.Value)
 					nudDIFLessAL11E3.Value = nudHRAAL11E3.Value + dicCasasDecimais[nudDIFLessAL11E3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -251,10 +251,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL12E3.Value = nudHRAAL12E3.Value + dicCasasDecimais[nudHRAAL12E3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL12E3")
+				if (sControle == "nudDIFPlusAL12E3" && nudDIFPlusAL12E3.Value <= nudHRAAL12E3.Value)
 					nudDIFPlusAL12E3.Value = nudHRAAL12E3.Value + dicCasasDecimais[nudDIFPlusAL12E3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL12E3")
+				if (sControle == "nudDIFLessAL12E3" && nudDIFLessAL12E3.Value <= nudHRAAL12E3.Value)
 					nudDIFLessAL12E3.Value = nudHRAAL12E3.Value + dicCasasDecimais[nudDIFLessAL12E3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -267,10 +267,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL2SEN1.Value = nudHRAAL2SEN1.Value + dicCasasDecimais[nudHRAAL2SEN1.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL2SEN1")
+				if (sControle == "nudDIFPlusAL2SEN1" && nudDIFPlusAL2SEN1.Value <= nudHRAAL2SEN1.Value)
 					nudDIFPlusAL2SEN1.Value = nudHRAAL2SEN1.Value + dicCasasDecimais[nudDIFPlusAL2SEN1.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL2SEN1")
+				if (sControle == "nudDIFLessAL2SEN1" && nudDIFLessAL2SEN1.Value <= nudHRAAL2SEN1.Value)
 					nudDIFLessAL2SEN1.Value = nudHRAAL2SEN1.Value + dicCasasDecimais[nudDIFLessAL2SEN1.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -283,10 +283,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL2SEN2.Value = nudHRAAL2SEN2.Value + dicCasasDecimais[nudHRAAL2SEN2.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL2SEN2")
+				if (sControle == "nudDIFPlusAL2SEN2" && nudDIFPlusAL2SEN2.Value <= nudHRAAL2SEN2.Value)
 					nudDIFPlusAL2SEN2.Value = nudHRAAL2SEN2.Value + dicCasasDecimais[nudDIFPlusAL2SEN2.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL2SEN2")
+				if (sControle == "nudDIFLessAL2SEN2" && nudDIFLessAL2SEN2.Value <= nudHRAAL2SEN2.Value)
 					nudDIFLessAL2SEN2.Value = nudHRAAL2SEN2.Value + dicCasasDecimais[nudDIFLessAL2SEN2.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -299,10 +299,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL2SEN3.Value = nudHRAAL2SEN3.Value + dicCasasDecimais[nudHRAAL2SEN3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL2SEN3")
+				if (sControle == "nudDIFPlusAL2SEN3" && nudDIFPlusAL2SEN3.Value <= nudHRAAL2SEN3.Value)
 					nudDIFPlusAL2SEN3.Value = nudHRAAL2SEN3.Value + dicCasasDecimais[nudDIFPlusAL2SEN3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL2SEN3")
+				if (sControle == "nudDIFLessAL2SEN3" && nudDIFLessAL2SEN3.Value <= nudHRAAL2SEN3.Value)
 					nudDIFLessAL2SEN3.Value = nudHRAAL2SEN3.Value + dicCasasDecimais[nudDIFLessAL2SEN3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -315,10 +315,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL21E2.Value = nudHRAAL21E2.Value + dicCasasDecimais[nudHRAAL21E2.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL21E2")
+				if (sControle == "nudDIFPlusAL21E2" && nudDIFPlusAL21E2.Value <= nudHRAAL21E2.Value)
 					nudDIFPlusAL21E2.Value = nudHRAAL21E2.Value + dicCasasDecimais[nudDIFPlusAL21E2.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL21E2")
+				if (sControle == "nudDIFLessAL21E2" && nudDIFLessAL21E2.Value <= nudHRAAL21E2.Value)
 					nudDIFLessAL21E2.Value = nudHRAAL21E2.Value + dicCasasDecimais[nudDIFLessAL21E2.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -331,10 +331,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL21E3.Value = nudHRAAL21E3.Value + dicCasasDecimais[nudHRAAL21E3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL21E3")
+				if (sControle == "nudDIFPlusAL21E3" && nudDIFPlusAL21E3.Value <= nudHRAAL21E3.Value)
 					nudDIFPlusAL21E3.Value = nudHRAAL21E3.Value + dicCasasDecimais[nudDIFPlusAL21E3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL21E3")
+				if (sControle == "nudDIFLessAL21E3" && nudDIFLessAL21E3.Value <= nudHRAAL21E3.Value)
 					nudDIFLessAL21E3.Value = nudHRAAL21E3.Value + dicCasasDecimais[nudDIFLessAL21E3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -347,10 +347,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL22E3.Value = nudHRAAL22E3.Value + dicCasasDecimais[nudHRAAL22E3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL22E3")
+				if (sControle == "nudDIFPlusAL22E3" && nudDIFPlusAL22E3.Value <= nudHRAAL22E3.Value)
 					nudDIFPlusAL22E3.Value = nudHRAAL22E3.Value + dicCasasDecimais[nudDIFPlusAL22E3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL22E3")
+				if (sControle == "nudDIFLessAL22E3" && nudDIFLessAL22E3.Value <= nudHRAAL22E3.Value)
 					nudDIFLessAL22E3.Value = nudHRAAL22E3.Value + dicCasasDecimais[nudDIFLessAL22E3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -363,10 +363,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL3SEN1.Value = nudHRAAL3SEN1.Value + dicCasasDecimais[nudHRAAL3SEN1.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL3SEN1")
+				if (sControle == "nudDIFPlusAL3SEN1" && nudDIFPlusAL3SEN1.Value <= nudHRAAL3SEN1.Value)
 					nudDIFPlusAL3SEN1.Value = nudHRAAL3SEN1.Value + dicCasasDecimais[nudDIFPlusAL3SEN1.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL3SEN1")
+				if (sControle == "nudDIFLessAL3SEN1" && nudDIFLessAL3SEN1.Value <= nudHRAAL3SEN1.Value)
 					nudDIFLessAL3SEN1.Value = nudHRAAL3SEN1.Value + dicCasasDecimais[nudDIFLessAL3SEN1.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -379,10 +379,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL3SEN2.Value = nudHRAAL3SEN2.Value + dicCasasDecimais[nudHRAAL3SEN2.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL3SEN2")
+				if (sControle == "nudDIFPlusAL3SEN2" && nudDIFPlusAL3SEN2.Value <= nudHRAAL3SEN2.Value)
 					nudDIFPlusAL3SEN2.Value = nudHRAAL3SEN2.Value + dicCasasDecimais[nudDIFPlusAL3SEN2.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL3SEN2")
+				if (sControle == "nudDIFLessAL3SEN2" && nudDIFLessAL3SEN2.Value <= nudHRAAL3SEN2.Value)
 					nudDIFLessAL3SEN2.Value = nudHRAAL3SEN2.Value + dicCasasDecimais[nudDIFLessAL3SEN2.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -395,10 +395,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL3SEN3.Value = nudHRAAL3SEN3.Value + dicCasasDecimais[nudHRAAL3SEN3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL3SEN3")
+				if (sControle == "nudDIFPlusAL3SEN3" && nudDIFPlusAL3SEN3.Value <= nudHRAAL3SEN3.Value)
 					nudDIFPlusAL3SEN3.Value = nudHRAAL3SEN3.Value + dicCasasDecimais[nudDIFPlusAL3SEN3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL3SEN3")
+				if (sControle == "nudDIFLessAL3SEN3" && nudDIFLessAL3SEN3.Value <= nudHRAAL3SEN3.Value)
 					nudDIFLessAL3SEN3.Value = nudHRAAL3SEN3.Value + dicCasasDecimais[nudDIFLessAL3SEN3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -411,10 +411,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL31E2.Value = nudHRAAL31E2.Value + dicCasasDecimais[nudHRAAL31E2.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL31E2")
+				if (sControle == "nudDIFPlusAL31E2" && nudDIFPlusAL31E2.Value <= nudHRAAL31E2.Value)
 					nudDIFPlusAL31E2.Value = nudHRAAL31E2.Value + dicCasasDecimais[nudDIFPlusAL31E2.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL31E2")
+				if (sControle == "nudDIFLessAL31E2" && nudDIFLessAL31E2.Value <= nudHRAAL31E2.Value)
 					nudDIFLessAL31E2.Value = nudHRAAL31E2.Value + dicCasasDecimais[nudDIFLessAL31E2.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -427,10 +427,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL31E3.Value = nudHRAAL31E3.Value + dicCasasDecimais[nudHRAAL31E3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL31E3")
+				if (sControle == "nudDIFPlusAL31E3" && nudDIFPlusAL31E3.Value <= nudHRAAL31E3.Value)
 					nudDIFPlusAL31E3.Value = nudHRAAL31E3.Value + dicCasasDecimais[nudDIFPlusAL31E3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL31E3")
+				if (sControle == "nudDIFLessAL31E3" && nudDIFLessAL31E3.Value <= nudHRAAL31E3.Value)
 					nudDIFLessAL31E3.Value = nudHRAAL31E3.Value + dicCasasDecimais[nudDIFLessAL31E3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
@@ -443,10 +443,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudDIFLessAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudHRAAL32E3.DecimalPlaces];
 				}
 
-				if (sControle == "nudDIFPlusAL32E3")
+				if (sControle == "nudDIFPlusAL32E3" && nudDIFPlusAL32E3.Value <= nudHRAAL32E3.Value)
 					nudDIFPlusAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudDIFPlusAL32E3.DecimalPlaces];
 
-				if (sControle == "nudDIFLessAL32E3")
+				if (sControle == "nudDIFLessAL32E3" && nudDIFLessAL32E3.Value <= nudHRAAL32E3.Value)
 					nudDIFLessAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudDIFLessAL32E3.DecimalPlaces];
 
 				System.Media.SystemSounds.Beep.Play();
