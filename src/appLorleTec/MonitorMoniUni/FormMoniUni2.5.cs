@@ -168,11 +168,10 @@ namespace appUseEasy.MonitorMoniUni
             if (isLoading) return;
 
             // The scale minimum must stay below the maximum. When min reaches or passes max, max
-            // is raised by one step of the current decimal precision. For example, if the
-            // dictionary entry is 0.1, a max of 10.0 becomes 10.1. The step is applied once per
-            // change, so max is raised only by that single step.
+            // is set one step of the current decimal precision above min. For example, if the
+            // dictionary entry is 0.1, a min of 10.0 gives a max of 10.1.
             if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
-                nudFLSMaxSEN1.Value = nudFLSMaxSEN1.Value + (1 * dicCasasDecimais[cmbPDECSEN1.SelectedIndex]);
+                nudFLSMaxSEN1.Value = nudFLSMinSEN1.Value + (1 * dicCasasDecimais[cmbPDECSEN1.SelectedIndex]);
         }
 
         /// <summary>
@@ -183,7 +182,7 @@ namespace appUseEasy.MonitorMoniUni
             if (isLoading) return;
 
             if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
-                nudFLSMaxSEN2.Value = nudFLSMaxSEN2.Value + (1 * dicCasasDecimais[cmbPDECSEN2.SelectedIndex]);
+                nudFLSMaxSEN2.Value = nudFLSMinSEN2.Value + (1 * dicCasasDecimais[cmbPDECSEN2.SelectedIndex]);
         }
 
         /// <summary>
@@ -194,7 +193,7 @@ namespace appUseEasy.MonitorMoniUni
             if (isLoading) return;
 
             if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
-                nudFLSMaxSEN3.Value = nudFLSMaxSEN3.Value + (1 * dicCasasDecimais[cmbPDECSEN3.SelectedIndex]);
+                nudFLSMaxSEN3.Value = nudFLSMinSEN3.Value + (1 * dicCasasDecimais[cmbPDECSEN3.SelectedIndex]);
         }
 
         private void rdbOffSEN1_CheckedChanged(object sender, EventArgs e)
