@@ -194,7 +194,7 @@ namespace appUseEasy.MonitorMoniUni
             // max = 5.0, max becomes 5.1. The index must be a valid key of dicCasasDecimais.
             if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
             {
-                nudFLSMaxSEN1.Value = nudFLSMaxSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
+                nudFLSMaxSEN1.Value = nudFLSMinSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
             }
         }
         // Evento quando alterar o valor da verificação mínima da ENTRADA 2
@@ -204,7 +204,7 @@ namespace appUseEasy.MonitorMoniUni
 
             if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
             {
-                nudFLSMaxSEN2.Value = nudFLSMaxSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
+                nudFLSMaxSEN2.Value = nudFLSMinSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
             }
         }
         // Evento quando alterar o valor da verificação mínima da ENTRADA 3
@@ -214,7 +214,7 @@ namespace appUseEasy.MonitorMoniUni
 
             if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
             {
-                nudFLSMaxSEN3.Value = nudFLSMaxSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
+                nudFLSMaxSEN3.Value = nudFLSMinSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
             }
         }
 
