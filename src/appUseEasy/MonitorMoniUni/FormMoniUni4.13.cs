@@ -113,22 +113,21 @@ namespace appUseEasy.MonitorMoniUni
             // No correction during loading, for the same reason as the setpoint clamps.
             if (isLoading == true) { return; }
             // The full-scale maximum must stay above the minimum. When the minimum reaches or
-            // passes it, the maximum is raised by one step taken from dicCasasDecimais for the
-            // chosen decimal setting. For example, with a step of 0.1, min 10.0 and max 10.0, the
-            // max becomes 10.1. It is raised by one step only, so a minimum further above the
-            // maximum still leaves min >= max. NumericUpDown throws ArgumentOutOfRangeException if
-            // the new value passes its Maximum.
-            if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value) nudFLSMaxSEN1.Value = nudFLSMaxSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
+            // passes it, the maximum is set one step above the minimum, the step taken from
+            // dicCasasDecimais for the chosen decimal setting. For example, with a step of 0.1, min
+            // 10.0 and max 10.0, the max becomes 10.1. NumericUpDown throws
+            // ArgumentOutOfRangeException if the new value passes its Maximum.
+            if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value) nudFLSMaxSEN1.Value = nudFLSMinSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
         }
         private void nudFLSMinSEN2_ValueChanged(object sender, EventArgs e)
         {
             if (isLoading == true) { return; }
-            if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value) nudFLSMaxSEN2.Value = nudFLSMaxSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
+            if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value) nudFLSMaxSEN2.Value = nudFLSMinSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
         }
         private void nudFLSMinSEN3_ValueChanged(object sender, EventArgs e)
         {
             if (isLoading == true) { return; }
-            if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value) nudFLSMaxSEN3.Value = nudFLSMaxSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
+            if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value) nudFLSMaxSEN3.Value = nudFLSMinSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
         }
         private void rdbOffSEN1_CheckedChanged(object sender, EventArgs e)
         {
