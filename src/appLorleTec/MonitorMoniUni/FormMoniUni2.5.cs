@@ -894,8 +894,8 @@ namespace appUseEasy.MonitorMoniUni
         {
             if (rdbOn1E2.Checked)
             {
-                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && cmbTSEN2.SelectedIndex == 4) ||
-                    (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && cmbTSEN1.SelectedIndex == 4))
+                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) ||
+                    (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4))
                 {
                     rdbOff1E2.Checked = true;
                 }
