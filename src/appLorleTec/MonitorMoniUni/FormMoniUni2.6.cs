@@ -21,9 +21,9 @@ namespace appUseEasy.MonitorMoniUni
             if (rdbOn1E3.Checked)
             {
                 // Taken together, the two halves reject turning the input on when
-                // iNivelHardwareSEN1 is 1 and exactly one of cmbTSEN1 and cmbTSEN3 is at index 4
-                // while the other is below 4. In that case the choice is pushed back to Off.
-                if ((!(iNivelHardwareSEN1 != 1 || cmbTSEN1.SelectedIndex >= 4) && !(iNivelHardwareSEN1 != 1 || cmbTSEN3.SelectedIndex != 4)) || ((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+                // both sensors are on hardware level 1 and exactly one of cmbTSEN1 and cmbTSEN3 is
+                // at index 4 while the other is below 4. In that case the choice is pushed back to Off.
+                if ((!(iNivelHardwareSEN1 != 1 || cmbTSEN1.SelectedIndex >= 4) && !(iNivelHardwareSEN3 != 1 || cmbTSEN3.SelectedIndex != 4)) || ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
                     rdbOff1E3.Checked = true;
                 else
                 {
@@ -44,7 +44,7 @@ namespace appUseEasy.MonitorMoniUni
             if (rdbOn2E3.Checked)
             {
                 // This is the same rule as for input 1, but it pairs cmbTSEN2 with cmbTSEN3.
-                if ((!(iNivelHardwareSEN1 != 1 || cmbTSEN2.SelectedIndex >= 4) && !(iNivelHardwareSEN1 != 1 || cmbTSEN3.SelectedIndex != 4)) || ((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)))
+                if ((!(iNivelHardwareSEN2 != 1 || cmbTSEN2.SelectedIndex >= 4) && !(iNivelHardwareSEN3 != 1 || cmbTSEN3.SelectedIndex != 4)) || ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
                     rdbOff2E3.Checked = true;
                 else
                 {
