@@ -91,16 +91,16 @@ namespace appUseEasy.MonitorMoniUni {
             // A differential mode between two sensors is switched off when one reads in °C (index
             // 0 to 3) and the other in % (index 4). For example, sensor 1 at index 2 with sensor 2
             // at index 4 turns off the 1-2 mode.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4) ||
-                (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)) {
+            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) ||
+                (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)) {
                 // Checking this radio button unchecks the others in the same container, which
                 // removes any differential selection for the 1-2 pair.
                 rdbOff1E2.Checked = true;
             }
             // The same mismatch rule applies to the 1-3 pair, so changing one sensor can turn off
             // both of its pairs.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
-                (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)) {
+            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+                (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)) {
                 rdbOff1E3.Checked = true;
             }
         }
@@ -176,13 +176,13 @@ namespace appUseEasy.MonitorMoniUni {
             }
             // When sensor 2 changes, both pairs it belongs to (1-2 and 2-3) are checked for a °C/%
             // mismatch.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) ||
-                (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)) {
+            if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) ||
+                (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)) {
                 rdbOff1E2.Checked = true;
             }
             // A mismatch between sensors 2 and 3 turns off the 2-3 differential mode.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
-                (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)) {
+            if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+                (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)) {
                 rdbOff2E3.Checked = true;
             }
         }
@@ -254,12 +254,12 @@ namespace appUseEasy.MonitorMoniUni {
                 }
             }
             // When sensor 3 changes, the pairs 1-3 and 2-3 are checked for a °C/% mismatch.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) ||
-                (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)) {
+            if ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) ||
+                (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)) {
                 rdbOff1E3.Checked = true;
             }
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4) ||
-                (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)) {
+            if ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) ||
+                (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)) {
                 rdbOff2E3.Checked = true;
             }
         }
