@@ -884,8 +884,8 @@ namespace appUseEasy.MonitorMoniUni
                 // runs rdbOff1E2_CheckedChanged and so clears the outputs and alarms for this
                 // pair.
                 if ((iNivelHardwareSEN1 == 1 && (cmbTSEN1.SelectedIndex < 4)) &&
-                    (iNivelHardwareSEN1 == 1 && (cmbTSEN2.SelectedIndex == 4)) ||
-                    (iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && (cmbTSEN1.SelectedIndex == 4)))
+                    (iNivelHardwareSEN2 == 1 && (cmbTSEN2.SelectedIndex == 4)) ||
+                    (iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && (cmbTSEN1.SelectedIndex == 4)))
                 {
                     rdbOff1E2.Checked = true;
                 }
