@@ -21,8 +21,8 @@ namespace appUseEasy.MonitorMoniUni
                 // At hardware level 1, an input whose type index is below 4 cannot be paired with
                 // one whose index is exactly 4, in either order. Such a combination is refused by
                 // switching the option back to Off, and no group is enabled.
-                if (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4 ||
-                    iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
+                if (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4 ||
+                    iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
                     rdbOff1E2.Checked = true;
                 else
                 {
@@ -55,8 +55,8 @@ namespace appUseEasy.MonitorMoniUni
             {
                 // The same type pairing is refused at hardware level 1, here between inputs 1 and
                 // 3.
-                if (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4 ||
-                    iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
+                if (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4 ||
+                    iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
                     rdbOff1E3.Checked = true;
                 else
                 {
@@ -87,8 +87,8 @@ namespace appUseEasy.MonitorMoniUni
             {
                 // The same type pairing is refused at hardware level 1, here between inputs 2 and
                 // 3.
-                if (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4 ||
-                    iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)
+                if (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4 ||
+                    iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)
                     rdbOff2E3.Checked = true;
                 else
                 {
@@ -194,11 +194,13 @@ namespace appUseEasy.MonitorMoniUni
         {
             // Nothing is checked while isDecimalPlaces is set. The flag is raised before any Value
             // is written, so the ValueChanged events that those writes fire reach handlers that
-            // return at once instead of calling back in here. The calling handler clears the flag
-            // afterwards.
+            // return at once instead of calling back in here. The flag is cleared when the check
+            // ends, even if a correction throws.
             if (!isDecimalPlaces && !bOnlyOneTime)
             {
                 bOnlyOneTime = true;
+                try
+                {
                 // Equality counts as a breach, so a limit equal to HRA is raised too. With a step
                 // of 0.1, HRA 2.5 and DIF+ 2.5 become DIF+ 2.6.
                 if (nudDIFPlusAL1SEN1.Value <= nudHRAAL1SEN1.Value || nudDIFLessAL1SEN1.Value <= nudHRAAL1SEN1.Value)
@@ -519,6 +521,11 @@ namespace appUseEasy.MonitorMoniUni
                         nudDIFLessAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudDIFLessAL32E3.DecimalPlaces];
 
                     SystemSounds.Beep.Play();
+                }
+                }
+                finally
+                {
+                    bOnlyOneTime = false;
                 }
             }
         }
