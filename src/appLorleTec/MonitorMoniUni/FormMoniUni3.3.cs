@@ -136,16 +136,16 @@ namespace appUseEasy.MonitorMoniUni
             // When one input uses types 0 to 3 and the other uses type 4, the 1E2 pair option is
             // forced to rdbOff1E2. Both sides of the test are checked, so the order of the two
             // inputs does not matter.
-            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex == 4)) ||
-                ((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4))))
+            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && (iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex == 4)) ||
+                ((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4))))
             {
                 rdbOff1E2.Checked = true;
             }
 
 
             // The same rule as above, applied to the pair of inputs 1 and 3.
-            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex == 4)) ||
-                ((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4))))
+            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && (iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex == 4)) ||
+                ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4))))
             {
                 rdbOff1E3.Checked = true;
             }
@@ -254,8 +254,8 @@ namespace appUseEasy.MonitorMoniUni
 
             // This is the 1E2 pair rule again. It runs here too, so changing either input of the
             // pair can reset the option.
-            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4)) ||
-                ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex == 4))))
+            if (((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4)) ||
+                ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && ((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex == 4))))
             {
                 rdbOff1E2.Checked = true;
             }
@@ -263,8 +263,8 @@ namespace appUseEasy.MonitorMoniUni
 
             // These conditions test iNivelHardwareSEN1, not iNivelHardwareSEN2, even though they
             // decide the 2E3 option.
-            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex == 4)) ||
-                ((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex == 4))))
+            if (((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex <= 3) && (iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex == 4)) ||
+                ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex <= 3) && ((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex == 4))))
             {
                 rdbOff2E3.Checked = true;
             }
@@ -369,16 +369,16 @@ namespace appUseEasy.MonitorMoniUni
 
             // This re-checks the 1E3 pair from input 3's side, so it agrees with the same test in
             // doLimitValuesSEN1.
-            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4)) ||
-                ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex == 4))))
+            if (((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4)) ||
+                ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex <= 3) && ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex == 4))))
             {
                 rdbOff1E3.Checked = true;
             }
 
 
             // This re-checks the 2E3 pair from input 3's side.
-            if (((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex <= 3) && (iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex == 4)) ||
-                ((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex <= 3) && ((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex == 4))))
+            if (((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex <= 3) && (iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex == 4)) ||
+                ((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex <= 3) && ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex == 4))))
             {
                 rdbOff2E3.Checked = true;
             }
