@@ -21,10 +21,9 @@ namespace appUseEasy.MonitorMoniUni
         {
             if (rdbOn1E2.Checked == true)
             {
-                // iNivelHardwareSEN1 is tested for both sensors, so the hardware level of sensor 1
-                // decides the rule for the pair. The repeated tests do not change the result.
-                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4) ||
-                    ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+                // Each sensor's type is tested with its own hardware level.
+                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) ||
+                    ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
                 {
                     // Checking the Off button raises that button's own CheckedChanged event and
                     // unchecks On. This handler then runs again with Checked false and does
@@ -51,8 +50,8 @@ namespace appUseEasy.MonitorMoniUni
             {
                 // This uses the same compatibility rule as the sensor 1 and sensor 2 link, applied
                 // to sensors 1 and 3.
-                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
-                    ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+                if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+                    ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
                 {
                     rdbOff1E3.Checked = true;
                 }
@@ -76,8 +75,8 @@ namespace appUseEasy.MonitorMoniUni
             {
                 // This uses the same compatibility rule, applied to sensors 2 and 3, but the
                 // hardware level is still read from iNivelHardwareSEN1.
-                if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
-                    ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)))
+                if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+                    ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
                 {
                     rdbOff2E3.Checked = true;
                 }
@@ -170,6 +169,8 @@ namespace appUseEasy.MonitorMoniUni
             // nested call return, so a correction never triggers another correction.
             if (bOnlyOneTime) return;
             bOnlyOneTime = true;
+            try
+            {
 
             // The comparison uses <=, so a differential equal to the hysteresis also counts as
             // invalid and is raised by one step.
@@ -469,6 +470,11 @@ namespace appUseEasy.MonitorMoniUni
                 System.Media.SystemSounds.Beep.Play();
             }
 
+            }
+            finally
+            {
+                bOnlyOneTime = false;
+            }
         }
 
 
@@ -478,8 +484,8 @@ namespace appUseEasy.MonitorMoniUni
         /// <summary>
         /// Every numeric ValueChanged handler below follows the same pattern. It ignores the event
         /// while a correction is in progress, runs the check with its own control name, and then
-        /// clears the flag. Clearing it here rather than in the check means the flag stays set
-        /// through every nested event raised by the corrections.
+        /// clears the flag. The check keeps the flag set through every nested event raised by the
+        /// corrections and clears it when it ends, even if a correction throws.
         /// </summary>
         private void nudHRAAL1SEN1_ValueChanged(object sender, EventArgs e)
         {
