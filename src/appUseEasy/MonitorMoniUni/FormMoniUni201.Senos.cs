@@ -17,8 +17,8 @@ namespace appUseEasy.MonitorMoniUni
 				// Extension channel 3 on sensor 1 is refused when exactly one of the two sensor
 				// types is index 4 and the other is below 4. In that case the selection is
 				// switched back to Off.
-				if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
-					(iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+				if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+					(iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
 				{
 					// Checking Off unchecks On in the same radio group. That raises this handler
 					// again, but with Checked false, so it does nothing.
@@ -51,8 +51,8 @@ namespace appUseEasy.MonitorMoniUni
 		{
 			if (rdbOn2E3.Checked)
 			{
-				if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) ||
-					(iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4 && (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)))
+				if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
+					(iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4 && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
 				{
 					rdbOff2E3.Checked = true;
 				}
@@ -146,9 +146,11 @@ namespace appUseEasy.MonitorMoniUni
 				return;
 
 			// Setting a Value below raises that control's ValueChanged event at once. Its handler
-			// sees this flag and returns, so one correction cannot trigger another check. The
-			// calling handler clears the flag afterwards.
+			// sees this flag and returns, so one correction cannot trigger another check. The flag
+			// is cleared when this method ends, even if a correction throws.
 			bOnlyOneTime = true;
+			try
+			{
 
 			// Equal values count as a break too, because the test is <=. A limit must end up at
 			// least one step above the threshold.
@@ -451,6 +453,11 @@ namespace appUseEasy.MonitorMoniUni
 
 				System.Media.SystemSounds.Beep.Play();
 			}
+			}
+			finally
+			{
+				bOnlyOneTime = false;
+			}
 		}
 		/// <summary>
 		/// Each handler passes its own control name so the check knows which value to correct. The
@@ -464,8 +471,8 @@ namespace appUseEasy.MonitorMoniUni
 
 			doValueVefiryBetweenHRA_DIF("nudHRAAL1SEN1");
 
-			// Cleared here, not inside the check, because the check can return early without
-			// touching the flag. Resetting it here means the next user edit is always checked.
+			// Cleared here too, because the check can return early without touching the flag.
+			// Resetting it here means the next user edit is always checked.
 			bOnlyOneTime = false;
 		}
 		private void nudDIFPlusAL1SEN1_ValueChanged(object sender, EventArgs e)
