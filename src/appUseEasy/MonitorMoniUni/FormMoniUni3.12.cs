@@ -16,8 +16,8 @@ namespace appUseEasy.MonitorMoniUni
                 // Refuses the second-output mode when hardware level is 1 and exactly one of SEN2
                 // and SEN3 has type index 4 while the other is below 4. Both types at 4, or both
                 // below 4, let the mode through.
-                if ((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex == 4)
-                    || (iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex == 4))
+                if ((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex < 4) && (iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex == 4)
+                    || (iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex == 4))
                 {
                     // Switching the paired radio back unchecks rdbOn2E3 and raises this handler
                     // again. That second call does nothing because Checked is then false, so the
@@ -133,12 +133,13 @@ namespace appUseEasy.MonitorMoniUni
             {
                 // bOnlyOneTime is a re-entrancy guard. Every assignment to a DIF Value below
                 // raises that control's ValueChanged event. Its handler sees the flag set and
-                // returns, so the check runs once per user edit. This method sets the flag but
-                // never clears it. Each caller must reset it to false afterwards, or all later
-                // checks stop.
+                // returns, so the check runs once per user edit. This method clears the flag when
+                // it ends, even if a correction throws, so later checks still run.
                 if (!bOnlyOneTime)
                 {
                     bOnlyOneTime = true;
+                    try
+                    {
 
                     // AL1
                     if ((nudDIFPlusAL1SEN1.Value <= nudHRAAL1SEN1.Value)
@@ -476,6 +477,11 @@ namespace appUseEasy.MonitorMoniUni
                             nudDIFLessAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudDIFLessAL32E3.DecimalPlaces];
                         SystemSounds.Beep.Play();
                     }
+                    }
+                    finally
+                    {
+                        bOnlyOneTime = false;
+                    }
                 }
             }
         }
@@ -492,8 +498,7 @@ namespace appUseEasy.MonitorMoniUni
             if (!bOnlyOneTime)
             {
                 doValueVefiryBetweenHRA_DIF("nudHRAAL1SEN1");
-                // Clearing the flag here is what re-arms the check for the next user edit. The
-                // verify method leaves it set.
+                // Clearing the flag here too re-arms the check for the next user edit.
                 bOnlyOneTime = false;
             }
         }
