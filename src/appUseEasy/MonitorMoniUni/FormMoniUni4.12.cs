@@ -117,14 +117,14 @@ namespace appUseEasy.MonitorMoniUni
             // When sensor 1 and sensor 2 are one type 4 and one of types 0..3, the 1E2 combination
             // is switched off. The check is symmetric, so the order of the two types does not
             // matter.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)
-                || (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)
+                || (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
             {
                 rdbOff1E2.Checked = true;
             }
             // The same rule is applied to the pairing of sensor 1 with sensor 3.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)
-                || (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)
+                || (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
             {
                 rdbOff1E3.Checked = true;
             }
@@ -209,15 +209,15 @@ namespace appUseEasy.MonitorMoniUni
             }
             // The 1E2 pairing is re-checked from the sensor 2 side, so changing either combo box
             // enforces the rule.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
-                || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
+                || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
             {
                 rdbOff1E2.Checked = true;
             }
             // When sensor 2 and sensor 3 are one type 4 and one of types 0..3, the 2E3 combination
             // is switched off.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)
-                || (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)
+                || (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
             {
                 rdbOff2E3.Checked = true;
             }
@@ -299,14 +299,14 @@ namespace appUseEasy.MonitorMoniUni
                 }
             }
             // The 1E3 pairing is re-checked from the sensor 3 side.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
-                || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)
+                || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)))
             {
                 rdbOff1E3.Checked = true;
             }
             // The 2E3 pairing is re-checked from the sensor 3 side.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)
-                || (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)
+                || (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)))
             {
                 rdbOff2E3.Checked = true;
             }
