@@ -764,8 +764,8 @@ namespace appUseEasy.MonitorMoniUni
                 // On hardware level 1, a pair where one sensor has a type index below 4 and the
                 // other has index 4 cannot be differenced. The pair is switched straight back off,
                 // which raises rdbOff1E2_CheckedChanged and clears its output flag.
-                if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex < 4)) && ((iNivelHardwareSEN1 == 1)
-                    && (cmbTSEN2.SelectedIndex == 4)) || ((iNivelHardwareSEN1 == 1) && (cmbTSEN2.SelectedIndex < 4)) &&
+                if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex < 4)) && ((iNivelHardwareSEN2 == 1)
+                    && (cmbTSEN2.SelectedIndex == 4)) || ((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex < 4)) &&
                     ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4)))
                 {
                     rdbOff1E2.Checked = true;
@@ -797,8 +797,8 @@ namespace appUseEasy.MonitorMoniUni
                 // Same mixed-type check as the 1E2 pair, applied to sensors 1 and 3. A refused
                 // pair is turned back off through rdbOff1E3, which updates the output flag and the
                 // alarm fields.
-                if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex < 4)) && ((iNivelHardwareSEN1 == 1)
-                    && (cmbTSEN3.SelectedIndex == 4)) || ((iNivelHardwareSEN1 == 1) && (cmbTSEN3.SelectedIndex < 4)) &&
+                if (((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex < 4)) && ((iNivelHardwareSEN3 == 1)
+                    && (cmbTSEN3.SelectedIndex == 4)) || ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex < 4)) &&
                     ((iNivelHardwareSEN1 == 1) && (cmbTSEN1.SelectedIndex == 4)))
                 {
                     rdbOff1E3.Checked = true;
