@@ -18,9 +18,8 @@ namespace appUseEasy.MonitorMoniUni
             if (rdbOn2E3.Checked)
             {
                 // Turning 2E3 on is refused when hardware level 1 is paired with one of SEN2 and
-                // SEN3 at index 4 while the other is below 4. The same iNivelHardwareSEN1 test
-                // appears twice in each half, so only SEN1's level is checked.
-                if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4))
+                // SEN3 at index 4 while the other is below 4, each sensor on its own hardware level.
+                if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) || (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4))
                 {
                     // Checking the Off button clears rdbOn2E3 through the radio group. That raises
                     // this handler again with Checked false, so the enabling branch is not
@@ -142,9 +141,11 @@ namespace appUseEasy.MonitorMoniUni
             // those nested events from re-entering the check.
             if (bOnlyOneTime) return;
 
-            // Left true on purpose when the method returns. The calling handler clears it only
-            // after every correction below has fired its own ValueChanged and been ignored.
+            // Stays true until every correction below has fired its own ValueChanged and been
+            // ignored, and is cleared when the method ends, even if a correction throws.
             bOnlyOneTime = true;
+            try
+            {
 
             #region SEN1 Verificação
             // Both differentials must stay strictly above the threshold. Equal counts as a
@@ -503,6 +504,11 @@ namespace appUseEasy.MonitorMoniUni
             }
             #endregion
 
+            }
+            finally
+            {
+                bOnlyOneTime = false;
+            }
         }
 
         #region Verifica os Numeric of SEN 1
