@@ -106,13 +106,13 @@ namespace appUseEasy.MonitorMoniUni
             // A combined 1E2 alarm needs both probes to measure the same quantity. When one probe
             // is type 0..3 (°C) and the other is type 4 (%), the combined alarm is forced off.
             // Both halves test iNivelHardwareSEN1, including the half that concerns probe 2.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) || (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
             {
                 rdbOff1E2.Checked = true;
             }
             // Same rule for the probe 1 and probe 3 pair. rdbOff1E3 is checked when the two are
             // mixed.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) || (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
             {
                 rdbOff1E3.Checked = true;
             }
@@ -206,13 +206,13 @@ namespace appUseEasy.MonitorMoniUni
             }
             // Mixed temperature/humidity between probes 1 and 2 forces the 1E2 combined alarm off.
             // This is the same test as in doLimitValuesSEN1, with the operands swapped.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
             {
                 rdbOff1E2.Checked = true;
             }
             // Mixed probes 2 and 3 turn off the 2E3 combined alarm. As written, the gate is
             // iNivelHardwareSEN1, not probe 2's or probe 3's level.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) || (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
             {
                 rdbOff2E3.Checked = true;
             }
@@ -301,12 +301,12 @@ namespace appUseEasy.MonitorMoniUni
                 }
             }
             // Mixed types on probes 1 and 3 turn off the 1E3 combined alarm.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)))
             {
                 rdbOff1E3.Checked = true;
             }
             // Mixed types on probes 2 and 3 turn off the 2E3 combined alarm.
-            if ((iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex == 4) || (iNivelHardwareSEN1 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN3.SelectedIndex == 4)))
+            if ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) || (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4)))
             {
                 rdbOff2E3.Checked = true;
             }
