@@ -57,7 +57,22 @@ namespace appUseEasy.Tests
                 Assert.Equal(MoniUni.Msg("MNU2_OUTC_D6"), Ui.Find<ComboBox>(m, "cmbOUT1").Text);
                 // The saved file starts with 10 identity lines.
                 Assert.Equal("6", l[10 + 19]);
+                // The file's differentials sit below their hysteresis: a DIF+ raised well above it stays.
+                NumericUpDown nudDIF = Ui.Find<NumericUpDown>(m, "nudDIFPlusAL1SEN1");
+                decimal d = Ui.Find<NumericUpDown>(m, "nudHRAAL1SEN1").Value + 20;
+                nudDIF.Value = d;
+                Assert.Equal(d, nudDIF.Value);
             });
+        }
+
+        /// <summary>A 93 whose greeting ends on a data byte of 128 (its last option) is found by the form's own scan.</summary>
+        [Theory]
+        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
+        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
+        public void AGreetingEndingOn128IsFound(string sMonitor, string sForm)
+        {
+            using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3,0,0,0,0,0,0,0,0,0,128", "93"))
+                Ui.Run(() => Assert.Equal("4321", Ui.Find<TextBox>(Abre(sMonitor, sForm), "txtPassword").Text));
         }
 
         /// <summary>The identity strip of v04.00 and LAN without a device, and of FormMoniUni201 (which hides it offline) on

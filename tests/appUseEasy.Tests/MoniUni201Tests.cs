@@ -42,6 +42,11 @@ namespace appUseEasy.Tests
                     MoniUni.Clica(m, "btnReceberConfig");
                     Assert.Equal(70, nud.Value);
                     Assert.Equal(9, nudTRD.Value);
+                    // A set point of -150.0 goes out as -1500 + 1000, the word 65036.
+                    nud.Value = -150;
+                    MoniUni.DigitaSenha("4321");
+                    MoniUni.Clica(m, "btnEnviarConfig");
+                    Assert.Equal(65036, Ui.Words(dev.Log(), "RX cmd=1 ")[0]);
                 });
             System.IO.File.Delete(sRegistros);
         }
@@ -70,6 +75,21 @@ namespace appUseEasy.Tests
                     Assert.Contains("rpDadosVersao=2.04", s);
                     // The display mode row prints the code of the combo item, "[ n] text".
                     Assert.Matches(@"(?m)Parametro=DSPT;.*; Valor=\d+\r?$", s);
+                });
+        }
+
+        /// <summary>A DIF+ AL3 SEN1 typed at or below its hysteresis is raised one step above it.</summary>
+        [Fact]
+        public void MoniUni201RaisesADIFPlusAL3SEN1BelowItsHysteresis()
+        {
+            using (Device.Start("--firmware", "2.4", "--options", "1,1,1,3", "93"))
+                Ui.Run(() =>
+                {
+                    Form m = AbreRecebido();
+                    NumericUpDown nudHRA = Ui.Find<NumericUpDown>(m, "nudHRAAL3SEN1"), nudDIF = Ui.Find<NumericUpDown>(m, "nudDIFPlusAL3SEN1");
+                    nudHRA.Value = 5;
+                    nudDIF.Value = 2;
+                    Assert.Equal(5 + nudDIF.Increment, nudDIF.Value);
                 });
         }
 

@@ -315,6 +315,30 @@ namespace appUseEasy.Tests
             File.Delete(sRegistros);
         }
 
+        /// <summary>Offline MoniUni: a full-scale minimum typed well above the maximum sets the maximum one step above
+        /// it, a maximum typed well below the minimum sets the minimum one step below it; a file missing keys says it
+        /// is corrupted.</summary>
+        [Fact]
+        public void MoniUniFullScaleLimitsStayApartAndAShortFileIsRefused()
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "LP-" + Guid.NewGuid().ToString("N") + ".MNU");
+            File.WriteAllLines(sArquivo, new[] { "0|1", "1|1" });
+            Ui.Run(() =>
+            {
+                Form m = MoniUni.Abre("MoniUni", "FormMoniUni", 91);
+                NumericUpDown nudMin = Ui.Find<NumericUpDown>(m, "nudFLSMinSEN1"), nudMax = Ui.Find<NumericUpDown>(m, "nudFLSMaxSEN1");
+                nudMax.Value = 100;
+                nudMin.Value = 300;
+                Assert.Equal(new[] { 300m, 301m }, new[] { nudMin.Value, nudMax.Value });
+                nudMax.Value = 50;
+                Assert.Equal(new[] { 49m, 50m }, new[] { nudMin.Value, nudMax.Value });
+                MoniUni.EscolheArquivo(sArquivo);
+                MoniUni.Clica(m, "miPRAbrirArquivo");
+                Assert.True(Ui.PumpUntil(() => Ui.Messages.Any(x => x.StartsWith(MoniUni.Msg("Corrompido"))), 10000), string.Join(" | ", Ui.Messages));
+            });
+            File.Delete(sArquivo);
+        }
+
         [Fact]
         public void AWrongPasswordSendsNothing()
         {
