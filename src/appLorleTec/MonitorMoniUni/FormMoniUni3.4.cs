@@ -129,19 +129,19 @@ namespace appUseEasy.MonitorMoniUni
             // The step is looked up by the decimal combo's selected index, so that index must be a
             // valid key in dicCasasDecimais. NumericUpDown throws ArgumentOutOfRangeException if
             // the raised maximum goes past the control's own Maximum.
-            if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
+            if (nudFLSMinSEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces && nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
                 nudFLSMaxSEN1.Value = nudFLSMinSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
         }
         private void nudFLSMinSEN2_ValueChanged(object sender, EventArgs e)
         {
             if (isLoading) return;
-            if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
+            if (nudFLSMinSEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces && nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
                 nudFLSMaxSEN2.Value = nudFLSMinSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
         }
         private void nudFLSMinSEN3_ValueChanged(object sender, EventArgs e)
         {
             if (isLoading) return;
-            if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
+            if (nudFLSMinSEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces && nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
                 nudFLSMaxSEN3.Value = nudFLSMinSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
         }
         private void rdbOffSEN1_CheckedChanged(object sender, EventArgs e)
