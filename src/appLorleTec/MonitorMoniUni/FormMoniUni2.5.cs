@@ -170,7 +170,7 @@ namespace appUseEasy.MonitorMoniUni
             // The scale minimum must stay below the maximum. When min reaches or passes max, max
             // is set one step of the current decimal precision above min. For example, if the
             // dictionary entry is 0.1, a min of 10.0 gives a max of 10.1.
-            if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
+            if (nudFLSMinSEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces && nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
                 nudFLSMaxSEN1.Value = nudFLSMinSEN1.Value + (1 * dicCasasDecimais[cmbPDECSEN1.SelectedIndex]);
         }
 
@@ -181,7 +181,7 @@ namespace appUseEasy.MonitorMoniUni
         {
             if (isLoading) return;
 
-            if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
+            if (nudFLSMinSEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces && nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
                 nudFLSMaxSEN2.Value = nudFLSMinSEN2.Value + (1 * dicCasasDecimais[cmbPDECSEN2.SelectedIndex]);
         }
 
@@ -192,7 +192,7 @@ namespace appUseEasy.MonitorMoniUni
         {
             if (isLoading) return;
 
-            if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
+            if (nudFLSMinSEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces && nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
                 nudFLSMaxSEN3.Value = nudFLSMinSEN3.Value + (1 * dicCasasDecimais[cmbPDECSEN3.SelectedIndex]);
         }
 
