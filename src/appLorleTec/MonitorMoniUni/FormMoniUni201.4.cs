@@ -192,7 +192,7 @@ namespace appUseEasy.MonitorMoniUni
             // When the minimum reaches or passes the maximum, the maximum is raised by one step
             // for the selected decimal-place index. For example, if that entry is 0.1 and min =
             // max = 5.0, max becomes 5.1. The index must be a valid key of dicCasasDecimais.
-            if (nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
+            if (nudFLSMinSEN1.DecimalPlaces == nudFLSMaxSEN1.DecimalPlaces && nudFLSMinSEN1.Value >= nudFLSMaxSEN1.Value)
             {
                 nudFLSMaxSEN1.Value = nudFLSMinSEN1.Value + dicCasasDecimais[cmbPDECSEN1.SelectedIndex];
             }
@@ -202,7 +202,7 @@ namespace appUseEasy.MonitorMoniUni
         {
             if (isLoading) { return; }
 
-            if (nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
+            if (nudFLSMinSEN2.DecimalPlaces == nudFLSMaxSEN2.DecimalPlaces && nudFLSMinSEN2.Value >= nudFLSMaxSEN2.Value)
             {
                 nudFLSMaxSEN2.Value = nudFLSMinSEN2.Value + dicCasasDecimais[cmbPDECSEN2.SelectedIndex];
             }
@@ -212,7 +212,7 @@ namespace appUseEasy.MonitorMoniUni
         {
             if (isLoading) { return; }
 
-            if (nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
+            if (nudFLSMinSEN3.DecimalPlaces == nudFLSMaxSEN3.DecimalPlaces && nudFLSMinSEN3.Value >= nudFLSMaxSEN3.Value)
             {
                 nudFLSMaxSEN3.Value = nudFLSMinSEN3.Value + dicCasasDecimais[cmbPDECSEN3.SelectedIndex];
             }
