@@ -332,6 +332,13 @@ namespace appUseEasy.Tests
                 Assert.Equal(new[] { 300m, 301m }, new[] { nudMin.Value, nudMax.Value });
                 nudMax.Value = 50;
                 Assert.Equal(new[] { 49m, 50m }, new[] { nudMin.Value, nudMax.Value });
+                // One decimal place and back keeps the range.
+                nudMax.Value = 500;
+                nudMin.Value = 100;
+                ComboBox cmbPDEC = Ui.Find<ComboBox>(m, "cmbPDECSEN1");
+                cmbPDEC.SelectedIndex = 1;
+                cmbPDEC.SelectedIndex = 0;
+                Assert.Equal(new[] { 100m, 500m }, new[] { nudMin.Value, nudMax.Value });
                 MoniUni.EscolheArquivo(sArquivo);
                 MoniUni.Clica(m, "miPRAbrirArquivo");
                 Assert.True(Ui.PumpUntil(() => Ui.Messages.Any(x => x.StartsWith(MoniUni.Msg("Corrompido"))), 10000), string.Join(" | ", Ui.Messages));
