@@ -353,7 +353,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             {
                 // Any culture other than these three falls back to the Portuguese table.
                 case "pt-BR": dt = GetParameterization_Portugues(); break;
-                case "es-ES": break;
+                case "es-ES": dt = GetParameterization_Portugues(); break;
                 case "en-US": dt = GetParameterization_Ingles(); break;
                 default: dt = GetParameterization_Portugues(); break;
             }
