@@ -194,13 +194,13 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dt.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dt.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", nudTemperaturaHistereseReleAux1.Value.ToString(), uni);
 
-            // SelectedItem of cmbParametrosSensoresReleAux2 must be set before this runs, because
-            // ToString is called on it directly. When the function is "DeltaT", the TEMP row shows
+            // With no SelectedItem in cmbParametrosSensoresReleAux2 the TEMP row shows the
+            // activation temperature. When the function is "DeltaT", the TEMP row shows
             // the nudDeltaT1 value instead of the relay's activation temperature, but it still
             // carries the temperature unit.
             string aux4;
             // WIN8175
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT") aux4 = nudDeltaT1.Value.ToString();
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") aux4 = nudDeltaT1.Value.ToString();
             else aux4 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
 
             dt.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");

@@ -197,11 +197,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dt.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             string parametroSensor2 = "";
-            // SelectedItem is dereferenced directly, so this line throws if the combo has no
-            // selection. When the item text is exactly "DeltaT", the row shows the DeltaT value
+            // With no selection the row shows the activation temperature. When the item text is
+            // exactly "DeltaT", the row shows the DeltaT value
             // from nudDeltaT1 instead of the relay's own activation temperature, so the two rows
             // can show the same number.
-            if (cmbParametrosSensoresReleAux2.SelectedItem.ToString() == "DeltaT") parametroSensor2 = nudDeltaT1.Value.ToString(); else parametroSensor2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
+            if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") parametroSensor2 = nudDeltaT1.Value.ToString(); else parametroSensor2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             dt.Rows.Add(79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text);
             dt.Rows.Add(80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", parametroSensor2);
             dt.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
