@@ -362,7 +362,7 @@ namespace appUseEasy.MonitorIPTE
         /// </summary>
         private void Save16Bits(int i16Bits)
         {
-            string b16Bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            string b16Bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(b16Bits.Substring(8, 8));
             listDadosBinario.Add(b16Bits.Substring(0, 8));
         }

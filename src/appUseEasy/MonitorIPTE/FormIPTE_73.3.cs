@@ -143,10 +143,8 @@ namespace appUseEasy.MonitorIPTE
 
         private void Save16Bits(int i16Bits)
         {
-            // The split into two bytes is only meaningful for values from 0 to 65535. A negative
-            // int gives 32 binary digits, so Substring(8, 8) and Substring(0, 8) would take bits
-            // from the wrong part of the word.
-            String sTheValueBin = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            // Only the low 16 bits are kept, so a negative int gives its 16-bit two's complement.
+            String sTheValueBin = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             // The low byte is appended before the high byte. Save8Bits keeps this same order, so
             // every 16-bit register takes two consecutive entries in listDadosBinario.
             listDadosBinario.Add(sTheValueBin.Substring(8, 8));

@@ -422,10 +422,8 @@ namespace appUseEasy.MonitorMNO
         /// </summary>
         private void Save16Bits(int i16Bits)
         {
-            // PadLeft only pads and never truncates, so the value must lie between 0 and 65535. A
-            // larger or negative value gives a longer string, and the two substrings no longer
-            // hold the low and high bytes.
-            string s16Bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            // Only the low 16 bits are kept, so a negative value gives its 16-bit two's complement.
+            string s16Bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(s16Bits.Substring(8, 8));
             listDadosBinario.Add(s16Bits.Substring(0, 8));
         }

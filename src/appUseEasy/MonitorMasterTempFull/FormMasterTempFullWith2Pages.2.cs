@@ -645,12 +645,12 @@ namespace appUseEasy.MonitorMasterTempFull
         }
 
         /// <summary>
-        /// Stores the same low-then-high byte order from an int. A negative value gives 32 chars,
-        /// and Substring then takes its upper bits.
+        /// Stores the same low-then-high byte order from the int's low 16 bits, so a negative
+        /// value gives its 16-bit two's complement.
         /// </summary>
         private void Save16Bits(int i16Bits)
         {
-            string s = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            string s = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(s.Substring(8, 8));//Dados1
             listDadosBinario.Add(s.Substring(0, 8));//Dados2
         }

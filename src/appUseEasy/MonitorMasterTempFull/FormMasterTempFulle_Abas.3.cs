@@ -653,7 +653,7 @@ public partial class FormMasterTempFulle_Abas : Form
 	/// </summary>
 	private void Save16Bits(int i16Bits)
 	{
-		string stemp = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+		string stemp = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
 		listDadosBinario.Add(stemp.Substring(8, 8));
 		listDadosBinario.Add(stemp.Substring(0, 8));
 	}

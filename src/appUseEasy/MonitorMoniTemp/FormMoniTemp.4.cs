@@ -234,10 +234,8 @@ namespace appUseEasy.MonitorMoniTemp
 
         private void Save16Bits(int i16Bits)
         {
-            // A value wider than 16 bits gives a longer binary string, and the two Substring calls
-            // then take bits 9 through 16 from the left instead of the two low bytes. A negative
-            // int gives a 32-character two's-complement string.
-            string sConvert16Bits = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            // Only the two low bytes are kept, so a negative int gives its 16-bit two's complement.
+            string sConvert16Bits = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             // The low byte is stored before the high byte, so each 16-bit word goes out
             // little-endian. For example, 1250 is 0000010011100010, which is stored as "11100010"
             // and then "00000100".

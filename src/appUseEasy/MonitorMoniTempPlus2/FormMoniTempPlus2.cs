@@ -195,12 +195,11 @@ namespace appUseEasy.MonitorMoniTempPlus2
         /// <summary>
         /// Splits a value into two 8-character bit strings and stores the low byte before the high
         /// byte. Example: 1255 gives "0000010011100111", so "11100111" is added, then "00000100".
-        /// Values above 65535 give more than 16 characters, so the two substrings no longer take
-        /// the lowest 16 bits.
+        /// Only the lowest 16 bits are kept.
         /// </summary>
         private void Save16Bits(int i16Bits)
         {
-            string bits16 = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            string bits16 = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
             listDadosBinario.Add(bits16.Substring(8, 8));
             listDadosBinario.Add(bits16.Substring(0, 8));
         }

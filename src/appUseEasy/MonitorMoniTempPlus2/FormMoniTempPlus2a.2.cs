@@ -520,13 +520,12 @@ namespace appUseEasy.MonitorMoniTempPlus2
 
         /// <summary>
         /// Appends a value as two 8-character binary strings, low byte first. For example, 1255
-        /// gives "0000010011100111", so "11100111" is added and then "00000100". A value of 65536
-        /// or more yields more than 16 characters, so the split no longer takes the lowest two
-        /// bytes.
+        /// gives "0000010011100111", so "11100111" is added and then "00000100". Only the lowest
+        /// two bytes are kept.
         /// </summary>
         void Save16Bits(int i16Bits)
         {
-            string BinaryString = Convert.ToString(i16Bits, 2).PadLeft(16, '0');
+            string BinaryString = Convert.ToString(i16Bits & 0xFFFF, 2).PadLeft(16, '0');
 
             listDadosBinario.Add(BinaryString.Substring(8, 8));
             listDadosBinario.Add(BinaryString.Substring(0, 8));
