@@ -108,18 +108,18 @@ namespace appUseEasy.MonitorMoniUni
                 }
             }
             // `&` binds tighter than `||`, so this reads as (SEN1 in 0..3 and SEN2 is 4) or (SEN2
-            // in 0..3 and SEN1 is 4). The condition is gated on iNivelHardwareSEN1 alone. Every
+            // in 0..3 and SEN1 is 4), each sensor on its own hardware level. Every
             // operand is evaluated, because `&` does not short-circuit.
-            if (iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex == 4 ||
-                iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4)
+            if (iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex == 4 ||
+                iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4)
             {
                 // A pair mixing type 4 with types 0 to 3 cannot be compared, so the 1E2 pair is
                 // switched off.
                 rdbOff1E2.Checked = true;
             }
             // The same rule applies to the pair of channels 1 and 3.
-            if (iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex == 4 ||
-               iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4)
+            if (iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex == 4 ||
+               iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4)
             {
                 rdbOff1E3.Checked = true;
             }
@@ -210,16 +210,16 @@ namespace appUseEasy.MonitorMoniUni
                     lblPDECTagSEN2.Enabled = true;
                 }
             }
-            // This pair check uses iNivelHardwareSEN1 as its gate, like the other pair checks. It
+            // Like the other pair checks, this tests each sensor on its own hardware level. It
             // turns 1E2 off when channels 1 and 2 mix type 4 with types 0 to 3.
-            if (iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4 ||
-                iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex == 4)
+            if (iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4 ||
+                iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex == 4)
             {
                 rdbOff1E2.Checked = true;
             }
             // Channels 2 and 3 mixing type 4 with types 0 to 3 switch the 2E3 pair off.
-            if (iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex == 4 ||
-                iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex == 4)
+            if (iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex == 4 ||
+                iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex == 4)
             {
                 rdbOff2E3.Checked = true;
             }
@@ -305,16 +305,16 @@ namespace appUseEasy.MonitorMoniUni
                     lblPDECTagSEN3.Enabled = true;
                 }
             }
-            // Channels 1 and 3 mixing type 4 with types 0 to 3 switch the 1E3 pair off. The gate
-            // is iNivelHardwareSEN1.
-            if (iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4 ||
-                iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex == 4)
+            // Channels 1 and 3 mixing type 4 with types 0 to 3 switch the 1E3 pair off, each on its
+            // own hardware level.
+            if (iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex == 4 ||
+                iNivelHardwareSEN1 == 1 & cmbTSEN1.SelectedIndex <= 3 & iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex == 4)
             {
                 rdbOff1E3.Checked = true;
             }
             // The same rule applies to channels 2 and 3, turning off 2E3.
-            if (iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex == 4 ||
-                iNivelHardwareSEN1 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN1 == 1 & cmbTSEN3.SelectedIndex == 4)
+            if (iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex <= 3 & iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex == 4 ||
+                iNivelHardwareSEN2 == 1 & cmbTSEN2.SelectedIndex <= 3 & iNivelHardwareSEN3 == 1 & cmbTSEN3.SelectedIndex == 4)
             {
                 rdbOff2E3.Checked = true;
             }
