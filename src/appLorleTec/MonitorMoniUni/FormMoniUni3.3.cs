@@ -261,8 +261,7 @@ namespace appUseEasy.MonitorMoniUni
             }
 
 
-            // These conditions test iNivelHardwareSEN1, not iNivelHardwareSEN2, even though they
-            // decide the 2E3 option.
+            // These conditions decide the 2E3 option, each sensor on its own hardware level.
             if (((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex <= 3) && (iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex == 4)) ||
                 ((iNivelHardwareSEN3 == 1) && (cmbTSEN3.SelectedIndex <= 3) && ((iNivelHardwareSEN2 == 1) && (cmbTSEN2.SelectedIndex == 4))))
             {

@@ -73,8 +73,7 @@ namespace appUseEasy.MonitorMoniUni
         {
             if (rdbOn2E3.Checked == true)
             {
-                // This uses the same compatibility rule, applied to sensors 2 and 3, but the
-                // hardware level is still read from iNivelHardwareSEN1.
+                // This uses the same compatibility rule, applied to sensors 2 and 3.
                 if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex < 4 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) ||
                     ((iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex < 4) && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
                 {

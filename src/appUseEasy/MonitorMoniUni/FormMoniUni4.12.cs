@@ -135,8 +135,7 @@ namespace appUseEasy.MonitorMoniUni
             doLimitValuesSEN2();
         }
         /// <summary>
-        /// Mirrors doLimitValuesSEN1 for sensor 2. The only difference is that the pairing checks
-        /// at the end test iNivelHardwareSEN1 rather than iNivelHardwareSEN2.
+        /// Mirrors doLimitValuesSEN1 for sensor 2.
         /// </summary>
         private void doLimitValuesSEN2()
         {
@@ -228,7 +227,7 @@ namespace appUseEasy.MonitorMoniUni
             doLimitValuesSEN3();
         }
         /// <summary>
-        /// Mirrors doLimitValuesSEN1 for sensor 3. Its pairing checks also test iNivelHardwareSEN1.
+        /// Mirrors doLimitValuesSEN1 for sensor 3.
         /// </summary>
         private void doLimitValuesSEN3()
         {

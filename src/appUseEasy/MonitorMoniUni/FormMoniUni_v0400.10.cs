@@ -105,7 +105,6 @@ namespace appUseEasy.MonitorMoniUni
             }
             // A combined 1E2 alarm needs both probes to measure the same quantity. When one probe
             // is type 0..3 (°C) and the other is type 4 (%), the combined alarm is forced off.
-            // Both halves test iNivelHardwareSEN1, including the half that concerns probe 2.
             if ((iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex <= 3 && iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4) || (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && (iNivelHardwareSEN1 == 1 && cmbTSEN1.SelectedIndex == 4)))
             {
                 rdbOff1E2.Checked = true;
