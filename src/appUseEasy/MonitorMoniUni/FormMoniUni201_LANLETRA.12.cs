@@ -310,8 +310,9 @@ namespace appUseEasy.MonitorMoniUni
                     }
                 }
 
-                // At hardware levels 2 and 3, only types 5 and 6 change the enable state here. Any
-                // other type leaves the FLS and precision fields as they were.
+                // At hardware levels 2 and 3, types 5 and 6 enable the FLS, type and precision
+                // fields. Any other type enables the type and precision fields and leaves the FLS
+                // fields as they were.
                 if (iNivelHardwareSEN1 == 2 || iNivelHardwareSEN1 == 3)
                 {
                     if (cmbTSEN1.SelectedIndex == 5 || cmbTSEN1.SelectedIndex == 6)
@@ -323,6 +324,16 @@ namespace appUseEasy.MonitorMoniUni
                         nudFLSMaxSEN1.Enabled = true;
                         lblFLSMaxSEN1.Enabled = true;
 
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+
+                        cmbPDECSEN1.Enabled = true;
+                        lblPDECSEN1.Enabled = true;
+                        lblPDECTagSEN1.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN1.Enabled = true;
                         lblTSENSEN1.Enabled = true;
                         lblTSENTagSEN1.Enabled = true;
@@ -490,6 +501,16 @@ namespace appUseEasy.MonitorMoniUni
                         lblPDECSEN2.Enabled = true;
                         lblPDECTagSEN2.Enabled = true;
                     }
+                    else
+                    {
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+
+                        cmbPDECSEN2.Enabled = true;
+                        lblPDECSEN2.Enabled = true;
+                        lblPDECTagSEN2.Enabled = true;
+                    }
                 }
 
                 lblOF7SSEN2.Enabled = true;
@@ -632,6 +653,16 @@ namespace appUseEasy.MonitorMoniUni
                         nudFLSMaxSEN3.Enabled = true;
                         lblFLSMaxSEN3.Enabled = true;
 
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+
+                        cmbPDECSEN3.Enabled = true;
+                        lblPDECSEN3.Enabled = true;
+                        lblPDECTagSEN3.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN3.Enabled = true;
                         lblTSENSEN3.Enabled = true;
                         lblTSENTagSEN3.Enabled = true;
