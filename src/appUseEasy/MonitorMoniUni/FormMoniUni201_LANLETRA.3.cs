@@ -20,9 +20,9 @@ namespace appUseEasy.MonitorMoniUni
             // empty.
             if (iPart == 1)
             {
-                // If any step in this block throws, the empty catch ends collection at that point
-                // without a message. dtValues then holds only the rows added before the failure,
-                // and the later settings are left out.
+                // If any step in this block throws, the catch passes the exception on to the
+                // caller, so collection ends at that point and the partial data is not used as if
+                // it were complete.
                 try
                 {
                     // Each setting is handled as a pair: a Save16Bits or Save8Bits call and then a
@@ -179,9 +179,9 @@ namespace appUseEasy.MonitorMoniUni
                             txtPassword.Text = "1807";
 
                         Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
-                        // Convert.ToDecimal throws on text that is not a number. The catch then
-                        // ends part 1 here, and the alarm 2 and 3 setpoints and the flag bytes
-                        // after this point are never added.
+                        // Convert.ToDecimal throws on text that is not a number. The exception then
+                        // ends part 1 here and is passed on, and the alarm 2 and 3 setpoints and
+                        // the flag bytes after this point are never added.
                         dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
                     }
 
@@ -276,7 +276,7 @@ namespace appUseEasy.MonitorMoniUni
                     Save8Bits(uniByte);
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
                 }
-                catch { }
+                catch { throw; }
             }
             // Part 3 is not an else branch, but iPart cannot match both parts, so one call fills
             // at most one part.

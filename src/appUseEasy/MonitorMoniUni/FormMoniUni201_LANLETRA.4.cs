@@ -219,8 +219,19 @@ namespace appUseEasy.MonitorMoniUni
                     }
 
                     // dtValues is refilled by each ColherDados_MoniUni call. Each set must be
-                    // written out before the next call replaces it.
-                    ColherDados_MoniUni(1);
+                    // written out before the next call replaces it. A password that is not a
+                    // number stops it: the file keeps only what was written before.
+                    try
+                    {
+                        ColherDados_MoniUni(1);
+                    }
+                    catch (Exception err)
+                    {
+                        fw.Close();
+                        string sMinhaMensagem = "     " + ClassLanguages.RetornaMensagem("Corrompido") + err.ToString();
+                        MessageBox.Show(sMinhaMensagem, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
 
                     for (int i = 0; i < dtValues.Rows.Count; i++)
                     {
