@@ -94,10 +94,10 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN3.Increment = nudFLSMaxSEN3.Increment / 10;
                     nudFLSMaxSEN3.Value = valorActual / 10;
                     // For sensor types with index 3 or below, the upper scale limit is held to 850
-                    // after each division step. This cap is applied only while decimals are being
+                    // after the last division step. This cap is applied only while decimals are being
                     // added. When decimals are removed, the cap is left to the hardware check
                     // further down.
-                    if (nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
+                    if (i + 1 == value && nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
                 }
             }
             if (value < iOriginal)
