@@ -42,6 +42,7 @@ namespace appUseEasy.MonitorMoniUni
                         // received packet.
                         for (int i = 0; i < 10; i++) listDadosDecimalParaLer.RemoveAt(0);
                     }
+                    else return;
                 }
             }
 
