@@ -19,8 +19,8 @@ namespace appUseEasy.MonitorMoniUni
             if (iPart == 1)
             {
                 // Any exception ends the rest of this part. Words and rows already added stay in
-                // place, so the output can be shorter than the full layout without any error
-                // shown.
+                // place, and the exception is passed on to the caller, so the shorter output is
+                // not taken as the full layout.
                 try
                 {
                     // Each Save16Bits call appends one word in call order. The device reads them
@@ -184,7 +184,8 @@ namespace appUseEasy.MonitorMoniUni
                         // decimals and no offset.
                         Save16Bits((cm2.TheValueWithoutComma((txtPassword.Text), 0)));
                         // Convert.ToDecimal throws on non-numeric text. The catch below then ends
-                        // this part, and every value after the password is left out.
+                        // this part and passes the exception on, as every value after the password
+                        // is left out.
                         dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal((txtPassword.Text)), 0, 0, dtValues));
                     }
                     // The setpoints for alarms 2 and 3 come after the password word. They are not
@@ -287,7 +288,7 @@ namespace appUseEasy.MonitorMoniUni
                     Save8Bits(uniByte);//1 byte
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(Convert.ToInt32(uniByte, 2)), 0, 0, dtValues));
                 }
-                catch { }
+                catch { throw; }
             }
             //##########
             if (iPart == 3)

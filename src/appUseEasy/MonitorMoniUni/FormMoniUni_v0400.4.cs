@@ -216,7 +216,18 @@ namespace appUseEasy.MonitorMoniUni
 
                     // The file body is the TXValue column of two collection passes written back to
                     // back; the second stream opens in append mode so the first block is kept.
-                    ColherDados_MoniUni(1);
+                    // A password that is not a number stops it after what was written so far.
+                    try
+                    {
+                        ColherDados_MoniUni(1);
+                    }
+                    catch (Exception Err)
+                    {
+                        file.Close();
+                        text = "     " + ClassLanguages.RetornaMensagem("Corrompido") + Err.ToString();
+                        MessageBox.Show(text, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     for (int i = 0; i < dtValues.Rows.Count; i++)
                     {
                         file.Write(dtValues.Rows[i]["TXValue"].ToString() + "\r\n");
