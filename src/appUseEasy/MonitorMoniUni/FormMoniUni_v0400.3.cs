@@ -45,8 +45,7 @@ namespace appUseEasy.MonitorMoniUni
                         return;
                     // A 141-value file has 10 extra leading values. When CheckTheIdentification
                     // returns 1 they are dropped, so index 0 becomes the first setting: 141 - 10 =
-                    // 131. If the check fails, the 10 values stay in place and every index below
-                    // is shifted by 10.
+                    // 131. If the check fails, the file is ignored.
                     if (listDadosDecimalParaLer.Count == 141)
                     {
                         if (CheckTheIdentification() == 1)
@@ -54,6 +53,8 @@ namespace appUseEasy.MonitorMoniUni
                             for (int i = 0; i < 10; i++)
                                 listDadosDecimalParaLer.RemoveAt(0);
                         }
+                        else
+                            return;
                     }
 
                     
