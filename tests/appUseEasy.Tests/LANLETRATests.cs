@@ -62,6 +62,20 @@ namespace appUseEasy.Tests
                 decimal d = Ui.Find<NumericUpDown>(m, "nudHRAAL1SEN1").Value + 20;
                 nudDIF.Value = d;
                 Assert.Equal(d, nudDIF.Value);
+                // The saved file with a first line other than 93 is not read, and a DIF+ down to its hysteresis is raised.
+                string s = Path.GetTempFileName();
+                File.WriteAllLines(s, new[] { "92" }.Concat(l.Skip(1)));
+                MoniUni.EscolheArquivo(s);
+                MoniUni.Clica(m, "miPRAbrirArquivo");
+                nudDIF.Value = d - 20;
+                Assert.Equal(d - 19.9m, nudDIF.Value);
+                // A password that is not a number stops the save after the identity lines, with the warning.
+                Ui.Find<TextBox>(m, "txtPassword").Text = "abcd";
+                MoniUni.EscolheArquivo(s);
+                MoniUni.Clica(m, "miPRSalvarArquivo");
+                Assert.Equal(10, File.ReadAllLines(s).Length);
+                Assert.StartsWith(MoniUni.Msg("Corrompido"), Ui.Messages.Last());
+                File.Delete(s);
             });
         }
 
