@@ -246,14 +246,20 @@ namespace appUseEasy.MonitorMoniUni
                         cmbPDECSEN1.SelectedIndex = 1;
                     }
                 }
-                // On levels 2 and 3, only types 5 and 6 change the enables here. For any other
-                // type, the scale and decimal controls keep the state they were last given.
+                // On levels 2 and 3, types 5 and 6 enable the scale, type and decimal controls.
+                // Any other type enables the type and decimal controls, and the scale controls
+                // keep the state they were last given.
                 if (iNivelHardwareSEN1 == 2 || iNivelHardwareSEN1 == 3)
                 {
                     if (cmbTSEN1.SelectedIndex == 5 || cmbTSEN1.SelectedIndex == 6)
                     {
                         lblFLSSEN1.Enabled = true; lblFLSTagSEN1.Enabled = true; nudFLSMinSEN1.Enabled = true;
                         lblFLSMinSEN1.Enabled = true; nudFLSMaxSEN1.Enabled = true; lblFLSMaxSEN1.Enabled = true;
+                        cmbTSEN1.Enabled = true; lblTSENSEN1.Enabled = true; lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = true; lblPDECSEN1.Enabled = true; lblPDECTagSEN1.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN1.Enabled = true; lblTSENSEN1.Enabled = true; lblTSENTagSEN1.Enabled = true;
                         cmbPDECSEN1.Enabled = true; lblPDECSEN1.Enabled = true; lblPDECTagSEN1.Enabled = true;
                     }
@@ -348,6 +354,11 @@ namespace appUseEasy.MonitorMoniUni
                         cmbTSEN2.Enabled = true; lblTSENSEN2.Enabled = true; lblTSENTagSEN2.Enabled = true;
                         cmbPDECSEN2.Enabled = true; lblPDECSEN2.Enabled = true; lblPDECTagSEN2.Enabled = true;
                     }
+                    else
+                    {
+                        cmbTSEN2.Enabled = true; lblTSENSEN2.Enabled = true; lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = true; lblPDECSEN2.Enabled = true; lblPDECTagSEN2.Enabled = true;
+                    }
                 }
 
                 lblOF7SSEN2.Enabled = true; lblOF7STagSEN2.Enabled = true; nudOF7SSEN2.Enabled = true;
@@ -428,6 +439,11 @@ namespace appUseEasy.MonitorMoniUni
                     {
                         lblFLSSEN3.Enabled = true; lblFLSTagSEN3.Enabled = true; nudFLSMinSEN3.Enabled = true;
                         lblFLSMinSEN3.Enabled = true; nudFLSMaxSEN3.Enabled = true; lblFLSMaxSEN3.Enabled = true;
+                        cmbTSEN3.Enabled = true; lblTSENSEN3.Enabled = true; lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = true; lblPDECSEN3.Enabled = true; lblPDECTagSEN3.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN3.Enabled = true; lblTSENSEN3.Enabled = true; lblTSENTagSEN3.Enabled = true;
                         cmbPDECSEN3.Enabled = true; lblPDECSEN3.Enabled = true; lblPDECTagSEN3.Enabled = true;
                     }
