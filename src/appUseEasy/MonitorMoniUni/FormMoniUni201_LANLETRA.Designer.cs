@@ -54,7 +54,7 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN1.Minimum /= 10;
                     nudFLSMaxSEN1.Increment /= 10;
                     nudFLSMaxSEN1.Value = sTemp / 10;
-                    if (nudFLSMaxSEN1.Value > 850)
+                    if (index + 1 == iNewDecimal && nudFLSMaxSEN1.Value > 850)
                         if (cmbTSEN1.SelectedIndex <= 3)
                             nudFLSMaxSEN1.Value = 850;
                 }
