@@ -85,10 +85,10 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN2.Minimum /= 10;
                     nudFLSMaxSEN2.Increment /= 10;
                     nudFLSMaxSEN2.Value = v / 10;
-                    // Inside the loop the value is capped at 850 whenever cmbTSEN2 has index 3 or
-                    // lower. The cap applies only when places are added. The decrease path has no
+                    // After the last step the value is capped at 850 whenever cmbTSEN2 has index 3
+                    // or lower. The cap applies only when places are added. The decrease path has no
                     // matching cap.
-                    if (nudFLSMaxSEN2.Value > 850 && cmbTSEN2.SelectedIndex <= 3)
+                    if (i + 1 == pd && nudFLSMaxSEN2.Value > 850 && cmbTSEN2.SelectedIndex <= 3)
                         nudFLSMaxSEN2.Value = 850;
                 }
             }
