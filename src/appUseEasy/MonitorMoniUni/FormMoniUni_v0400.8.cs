@@ -96,11 +96,10 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN1.Minimum = nudFLSMaxSEN1.Minimum / 10;
                     nudFLSMaxSEN1.Increment = nudFLSMaxSEN1.Increment / 10;
                     nudFLSMaxSEN1.Value = dTemp / 10;
-                    // After every division step, this upper field is held at 850 unless the sensor
-                    // type index is above 3. For types 0 to 3 this field can then never exceed
-                    // 850, whatever digits were there. A clamp in an early pass also feeds the
-                    // next pass, which divides 850 again.
-                    if (nudFLSMaxSEN1.Value > 850) if (!(cmbTSEN1.SelectedIndex > 3)) nudFLSMaxSEN1.Value = 850;
+                    // After the last division step, this upper field is held at 850 unless the
+                    // sensor type index is above 3. For types 0 to 3 this field can then never
+                    // exceed 850, whatever digits were there.
+                    if (i + 1 == iPDECSEN1 && nudFLSMaxSEN1.Value > 850) if (!(cmbTSEN1.SelectedIndex > 3)) nudFLSMaxSEN1.Value = 850;
                 }
             }
             if (iPDECSEN1 < iOriginal)
