@@ -83,7 +83,7 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN2.Value = dAux / 10;
 
                     //2024-08-21 En Sensor 2, FLS CH 40 m; T C/ CH 040 °C
-                    if (nudFLSMaxSEN2.Value > 850 && cmbTSEN2.SelectedIndex <= 3) 
+                    if (j + 1 == i && nudFLSMaxSEN2.Value > 850 && cmbTSEN2.SelectedIndex <= 3) 
                         nudFLSMaxSEN2.Value = 850;
                 }
             }
