@@ -70,10 +70,10 @@ private void cmbPDECSEN3_SelectedIndexChanged(object sender, System.EventArgs e)
           nudFLSMaxSEN3.Minimum = nudFLSMaxSEN3.Minimum / 10;
           nudFLSMaxSEN3.Increment = nudFLSMaxSEN3.Increment / 10;
           nudFLSMaxSEN3.Value = nMax / 10;
-          // This check runs after every single step, so a value above 850 is cut back before the
-          // next division. It applies only to sensor types whose combo index is below 4. Other
+          // This check runs after the last step only, so a value above 850 is cut back once the
+          // divisions are done. It applies only to sensor types whose combo index is below 4. Other
           // types keep their rescaled value.
-          if(nudFLSMaxSEN3.Value > 850){
+          if(i + 1 == PlacesDec_c3 && nudFLSMaxSEN3.Value > 850){
              if(cmbTSEN3.SelectedIndex < 4) nudFLSMaxSEN3.Value = 850;
           }
        }
