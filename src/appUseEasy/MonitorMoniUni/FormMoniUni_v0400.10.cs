@@ -209,8 +209,8 @@ namespace appUseEasy.MonitorMoniUni
             {
                 rdbOff1E2.Checked = true;
             }
-            // Mixed probes 2 and 3 turn off the 2E3 combined alarm. As written, the gate is
-            // iNivelHardwareSEN1, not probe 2's or probe 3's level.
+            // Mixed probes 2 and 3 turn off the 2E3 combined alarm. The gate is probe 2's and
+            // probe 3's own hardware level.
             if ((iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex <= 3 && iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex == 4) || (iNivelHardwareSEN3 == 1 && cmbTSEN3.SelectedIndex <= 3 && (iNivelHardwareSEN2 == 1 && cmbTSEN2.SelectedIndex == 4)))
             {
                 rdbOff2E3.Checked = true;
