@@ -216,8 +216,9 @@ namespace appUseEasy.MonitorMoniUni
                 }
                 if (iNivelHardwareSEN1 == 2)
                 {
-                    // On hardware level 2 only type index 5 opens the full-scale fields. For other
-                    // indexes these fields keep whatever state they had before.
+                    // On hardware level 2 only type index 5 opens the full-scale fields. Other
+                    // indexes open the type and decimal fields, and the full-scale fields keep
+                    // whatever state they had before.
                     if (cmbTSEN1.SelectedIndex == 5)
                     {
                         lblFLSSEN1.Enabled = true;
@@ -226,6 +227,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN1.Enabled = true;
                         nudFLSMaxSEN1.Enabled = true;
                         lblFLSMaxSEN1.Enabled = true;
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = true;
+                        lblPDECSEN1.Enabled = true;
+                        lblPDECTagSEN1.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN1.Enabled = true;
                         lblTSENSEN1.Enabled = true;
                         lblTSENTagSEN1.Enabled = true;
@@ -372,6 +382,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblPDECSEN2.Enabled = true;
                         lblPDECTagSEN2.Enabled = true;
                     }
+                    else
+                    {
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = true;
+                        lblPDECSEN2.Enabled = true;
+                        lblPDECTagSEN2.Enabled = true;
+                    }
                 }
                 lblOF7SSEN2.Enabled = true;
                 lblOF7STagSEN2.Enabled = true;
@@ -491,6 +510,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN3.Enabled = true;
                         nudFLSMaxSEN3.Enabled = true;
                         lblFLSMaxSEN3.Enabled = true;
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = true;
+                        lblPDECSEN3.Enabled = true;
+                        lblPDECTagSEN3.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN3.Enabled = true;
                         lblTSENSEN3.Enabled = true;
                         lblTSENTagSEN3.Enabled = true;
