@@ -227,8 +227,8 @@ namespace appUseEasy.MonitorMoniUni
                         cmbPDECSEN1.SelectedIndex = 1;
                     }
                 }
-                // On hardware level 2, only type index 5 changes these fields. All other indexes
-                // keep their current enable state.
+                // On hardware level 2, type index 5 opens these fields. All other indexes open
+                // the type and decimal fields and leave the FLS fields in their current state.
                 if (iNivelHardwareSEN1 == 2)
                 {
                     if (cmbTSEN1.SelectedIndex == 5)
@@ -239,6 +239,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN1.Enabled = true;
                         nudFLSMaxSEN1.Enabled = true;
                         lblFLSMaxSEN1.Enabled = true;
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = true;
+                        lblPDECSEN1.Enabled = true;
+                        lblPDECTagSEN1.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN1.Enabled = true;
                         lblTSENSEN1.Enabled = true;
                         lblTSENTagSEN1.Enabled = true;
@@ -375,6 +384,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblPDECSEN2.Enabled = true;
                         lblPDECTagSEN2.Enabled = true;
                     }
+                    else
+                    {
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = true;
+                        lblPDECSEN2.Enabled = true;
+                        lblPDECTagSEN2.Enabled = true;
+                    }
                 }
                 lblOF7SSEN2.Enabled = true;
                 lblOF7STagSEN2.Enabled = true;
@@ -489,6 +507,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN3.Enabled = true;
                         nudFLSMaxSEN3.Enabled = true;
                         lblFLSMaxSEN3.Enabled = true;
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = true;
+                        lblPDECSEN3.Enabled = true;
+                        lblPDECTagSEN3.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN3.Enabled = true;
                         lblTSENSEN3.Enabled = true;
                         lblTSENTagSEN3.Enabled = true;
