@@ -288,8 +288,9 @@ namespace appUseEasy.MonitorMoniUni
                     }
                 }
 
-                // At hardware level 2, only type index 5 enables the scale and decimal fields
-                // here. Other indexes leave those fields as they were.
+                // At hardware level 2, type index 5 enables the scale and decimal fields here.
+                // Other indexes enable the type and decimal fields and leave the scale fields as
+                // they were.
                 if (iNivelHardwareSEN1 == 2)
                 {
                     if (cmbTSEN1.SelectedIndex == 5)
@@ -300,6 +301,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN1.Enabled = true;
                         nudFLSMaxSEN1.Enabled = true;
                         lblFLSMaxSEN1.Enabled = true;
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = true;
+                        lblPDECSEN1.Enabled = true;
+                        lblPDECTagSEN1.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN1.Enabled = true;
                         lblTSENSEN1.Enabled = true;
                         lblTSENTagSEN1.Enabled = true;
@@ -456,6 +466,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblPDECSEN2.Enabled = true;
                         lblPDECTagSEN2.Enabled = true;
                     }
+                    else
+                    {
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = true;
+                        lblPDECSEN2.Enabled = true;
+                        lblPDECTagSEN2.Enabled = true;
+                    }
                 }
 
                 lblOF7SSEN2.Enabled = true;
@@ -586,6 +605,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN3.Enabled = true;
                         nudFLSMaxSEN3.Enabled = true;
                         lblFLSMaxSEN3.Enabled = true;
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = true;
+                        lblPDECSEN3.Enabled = true;
+                        lblPDECTagSEN3.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN3.Enabled = true;
                         lblTSENSEN3.Enabled = true;
                         lblTSENTagSEN3.Enabled = true;
