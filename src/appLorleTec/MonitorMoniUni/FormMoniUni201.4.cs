@@ -317,8 +317,9 @@ namespace appUseEasy.MonitorMoniUni
                     }
                 }
 
-                // At hardware level 2, only type indexes 5 and 6 change the field states. Other
-                // indexes leave the type, FLS and decimal fields as they were.
+                // At hardware level 2, type indexes 5 and 6 enable the type, FLS and decimal
+                // fields. Other indexes enable the type and decimal fields and leave the FLS
+                // fields as they were.
                 if (iNivelHardwareSEN1 == 2)
                 {
                     if (cmbTSEN1.SelectedIndex == 5 || cmbTSEN1.SelectedIndex == 6)
@@ -329,6 +330,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN1.Enabled = true;
                         nudFLSMaxSEN1.Enabled = true;
                         lblFLSMaxSEN1.Enabled = true;
+                        cmbTSEN1.Enabled = true;
+                        lblTSENSEN1.Enabled = true;
+                        lblTSENTagSEN1.Enabled = true;
+                        cmbPDECSEN1.Enabled = true;
+                        lblPDECSEN1.Enabled = true;
+                        lblPDECTagSEN1.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN1.Enabled = true;
                         lblTSENSEN1.Enabled = true;
                         lblTSENTagSEN1.Enabled = true;
@@ -474,6 +484,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblPDECSEN2.Enabled = true;
                         lblPDECTagSEN2.Enabled = true;
                     }
+                    else
+                    {
+                        cmbTSEN2.Enabled = true;
+                        lblTSENSEN2.Enabled = true;
+                        lblTSENTagSEN2.Enabled = true;
+                        cmbPDECSEN2.Enabled = true;
+                        lblPDECSEN2.Enabled = true;
+                        lblPDECTagSEN2.Enabled = true;
+                    }
                 }
 
                 lblOF7SSEN2.Enabled = true;
@@ -597,6 +616,15 @@ namespace appUseEasy.MonitorMoniUni
                         lblFLSMinSEN3.Enabled = true;
                         nudFLSMaxSEN3.Enabled = true;
                         lblFLSMaxSEN3.Enabled = true;
+                        cmbTSEN3.Enabled = true;
+                        lblTSENSEN3.Enabled = true;
+                        lblTSENTagSEN3.Enabled = true;
+                        cmbPDECSEN3.Enabled = true;
+                        lblPDECSEN3.Enabled = true;
+                        lblPDECTagSEN3.Enabled = true;
+                    }
+                    else
+                    {
                         cmbTSEN3.Enabled = true;
                         lblTSENSEN3.Enabled = true;
                         lblTSENTagSEN3.Enabled = true;
