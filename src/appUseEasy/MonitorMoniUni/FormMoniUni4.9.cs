@@ -85,10 +85,10 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN1.Minimum = nudFLSMaxSEN1.Minimum / 10;
                     nudFLSMaxSEN1.Increment = nudFLSMaxSEN1.Increment / 10;
                     nudFLSMaxSEN1.Value = Valor / 10;
-                    // This cap runs inside the loop that adds decimals, so it is checked after
-                    // every single shift. It applies only while cmbTSEN1 has index 3 or below. The
-                    // loop that removes decimals has no such cap.
-                    if ((nudFLSMaxSEN1.Value > 850) && (cmbTSEN1.SelectedIndex <= 3))
+                    // This cap runs inside the loop that adds decimals, after its last shift
+                    // only. It applies only while cmbTSEN1 has index 3 or below. The loop that
+                    // removes decimals has no such cap.
+                    if ((i + 1 == DecPla) && (nudFLSMaxSEN1.Value > 850) && (cmbTSEN1.SelectedIndex <= 3))
                         nudFLSMaxSEN1.Value = 850;
                 }
             if (DecPla < iOriginal)
