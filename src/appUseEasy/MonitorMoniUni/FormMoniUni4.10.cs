@@ -99,9 +99,8 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN2.Increment /= 10;
                     nudFLSMaxSEN2.Value = d / 10;
                     // This cap applies only while cmbTSEN2's index is 3 or lower. It is checked
-                    // after every division step, so a capped value is divided again on the next
-                    // step. With two steps, 8600 is first capped to 850 and then becomes 85.
-                    if ((nudFLSMaxSEN2.Value > 850) && !(cmbTSEN2.SelectedIndex > 3)) //sensor de FLS eh do segmento de fiacao
+                    // after the last division step only, so with two steps 8600 becomes 86.
+                    if ((k + 1 == i) && (nudFLSMaxSEN2.Value > 850) && !(cmbTSEN2.SelectedIndex > 3)) //sensor de FLS eh do segmento de fiacao
                         nudFLSMaxSEN2.Value = 850;
                 }
             }
