@@ -89,8 +89,8 @@ namespace appUseEasy.MonitorMoniUni
 					this.nudFLSMaxSEN3.Increment = this.nudFLSMaxSEN3.Increment / 10;
 					this.nudFLSMaxSEN3.Value = value / 10;
 					// With more decimal places, a sensor type whose index is 3 or lower keeps full
-					// scale at 850 or less after each division step.
-					if (this.nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3)
+					// scale at 850 or less after the last division step.
+					if (i + 1 == iPlacesDecimales && this.nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3)
 						this.nudFLSMaxSEN3.Value = 850;
 				}
 			}
