@@ -97,9 +97,9 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN1.Increment = nudFLSMaxSEN1.Increment / 10;
                     nudFLSMaxSEN1.Value = va / 10;
                     // This cap applies only while decimals are being added, and only when cmbTSEN1
-                    // has index 3 or below. It runs after every divide step, so the value is never
-                    // left above 850 between steps.
-                    if (nudFLSMaxSEN1.Value > 850 && cmbTSEN1.SelectedIndex <= 3) nudFLSMaxSEN1.Value = 850;
+                    // has index 3 or below. It runs after the last divide step only, so a value
+                    // above 850 between steps is not cut before it is divided again.
+                    if (j + 1 == decimalesEscritos && nudFLSMaxSEN1.Value > 850 && cmbTSEN1.SelectedIndex <= 3) nudFLSMaxSEN1.Value = 850;
                 }
             }
             if (decimalesEscritos < iOriginal)
