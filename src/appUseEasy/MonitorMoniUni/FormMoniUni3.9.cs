@@ -102,11 +102,10 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN2.Minimum = nudFLSMaxSEN2.Minimum / 10;
                     nudFLSMaxSEN2.Increment = nudFLSMaxSEN2.Increment / 10;
                     nudFLSMaxSEN2.Value = x1a / 10;
-                    // The cap is checked after every single divide step, not once at the end, and
-                    // only when adding decimals. It applies only to sensor types with index 0 to
-                    // 3. Setting 850 cannot throw here, because Value > 850 already implies
-                    // Maximum > 850.
-                    if (nudFLSMaxSEN2.Value > 850)
+                    // The cap is checked once, after the last divide step, and only when adding
+                    // decimals. It applies only to sensor types with index 0 to 3. Setting 850
+                    // cannot throw here, because Value > 850 already implies Maximum > 850.
+                    if (x2 + 1 == i && nudFLSMaxSEN2.Value > 850)
                         if (cmbTSEN2.SelectedIndex <= 3)
                             nudFLSMaxSEN2.Value = 850;
                 }
