@@ -84,11 +84,10 @@ namespace appUseEasy.MonitorMoniUni
                 nudFLSMaxSEN3.Minimum = nudFLSMaxSEN3.Minimum / 10;
                 nudFLSMaxSEN3.Increment = nudFLSMaxSEN3.Increment / 10;
                 nudFLSMaxSEN3.Value = tmp / 10;
-                // The 850 cap is checked after every ÷10 step, only while cmbTSEN3's index is 3 or
-                // lower. A value of 8500 at 0 places becomes 850 at 1 place and is not changed.
-                // Any value above 850 after a step is reduced to 850 before the next step divides
-                // it again.
-                if (nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
+                // The 850 cap is checked after the last ÷10 step, only while cmbTSEN3's index is 3
+                // or lower. A value of 8500 at 0 places becomes 850 at 1 place and is not changed;
+                // 9000 at 0 places becomes 90.00 at 2 places.
+                if (i + 1 == DecimalPlaces && nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
             }
             if (DecimalPlaces < iOriginal) for (int i = iOriginal; DecimalPlaces < i; i--)
                 {
