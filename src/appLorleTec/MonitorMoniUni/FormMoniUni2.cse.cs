@@ -84,10 +84,9 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN1.Increment /= 10;
                     nudFLSMaxSEN1.Value = d / 10;
                     // The 850 cap applies only while adding decimal places, and only when cmbTSEN1
-                    // has one of its first four entries selected. It is checked after every pass,
-                    // so a value that falls to 850 or below after a later division is left
-                    // unchanged.
-                    if (nudFLSMaxSEN1.Value > 850)
+                    // has one of its first four entries selected. It is checked after the last
+                    // pass only, so a value above 850 between passes is divided on unchanged.
+                    if (j + 1 == iDecimales && nudFLSMaxSEN1.Value > 850)
                         if (cmbTSEN1.SelectedIndex <= 3)
                             nudFLSMaxSEN1.Value = 850;
                 }
