@@ -111,10 +111,9 @@ namespace appUseEasy.MonitorMoniUni
                     nudFLSMaxSEN2.Increment = nudFLSMaxSEN2.Increment / 10;
                     nudFLSMaxSEN2.Value = _x2CalibrateO / 10;
 
-                    // This cap is checked after every single step, not only at the end. It applies
-                    // only when cmbTSEN2's index is 3 or lower. Because it follows the restore, a
-                    // clamped value is the one carried into the next step.
-                    if (nudFLSMaxSEN2.Value > 850m)
+                    // This cap is checked after the last step only. It applies only when
+                    // cmbTSEN2's index is 3 or lower.
+                    if (_i + 1 == iDecimalPlaces && nudFLSMaxSEN2.Value > 850m)
                         if (!(cmbTSEN2.SelectedIndex > 3))
                             nudFLSMaxSEN2.Value = 850;
                 }
