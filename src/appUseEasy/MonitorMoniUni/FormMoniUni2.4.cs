@@ -76,10 +76,10 @@ namespace appUseEasy.MonitorMoniUni
 					nudFLSMaxSEN3.Minimum = nudFLSMaxSEN3.Minimum / 10;
 					nudFLSMaxSEN3.Increment = nudFLSMaxSEN3.Increment / 10;
 					nudFLSMaxSEN3.Value = a / 10;
-					// This cap is checked on every pass, not only at the end. It applies only
-					// while cmbTSEN3 has index 3 or lower, and it is compared in display units
-					// after each division.
-					if (nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
+					// This cap is checked on the last pass only. It applies only while cmbTSEN3
+					// has index 3 or lower, and it is compared in display units after the last
+					// division.
+					if (j + 1 == i && nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
 				}
 			if (i < iOriginal)
 				for (int j = iOriginal; i < j; j--)
