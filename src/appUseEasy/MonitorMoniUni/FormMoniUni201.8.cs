@@ -60,9 +60,9 @@ namespace appUseEasy.MonitorMoniUni
             iOriginal = nudFLSMaxSEN1.DecimalPlaces;
             nudFLSMaxSEN1.DecimalPlaces = iCantidad;
             // For sensor types at index 3 or below, the upper display limit is held at no more
-            // than 850 after each divide step. This cap is applied only while decimals are being
-            // added.
-            if (iCantidad > iOriginal) { for (int i = iOriginal; iCantidad > i; i++) { iGIG = nudFLSMaxSEN1.Value; nudFLSMaxSEN1.Maximum = nudFLSMaxSEN1.Maximum / 10; nudFLSMaxSEN1.Minimum = nudFLSMaxSEN1.Minimum / 10; nudFLSMaxSEN1.Increment = nudFLSMaxSEN1.Increment / 10; nudFLSMaxSEN1.Value = iGIG / 10; if (nudFLSMaxSEN1.Value > 850 && cmbTSEN1.SelectedIndex <= 3) nudFLSMaxSEN1.Value = 850; } }
+            // than 850 after the last divide step. This cap is applied only while decimals are
+            // being added.
+            if (iCantidad > iOriginal) { for (int i = iOriginal; iCantidad > i; i++) { iGIG = nudFLSMaxSEN1.Value; nudFLSMaxSEN1.Maximum = nudFLSMaxSEN1.Maximum / 10; nudFLSMaxSEN1.Minimum = nudFLSMaxSEN1.Minimum / 10; nudFLSMaxSEN1.Increment = nudFLSMaxSEN1.Increment / 10; nudFLSMaxSEN1.Value = iGIG / 10; if (i + 1 == iCantidad && nudFLSMaxSEN1.Value > 850 && cmbTSEN1.SelectedIndex <= 3) nudFLSMaxSEN1.Value = 850; } }
             else if (iCantidad < iOriginal) { for (int i = iOriginal; iCantidad < i; i--) { iGIG = nudFLSMaxSEN1.Value; nudFLSMaxSEN1.Maximum = nudFLSMaxSEN1.Maximum * 10; nudFLSMaxSEN1.Minimum = nudFLSMaxSEN1.Minimum * 10; nudFLSMaxSEN1.Increment = nudFLSMaxSEN1.Increment * 10; nudFLSMaxSEN1.Value = iGIG * 10; } }
 
             // The offset field is scaled on its own, with its own starting scale read before it is
