@@ -72,9 +72,9 @@ namespace appUseEasy.MonitorMoniUni {
                     nudFLSMaxSEN2.Minimum = nudFLSMaxSEN2.Minimum / 10;
                     nudFLSMaxSEN2.Increment = nudFLSMaxSEN2.Increment / 10;
                     nudFLSMaxSEN2.Value = dcValue / 10;
-                    // The 850 cap is checked after every divide pass, but only when the SEN2 type
-                    // index is 3 or below. The multiply direction has no such cap here.
-                    if (nudFLSMaxSEN2.Value > 850M && cmbTSEN2.SelectedIndex <= 3) nudFLSMaxSEN2.Value = 850M;
+                    // The 850 cap is checked after the last divide pass, but only when the SEN2
+                    // type index is 3 or below. The multiply direction has no such cap here.
+                    if (i + 1 == iSelected && nudFLSMaxSEN2.Value > 850M && cmbTSEN2.SelectedIndex <= 3) nudFLSMaxSEN2.Value = 850M;
                 } else if (iSelected < iOriginal) for (int i = iOriginal; iSelected < i; i--) {
                     decimal dcValue = nudFLSMaxSEN2.Value;
                     nudFLSMaxSEN2.Maximum = nudFLSMaxSEN2.Maximum * 10;
