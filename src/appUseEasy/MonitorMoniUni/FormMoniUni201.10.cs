@@ -83,8 +83,8 @@ namespace appUseEasy.MonitorMoniUni
                 nudFLSMaxSEN3.Increment = nudFLSMaxSEN3.Increment / 10;
                 nudFLSMaxSEN3.Value = VALOR / 10;
                 // For sensor types with index 0 to 3, the full-scale maximum is held at 850 after
-                // every division step. This cap applies only while decimals are being added.
-                if (nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
+                // the last division step. This cap applies only while decimals are being added.
+                if (i + 1 == iValor && nudFLSMaxSEN3.Value > 850 && cmbTSEN3.SelectedIndex <= 3) nudFLSMaxSEN3.Value = 850;
             }
             if (iValor < iOriginal) for (int i = iOriginal ; iValor < i ; i -= 1)
             {
