@@ -27,30 +27,20 @@ namespace appUseEasy.Tests
             File.Delete(sRegistros);
         }
 
-        /// <summary>Sensor 1 turned off and on again: its type and decimal places can be chosen again.</summary>
+        /// <summary>Two decimal places chosen at once for sensor 1 (sensor 2 follows through pair 1E2): 9000 reads 90,00;
+        /// sensor 1 turned off and on again: its type and decimal places can be chosen again.</summary>
         [Theory]
         [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
         [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
-        public void OffAndOnAgainTheTypeCanBeChosen(string sMonitor, string sForm)
-        {
-            Abre(sMonitor, sForm, m =>
-            {
-                Ui.Find<RadioButton>(m, "rdbOffSEN1").PerformClick();
-                Ui.Find<RadioButton>(m, "rdbOnSEN1").PerformClick();
-                Assert.Equal(new[] { true, true }, new[] { Ui.Find<ComboBox>(m, "cmbTSEN1").Enabled, Ui.Find<ComboBox>(m, "cmbPDECSEN1").Enabled });
-            });
-        }
-
-        /// <summary>Two decimal places chosen at once for sensor 1 (sensor 2 follows through pair 1E2): 9000 reads 90,00.</summary>
-        [Theory]
-        [InlineData("MoniUni 2 (LAN)", "FormMoniUni201_LANLETRA")]
-        [InlineData("MoniUni 2 (v04.00)", "FormMoniUni_v0400")]
-        public void TwoDecimalPlacesKeepTheFullScale(string sMonitor, string sForm)
+        public void TwoDecimalPlacesKeepTheFullScaleAndOffAndOnAgainTheTypeCanBeChosen(string sMonitor, string sForm)
         {
             Abre(sMonitor, sForm, m =>
             {
                 Ui.Find<ComboBox>(m, "cmbPDECSEN1").SelectedIndex = 2;
                 Assert.Equal(new[] { "90,00", "90,00" }, new[] { Ui.Find<NumericUpDown>(m, "nudFLSMaxSEN1").Text, Ui.Find<NumericUpDown>(m, "nudFLSMaxSEN2").Text });
+                Ui.Find<RadioButton>(m, "rdbOffSEN1").PerformClick();
+                Ui.Find<RadioButton>(m, "rdbOnSEN1").PerformClick();
+                Assert.Equal(new[] { true, true }, new[] { Ui.Find<ComboBox>(m, "cmbTSEN1").Enabled, Ui.Find<ComboBox>(m, "cmbPDECSEN1").Enabled });
             });
         }
     }

@@ -97,33 +97,15 @@ namespace appUseEasy.Tests
                 });
         }
 
-        /// <summary>A 92 whose sensor 1 is of hardware level 2 and reads as a PT100: switched off and on again, its type
-        /// and decimal places lists are open again.</summary>
-        [Theory]
-        [InlineData("MoniUni 2", "FormMoniUni2")]
-        [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
-        [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
-        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
-        public void ALevel2SensorOffAndOnAgainKeepsItsTypeOpen(string sMonitor, string sForm)
-        {
-            using (Inicia("--options", "2,1,1,3"))
-                Ui.Run(() =>
-                {
-                    Form m = Recebe(sMonitor, sForm);
-                    Ui.Find<RadioButton>(m, "rdbOffSEN1").PerformClick();
-                    Ui.Find<RadioButton>(m, "rdbOnSEN1").PerformClick();
-                    Assert.Equal(new[] { true, true }, new[] { "cmbTSEN1", "cmbPDECSEN1" }.Select(s => Ui.Find<ComboBox>(m, s).Enabled));
-                });
-        }
-
         /// <summary>Sensor 1 of hardware level 2 read as a PT100 with 2 decimal places and a scale maximum of 90.00:
-        /// 0 places give 9000, and 2 places in one choice give 90.00 again.</summary>
+        /// 0 places give 9000, and 2 places in one choice give 90.00 again; switched off and on again, its type and
+        /// decimal places lists are open again.</summary>
         [Theory]
         [InlineData("MoniUni 2", "FormMoniUni2")]
         [InlineData("MoniUni 2 (3)", "FormMoniUni3")]
         [InlineData("MoniUni 2 (4)", "FormMoniUni4")]
         [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201")]
-        public void AScaleMaximumComesBackOverTwoDecimalPlaces(string sMonitor, string sForm)
+        public void ALevel2SensorKeepsItsScaleOverTwoDecimalPlacesAndItsTypeOpenAfterOffAndOn(string sMonitor, string sForm)
         {
             int[] w = MoniUni.Palavras(0, 4321);
             w[10] = 10000;
@@ -140,6 +122,9 @@ namespace appUseEasy.Tests
                     Assert.Equal(9000m, nud.Value);
                     cmb.SelectedIndex = 2;
                     Assert.Equal(90m, nud.Value);
+                    Ui.Find<RadioButton>(m, "rdbOffSEN1").PerformClick();
+                    Ui.Find<RadioButton>(m, "rdbOnSEN1").PerformClick();
+                    Assert.Equal(new[] { true, true }, new[] { "cmbTSEN1", "cmbPDECSEN1" }.Select(s => Ui.Find<ComboBox>(m, s).Enabled));
                 });
             System.IO.File.Delete(sRegistros);
         }
