@@ -179,9 +179,9 @@ namespace appUseEasy.MonitorMoniUni
                             txtPassword.Text = "1807";
 
                         Save16Bits(cm2.TheValueWithoutComma(txtPassword.Text, 0));
-                        // Convert.ToDecimal throws on text that is not a number. The exception then
-                        // ends part 1 here and is passed on, and the alarm 2 and 3 setpoints and
-                        // the flag bytes after this point are never added.
+                        // TheValueWithoutComma, in the line above, throws on text that is not a
+                        // number. The exception then ends part 1 here and is passed on, and the
+                        // alarm 2 and 3 setpoints and the flag bytes after this point are never added.
                         dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(txtPassword.Text), 0, 0, dtValues));
                     }
 

@@ -183,9 +183,9 @@ namespace appUseEasy.MonitorMoniUni
                         // The password text is passed straight to TheValueWithoutComma with 0
                         // decimals and no offset.
                         Save16Bits((cm2.TheValueWithoutComma((txtPassword.Text), 0)));
-                        // Convert.ToDecimal throws on non-numeric text. The catch below then ends
-                        // this part and passes the exception on, as every value after the password
-                        // is left out.
+                        // TheValueWithoutComma, in the line above, throws on non-numeric text. The
+                        // catch below then ends this part and passes the exception on, as every
+                        // value after the password is left out.
                         dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal((txtPassword.Text)), 0, 0, dtValues));
                     }
                     // The setpoints for alarms 2 and 3 come after the password word. They are not
