@@ -6,7 +6,7 @@ namespace appUseEasy
     {
         /// <summary>
         /// Indicadores de posição de TAP: IPTE (71; 72 e 73 com comando) e IPTP (110). Cada formulário
-        /// recebe a porta e a identificação lidas na conexão (forms.md 2.2).
+        /// recebe a porta e a identificação lidas na conexão.
         /// </summary>
         partial void RegistraIPTE_IPTP()
         {
