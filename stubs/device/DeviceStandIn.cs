@@ -164,7 +164,7 @@ namespace DeviceStandIn
                 opc[12] = id.Software[0];
                 opc[13] = id.Software[1];
             }
-            // MoniUni 91/92/93 give the password back as word 36 of read 2 (FormMoniUni.3.cs, FormMoniUni3.4.cs, FormMoniUni201.4.cs).
+            // MoniUni 91/92/93 give the password back as word 36 of read 2 (FormMoniUni.ReceberConfig.cs, FormMoniUni3.btnReceberConfig_Click.cs, FormMoniUni201.ReceberConfig.cs).
             if (id.PosicaoSenha < 0 && bPwdWord == null && (id.Equipamento == 91 || id.Equipamento == 92 || id.Equipamento == 93)) id.PosicaoSenha = 36;
 
             if (sLog != null)
