@@ -11,7 +11,7 @@ namespace appUseEasy.ExtraApps
     /// O fim pode chegar antes de a janela existir (o trabalho termina antes do ShowDialog criar
     /// a janela): fica guardado e a janela fecha-se logo em Shown.
     /// OnProgress também pode ser chamado direto de outra thread, e num formulário que nunca é
-    /// mostrado (FormDVRFull.3.cs): aí só guarda os valores.
+    /// mostrado (FormDVRFull.Load.cs): aí só guarda os valores.
     /// </summary>
     public class FormProgressBar : Form
     {
