@@ -405,29 +405,29 @@ namespace appUseEasy.MonitorDVR
 				// dtDisplayViewSorted. The first column of the first match is what gets sent, not
 				// the index itself. Select returns an empty array when nothing matches, never
 				// null. So a missing order makes drResultado[0] throw instead of skipping the row.
-				string strExpr = "order = " + Convert.ToInt32(cmbVariableDisplay5.SelectedIndex).ToString();
+				string strExpr = "order = " + cmbVariableDisplay5.SelectedIndex.ToString();
 			    DataRow[] drResultado = dtDisplayViewSorted.Select(strExpr);
 			    if(drResultado != null)
 				    dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(drResultado[0][0]), 0, 0, dtValues));
 
 				// The five display slots are written from 5 down to 1. This order is their
 				// position in the block.
-				strExpr = "order = " + Convert.ToInt32(cmbVariableDisplay4.SelectedIndex).ToString();
+				strExpr = "order = " + cmbVariableDisplay4.SelectedIndex.ToString();
 			    drResultado = dtDisplayViewSorted.Select(strExpr);
 			    if(drResultado != null)
 				    dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(drResultado[0][0]), 0, 0, dtValues));
 
-				strExpr = "order = " + Convert.ToInt32(cmbVariableDisplay3.SelectedIndex).ToString();
+				strExpr = "order = " + cmbVariableDisplay3.SelectedIndex.ToString();
 			    drResultado = dtDisplayViewSorted.Select(strExpr);
 			    if(drResultado != null)
 				    dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(drResultado[0][0]), 0, 0, dtValues));
 
-				strExpr = "order = " + Convert.ToInt32(cmbVariableDisplay2.SelectedIndex).ToString();
+				strExpr = "order = " + cmbVariableDisplay2.SelectedIndex.ToString();
 			    drResultado = dtDisplayViewSorted.Select(strExpr);
 			    if(drResultado != null)
 				    dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(drResultado[0][0]), 0, 0, dtValues));
 
-				strExpr = "order = " + Convert.ToInt32(cmbVariableDisplay1.SelectedIndex).ToString();
+				strExpr = "order = " + cmbVariableDisplay1.SelectedIndex.ToString();
 			    drResultado = dtDisplayViewSorted.Select(strExpr);
 			    if(drResultado != null)
 				    dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(drResultado[0][0]), 0, 0, dtValues));

@@ -30,14 +30,14 @@ namespace appUseEasy.MonitorDVR
             // An index outside 0 to 7, including -1 when nothing is selected, leaves VSC empty and
             // the row is still added.
             string VSC = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VSC = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VSC = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VSC = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VSC = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VSC = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VSC = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VSC = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) VSC = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VSC = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VSC = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) VSC = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) VSC = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) VSC = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) VSC = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) VSC = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) VSC = "57600 bps";
 
             // IDs are not contiguous: 15 is never produced, so consumers must not index rows by
             // ID.
@@ -47,9 +47,9 @@ namespace appUseEasy.MonitorDVR
 
             // As with VSC, an unmatched parity index yields an empty value rather than an error.
             string Parity = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) Parity = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Parity = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) Parity = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) Parity = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) Parity = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) Parity = ClassLanguages.RetornaMensagem("Impar");
             dtbParameterization.Rows.Add(14, "PARI", "---", "Paridade no protocolo de comunicação", Parity);
             // The password reminder is copied verbatim into the table.
             dtbParameterization.Rows.Add(16, "PASS", "---", "Lembrete de senha", txtPassword.Text);

@@ -98,38 +98,38 @@ namespace appUseEasy.MonitorDVR {
 			// Speed index mapping: 0 means automatic, and 1 to 6 mean 2400 to 57600 bps. An index
 			// outside 0 to 6 leaves the value as the empty string it was initialized to, so the
 			// row is still added, just with a blank value.
-			if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+			if (cmbVCS.SelectedIndex == 0)
 				sVelocidade = ClassLanguages.RetornaMensagem("Automatico");
 
-			if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+			if (cmbVCS.SelectedIndex == 1)
 				sVelocidade = "2400 bps";
 
-			if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+			if (cmbVCS.SelectedIndex == 2)
 				sVelocidade = "4800 bps";
 
-			if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+			if (cmbVCS.SelectedIndex == 3)
 				sVelocidade = "9600 bps";
 
-			if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+			if (cmbVCS.SelectedIndex == 4)
 				sVelocidade = "19200 bps";
 
-			if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+			if (cmbVCS.SelectedIndex == 5)
 				sVelocidade = "38400 bps";
 
-			if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+			if (cmbVCS.SelectedIndex == 6)
 				sVelocidade = "57600 bps";
 
 			tableParameterization.Rows.Add(new object[] {14, "", "", "   Communication Speed Serial", sVelocidade});
 
 			// Parity index mapping: 0 is none, 1 is even, 2 is odd. Any other index produces a
 			// blank value.
-			if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+			if (cmbParidade.SelectedIndex == 0)
 				sParidade = ClassLanguages.RetornaMensagem("Nenhuma");
 
-			if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+			if (cmbParidade.SelectedIndex == 1)
 				sParidade = ClassLanguages.RetornaMensagem("Par");
 
-			if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+			if (cmbParidade.SelectedIndex == 2)
 				sParidade = ClassLanguages.RetornaMensagem("Impar");
 
 			tableParameterization.Rows.Add(new object[] {15, "", "", "   Parity in the communication protocol", sParidade});

@@ -98,22 +98,22 @@ namespace appUseEasy.MonitorDVR
             // must match this mapping. Index 0 maps to the localized "Automatico", and indices 1–6
             // map to 2400 to 57600 bps. Any other index, including -1 for no selection, leaves an
             // empty Valor cell.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) velocidade = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) velocidade = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) velocidade = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) velocidade = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) velocidade = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) velocidade = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) velocidade = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) velocidade = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) velocidade = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) velocidade = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) velocidade = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) velocidade = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) velocidade = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) velocidade = "57600 bps";
             dtb.Rows.Add(14, "", "", "   Velocidade da Comunicação Serial", velocidade);
 
             string paridade = "";
 
             // Parity is also mapped by position. Index 0 is none, 1 is even ("Par") and 2 is odd
             // ("Impar"). Any other index yields an empty string.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) paridade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) paridade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) paridade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) paridade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) paridade = ClassLanguages.RetornaMensagem("Impar");
             dtb.Rows.Add(15, "", "", "   Paridade no protocolo de comunicação", paridade);
 
             dtb.Rows.Add(16, "", "", "   Proteção contra alteração", (Convert.ToBoolean(this.rdbPCAPOn.Checked) == false ? ClassLanguages.RetornaMensagem("Desabilitado") : ClassLanguages.RetornaMensagem("Habilitado")));

@@ -466,23 +466,23 @@ namespace appUseEasy.MonitorDVRFull
                 dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(uniByte, 2), 0, 0, dtValues));
 
                 //Display VATIAVEIS
-                string sValue = "order = " + Convert.ToInt32(cmbVariableDisplay5.SelectedIndex);
+                string sValue = "order = " + cmbVariableDisplay5.SelectedIndex;
                 // Each display variable is translated from its combo position to the code stored
                 // in column 0 of the dtDisplayViewSorted row whose order equals that position.
                 // Exactly one matching row is expected, and only the first match is used.
                 System.Data.DataRow[] canditateRows = dtDisplayViewSorted.Select(sValue);
                 // Display slots are written from 5 down to 1, so slot 5 goes first.
                 if (canditateRows != null) dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(canditateRows[0][0]), 0, 0, dtValues));
-                sValue = "order = " + Convert.ToInt32(cmbVariableDisplay4.SelectedIndex);
+                sValue = "order = " + cmbVariableDisplay4.SelectedIndex;
                 canditateRows = dtDisplayViewSorted.Select(sValue);
                 if (canditateRows != null) dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(canditateRows[0][0]), 0, 0, dtValues));
-                sValue = "order = " + Convert.ToInt32(cmbVariableDisplay3.SelectedIndex);
+                sValue = "order = " + cmbVariableDisplay3.SelectedIndex;
                 canditateRows = dtDisplayViewSorted.Select(sValue);
                 if (canditateRows != null) dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(canditateRows[0][0]), 0, 0, dtValues));
-                sValue = "order = " + Convert.ToInt32(cmbVariableDisplay2.SelectedIndex);
+                sValue = "order = " + cmbVariableDisplay2.SelectedIndex;
                 canditateRows = dtDisplayViewSorted.Select(sValue);
                 if (canditateRows != null) dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(canditateRows[0][0]), 0, 0, dtValues));
-                sValue = "order = " + Convert.ToInt32(cmbVariableDisplay1.SelectedIndex);
+                sValue = "order = " + cmbVariableDisplay1.SelectedIndex;
                 canditateRows = dtDisplayViewSorted.Select(sValue);
                 if (canditateRows != null) dtValues.Rows.Add(cm2.DoValuesRow08(Convert.ToInt16(canditateRows[0][0]), 0, 0, dtValues));
 

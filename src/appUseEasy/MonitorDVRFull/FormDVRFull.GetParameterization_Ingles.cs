@@ -96,20 +96,20 @@ namespace appUseEasy.MonitorDVRFull
             // empty string, so the row gets an empty value. Reordering the combo items changes
             // what is reported.
             string S1 = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) S1 = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) S1 = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) S1 = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) S1 = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) S1 = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) S1 = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) S1 = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) S1 = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) S1 = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) S1 = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) S1 = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) S1 = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) S1 = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) S1 = "57600 bps";
             table.Rows.Add(14, "", "", "   Communication Speed Serial", S1);
             // Parity also maps from the combo index: 0 is none, 1 is even and 2 is odd. An
             // unmatched index leaves S2 empty.
             string S2 = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) S2 = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) S2 = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) S2 = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) S2 = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) S2 = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) S2 = mTR("Impar");
             table.Rows.Add(15, "", "", "   Parity in the communication protocol", S2);
             table.Rows.Add(16, "", "", "   Protection against change", Convert.ToBoolean(rdbPCAPOn.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
             // The password text is copied into the report as it stands in the text box.

@@ -117,29 +117,29 @@ namespace appUseEasy.MonitorDVRFull
             // Maps the baud-rate combo index to text. Index 0 means automatic and indexes 1 to 6
             // run from 2400 to 57600 bps. An index outside 0 to 6, including -1 for no selection,
             // leaves the value empty rather than throwing.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 s = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 s = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 s = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 s = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 s = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 s = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 s = "57600 bps";
             dataTable.Rows.Add(num++, "", "", "   " + mTR("VelocidadeComunicacaoSerial"), s);
             var p = "";
             // Parity is mapped by index: 0 is none, 1 is even, 2 is odd. Any other index leaves
             // the value empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 p = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 p = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 p = mTR("Impar");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ParidadeProtocoloComunicacao"), p);
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ProtecaoContraAlteracaoParametros"), Convert.ToBoolean(rdbPCAPOn.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));

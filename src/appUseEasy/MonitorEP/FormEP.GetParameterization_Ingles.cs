@@ -153,11 +153,11 @@ namespace appUseEasy.MonitorEP
             string sModoDisplay = "";
             // The text depends on the combo's item order: 0 is HOT, 1 is SCAN and 2 is MAN. With
             // no selection (SelectedIndex -1) or any other index, the value cell stays empty.
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 0)
+            if (this.cmbModoDisplay.SelectedIndex == 0)
                 sModoDisplay = "HOT";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 1)
+            if (this.cmbModoDisplay.SelectedIndex == 1)
                 sModoDisplay = "SCAN";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 2)
+            if (this.cmbModoDisplay.SelectedIndex == 2)
                 sModoDisplay = "MAN";
 
             dt.Rows.Add(
@@ -288,15 +288,15 @@ namespace appUseEasy.MonitorEP
             // Indexes 0 to 4 map to the five output ranges, in the combo's item order. For
             // example, index 4 gives "4 to 20mA". Any other index, including -1 when nothing is
             // selected, leaves the cell empty.
-            if (Convert.ToInt32(this.cmbRASValorSaida.SelectedIndex) == 0)
+            if (this.cmbRASValorSaida.SelectedIndex == 0)
                 sValorSaida = "0 to 1mA";
-            if (Convert.ToInt32(this.cmbRASValorSaida.SelectedIndex) == 1)
+            if (this.cmbRASValorSaida.SelectedIndex == 1)
                 sValorSaida = "0 to 5mA";
-            if (Convert.ToInt32(this.cmbRASValorSaida.SelectedIndex) == 2)
+            if (this.cmbRASValorSaida.SelectedIndex == 2)
                 sValorSaida = "0 to 10mA";
-            if (Convert.ToInt32(this.cmbRASValorSaida.SelectedIndex) == 3)
+            if (this.cmbRASValorSaida.SelectedIndex == 3)
                 sValorSaida = "0 to 20mA";
-            if (Convert.ToInt32(this.cmbRASValorSaida.SelectedIndex) == 4)
+            if (this.cmbRASValorSaida.SelectedIndex == 4)
                 sValorSaida = "4 to 20mA";
 
             dt.Rows.Add(
@@ -344,27 +344,27 @@ namespace appUseEasy.MonitorEP
                 // combo items changes what the report says. The index is not limited by the sensor
                 // count, so a channel for a sensor that isn't listed in the sensor rows can still
                 // be shown here.
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 0)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 0)
                     sCanalDeSaida = "Disable";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 1)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 1)
                     sCanalDeSaida = "Sensor 1 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 2)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 2)
                     sCanalDeSaida = "Sensor 2 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 3)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 3)
                     sCanalDeSaida = "Sensor 3 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 4)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 4)
                     sCanalDeSaida = "Sensor 4 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 5)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 5)
                     sCanalDeSaida = "Sensor 5 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 6)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 6)
                     sCanalDeSaida = "Sensor 6 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 7)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 7)
                     sCanalDeSaida = "Sensor 7 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 8)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 8)
                     sCanalDeSaida = "Sensor 8 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 9)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 9)
                     sCanalDeSaida = "Sensor 9 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida1.SelectedIndex) == 10)
+                if (this.cmbCanalDeSaida1.SelectedIndex == 10)
                     sCanalDeSaida = "Highest Analog Output";
 
                 dt.Rows.Add(
@@ -390,27 +390,27 @@ namespace appUseEasy.MonitorEP
             if (iSaidaCorrente == 2 || iSaidaCorrente == 3)
             {
                 sCanalDeSaida = "";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 0)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 0)
                     sCanalDeSaida = "Disable";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 1)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 1)
                     sCanalDeSaida = "Sensor 1 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 2)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 2)
                     sCanalDeSaida = "Sensor 2 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 3)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 3)
                     sCanalDeSaida = "Sensor 3 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 4)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 4)
                     sCanalDeSaida = "Sensor 4 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 5)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 5)
                     sCanalDeSaida = "Sensor 5 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 6)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 6)
                     sCanalDeSaida = "Sensor 6 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 7)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 7)
                     sCanalDeSaida = "Sensor 7 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 8)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 8)
                     sCanalDeSaida = "Sensor 8 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 9)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 9)
                     sCanalDeSaida = "Sensor 9 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida2.SelectedIndex) == 10)
+                if (this.cmbCanalDeSaida2.SelectedIndex == 10)
                     sCanalDeSaida = "Highest Analog Output";
 
 
@@ -438,27 +438,27 @@ namespace appUseEasy.MonitorEP
             if (iSaidaCorrente == 3)
             {
                 sCanalDeSaida = "";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 0)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 0)
                     sCanalDeSaida = "Disable";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 1)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 1)
                     sCanalDeSaida = "Sensor 1 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 2)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 2)
                     sCanalDeSaida = "Sensor 2 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 3)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 3)
                     sCanalDeSaida = "Sensor 3 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 4)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 4)
                     sCanalDeSaida = "Sensor 4 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 5)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 5)
                     sCanalDeSaida = "Sensor 5 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 6)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 6)
                     sCanalDeSaida = "Sensor 6 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 7)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 7)
                     sCanalDeSaida = "Sensor 7 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 8)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 8)
                     sCanalDeSaida = "Sensor 8 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 9)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 9)
                     sCanalDeSaida = "Sensor 9 on analog output";
-                if (Convert.ToInt32(this.cmbCanalDeSaida3.SelectedIndex) == 10)
+                if (this.cmbCanalDeSaida3.SelectedIndex == 10)
                     sCanalDeSaida = "Highest Analog Output";
 
                 dt.Rows.Add(
@@ -1101,7 +1101,7 @@ namespace appUseEasy.MonitorEP
             // Only index 0 counts as Off, so any other index, including -1 with no selection, is
             // reported as On. Rows 96 and 97 have the same code and sub-code and are distinguished
             // only by ID and by which group combo they read.
-            string sForcarRefrigeracaoGrupo1 = Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 ? "Off":"On";
+            string sForcarRefrigeracaoGrupo1 = this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 ? "Off":"On";
             dt.Rows.Add(
                 new object[]{
                     96,
@@ -1112,7 +1112,7 @@ namespace appUseEasy.MonitorEP
                 }
             );
 
-            string sForcarRefrigeracaoGrupo2 = Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0 ? "Off" : "On";
+            string sForcarRefrigeracaoGrupo2 = this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0 ? "Off" : "On";
             dt.Rows.Add(
                 new object[]{
                     97,
@@ -1127,11 +1127,11 @@ namespace appUseEasy.MonitorEP
 
             // Indexes 0 to 2 give the three activation types. Any other index leaves the cell
             // empty.
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0)
+            if (this.cmbIAG.SelectedIndex == 0)
                 sIAG = "Disable group inversion";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1)
+            if (this.cmbIAG.SelectedIndex == 1)
                 sIAG = "Enabled group inversion";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2)
+            if (this.cmbIAG.SelectedIndex == 2)
                 sIAG = "2 grupos simultaneos";
 
             dt.Rows.Add(
@@ -1398,19 +1398,19 @@ namespace appUseEasy.MonitorEP
             // Index 0 is the automatic speed, which is localized through ClassLanguages. Indexes 1
             // to 6 are fixed rates from 2400 up to 57600 bps, and any other index leaves the cell
             // empty.
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 0)
+            if (this.cmbVCS.SelectedIndex == 0)
                 sVCS = ClassLanguages.RetornaMensagem("Automatico"); 
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 1)
+            if (this.cmbVCS.SelectedIndex == 1)
                 sVCS = "2400 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 2)
+            if (this.cmbVCS.SelectedIndex == 2)
                 sVCS = "4800 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 3)
+            if (this.cmbVCS.SelectedIndex == 3)
                 sVCS = "9600 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 4)
+            if (this.cmbVCS.SelectedIndex == 4)
                 sVCS = "19200 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 5)
+            if (this.cmbVCS.SelectedIndex == 5)
                 sVCS = "38400 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 6)
+            if (this.cmbVCS.SelectedIndex == 6)
                 sVCS = "57600 bps";
 
             dt.Rows.Add(
@@ -1451,11 +1451,11 @@ namespace appUseEasy.MonitorEP
 
             // All three parity names are localized through ClassLanguages. An index outside 0 to 2
             // leaves the cell empty.
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 0)
+            if (this.cmbParidade.SelectedIndex == 0)
                 sParidade = ClassLanguages.RetornaMensagem("Nenhuma"); 
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 1)
+            if (this.cmbParidade.SelectedIndex == 1)
                 sParidade = ClassLanguages.RetornaMensagem("Par"); 
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 2)
+            if (this.cmbParidade.SelectedIndex == 2)
                 sParidade = ClassLanguages.RetornaMensagem("Impar"); 
 
             dt.Rows.Add(

@@ -70,9 +70,9 @@ namespace appUseEasy.MonitorEP
             // value stays empty rather than failing.
             string sModoDisplay = "";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) sModoDisplay = "HOT";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) sModoDisplay = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) sModoDisplay = "MAN";
+            if (cmbModoDisplay.SelectedIndex == 0) sModoDisplay = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 1) sModoDisplay = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 2) sModoDisplay = "MAN";
 
             dParametersPortugues.Rows.Add(11, "dSP", "dSP", "   Modo de apresentação do Display", sModoDisplay);
 
@@ -115,11 +115,11 @@ namespace appUseEasy.MonitorEP
 
             // Index order must match the item order in cmbRASValorSaida. Indexes outside 0 to 4
             // leave the range text empty.
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 0) sRASValorSaida = "0 a 1mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 1) sRASValorSaida = "0 a 5mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 2) sRASValorSaida = "0 a 10mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 3) sRASValorSaida = "0 a 20mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 4) sRASValorSaida = "4 a 20mA";
+            if (cmbRASValorSaida.SelectedIndex == 0) sRASValorSaida = "0 a 1mA";
+            if (cmbRASValorSaida.SelectedIndex == 1) sRASValorSaida = "0 a 5mA";
+            if (cmbRASValorSaida.SelectedIndex == 2) sRASValorSaida = "0 a 10mA";
+            if (cmbRASValorSaida.SelectedIndex == 3) sRASValorSaida = "0 a 20mA";
+            if (cmbRASValorSaida.SelectedIndex == 4) sRASValorSaida = "4 a 20mA";
 
             dParametersPortugues.Rows.Add(31, "rAS", "RAS", "   Range de Saídas Analógicas", sRASValorSaida);
             // Only the SEN1 range controls are reported, as a single MIN/MAX pair for all analog
@@ -136,17 +136,17 @@ namespace appUseEasy.MonitorEP
                 // Index 10 stands for the hottest sensor ("Mais Alta"). Indexes 1 to 9 are listed
                 // even when fewer sensors are fitted, because this mapping does not depend on
                 // iQuantidadeSensores.
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 0) sCanalSaida = "Desabilita";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 1) sCanalSaida = "Sensor 1 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 2) sCanalSaida = "Sensor 2 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 3) sCanalSaida = "Sensor 3 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 4) sCanalSaida = "Sensor 4 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 5) sCanalSaida = "Sensor 5 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 6) sCanalSaida = "Sensor 6 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 7) sCanalSaida = "Sensor 7 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 8) sCanalSaida = "Sensor 8 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 9) sCanalSaida = "Sensor 9 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida1.SelectedIndex) == 10) sCanalSaida = "Mais Alta na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 0) sCanalSaida = "Desabilita";
+                if (cmbCanalDeSaida1.SelectedIndex == 1) sCanalSaida = "Sensor 1 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 2) sCanalSaida = "Sensor 2 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 3) sCanalSaida = "Sensor 3 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 4) sCanalSaida = "Sensor 4 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 5) sCanalSaida = "Sensor 5 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 6) sCanalSaida = "Sensor 6 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 7) sCanalSaida = "Sensor 7 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 8) sCanalSaida = "Sensor 8 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 9) sCanalSaida = "Sensor 9 na saída analógica";
+                if (cmbCanalDeSaida1.SelectedIndex == 10) sCanalSaida = "Mais Alta na saída analógica";
 
                 dParametersPortugues.Rows.Add(34, "OUC", "Ut1", "   Canal que deseja transmitir a saída analógica", sCanalSaida);
 
@@ -160,17 +160,17 @@ namespace appUseEasy.MonitorEP
                 // it, an unmatched index on this combo would repeat the Ut1 label.
                 sCanalSaida = "";
 
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 0) sCanalSaida = "Desabilita";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 1) sCanalSaida = "Sensor 1 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 2) sCanalSaida = "Sensor 2 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 3) sCanalSaida = "Sensor 3 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 4) sCanalSaida = "Sensor 4 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 5) sCanalSaida = "Sensor 5 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 6) sCanalSaida = "Sensor 6 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 7) sCanalSaida = "Sensor 7 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 8) sCanalSaida = "Sensor 8 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 9) sCanalSaida = "Sensor 9 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida2.SelectedIndex) == 10) sCanalSaida = "Mais Alta na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 0) sCanalSaida = "Desabilita";
+                if (cmbCanalDeSaida2.SelectedIndex == 1) sCanalSaida = "Sensor 1 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 2) sCanalSaida = "Sensor 2 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 3) sCanalSaida = "Sensor 3 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 4) sCanalSaida = "Sensor 4 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 5) sCanalSaida = "Sensor 5 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 6) sCanalSaida = "Sensor 6 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 7) sCanalSaida = "Sensor 7 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 8) sCanalSaida = "Sensor 8 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 9) sCanalSaida = "Sensor 9 na saída analógica";
+                if (cmbCanalDeSaida2.SelectedIndex == 10) sCanalSaida = "Mais Alta na saída analógica";
 
                 dParametersPortugues.Rows.Add(36, "OUC", "Ut2", "   Canal que deseja transmitir a saída analógica", sCanalSaida);
                 dParametersPortugues.Rows.Add(37, "dEV", "Ut2", "   OffSet de Corrente", nudOF7Current2.Value.ToString() ?? "");
@@ -181,17 +181,17 @@ namespace appUseEasy.MonitorEP
                 // Reset for the same reason as for Ut2, so the Ut2 label cannot carry over.
                 sCanalSaida = "";
 
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 0) sCanalSaida = "Desabilita";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 1) sCanalSaida = "Sensor 1 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 2) sCanalSaida = "Sensor 2 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 3) sCanalSaida = "Sensor 3 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 4) sCanalSaida = "Sensor 4 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 5) sCanalSaida = "Sensor 5 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 6) sCanalSaida = "Sensor 6 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 7) sCanalSaida = "Sensor 7 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 8) sCanalSaida = "Sensor 8 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 9) sCanalSaida = "Sensor 9 na saída analógica";
-                if (Convert.ToInt32(cmbCanalDeSaida3.SelectedIndex) == 10) sCanalSaida = "Mais Alta na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 0) sCanalSaida = "Desabilita";
+                if (cmbCanalDeSaida3.SelectedIndex == 1) sCanalSaida = "Sensor 1 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 2) sCanalSaida = "Sensor 2 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 3) sCanalSaida = "Sensor 3 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 4) sCanalSaida = "Sensor 4 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 5) sCanalSaida = "Sensor 5 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 6) sCanalSaida = "Sensor 6 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 7) sCanalSaida = "Sensor 7 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 8) sCanalSaida = "Sensor 8 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 9) sCanalSaida = "Sensor 9 na saída analógica";
+                if (cmbCanalDeSaida3.SelectedIndex == 10) sCanalSaida = "Mais Alta na saída analógica";
 
                 dParametersPortugues.Rows.Add(38, "OUC", "Ut3", "   Canal que deseja transmitir a saída analógica", sCanalSaida);
                 dParametersPortugues.Rows.Add(39, "dEV", "Ut3", "   OffSet de Corrente", nudOF7Current3.Value.ToString() ?? "");
@@ -386,7 +386,7 @@ namespace appUseEasy.MonitorEP
 
             // Only index 0 reads as "Desligado". Every other index, including -1 when nothing is
             // selected, reads as "Ligado".
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) sGrupo1 = "Desligado";
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) sGrupo1 = "Desligado";
             else sGrupo1 = "Ligado";
 
             // The two forced-cooling rows share Parametro, Subparametro and description. ID 96 is
@@ -395,7 +395,7 @@ namespace appUseEasy.MonitorEP
 
             string sGrupo2 = "";
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) sGrupo2 = "Desligado";
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) sGrupo2 = "Desligado";
             else sGrupo2 = "Ligado";
 
             dParametersPortugues.Rows.Add(97, "rSF", "rSF", "   Grupos de Refrigeração", sGrupo2);
@@ -405,9 +405,9 @@ namespace appUseEasy.MonitorEP
 
             // The label text is stored exactly as written here. An index outside 0 to 2 leaves it
             // empty.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) sIAG = "Desabilidata inversão dos grupos";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) sIAG = "Habilitada inversão dos grupos";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) sIAG = "2 grupos simultaneos";
+            if (cmbIAG.SelectedIndex == 0) sIAG = "Desabilidata inversão dos grupos";
+            if (cmbIAG.SelectedIndex == 1) sIAG = "Habilitada inversão dos grupos";
+            if (cmbIAG.SelectedIndex == 2) sIAG = "2 grupos simultaneos";
 
             dParametersPortugues.Rows.Add(98, "IAG", "IAG", "   Tipo de Acionamento da Refrigeração", sIAG);
 
@@ -483,13 +483,13 @@ namespace appUseEasy.MonitorEP
             // Only the automatic option and the parity names go through
             // ClassLanguages.RetornaMensagem. The bps strings are fixed. An index outside 0 to 6
             // leaves the value empty.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sBAUD = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sBAUD = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sBAUD = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sBAUD = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sBAUD = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sBAUD = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sBAUD = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sBAUD = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sBAUD = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sBAUD = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sBAUD = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sBAUD = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sBAUD = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sBAUD = "57600 bps";
 
             dParametersPortugues.Rows.Add(132, "VCS", "VCS", "   Velocidade da Comunicação Serial", sBAUD);
             // The Habilitado/Desabilitado text here goes through ClassLanguages.RetornaMensagem.
@@ -501,9 +501,9 @@ namespace appUseEasy.MonitorEP
             string sParity = "";
 
             // An index outside 0 to 2 leaves parity empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sParity = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sParity = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sParity = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) sParity = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sParity = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) sParity = ClassLanguages.RetornaMensagem("Impar");
 
             dParametersPortugues.Rows.Add(135, "PrI", "PrI", "   Paridade de comunicação", sParity);
             // The value is taken exactly as typed in txtPassword.

@@ -348,7 +348,7 @@ namespace appUseEasy.MonitorEP3
                     listDadosDecimalParaSalvar.Add(nudHDA.Value.ToString());
                     listDadosDecimalParaSalvar.Add(nudTDR.Value.ToString());
                     listDadosDecimalParaSalvar.Add(nudERS.Value.ToString());
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString());                    
+                    listDadosDecimalParaSalvar.Add(cmbModoDisplay.SelectedIndex.ToString());                    
                     listDadosDecimalParaSalvar.Add((rdbOnRL1.Checked == true) ? "1" : "0");
                     listDadosDecimalParaSalvar.Add((rdbOnRL2.Checked == true) ? "1" : "0");
                     listDadosDecimalParaSalvar.Add((rdbOnRL3.Checked == true) ? "1" : "0");
@@ -430,9 +430,9 @@ namespace appUseEasy.MonitorEP3
             // An index outside 0-2 leaves the DSP value empty.
             string sSelecao = "";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) sSelecao = "HOT";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) sSelecao = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) sSelecao = "MAN";
+            if (cmbModoDisplay.SelectedIndex == 0) sSelecao = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 1) sSelecao = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 2) sSelecao = "MAN";
 
             dt.Rows.Add(new Object[] { 54, "DSP", "DSP", "Modo de apresentação do Display", sSelecao});        
 
@@ -468,9 +468,9 @@ namespace appUseEasy.MonitorEP3
 
             string sSelecao = "";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) sSelecao = "HOT";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) sSelecao = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) sSelecao = "MAN";
+            if (cmbModoDisplay.SelectedIndex == 0) sSelecao = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 1) sSelecao = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 2) sSelecao = "MAN";
 
             dt.Rows.Add(new Object[] { 54, "DSP", "DSP", "Display show mode", sSelecao});
             dt.Rows.Add(new Object[] { 1, "LOR", "RL1", "Relay alarm", Convert.ToBoolean(rdbOnRL1.Checked) ? "Inverse" : "Normal" });
@@ -611,7 +611,7 @@ namespace appUseEasy.MonitorEP3
             Save8Bits(TheByte("0", 1), 2);
             // ERS fits a single byte because nudERS is limited to 1-254.
             Save8Bits(TheByte(nudERS.Value.ToString(), 0), 1);
-            Save8Bits(TheByte(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0), 1); 
+            Save8Bits(TheByte(cmbModoDisplay.SelectedIndex.ToString(), 0), 1); 
             Save8Bits(TheByte(Convert.ToInt32(0).ToString(), 0), 1);
             Save8Bits(TheByte(Convert.ToInt32(0).ToString(), 0), 1);
 

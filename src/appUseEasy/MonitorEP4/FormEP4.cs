@@ -393,11 +393,11 @@ namespace appUseEasy.MonitorEP4
                     listDadosDecimalParaSalvar.Add(nudRANGInicialSEN1.Value.ToString());
                     listDadosDecimalParaSalvar.Add(nudRANGFinalSEN1.Value.ToString());
                     listDadosDecimalParaSalvar.Add(nudERS.Value.ToString());
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString());
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbCanalDeSaida.SelectedIndex).ToString());
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbRASValorSaida.SelectedIndex).ToString());
+                    listDadosDecimalParaSalvar.Add(cmbModoDisplay.SelectedIndex.ToString());
+                    listDadosDecimalParaSalvar.Add(cmbCanalDeSaida.SelectedIndex.ToString());
+                    listDadosDecimalParaSalvar.Add(cmbRASValorSaida.SelectedIndex.ToString());
                     listDadosDecimalParaSalvar.Add(rdbOnEXC.Checked ? "1" : "0");
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
+                    listDadosDecimalParaSalvar.Add(cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
                     listDadosDecimalParaSalvar.Add(rdbOnRL1.Checked ? "1" : "0");
                     listDadosDecimalParaSalvar.Add(rdbOnRL2.Checked ? "1" : "0");
                     listDadosDecimalParaSalvar.Add(rdbOnRL3.Checked ? "1" : "0");
@@ -502,27 +502,27 @@ namespace appUseEasy.MonitorEP4
 
             // An index outside the listed cases leaves the value empty.
             String sModoDisplay = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)             sModoDisplay = "HOT";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)             sModoDisplay = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)             sModoDisplay = "MAN";
+            if (cmbModoDisplay.SelectedIndex == 0)             sModoDisplay = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 1)             sModoDisplay = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 2)             sModoDisplay = "MAN";
 
             DTformPreenchido.Rows.Add(new object[] { 54, "DSP", "DSP", "Modo de apresentação do Display", sModoDisplay });
 
             String sCanalDeTransmissao = "";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 0)           sCanalDeTransmissao = "Desabilita";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 1)           sCanalDeTransmissao = "Sensor 1 na saída analógica";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 2)           sCanalDeTransmissao = "Sensor 2 na saída analógica";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 3)           sCanalDeTransmissao = "Sensor 3 na saída analógica";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 4)           sCanalDeTransmissao = "Ambiente na saída analógica";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 5)           sCanalDeTransmissao = "Mais Alta na saída analógica";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 6)           sCanalDeTransmissao = "SCAN";
+            if (cmbCanalDeSaida.SelectedIndex == 0)           sCanalDeTransmissao = "Desabilita";
+            if (cmbCanalDeSaida.SelectedIndex == 1)           sCanalDeTransmissao = "Sensor 1 na saída analógica";
+            if (cmbCanalDeSaida.SelectedIndex == 2)           sCanalDeTransmissao = "Sensor 2 na saída analógica";
+            if (cmbCanalDeSaida.SelectedIndex == 3)           sCanalDeTransmissao = "Sensor 3 na saída analógica";
+            if (cmbCanalDeSaida.SelectedIndex == 4)           sCanalDeTransmissao = "Ambiente na saída analógica";
+            if (cmbCanalDeSaida.SelectedIndex == 5)           sCanalDeTransmissao = "Mais Alta na saída analógica";
+            if (cmbCanalDeSaida.SelectedIndex == 6)           sCanalDeTransmissao = "SCAN";
 
             DTformPreenchido.Rows.Add(new object[] { 54, "OUC", "OUC", "Canal que deseja transmitir a saída analógica", sCanalDeTransmissao });
 
             String sRASValorSaida = "";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 0)            sRASValorSaida = "0 a 10mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 1)            sRASValorSaida = "0 a 20mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 2)            sRASValorSaida = "4 a 20mA";
+            if (cmbRASValorSaida.SelectedIndex == 0)            sRASValorSaida = "0 a 10mA";
+            if (cmbRASValorSaida.SelectedIndex == 1)            sRASValorSaida = "0 a 20mA";
+            if (cmbRASValorSaida.SelectedIndex == 2)            sRASValorSaida = "4 a 20mA";
 
             DTformPreenchido.Rows.Add(new object[] { 34, "RAS", "RAS", "Saídas Analógicas",sRASValorSaida});
 
@@ -530,7 +530,7 @@ namespace appUseEasy.MonitorEP4
             sOnOffEXC = rdbOnEXC.Checked ? "Ligado" : "Desligado";
             DTformPreenchido.Rows.Add(new object[] { 84, "EXC", "EXC", "Habilitar Exercícios", sOnOffEXC });
 
-            String sRSF = Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 ? "Automático" : "Ligado";
+            String sRSF = cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 ? "Automático" : "Ligado";
             DTformPreenchido.Rows.Add(new object[] { 71, "RSF", "RSF", "Grupos de Refrigeração", sRSF });
 
             // A checked On button reads as inverse logic, the same condition that sets the relay's
@@ -589,33 +589,33 @@ namespace appUseEasy.MonitorEP4
             DTformPreenchido.Rows.Add(new object[] { 55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString() });
 
             string sModoDisplay = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)             sModoDisplay = "HOT";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)             sModoDisplay = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)             sModoDisplay = "MAN";
+            if (cmbModoDisplay.SelectedIndex == 0)             sModoDisplay = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 1)             sModoDisplay = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 2)             sModoDisplay = "MAN";
             DTformPreenchido.Rows.Add(new object[] { 54, "DSP", "DSP", "Show mode Display",     sModoDisplay });
 
             string sCanalDeTransmissao = "";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 0) sCanalDeTransmissao = "Disable";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 1) sCanalDeTransmissao = "Sensor 1 on analog output";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 2) sCanalDeTransmissao = "Sensor 2 on analog output";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 3) sCanalDeTransmissao = "Sensor 3 on analog output";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 4) sCanalDeTransmissao = "Environment the analog output";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 5) sCanalDeTransmissao = "Highest on the analog output";
-            if (Convert.ToInt32(cmbCanalDeSaida.SelectedIndex) == 6) sCanalDeTransmissao = "SCAN";
+            if (cmbCanalDeSaida.SelectedIndex == 0) sCanalDeTransmissao = "Disable";
+            if (cmbCanalDeSaida.SelectedIndex == 1) sCanalDeTransmissao = "Sensor 1 on analog output";
+            if (cmbCanalDeSaida.SelectedIndex == 2) sCanalDeTransmissao = "Sensor 2 on analog output";
+            if (cmbCanalDeSaida.SelectedIndex == 3) sCanalDeTransmissao = "Sensor 3 on analog output";
+            if (cmbCanalDeSaida.SelectedIndex == 4) sCanalDeTransmissao = "Environment the analog output";
+            if (cmbCanalDeSaida.SelectedIndex == 5) sCanalDeTransmissao = "Highest on the analog output";
+            if (cmbCanalDeSaida.SelectedIndex == 6) sCanalDeTransmissao = "SCAN";
             DTformPreenchido.Rows.Add(new object[] { 54, "OUC", "OUC", "Channel to transmit the analog output", sCanalDeTransmissao });
 
 
             string sRASValorSaida = "";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 0)            sRASValorSaida = "0 to 10mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 1)            sRASValorSaida = "0 to 20mA";
-            if (Convert.ToInt32(cmbRASValorSaida.SelectedIndex) == 2)            sRASValorSaida = "4 to 20mA";
+            if (cmbRASValorSaida.SelectedIndex == 0)            sRASValorSaida = "0 to 10mA";
+            if (cmbRASValorSaida.SelectedIndex == 1)            sRASValorSaida = "0 to 20mA";
+            if (cmbRASValorSaida.SelectedIndex == 2)            sRASValorSaida = "4 to 20mA";
             DTformPreenchido.Rows.Add(new object[] { 34, "RAS", "RAS", "Analog Outputs", sRASValorSaida });
 
             string sOnOffEXC = "";
             sOnOffEXC = rdbOnEXC.Checked ? "On" : "Off";
             DTformPreenchido.Rows.Add(new object[] { 84, "EXC", "EXC", "Enable exercises", sOnOffEXC });
 
-            String sRSF = Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 ? "Automatic" : "On";
+            String sRSF = cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 ? "Automatic" : "On";
             DTformPreenchido.Rows.Add(new object[] { 71, "RSF", "RSF", "Cooling groups", sRSF });
 
             DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL1", "Relay alarm",        Convert.ToBoolean(rdbOnRL1.Checked)?"Inverse":"Normal" });
@@ -763,9 +763,9 @@ namespace appUseEasy.MonitorEP4
             // An address from 1 to 254 fits one byte. A 1-byte field above 255 would be added as a
             // single 16-character entry, so these fields must stay at or below 255.
             Save8Bits(TheByte(nudERS.Value.ToString(), 0), 1);
-            Save8Bits(TheByte(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0), 1);
-            Save8Bits(TheByte(Convert.ToInt32(cmbCanalDeSaida.SelectedIndex).ToString(), 0), 1);
-            Save8Bits(TheByte(Convert.ToInt32(cmbRASValorSaida.SelectedIndex).ToString(), 0), 1);
+            Save8Bits(TheByte(cmbModoDisplay.SelectedIndex.ToString(), 0), 1);
+            Save8Bits(TheByte(cmbCanalDeSaida.SelectedIndex.ToString(), 0), 1);
+            Save8Bits(TheByte(cmbRASValorSaida.SelectedIndex.ToString(), 0), 1);
 
             // Reset before each packed byte. Without it, bits set for one byte would carry into
             // the next, e.g. the exercise bit into bit 0 of the relay byte.
@@ -777,12 +777,12 @@ namespace appUseEasy.MonitorEP4
 
             // Exactly one of these two branches must add a byte. Any other index would leave the
             // frame one byte short and shift every later field.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0)
             {
                 Save8Bits(TheByte("0", 0), 1);
                 listDados[22] = "0";
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1)
             {
                 Save8Bits(TheByte("1", 0), 1);
                 listDados[22] = "1";

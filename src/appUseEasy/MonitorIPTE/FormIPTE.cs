@@ -261,7 +261,7 @@ namespace appUseEasy.MonitorIPTE
             // Combo boxes send SelectedIndex as the value, so the item order in each list is the
             // code the device receives and returns. The receive path assigns the word straight
             // back to SelectedIndex. Load sets every combo to index 0, so none is -1 here.
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbMODO.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbMODO.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbMODO.SelectedIndex, 0, 0, dtValues));
             #endregion
 
@@ -281,12 +281,12 @@ namespace appUseEasy.MonitorIPTE
             #endregion
 
             #region RASA - 16bits sem casas decimais
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbRASAValorSaida.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASAValorSaida.SelectedIndex, 0, 0, dtValues));
             #endregion
 
             #region VCS - 16bits sem casas decimais
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbBaudRate.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbBaudRate.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbBaudRate.SelectedIndex, 0, 0, dtValues));
             #endregion
 
@@ -307,7 +307,7 @@ namespace appUseEasy.MonitorIPTE
             #endregion
 
             #region PARI - 16bits sem casas decimais
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
             #endregion
 
@@ -641,15 +641,15 @@ namespace appUseEasy.MonitorIPTE
                     dicDadosDecimalParaSalvar.Add(iKey++, nudMCPOInicial.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, nudMCPOFinal.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, nudCPAR.Value.ToString());
-                    dicDadosDecimalParaSalvar.Add(iKey++, Convert.ToInt32(cmbMODO.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(iKey++, cmbMODO.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, rdbTipoLeituraPInicial.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, rdbTipoLeituraPResistivo.Checked.ToString());
-                    dicDadosDecimalParaSalvar.Add(iKey++, Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(iKey++, Convert.ToInt32(cmbBaudRate.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(iKey++, cmbRASAValorSaida.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(iKey++, cmbBaudRate.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, nudERS.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, rdbProtocoloDNP.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, rdbProtocoloModbus.Checked.ToString());
-                    dicDadosDecimalParaSalvar.Add(iKey++, Convert.ToInt32(cmbParidade.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(iKey++, cmbParidade.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, rdbNormal_REL1.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(iKey++, rdbInversa_REL1.Checked.ToString());
 
@@ -719,36 +719,36 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(2, "MCPO", "Final", "Range de posição final de indicação", nudMCPOFinal.Value.ToString());
             dt.Rows.Add(3,"CPAR","CPAR","Passo de Resistência da Coroa Potenciométrica",nudCPAR.Value.ToString());
             string sMODODG = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) sMODODG = ClassLanguages.RetornaMensagem("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) sMODODG = ClassLanguages.RetornaMensagem("Numerico");
+            if (cmbMODO.SelectedIndex == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", sMODODG);
             string sTIPO = "";
             if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sTIPO = "D0";
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sTIPO = "D1";
             dt.Rows.Add(6,"TIPO","TIPO","Tipo de inicialização da corroa Potenciométrica",sTIPO);
             string sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sRASA = ClassLanguages.RetornaMensagem("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sRASA = ClassLanguages.RetornaMensagem("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sRASA = ClassLanguages.RetornaMensagem("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sRASA = ClassLanguages.RetornaMensagem("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sRASA = ClassLanguages.RetornaMensagem("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sRASA = ClassLanguages.RetornaMensagem("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sRASA = ClassLanguages.RetornaMensagem("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sRASA = ClassLanguages.RetornaMensagem("Saida4a20mA");
             dt.Rows.Add(34,"RASA","RASA","Tipo de Saídas analógicas",sRASA);
             string sVCS = "";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 0) sVCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 1) sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 2) sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 3) sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 4) sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 5) sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 6) sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 7) sVCS = "57600 bps";
+            if (cmbBaudRate.SelectedIndex == 0) sVCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbBaudRate.SelectedIndex == 1) sVCS = "1200 bps";
+            if (cmbBaudRate.SelectedIndex == 2) sVCS = "2400 bps";
+            if (cmbBaudRate.SelectedIndex == 3) sVCS = "4800 bps";
+            if (cmbBaudRate.SelectedIndex == 4) sVCS = "9600 bps";
+            if (cmbBaudRate.SelectedIndex == 5) sVCS = "19200 bps";
+            if (cmbBaudRate.SelectedIndex == 6) sVCS = "38400 bps";
+            if (cmbBaudRate.SelectedIndex == 7) sVCS = "57600 bps";
             dt.Rows.Add(33,"VCS","VCS","Velocidade da Comunicação Serial",sVCS);
             dt.Rows.Add(55,"ERS","ERS","Endereço de Rede Serial.",nudERS.Value.ToString());
             dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             string sPARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(34,"PARI","PARI","Paridade no protocolo de comunicação",sPARI);
             string sLORL="";
             if (Convert.ToBoolean(rdbNormal_REL1.Checked))
@@ -775,36 +775,36 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(2, "MCPO", "Final", "Range de posição final de indicação", nudMCPOFinal.Value.ToString());
             dt.Rows.Add(3, "CPAR", "CPAR", "Passo de Resistência da Coroa Potenciométrica", nudCPAR.Value.ToString());
             string sMODODG = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) sMODODG = ClassLanguages.RetornaMensagem("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) sMODODG = ClassLanguages.RetornaMensagem("Numerico");
+            if (cmbMODO.SelectedIndex == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", sMODODG);
             string sTIPO = "";
             if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sTIPO = "D0";
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sTIPO = "D1";
             dt.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", sTIPO);
             string sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sRASA = ClassLanguages.RetornaMensagem("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sRASA = ClassLanguages.RetornaMensagem("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sRASA = ClassLanguages.RetornaMensagem("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sRASA = ClassLanguages.RetornaMensagem("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sRASA = ClassLanguages.RetornaMensagem("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sRASA = ClassLanguages.RetornaMensagem("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sRASA = ClassLanguages.RetornaMensagem("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sRASA = ClassLanguages.RetornaMensagem("Saida4a20mA");
             dt.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", sRASA);
             string sVCS = "";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 0) sVCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 1) sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 2) sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 3) sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 4) sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 5) sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 6) sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 7) sVCS = "57600 bps";
+            if (cmbBaudRate.SelectedIndex == 0) sVCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbBaudRate.SelectedIndex == 1) sVCS = "1200 bps";
+            if (cmbBaudRate.SelectedIndex == 2) sVCS = "2400 bps";
+            if (cmbBaudRate.SelectedIndex == 3) sVCS = "4800 bps";
+            if (cmbBaudRate.SelectedIndex == 4) sVCS = "9600 bps";
+            if (cmbBaudRate.SelectedIndex == 5) sVCS = "19200 bps";
+            if (cmbBaudRate.SelectedIndex == 6) sVCS = "38400 bps";
+            if (cmbBaudRate.SelectedIndex == 7) sVCS = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", sVCS);
             dt.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             string sPARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(34, "PARI", "PARI", "Paridade no protocolo de comunicação", sPARI);
             string sLORL = "";
             if (Convert.ToBoolean(rdbNormal_REL1.Checked))
@@ -831,36 +831,36 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(2, "MCPO", "Final", "Range end indication position", nudMCPOFinal.Value.ToString());
             dt.Rows.Add(3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString());
             string sMODODG = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) sMODODG = ClassLanguages.RetornaMensagem("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) sMODODG = ClassLanguages.RetornaMensagem("Numerico");
+            if (cmbMODO.SelectedIndex == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "TAP display mode", sMODODG);
             string sTIPO = "";
             if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sTIPO = "D0";
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sTIPO = "D1";
             dt.Rows.Add(6, "TIPO", "TIPO", "Startup type of Potentiometric crown", sTIPO);
             string sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sRASA = ClassLanguages.RetornaMensagem("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sRASA = ClassLanguages.RetornaMensagem("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sRASA = ClassLanguages.RetornaMensagem("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sRASA = ClassLanguages.RetornaMensagem("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sRASA = ClassLanguages.RetornaMensagem("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sRASA = ClassLanguages.RetornaMensagem("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sRASA = ClassLanguages.RetornaMensagem("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sRASA = ClassLanguages.RetornaMensagem("Saida4a20mA");
             dt.Rows.Add(34, "RASA", "RASA", "Type analog outputs", sRASA);
             string sVCS = "";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 0) sVCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 1) sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 2) sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 3) sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 4) sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 5) sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 6) sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 7) sVCS = "57600 bps";
+            if (cmbBaudRate.SelectedIndex == 0) sVCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbBaudRate.SelectedIndex == 1) sVCS = "1200 bps";
+            if (cmbBaudRate.SelectedIndex == 2) sVCS = "2400 bps";
+            if (cmbBaudRate.SelectedIndex == 3) sVCS = "4800 bps";
+            if (cmbBaudRate.SelectedIndex == 4) sVCS = "9600 bps";
+            if (cmbBaudRate.SelectedIndex == 5) sVCS = "19200 bps";
+            if (cmbBaudRate.SelectedIndex == 6) sVCS = "38400 bps";
+            if (cmbBaudRate.SelectedIndex == 7) sVCS = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Communication speed Serial", sVCS);
             dt.Rows.Add(55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
             dt.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             string sPARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(34, "PARI", "PARI", "Parity in the communication protocol", sPARI);
             string sLORL = "";
             if (Convert.ToBoolean(rdbNormal_REL1.Checked))

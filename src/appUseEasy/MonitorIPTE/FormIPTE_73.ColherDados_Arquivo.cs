@@ -46,10 +46,10 @@ namespace appUseEasy.MonitorIPTE
             // places.
             dtValues.Rows.Add(new Object[] { (Convert.ToInt16(dtValues.Rows.Count) + 1), uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbRASAValorSaida.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASAValorSaida.SelectedIndex, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
             Save16Bits(cm2.TheValueWithoutComma(nudERS.Value.ToString(), nudERS.DecimalPlaces));
@@ -63,7 +63,7 @@ namespace appUseEasy.MonitorIPTE
             Save8Bits(uniByte);
             dtValues.Rows.Add(new Object[] { (Convert.ToInt16(dtValues.Rows.Count) + 1), uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
             dtValues.Rows.Add(cm2.DoValuesRow16((rdbPCAPOn.Checked ? 1 : 0), 0, 0, dtValues));
@@ -107,8 +107,8 @@ namespace appUseEasy.MonitorIPTE
             string sReg = Convert.ToString(Convert.ToInt16(txtPassword.Text), 2).PadLeft(16, '0');
             dtValues.Rows.Add(new Object[] { (iRow), txtPassword.Text, 0, 0, txtPassword.Text, sReg });
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbMODO.SelectedIndex).ToString(), 0));
-            dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(cmbMODO.SelectedIndex), 0, 0, dtValues));
+            Save16Bits(cm2.TheValueWithoutComma(cmbMODO.SelectedIndex.ToString(), 0));
+            dtValues.Rows.Add(cm2.DoValuesRow16(cmbMODO.SelectedIndex, 0, 0, dtValues));
             // Only equipment 73 gets these two extra rows. Equipment 72 ends at the mode register.
             if (iEquipamento == 73)
             {
@@ -551,7 +551,7 @@ namespace appUseEasy.MonitorIPTE
 
             iLine = makeLogRecordToTX(Convert.ToInt32(txtPassword.Text), iDecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
 
-            iLine = makeLogRecordToTX(Convert.ToInt32(cmbMODO.SelectedIndex), iDecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(cmbMODO.SelectedIndex, iDecimalPlaces, iPlus, iLineNumbersForExtraction, iLine, iPart);
 
             // Only equipment 73 has rows for cmbSEN and nudOF7COUT, as the read fills them.
             if (iEquipamento == 73)

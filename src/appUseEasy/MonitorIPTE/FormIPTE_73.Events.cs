@@ -67,11 +67,11 @@ namespace appUseEasy.MonitorIPTE
 
             string sFontValor = "";
             // With no item selected (index -1) the value stays empty.
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sFontValor = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sFontValor = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sFontValor = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sFontValor = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sFontValor = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sFontValor = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sFontValor = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sFontValor = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sFontValor = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sFontValor = mTR("Saida4a20mA");
             defDataTable.Rows.Add(iID++, "rASA", "rASA", mTR("SaidasAnalogicas"), sFontValor);
 
             defDataTable.Rows.Add(iID++, "OF7C", "OF7C", mTR("OffsetDeSaidaDeCorrente"), nudOF7COUT.Value.ToString() + " mA");
@@ -83,20 +83,20 @@ namespace appUseEasy.MonitorIPTE
             // Cleared so that an unselected baud rate gives an empty value, not the analog output
             // text.
             sFontValor = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sFontValor = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sFontValor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sFontValor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sFontValor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sFontValor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sFontValor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sFontValor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sFontValor = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sFontValor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sFontValor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sFontValor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sFontValor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sFontValor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sFontValor = "57600 bps";
             defDataTable.Rows.Add(iID++, "VCS", "VCS", mTR("VelocidadeComunicacaoSerial"), sFontValor);
 
             String sParity = "";
 
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sParity = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sParity = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sParity = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) sParity = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sParity = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sParity = mTR("Impar");
             defDataTable.Rows.Add(iID++, "PArI", "PArI", mTR("ParidadeProtocoloComunicacao"), sParity);
 
             defDataTable.Rows.Add(iID++, "Ptr", "Ptr", mTR("ProtecaoContraAlteracaoParametros"), rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado"));

@@ -35,8 +35,8 @@ namespace appUseEasy.MonitorIPTE
             string MODO = "";
             // If no entry is selected, SelectedIndex is -1, so MODO stays empty and the row is
             // still added with a blank value. The same happens for RASA, VCS and PARI.
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) MODO = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) MODO = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) MODO = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
             dataTable.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", MODO);
             string TIPO = "";
             // If neither radio button is checked, TIPO stays empty. If the second one is checked,
@@ -45,32 +45,32 @@ namespace appUseEasy.MonitorIPTE
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", TIPO);
             string RASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) RASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) RASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) RASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) RASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) RASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) RASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) RASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) RASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) RASA = mTR("Saida4a20mA");
             dataTable.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", RASA);
             string VCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 0) VCS = mTR("Automatico");
             // In this listing index 0 means automatic and indices 1 to 7 run from 1200 to 57600
             // bps, so eight combo entries are expected.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 1) VCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", VCS);
             dataTable.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial.", nudERS.Value.ToString());
             // Any state other than DNP checked is reported as MODBUS, including neither radio
             // button being checked.
             dataTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             string PARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) PARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) PARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) PARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) PARI = mTR("Impar");
             dataTable.Rows.Add(34, "PARI", "PARI", "Paridade no protocolo de comunicação", PARI);
             // The password reminder is copied verbatim from the text box, so an empty box gives an
             // empty row.
@@ -108,8 +108,8 @@ namespace appUseEasy.MonitorIPTE
             // CPAR is listed only while its group box is enabled. The rest of the rows keep their
             // IDs, so ID 3 may be absent.
             if (gpbPSR.Enabled) dataTable.Rows.Add(3, "CPAR", "CPAR", "Passo de Resistência da Coroa Potenciométrica", nudCPAR.Value.ToString());
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) Valor = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) Valor = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) Valor = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) Valor = mTR("Alfanumerico");
             dataTable.Rows.Add(4, "MODO", "MODO", "Modo de indicação do TAP", Valor);
             // Unlike the top-page listings, this one shows readable Portuguese text instead of the
             // D0/D1 codes.
@@ -117,17 +117,17 @@ namespace appUseEasy.MonitorIPTE
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) Valor = "Passo Resistivo";
             dataTable.Rows.Add(5, "TIPO", "TIPO", "Tipo de leitura inicial", Valor);
             // Five command modes map to indices 0 to 4. An index of 5 or more keeps the TIPO text.
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 0) Valor = mTR("Local");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 1) Valor = mTR("ManualRemoto");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 2) Valor = mTR("ManualLocalRemoto");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 3) Valor = mTR("AutomaticoRemoto");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 4) Valor = mTR("AutomaticoLocalRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 0) Valor = mTR("Local");
+            if (cmbSetupRegulationMode.SelectedIndex == 1) Valor = mTR("ManualRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 2) Valor = mTR("ManualLocalRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 3) Valor = mTR("AutomaticoRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 4) Valor = mTR("AutomaticoLocalRemoto");
             dataTable.Rows.Add(6, "TOC", "TOC", "Modo de comando do comutador", Valor);
             // The seconds unit is hard-coded in Portuguese and appended to the numeric value, for
             // example "30 segundo(s)".
             dataTable.Rows.Add(7, "TCO", "TCO", "Tempo para operação do comutador", nudCommutionFullTime.Value.ToString() + " segundo(s)");
-            if (Convert.ToInt32(cmbTypeCommand.SelectedIndex) == 0) Valor = mTR("Constante");
-            if (Convert.ToInt32(cmbTypeCommand.SelectedIndex) == 1) Valor = mTR("Pulso");
+            if (cmbTypeCommand.SelectedIndex == 0) Valor = mTR("Constante");
+            if (cmbTypeCommand.SelectedIndex == 1) Valor = mTR("Pulso");
             dataTable.Rows.Add(8, "TCR", "TCR", "Tipo de comando", Valor);
             // The activation time is listed only for index 1, the pulse command. A constant
             // command leaves ID 9 out.
@@ -149,27 +149,27 @@ namespace appUseEasy.MonitorIPTE
             dataTable.Rows.Add(13, "LORL", "LORL", "Manual", Valores[3]);
             dataTable.Rows.Add(14, "LORL", "LORL", "Remoto", Valores[4]);
             dataTable.Rows.Add(15, "LORL", "LORL", "Local", Valores[5]);
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) Valor = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) Valor = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) Valor = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) Valor = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) Valor = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) Valor = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) Valor = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) Valor = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) Valor = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) Valor = mTR("Saida4a20mA");
             dataTable.Rows.Add(16, "RASA", "RASA", "Tipo de Saídas analógicas", Valor);
             dataTable.Rows.Add(17, "PrO", "PrO", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             dataTable.Rows.Add(18, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             // In this listing index 1 maps to 2400 bps and index 6 to 57600 bps, one step off from
             // the top-page listings. An index of 7 matches no branch and keeps the RASA text.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) Valor = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) Valor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) Valor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) Valor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) Valor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) Valor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) Valor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) Valor = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) Valor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) Valor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) Valor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) Valor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) Valor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) Valor = "57600 bps";
             dataTable.Rows.Add(19, "VCS", "VCS", "Velocidade da Comunicação Serial", Valor);
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) Valor = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Valor = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) Valor = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) Valor = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) Valor = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) Valor = mTR("Impar");
             dataTable.Rows.Add(20, "PARI", "PARI", "Paridade no protocolo de comunicação", Valor);
             // This row uses literal Portuguese text rather than mTR, so it does not follow the
             // language setting.
@@ -203,38 +203,38 @@ namespace appUseEasy.MonitorIPTE
             dataTable.Rows.Add(2, "MCPO", "Final", "Range de posição final de indicação", nudMCPOFinal.Value.ToString());
             dataTable.Rows.Add(3, "CPAR", "CPAR", "Passo de Resistência da Coroa Potenciométrica", nudCPAR.Value.ToString());
             string MODO = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) MODO = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) MODO = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) MODO = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
             dataTable.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", MODO);
             string TIPO = "";
             if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) TIPO = "D0";
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", TIPO);
             string RASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) RASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) RASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) RASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) RASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) RASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) RASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) RASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) RASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) RASA = mTR("Saida4a20mA");
             dataTable.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", RASA);
             string VCS = "";
             // Eight VCS entries are expected, with 0 for automatic and 1 to 7 for 1200 to 57600
             // bps.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", VCS);
             dataTable.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             dataTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             string PARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) PARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) PARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) PARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) PARI = mTR("Impar");
             dataTable.Rows.Add(34, "PARI", "PARI", "Paridade no protocolo de comunicação", PARI);
             dataTable.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text);
 
@@ -264,36 +264,36 @@ namespace appUseEasy.MonitorIPTE
             dataTable.Rows.Add(2, "MCPO", "Final", "Range end indication position", nudMCPOFinal.Value.ToString());
             dataTable.Rows.Add(3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString());
             string MODO = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) MODO = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) MODO = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) MODO = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
             dataTable.Rows.Add(33, "MODO", "MODO", "TAP display mode", MODO);
             string TIPO = "";
             if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) TIPO = "D0";
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Startup type of Potentiometric crown", TIPO);
             string RASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) RASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) RASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) RASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) RASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) RASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) RASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) RASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) RASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) RASA = mTR("Saida4a20mA");
             dataTable.Rows.Add(34, "RASA", "RASA", "Type analog outputs", RASA);
             string VCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(33, "VCS", "VCS", "Communication speed Serial", VCS);
             dataTable.Rows.Add(55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
             dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             string PARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) PARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) PARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) PARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) PARI = mTR("Impar");
             dataTable.Rows.Add(34, "PARI", "PARI", "Parity in the communication protocol", PARI);
             dataTable.Rows.Add(91, "PASS", "PASS", "Password reminder", txtPassword.Text);
 
@@ -323,36 +323,36 @@ namespace appUseEasy.MonitorIPTE
             dataTable.Rows.Add(2, "MCPO", "Final", "Range end indication position", nudMCPOFinal.Value.ToString());
             dataTable.Rows.Add(3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString());
             string MODO = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) MODO = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) MODO = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) MODO = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
             dataTable.Rows.Add(33, "MODO", "MODO", "TAP display mode", MODO);
             string TIPO = "";
             if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) TIPO = "D0";
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Startup type of Potentiometric crown", TIPO);
             string RASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) RASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) RASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) RASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) RASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) RASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) RASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) RASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) RASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) RASA = mTR("Saida4a20mA");
             dataTable.Rows.Add(34, "RASA", "RASA", "Type analog outputs", RASA);
             string VCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(33, "VCS", "VCS", "Communication speed Serial", VCS);
             dataTable.Rows.Add(55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
             dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             string PARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) PARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) PARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) PARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) PARI = mTR("Impar");
             dataTable.Rows.Add(34, "PARI", "PARI", "Parity in the communication protocol", PARI);
             dataTable.Rows.Add(91, "PASS", "PASS", "Password reminder", txtPassword.Text);
 
@@ -406,30 +406,30 @@ namespace appUseEasy.MonitorIPTE
             Valores[5] = rdbLogicRelayLocal_N.Checked ? mTR("Normal") : mTR("Inversa");
             dataTable.Rows.Add(12, "LOr", "LOr", mTR("Falha"), Valores[2]);
             string RASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) RASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) RASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) RASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) RASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) RASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) RASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) RASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) RASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) RASA = mTR("Saida4a20mA");
             dataTable.Rows.Add(16, "rAS", "rAS", mTR("SaidasAnalogicas"), RASA);
             dataTable.Rows.Add(17, "PrO", "PrO", mTR("ProtocoloComunicacao"), Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             dataTable.Rows.Add(18, "ERS", "ERS", mTR("EnderecoRedeSerial"), nudERS.Value.ToString());
             string VCS = "";
             // As in the top-page listings, index 0 is automatic and 1 to 7 give 1200 to 57600 bps.
             // An unselected combo yields an empty value.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(19, "VCS", "VCS", mTR("VelocidadeComunicacaoSerial"), VCS);
             string PARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) PARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) PARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) PARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) PARI = mTR("Impar");
             dataTable.Rows.Add(20, "PrI", "PrI", mTR("ParidadeProtocoloComunicacao"), PARI);
             // Write protection reads as enabled only when rdbPCAPOn is checked. Every other state
             // is reported as disabled.

@@ -33,8 +33,8 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString() });
 
             string _sMODO = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) _sMODO = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) _sMODO = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) _sMODO = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) _sMODO = mTR("Alfanumerico");
             Table.Rows.Add(new object[] { 33, "MODO", "MODO", "TAP display mode", _sMODO });
 
             string _sTIPO = "";
@@ -44,33 +44,33 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 6, "TIPO", "TIPO", "Startup type of Potentiometric crown", _sTIPO });
 
             string _sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) _sRASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) _sRASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) _sRASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) _sRASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) _sRASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) _sRASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) _sRASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) _sRASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) _sRASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) _sRASA = mTR("Saida4a20mA");
             Table.Rows.Add(new object[] { 34, "RASA", "RASA", "Type analog outputs", _sRASA });
 
             string _sVCS = "";
             // Index 0 is the translated automatic setting. Indexes 1 to 7 are fixed rates from
             // 1200 to 57600 bps.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) _sVCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) _sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) _sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) _sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) _sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) _sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) _sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) _sVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) _sVCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) _sVCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) _sVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) _sVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) _sVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) _sVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) _sVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) _sVCS = "57600 bps";
             Table.Rows.Add(new object[] { 33, "VCS", "VCS", "Communication speed Serial", _sVCS });
 
             Table.Rows.Add(new object[] { 55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString() });
             Table.Rows.Add(new object[] { 90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
 
             string _sPARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) _sPARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) _sPARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) _sPARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) _sPARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) _sPARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) _sPARI = mTR("Impar");
             Table.Rows.Add(new object[] { 34, "PARI", "PARI", "Parity in the communication protocol", _sPARI });
 
             Table.Rows.Add(new object[] { 91, "PASS", "PASS", "Password reminder", txtPassword.Text });
@@ -96,8 +96,8 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString() });
 
             string _sMODO = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) _sMODO = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) _sMODO = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) _sMODO = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) _sMODO = mTR("Alfanumerico");
             Table.Rows.Add(new object[] { 33, "MODO", "MODO", "TAP display mode", _sMODO });
 
             string _sTIPO = "";
@@ -106,31 +106,31 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 6, "TIPO", "TIPO", "Startup type of Potentiometric crown", _sTIPO });
 
             string _sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) _sRASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) _sRASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) _sRASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) _sRASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) _sRASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) _sRASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) _sRASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) _sRASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) _sRASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) _sRASA = mTR("Saida4a20mA");
             Table.Rows.Add(new object[] { 34, "RASA", "RASA", "Type analog outputs", _sRASA });
 
             string _sVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) _sVCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) _sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) _sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) _sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) _sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) _sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) _sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) _sVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) _sVCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) _sVCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) _sVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) _sVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) _sVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) _sVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) _sVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) _sVCS = "57600 bps";
             Table.Rows.Add(new object[] { 33, "VCS", "VCS", "Communication speed Serial", _sVCS });
 
             Table.Rows.Add(new object[] { 55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString() });
             Table.Rows.Add(new object[] { 90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
 
             string _sPARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) _sPARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) _sPARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) _sPARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) _sPARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) _sPARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) _sPARI = mTR("Impar");
             Table.Rows.Add(new object[] { 34, "PARI", "PARI", "Parity in the communication protocol", _sPARI });
 
             Table.Rows.Add(new object[] { 91, "PASS", "PASS", "Password reminder", txtPassword.Text });
@@ -183,30 +183,30 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 12, "LOr", "LOr", mTR("Falha"), _Logic[2] });
 
             string _sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) _sRASA = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) _sRASA = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) _sRASA = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) _sRASA = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) _sRASA = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) _sRASA = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) _sRASA = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) _sRASA = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) _sRASA = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) _sRASA = mTR("Saida4a20mA");
             Table.Rows.Add(new object[] { 16, "rAS", "rAS", mTR("SaidasAnalogicas"), _sRASA });
 
             Table.Rows.Add(new object[] { 17, "PrO", "PrO", mTR("ProtocoloComunicacao"), Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
             Table.Rows.Add(new object[] { 18, "ERS", "ERS", mTR("EnderecoRedeSerial"), nudERS.Value.ToString() });
 
             string _sVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) _sVCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) _sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) _sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) _sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) _sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) _sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) _sVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) _sVCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) _sVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) _sVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) _sVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) _sVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) _sVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) _sVCS = "57600 bps";
             Table.Rows.Add(new object[] { 19, "VCS", "VCS", mTR("VelocidadeComunicacaoSerial"), _sVCS });
 
             string _PrI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) _PrI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) _PrI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) _PrI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) _PrI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) _PrI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) _PrI = mTR("Impar");
             Table.Rows.Add(new object[] { 20, "PrI", "PrI", mTR("ParidadeProtocoloComunicacao"), _PrI });
 
             Table.Rows.Add(new object[] { 21, "Ptr", "Ptr", mTR("ProtecaoContraAlteracaoParametros"), rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado") });

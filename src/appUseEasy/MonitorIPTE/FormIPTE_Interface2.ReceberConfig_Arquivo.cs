@@ -467,8 +467,8 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(3, "CPAR", "CPAR", "Passo de Resistência da Coroa Potenciométrica", nudCPAR.Value.ToString());
 
             string sValor = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) sValor = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) sValor = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) sValor = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) sValor = mTR("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", sValor);
 
             string sValorControle = "";
@@ -479,29 +479,29 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", sValorControle);
 
             sValor = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sValor = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sValor = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sValor = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sValor = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sValor = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sValor = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sValor = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sValor = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sValor = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sValor = mTR("Saida4a20mA");
             dt.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", sValor);
 
             sValor = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sValor = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sValor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sValor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sValor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sValor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sValor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sValor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sValor = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sValor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sValor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sValor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sValor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sValor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sValor = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", sValor);
             dt.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial.", nudERS.Value.ToString());
             dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");
 
             sValor = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sValor = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sValor = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sValor = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) sValor = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sValor = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sValor = mTR("Impar");
             dt.Rows.Add(34, "PARI", "PARI", "Paridade no protocolo de comunicação", sValor);
 
             dt.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text);
@@ -532,24 +532,24 @@ namespace appUseEasy.MonitorIPTE
             // CPAR is listed only while its group box is enabled.
             if (gpbPSR.Enabled) dt.Rows.Add(3, "CPAR", "CPAR", "Passo de Resistência da Coroa Potenciométrica", nudCPAR.Value.ToString());
 
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) sValor = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) sValor = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) sValor = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) sValor = mTR("Alfanumerico");
             dt.Rows.Add(4, "MODO", "MODO", "Modo de indicação do TAP", sValor);
 
             if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sValor = "Posição Inicial";
             if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sValor = "Passo Resistivo";
             dt.Rows.Add(5, "TIPO", "TIPO", "Tipo de leitura inicial", sValor);
 
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 0) sValor = mTR("Local");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 1) sValor = mTR("ManualRemoto");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 2) sValor = mTR("ManualLocalRemoto");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 3) sValor = mTR("AutomaticoRemoto");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 4) sValor = mTR("AutomaticoLocalRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 0) sValor = mTR("Local");
+            if (cmbSetupRegulationMode.SelectedIndex == 1) sValor = mTR("ManualRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 2) sValor = mTR("ManualLocalRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 3) sValor = mTR("AutomaticoRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 4) sValor = mTR("AutomaticoLocalRemoto");
             dt.Rows.Add(6, "TOC", "TOC", "Modo de comando do comutador", sValor);
             dt.Rows.Add(7, "TCO", "TCO", "Tempo para operação do comutador", nudCommutionFullTime.Value.ToString() + " segundo(s)");
 
-            if (Convert.ToInt32(cmbTypeCommand.SelectedIndex) == 0) sValor = mTR("Constante");
-            if (Convert.ToInt32(cmbTypeCommand.SelectedIndex) == 1) sValor = mTR("Pulso");
+            if (cmbTypeCommand.SelectedIndex == 0) sValor = mTR("Constante");
+            if (cmbTypeCommand.SelectedIndex == 1) sValor = mTR("Pulso");
             dt.Rows.Add(8, "TCR", "TCR", "Tipo de comando", sValor);
 
             // The activation time row appears only for pulse commands, the index-1 item.
@@ -569,28 +569,28 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(14, "LORL", "LORL", "Remoto", logicRelays[4]);
             dt.Rows.Add(15, "LORL", "LORL", "Local", logicRelays[5]);
 
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sValor = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sValor = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sValor = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sValor = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sValor = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sValor = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sValor = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sValor = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sValor = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sValor = mTR("Saida4a20mA");
             dt.Rows.Add(16, "RASA", "RASA", "Tipo de Saídas analógicas", sValor);
 
             dt.Rows.Add(17, "PrO", "PrO", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");
             dt.Rows.Add(18, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sValor = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sValor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sValor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sValor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sValor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sValor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sValor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sValor = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sValor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sValor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sValor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sValor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sValor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sValor = "57600 bps";
             dt.Rows.Add(19, "VCS", "VCS", "Velocidade da Comunicação Serial", sValor);
 
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sValor = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sValor = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sValor = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) sValor = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sValor = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sValor = mTR("Impar");
             dt.Rows.Add(20, "PARI", "PARI", "Paridade no protocolo de comunicação", sValor);
 
             dt.Rows.Add(21, "PTR", "PTR", "Proteção contra gravação pela RS485", (rdbPCAPOn.Checked) ? "Habilidado" : "Desabilidado");
@@ -619,8 +619,8 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(3, "CPAR", "CPAR", "Passo de Resistência da Coroa Potenciométrica", nudCPAR.Value.ToString());
 
             string sValor = "";
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 0) sValor = mTR("Numerico");
-            if (Convert.ToInt32(cmbMODO.SelectedIndex) == 1) sValor = mTR("Alfanumerico");
+            if (cmbMODO.SelectedIndex == 0) sValor = mTR("Numerico");
+            if (cmbMODO.SelectedIndex == 1) sValor = mTR("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", sValor);
 
             string sValorControle = "";
@@ -629,30 +629,30 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", sValorControle);
 
             sValor = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sValor = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sValor = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sValor = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sValor = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sValor = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sValor = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sValor = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sValor = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sValor = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sValor = mTR("Saida4a20mA");
             dt.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", sValor);
 
             sValor = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sValor = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sValor = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sValor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sValor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sValor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sValor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sValor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) sValor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sValor = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sValor = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) sValor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) sValor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) sValor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) sValor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) sValor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) sValor = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", sValor);
             dt.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");
 
             sValor = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sValor = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sValor = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sValor = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) sValor = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sValor = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sValor = mTR("Impar");
             dt.Rows.Add(34, "PARI", "PARI", "Paridade no protocolo de comunicação", sValor);
 
             dt.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text);

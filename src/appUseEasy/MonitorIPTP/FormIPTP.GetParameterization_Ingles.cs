@@ -46,12 +46,12 @@ namespace appUseEasy.MonitorIPTP
      
             //Commutator Command Mode - tOC Par 6
             sTemp = "";
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 0) sTemp = mTR("Local");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 1) sTemp = mTR("Manual 'Remoto'");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 2) sTemp = mTR("Manual 'Local/Remoto'");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 3) sTemp = mTR("Automatico 'Remoto'");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 4) sTemp = mTR("Automatico 'Local/Remoto'");
-            if (Convert.ToInt32(cmbSetupRegulationMode.SelectedIndex) == 5) sTemp = mTR("Comutador Bloqueado");
+            if (cmbSetupRegulationMode.SelectedIndex == 0) sTemp = mTR("Local");
+            if (cmbSetupRegulationMode.SelectedIndex == 1) sTemp = mTR("Manual 'Remoto'");
+            if (cmbSetupRegulationMode.SelectedIndex == 2) sTemp = mTR("Manual 'Local/Remoto'");
+            if (cmbSetupRegulationMode.SelectedIndex == 3) sTemp = mTR("Automatico 'Remoto'");
+            if (cmbSetupRegulationMode.SelectedIndex == 4) sTemp = mTR("Automatico 'Local/Remoto'");
+            if (cmbSetupRegulationMode.SelectedIndex == 5) sTemp = mTR("Comutador Bloqueado");
             _DT.Rows.Add(new object[] { 6, "tOC", "", "   Commutator the command mode", sTemp });
      
             //Successive Commands - tCS Par 7
@@ -92,8 +92,8 @@ namespace appUseEasy.MonitorIPTP
                    
             //Relay Command Type - tCr - Par 15
             sTemp = "";
-            if (Convert.ToInt32(cmbTypeRelay.SelectedIndex) == 0) sTemp = mTR("Constant");
-            if (Convert.ToInt32(cmbTypeRelay.SelectedIndex) == 1) sTemp = mTR("Pulse");
+            if (cmbTypeRelay.SelectedIndex == 0) sTemp = mTR("Constant");
+            if (cmbTypeRelay.SelectedIndex == 1) sTemp = mTR("Pulse");
             _DT.Rows.Add(new object[] { 27, "tCr", "", "   Comman type", sTemp });
             
             //Activation Time - tPr- Par 16
@@ -105,11 +105,11 @@ namespace appUseEasy.MonitorIPTP
                                 
             //Analog outputs - rSA - Par 20-23
             sTemp = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sTemp = mTR("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sTemp = mTR("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sTemp = mTR("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sTemp = mTR("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sTemp = mTR("Saida4a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 0) sTemp = mTR("Saida0a1mA");
+            if (cmbRASAValorSaida.SelectedIndex == 1) sTemp = mTR("Saida0a5mA");
+            if (cmbRASAValorSaida.SelectedIndex == 2) sTemp = mTR("Saida0a10mA");
+            if (cmbRASAValorSaida.SelectedIndex == 3) sTemp = mTR("Saida0a20mA");
+            if (cmbRASAValorSaida.SelectedIndex == 4) sTemp = mTR("Saida4a20mA");
             _DT.Rows.Add(new object[] { 32, "rSA", "", "   Analog Outputs", sTemp});
             
             //Parallelism - PAR - Par 30 - 36
@@ -118,15 +118,15 @@ namespace appUseEasy.MonitorIPTP
             {
                 _DT.Rows.Add(new object[] { 42, "PAr", "", "   Parallelism", "Able" });
                 sTemp = "";
-                if (Convert.ToInt32(cmbParallelismType.SelectedIndex) == 0) sTemp = "Slave or follower";
-                if (Convert.ToInt32(cmbParallelismType.SelectedIndex) == 1) sTemp = "Master";
-                if (Convert.ToInt32(cmbParallelismType.SelectedIndex) == 2) sTemp = "Individual Bank";
-                if (Convert.ToInt32(cmbParallelismType.SelectedIndex) == 3) sTemp = "Individual Phase";
+                if (cmbParallelismType.SelectedIndex == 0) sTemp = "Slave or follower";
+                if (cmbParallelismType.SelectedIndex == 1) sTemp = "Master";
+                if (cmbParallelismType.SelectedIndex == 2) sTemp = "Individual Bank";
+                if (cmbParallelismType.SelectedIndex == 3) sTemp = "Individual Phase";
                 _DT.Rows.Add(new object[] { 43, "tPA", "", "   Parallelism type", sTemp });
                         
                 sTemp = "";
-                if (Convert.ToInt32(cmbNetworkTopology.SelectedIndex) == 0) sTemp = "3 Phase";
-                if (Convert.ToInt32(cmbNetworkTopology.SelectedIndex) == 1) sTemp = "Bank";
+                if (cmbNetworkTopology.SelectedIndex == 0) sTemp = "3 Phase";
+                if (cmbNetworkTopology.SelectedIndex == 1) sTemp = "Bank";
                 _DT.Rows.Add(new object[] { 44, "tOP", "", "   Network Topology", sTemp });
 
                 // Only the selected type/topology pair adds rows, so the rows under IDs 45 and up
@@ -197,19 +197,19 @@ namespace appUseEasy.MonitorIPTP
             _DT.Rows.Add(new object[] { 93, "ErS", "", "   Serial Network Address", (int)nudERS.Value == 0 ? "Off" : nudERS.Value.ToString()});
             
             sTemp = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sTemp = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sTemp = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sTemp = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sTemp = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sTemp = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sTemp = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sTemp = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sTemp = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sTemp = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sTemp = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sTemp = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sTemp = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sTemp = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sTemp = "57600 bps";
             _DT.Rows.Add(new object[] { 94, "VCS", "", "   Communication Speed Serial", sTemp});
 
             sTemp = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sTemp = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sTemp = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sTemp = mTR("Ímpar");
+            if (cmbParidade.SelectedIndex == 0) sTemp = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sTemp = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sTemp = mTR("Ímpar");
             _DT.Rows.Add(new object[] { 95, "PrI", "", "   Communication parity", sTemp });
 
             //Parameterization password

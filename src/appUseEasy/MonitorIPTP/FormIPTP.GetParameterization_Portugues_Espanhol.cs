@@ -173,14 +173,14 @@ namespace appUseEasy.MonitorIPTP
 			// The string is picked by index. An index outside 0..5, including -1 with nothing
 			// selected, leaves an empty value. Reordering the combo items changes the meaning
 			// without any error.
-			if (System.Convert.ToInt32(this.cmbSetupRegulationMode.SelectedIndex) == 0) value = this.mTR("Local");
-			if (System.Convert.ToInt32(this.cmbSetupRegulationMode.SelectedIndex) == 1) value = this.mTR("ManualRemoto");
+			if (this.cmbSetupRegulationMode.SelectedIndex == 0) value = this.mTR("Local");
+			if (this.cmbSetupRegulationMode.SelectedIndex == 1) value = this.mTR("ManualRemoto");
 			// The key passed here ends with a quote character, so mTR is asked for a key different
 			// from the plain name.
-			if (System.Convert.ToInt32(this.cmbSetupRegulationMode.SelectedIndex) == 2) value = this.mTR("ManualLocalRemoto'");
-			if (System.Convert.ToInt32(this.cmbSetupRegulationMode.SelectedIndex) == 3) value = this.mTR("AutomaticoRemoto");
-			if (System.Convert.ToInt32(this.cmbSetupRegulationMode.SelectedIndex) == 4) value = this.mTR("AutomaticoLocalRemoto");
-			if (System.Convert.ToInt32(this.cmbSetupRegulationMode.SelectedIndex) == 5) value = this.mTR("ComutadorBloqueado");
+			if (this.cmbSetupRegulationMode.SelectedIndex == 2) value = this.mTR("ManualLocalRemoto'");
+			if (this.cmbSetupRegulationMode.SelectedIndex == 3) value = this.mTR("AutomaticoRemoto");
+			if (this.cmbSetupRegulationMode.SelectedIndex == 4) value = this.mTR("AutomaticoLocalRemoto");
+			if (this.cmbSetupRegulationMode.SelectedIndex == 5) value = this.mTR("ComutadorBloqueado");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -283,8 +283,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToInt32(this.cmbTypeRelay.SelectedIndex) == 0) value = this.mTR("Constante");
-			if (System.Convert.ToInt32(this.cmbTypeRelay.SelectedIndex) == 1) value = this.mTR("Pulso");
+			if (this.cmbTypeRelay.SelectedIndex == 0) value = this.mTR("Constante");
+			if (this.cmbTypeRelay.SelectedIndex == 1) value = this.mTR("Pulso");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -308,11 +308,11 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 0) value = this.mTR("Saida0a1mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 1) value = this.mTR("Saida0a5mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 2) value = this.mTR("Saida0a10mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 3) value = this.mTR("Saida0a20mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 4) value = this.mTR("Saida4a20mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 0) value = this.mTR("Saida0a1mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 1) value = this.mTR("Saida0a5mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 2) value = this.mTR("Saida0a10mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 3) value = this.mTR("Saida0a20mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 4) value = this.mTR("Saida4a20mA");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -337,10 +337,10 @@ namespace appUseEasy.MonitorIPTP
 				});
 				
 				value = "";
-				if (System.Convert.ToInt32(this.cmbParallelismType.SelectedIndex) == 0) value = this.mTR("EscravoSeguidor");
-				if (System.Convert.ToInt32(this.cmbParallelismType.SelectedIndex) == 1) value = this.mTR("Mestre");
-				if (System.Convert.ToInt32(this.cmbParallelismType.SelectedIndex) == 2) value = this.mTR("IndividualBanco");
-				if (System.Convert.ToInt32(this.cmbParallelismType.SelectedIndex) == 3) value = this.mTR("IndividualFase");
+				if (this.cmbParallelismType.SelectedIndex == 0) value = this.mTR("EscravoSeguidor");
+				if (this.cmbParallelismType.SelectedIndex == 1) value = this.mTR("Mestre");
+				if (this.cmbParallelismType.SelectedIndex == 2) value = this.mTR("IndividualBanco");
+				if (this.cmbParallelismType.SelectedIndex == 3) value = this.mTR("IndividualFase");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -351,8 +351,8 @@ namespace appUseEasy.MonitorIPTP
 				});
 				
 				value = "";
-				if (System.Convert.ToInt32(this.cmbNetworkTopology.SelectedIndex) == 0) value = this.mTR("_3Fase");
-				if (System.Convert.ToInt32(this.cmbNetworkTopology.SelectedIndex) == 1) value = this.mTR("Banco");
+				if (this.cmbNetworkTopology.SelectedIndex == 0) value = this.mTR("_3Fase");
+				if (this.cmbNetworkTopology.SelectedIndex == 1) value = this.mTR("Banco");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -583,13 +583,13 @@ namespace appUseEasy.MonitorIPTP
 			string value3 = "";
 			// Index 1 maps to 2400 bps in this table, but the Spanish table maps index 1 to 1200
 			// bps. The two reports therefore disagree for the same selection.
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 0) value3 = this.mTR("Automatico");
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 1) value3 = "2400 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 2) value3 = "4800 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 3) value3 = "9600 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 4) value3 = "19200 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 5) value3 = "38400 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 6) value3 = "57600 bps";
+			if (this.cmbVCS.SelectedIndex == 0) value3 = this.mTR("Automatico");
+			if (this.cmbVCS.SelectedIndex == 1) value3 = "2400 bps";
+			if (this.cmbVCS.SelectedIndex == 2) value3 = "4800 bps";
+			if (this.cmbVCS.SelectedIndex == 3) value3 = "9600 bps";
+			if (this.cmbVCS.SelectedIndex == 4) value3 = "19200 bps";
+			if (this.cmbVCS.SelectedIndex == 5) value3 = "38400 bps";
+			if (this.cmbVCS.SelectedIndex == 6) value3 = "57600 bps";
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -600,9 +600,9 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			string value2 = "";
-			if (System.Convert.ToInt32(this.cmbParidade.SelectedIndex) == 0)  value2 = this.mTR("Nenhuma");
-			if (System.Convert.ToInt32(this.cmbParidade.SelectedIndex) == 1)  value2 = this.mTR("Par");
-			if (System.Convert.ToInt32(this.cmbParidade.SelectedIndex) == 2)  value2 = this.mTR("Impar");
+			if (this.cmbParidade.SelectedIndex == 0)  value2 = this.mTR("Nenhuma");
+			if (this.cmbParidade.SelectedIndex == 1)  value2 = this.mTR("Par");
+			if (this.cmbParidade.SelectedIndex == 2)  value2 = this.mTR("Impar");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -699,11 +699,11 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			string value2 = "";
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 0) value2 = this.mTR("Saida0a1mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 1) value2 = this.mTR("Saida0a5mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 2) value2 = this.mTR("Saida0a10mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 3) value2 = this.mTR("Saida0a20mA");
-			if (System.Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 4) value2 = this.mTR("Saida4a20mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 0) value2 = this.mTR("Saida0a1mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 1) value2 = this.mTR("Saida0a5mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 2) value2 = this.mTR("Saida0a10mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 3) value2 = this.mTR("Saida0a20mA");
+			if (this.cmbRASAValorSaida.SelectedIndex == 4) value2 = this.mTR("Saida4a20mA");
 			// ID 34 is also given to the PARI row below, so the ID does not identify a row in this
 			// table.
 			dataTable.Rows.Add(new object[]
@@ -716,16 +716,16 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			string value3 = "";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 0) value3 = this.mTR("Automatico");
+			if (this.cmbVCS.SelectedIndex == 0) value3 = this.mTR("Automatico");
 			// These indices are shifted from the Portuguese table. Here index 1 is 1200 bps and
 			// index 7 is 57600 bps. An index of 7 in the other table gives an empty value.
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 1) value3 = "1200 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 2) value3 = "2400 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 3) value3 = "4800 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 4) value3 = "9600 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 5) value3 = "19200 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 6) value3 = "38400 bps";
-			if (System.Convert.ToInt32(this.cmbVCS.SelectedIndex) == 7) value3 = "57600 bps";
+			if (this.cmbVCS.SelectedIndex == 1) value3 = "1200 bps";
+			if (this.cmbVCS.SelectedIndex == 2) value3 = "2400 bps";
+			if (this.cmbVCS.SelectedIndex == 3) value3 = "4800 bps";
+			if (this.cmbVCS.SelectedIndex == 4) value3 = "9600 bps";
+			if (this.cmbVCS.SelectedIndex == 5) value3 = "19200 bps";
+			if (this.cmbVCS.SelectedIndex == 6) value3 = "38400 bps";
+			if (this.cmbVCS.SelectedIndex == 7) value3 = "57600 bps";
 			dataTable.Rows.Add(new object[]
 			{
 				33,
@@ -755,9 +755,9 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			string value4 = "";
-			if (System.Convert.ToInt32(this.cmbParidade.SelectedIndex) == 0) value4 = this.mTR("Nenhuma");
-			if (System.Convert.ToInt32(this.cmbParidade.SelectedIndex) == 1) value4 = this.mTR("Par");
-			if (System.Convert.ToInt32(this.cmbParidade.SelectedIndex) == 2) value4 = this.mTR("Impar");
+			if (this.cmbParidade.SelectedIndex == 0) value4 = this.mTR("Nenhuma");
+			if (this.cmbParidade.SelectedIndex == 1) value4 = this.mTR("Par");
+			if (this.cmbParidade.SelectedIndex == 2) value4 = this.mTR("Impar");
 			dataTable.Rows.Add(new object[]
 			{
 				34,

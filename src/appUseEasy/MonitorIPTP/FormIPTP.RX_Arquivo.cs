@@ -619,12 +619,12 @@ namespace appUseEasy.MonitorIPTP
                     dicDadosDecimalParaSalvar.Add(iCount++, nudCPAR.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(iCount++, rdbTipoLeituraPInicial.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(iCount++, rdbTipoLeituraPResistivo.Checked.ToString());
-                    dicDadosDecimalParaSalvar.Add(iCount++, Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(iCount++, Convert.ToInt32(cmbVCS.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(iCount++, cmbRASAValorSaida.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(iCount++, cmbVCS.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(iCount++, nudERS.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(iCount++, rdbProtocoloDNP.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(iCount++, rdbProtocoloModbus.Checked.ToString());
-                    dicDadosDecimalParaSalvar.Add(iCount++, Convert.ToInt32(cmbParidade.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(iCount++, cmbParidade.SelectedIndex.ToString());
 
                     StreamWriter sw = new StreamWriter(SAFD.FileName);
 

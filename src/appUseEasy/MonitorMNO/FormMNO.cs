@@ -338,10 +338,10 @@ namespace appUseEasy.MonitorMNO
             // Combo box indices are sent as they are, with no offset and no decimal places.
             // Receive puts them straight back into SelectedIndex, so the item order of each combo
             // box is part of the frame.
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbRASAValorSaida.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASAValorSaida.SelectedIndex, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbBaudRate.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbBaudRate.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbBaudRate.SelectedIndex, 0, 0, dtValues));
 
             // The network address is sent without the 1000 offset, and index 11 is read back
@@ -366,7 +366,7 @@ namespace appUseEasy.MonitorMNO
                 uniByte.PadLeft(16, '0') 
             });
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
             // Relay states REL1 to REL4 occupy bits 0 to 3. Example: REL1 and REL3 on give
@@ -790,12 +790,12 @@ namespace appUseEasy.MonitorMNO
                     dicDadosDecimalParaSalvar.Add(ix++, rdbD2.Checked ? "1" : "0");
                     dicDadosDecimalParaSalvar.Add(ix++, rdbD3.Checked ? "1" : "0");
 
-                    dicDadosDecimalParaSalvar.Add(ix++, Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(ix++, cmbRASAValorSaida.SelectedIndex.ToString());
 
-                    dicDadosDecimalParaSalvar.Add(ix++, Convert.ToInt32(cmbBaudRate.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(ix++, cmbBaudRate.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(ix++, nudERS.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(ix++, rdbProtocoloModbus.Checked ? "1" : "0");
-                    dicDadosDecimalParaSalvar.Add(ix++, Convert.ToInt32(cmbParidade.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(ix++, cmbParidade.SelectedIndex.ToString());
 
                     dicDadosDecimalParaSalvar.Add(ix++, rdbREL1On.Checked ? "1" : "0");
                     dicDadosDecimalParaSalvar.Add(ix++, rdbREL2On.Checked ? "1" : "0");
@@ -887,32 +887,32 @@ namespace appUseEasy.MonitorMNO
 
             s = "";
             // Only indices 0 to 3 have a label. Any other index leaves the value cell empty.
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Saida0a5mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) { s = ClassLanguages.RetornaMensagem("Saida0a10mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) { s = ClassLanguages.RetornaMensagem("Saida0a20mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) { s = ClassLanguages.RetornaMensagem("Saida4a20mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Saida0a5mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 1) { s = ClassLanguages.RetornaMensagem("Saida0a10mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 2) { s = ClassLanguages.RetornaMensagem("Saida0a20mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 3) { s = ClassLanguages.RetornaMensagem("Saida4a20mA"); }
             dt.Rows.Add(new object[] { 10, "RASA", "---", "Tipo de Saídas analógicas", s });
 
             s = "";
             // Index 0 is automatic speed, and 1 to 7 are the fixed rates in the order of the
             // cmbBaudRate items.
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Automatico"); }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 1) { s = "1200 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 2) { s = "2400 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 3) { s = "4800 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 4) { s = "9600 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 5) { s = "19200 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 6) { s = "38400 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 7) { s = "57600 bps"; }
+            if (cmbBaudRate.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbBaudRate.SelectedIndex == 1) { s = "1200 bps"; }
+            if (cmbBaudRate.SelectedIndex == 2) { s = "2400 bps"; }
+            if (cmbBaudRate.SelectedIndex == 3) { s = "4800 bps"; }
+            if (cmbBaudRate.SelectedIndex == 4) { s = "9600 bps"; }
+            if (cmbBaudRate.SelectedIndex == 5) { s = "19200 bps"; }
+            if (cmbBaudRate.SelectedIndex == 6) { s = "38400 bps"; }
+            if (cmbBaudRate.SelectedIndex == 7) { s = "57600 bps"; }
             dt.Rows.Add(new object[] { 11, "VCS", "---", "Velocidade da Comunicação Serial", s });
 
             dt.Rows.Add(new object[] { 12, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString() });
             dt.Rows.Add(new object[] { 13, "PROT", "---", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS" });
 
             s = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) { s = ClassLanguages.RetornaMensagem("Par"); }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) { s = ClassLanguages.RetornaMensagem("Impar"); }
+            if (cmbParidade.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
+            if (cmbParidade.SelectedIndex == 1) { s = ClassLanguages.RetornaMensagem("Par"); }
+            if (cmbParidade.SelectedIndex == 2) { s = ClassLanguages.RetornaMensagem("Impar"); }
             dt.Rows.Add(new object[] { 14, "PARI", "---", "Paridade no protocolo de comunicação", s });
 
             // Each relay starts with the off text and switches to the on text only when its On
@@ -973,30 +973,30 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 9, "DESL", "---", "Habilitar ou Desabilitar a função de desligamento", s });
 
             s = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Saida0a5mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) { s = ClassLanguages.RetornaMensagem("Saida0a10mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) { s = ClassLanguages.RetornaMensagem("Saida0a20mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) { s = ClassLanguages.RetornaMensagem("Saida4a20mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Saida0a5mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 1) { s = ClassLanguages.RetornaMensagem("Saida0a10mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 2) { s = ClassLanguages.RetornaMensagem("Saida0a20mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 3) { s = ClassLanguages.RetornaMensagem("Saida4a20mA"); }
             dt.Rows.Add(new object[] { 10, "RASA", "---", "Tipo de Saída analógicaS", s });
 
             s = "";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Automatico"); }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 1) { s = "1200 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 2) { s = "2400 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 3) { s = "4800 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 4) { s = "9600 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 5) { s = "19200 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 6) { s = "38400 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 7) { s = "57600 bps"; }
+            if (cmbBaudRate.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbBaudRate.SelectedIndex == 1) { s = "1200 bps"; }
+            if (cmbBaudRate.SelectedIndex == 2) { s = "2400 bps"; }
+            if (cmbBaudRate.SelectedIndex == 3) { s = "4800 bps"; }
+            if (cmbBaudRate.SelectedIndex == 4) { s = "9600 bps"; }
+            if (cmbBaudRate.SelectedIndex == 5) { s = "19200 bps"; }
+            if (cmbBaudRate.SelectedIndex == 6) { s = "38400 bps"; }
+            if (cmbBaudRate.SelectedIndex == 7) { s = "57600 bps"; }
             dt.Rows.Add(new object[] { 11, "VCS", "---", "Velocidade da Comunicação Serial", s });
 
             dt.Rows.Add(new object[] { 12, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString() });
             dt.Rows.Add(new object[] { 13, "PROT", "---", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS" });
 
             s = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) { s = ClassLanguages.RetornaMensagem("Par"); }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) { s = ClassLanguages.RetornaMensagem("Impar"); }
+            if (cmbParidade.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
+            if (cmbParidade.SelectedIndex == 1) { s = ClassLanguages.RetornaMensagem("Par"); }
+            if (cmbParidade.SelectedIndex == 2) { s = ClassLanguages.RetornaMensagem("Impar"); }
             dt.Rows.Add(new object[] { 14, "PARI", "---", "Paridade no protocolo de comunicação", s });
 
             s = ClassLanguages.RetornaMensagem("Desligado");
@@ -1053,30 +1053,30 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 9, "DESL", "---", "Trip option", s });
 
             s = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Saida0a5mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) { s = ClassLanguages.RetornaMensagem("Saida0a10mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) { s = ClassLanguages.RetornaMensagem("Saida0a20mA"); }
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) { s = ClassLanguages.RetornaMensagem("Saida4a20mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Saida0a5mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 1) { s = ClassLanguages.RetornaMensagem("Saida0a10mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 2) { s = ClassLanguages.RetornaMensagem("Saida0a20mA"); }
+            if (cmbRASAValorSaida.SelectedIndex == 3) { s = ClassLanguages.RetornaMensagem("Saida4a20mA"); }
             dt.Rows.Add(new object[] { 10, "RASA", "---", "Analog output type", s });
 
             s = "";
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Automatico"); }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 1) { s = "1200 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 2) { s = "2400 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 3) { s = "4800 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 4) { s = "9600 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 5) { s = "19200 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 6) { s = "38400 bps"; }
-            if (Convert.ToInt32(cmbBaudRate.SelectedIndex) == 7) { s = "57600 bps"; }
+            if (cmbBaudRate.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbBaudRate.SelectedIndex == 1) { s = "1200 bps"; }
+            if (cmbBaudRate.SelectedIndex == 2) { s = "2400 bps"; }
+            if (cmbBaudRate.SelectedIndex == 3) { s = "4800 bps"; }
+            if (cmbBaudRate.SelectedIndex == 4) { s = "9600 bps"; }
+            if (cmbBaudRate.SelectedIndex == 5) { s = "19200 bps"; }
+            if (cmbBaudRate.SelectedIndex == 6) { s = "38400 bps"; }
+            if (cmbBaudRate.SelectedIndex == 7) { s = "57600 bps"; }
             dt.Rows.Add(new object[] { 11, "VCS", "---", "Communication Speed Serial", s });
 
             dt.Rows.Add(new object[] { 12, "ERS", "---", "Serial Network Address", nudERS.Value.ToString() });
             dt.Rows.Add(new object[] { 13, "PROT", "---", "Communication Protocol", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS" });
 
             s = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) { s = ClassLanguages.RetornaMensagem("Par"); }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) { s = ClassLanguages.RetornaMensagem("Impar"); }
+            if (cmbParidade.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
+            if (cmbParidade.SelectedIndex == 1) { s = ClassLanguages.RetornaMensagem("Par"); }
+            if (cmbParidade.SelectedIndex == 2) { s = ClassLanguages.RetornaMensagem("Impar"); }
             dt.Rows.Add(new object[] { 14, "PARI", "---", "Parity in the communication protocol", s });
 
             s = ClassLanguages.RetornaMensagem("Desligado");

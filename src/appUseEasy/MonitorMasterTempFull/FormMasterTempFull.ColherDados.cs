@@ -48,32 +48,32 @@ namespace appUseEasy.MonitorMasterTempFull
             ResetVariavel();
             //ComboBox do IAG (DICMA Ou IETM ou tradicional)
             //Para o DICMA/IETM/Tradicional
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 b0 = "0";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 b0 = "1";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 b1 = "1";
             uniByte = b7 + b6 + b5 + b4 + b3 + b2 + b1 + b0;
             Save8Bits(uniByte);
 
             //Para o VALOR DE SAIDA
             //0=0..20mA;1=0..10V;2=0..5V;3=0..1V;4=4..20mA
-            Save8Bits(TheByte(Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString(), 0));
+            Save8Bits(TheByte(cmbValorSaida.SelectedIndex.ToString(), 0));
 
             //Para a Refrigeracao Forcada do Grupo 1 ou Grupo 2 ou em ambos
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 Save8Bits(TheByte("0", 0));
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 Save8Bits(TheByte("1", 0));
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 Save8Bits(TheByte("2", 0));
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 Save8Bits(TheByte("3", 0));
 
             //Para o modo de Exibicao da Temperatura
             //0=Simples;1=Completa
-            Save8Bits(TheByte(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
+            Save8Bits(TheByte(cmbModoDisplay.SelectedIndex.ToString(), 0));
 
             ResetVariavel();
             //Para a Leitura de 2 Pontos

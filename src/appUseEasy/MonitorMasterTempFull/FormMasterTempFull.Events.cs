@@ -104,20 +104,20 @@ namespace appUseEasy.MonitorMasterTempFull
 
                     //Registrador - Valor da Saída - 2
 
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbIAG.SelectedIndex).ToString());
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString());
+                    listDadosDecimalParaSalvar.Add(cmbIAG.SelectedIndex.ToString());
+                    listDadosDecimalParaSalvar.Add(cmbValorSaida.SelectedIndex.ToString());
 
                     //Refrigeração Forçada - 1
 
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
+                    listDadosDecimalParaSalvar.Add(cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
 
                     //Refrigeração Forçada - 1
 
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
+                    listDadosDecimalParaSalvar.Add(cmbRefrigeracaoForcadaGrupo2.SelectedIndex.ToString());
 
                     //Modo de Apresentação do Display - 1
 
-                    listDadosDecimalParaSalvar.Add(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString());
+                    listDadosDecimalParaSalvar.Add(cmbModoDisplay.SelectedIndex.ToString());
 
                     //Tipo da Leitura - 1
 

@@ -132,9 +132,9 @@ namespace appUseEasy.MonitorMasterTempFull
             ResetVariavel();
             // Each bit field starts from ResetVariavel, so bits from the previous id are not
             // carried into this one.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1"; //não existe, fica normalmente em zero
+            if (cmbIAG.SelectedIndex == 0) b00 = "0";
+            if (cmbIAG.SelectedIndex == 1) b00 = "1";
+            if (cmbIAG.SelectedIndex == 2) b01 = "1"; //não existe, fica normalmente em zero
             // b07 comes first, so it is the most significant bit of the string and b00 the least.
             // With only b00 set, the result is "00000001".
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
@@ -145,10 +145,10 @@ namespace appUseEasy.MonitorMasterTempFull
             // 16 characters; for example, "00000001" becomes "0000000000000001".
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
             //id 17
-            Save16Bits(TheValueWithoutComma("" + Convert.ToInt32(cmbValorSaida.SelectedIndex), 0));//Save
+            Save16Bits(TheValueWithoutComma("" + cmbValorSaida.SelectedIndex, 0));//Save
             dtValues.Rows.Add(factotum((cmbValorSaida.SelectedIndex), 0, 0));
             //id 18
-            Save16Bits(TheValueWithoutComma("" + Convert.ToInt32(cmbModoDisplay.SelectedIndex), 0));//Save
+            Save16Bits(TheValueWithoutComma("" + cmbModoDisplay.SelectedIndex, 0));//Save
             dtValues.Rows.Add(factotum((cmbModoDisplay.SelectedIndex), 0, 0));
 
             //id 19
@@ -266,27 +266,27 @@ namespace appUseEasy.MonitorMasterTempFull
             // (0,1) gives 1 and (1,1) gives 0. If either combo is at any index other than 0 or 1,
             // such as -1 with nothing selected, none of the four branches runs and no value is
             // written for this id, so every later id moves down by one.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 // The saved value and the row value must stay equal in each of the four branches.
                 Save16Bits(TheValueWithoutComma("3", 0));//Save//G1I/G2I
                 dtValues.Rows.Add(factotum(3, 0, 0));
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Save16Bits(TheValueWithoutComma("2", 0));//Save//G1N/G2I
                 dtValues.Rows.Add(factotum(2, 0, 0));
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Save16Bits(TheValueWithoutComma("1", 0));//Save//G1I/G2N
                 dtValues.Rows.Add(factotum(1, 0, 0));
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Save16Bits(TheValueWithoutComma("0", 0));//Save//G1N/G2N
                 dtValues.Rows.Add(factotum(0, 0, 0));
@@ -323,20 +323,20 @@ namespace appUseEasy.MonitorMasterTempFull
             //id 52
             ResetVariavel();
             // The frequency is bit b00; a combo the read cleared sends the frequency read.
-            if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
+            if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
             if ((cmbFrequenciaExercicios.SelectedIndex < 0 ? iFrequencyExercise : cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);//Save
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
             //id 53
             ResetVariavel();
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
             // The stored value is the selected index written in base 2, not the one-hot bits set
             // above. For example, index 5 gives "101" and index 0 gives "0". A combo the read
             // cleared sends the weekday read, as the LCD ET form does.
@@ -375,10 +375,10 @@ namespace appUseEasy.MonitorMasterTempFull
                 Save16Bits(TheValueWithoutComma("" + nudDTA_CARR_E3.Value, (nudDTA_CARR_E3.DecimalPlaces)));//Save
                 dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, (nudDTA_CARR_E3.DecimalPlaces), 0));
                 //id 64
-                Save16Bits(cm2.TheValueWithoutComma("" + Convert.ToInt32(cmbVCS.SelectedIndex), 0));
+                Save16Bits(cm2.TheValueWithoutComma("" + cmbVCS.SelectedIndex, 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16((cmbVCS.SelectedIndex), 0, 0, dtValues));
                 //id 65
-                Save16Bits(cm2.TheValueWithoutComma("" + Convert.ToInt32(cmbParidade.SelectedIndex), 0));
+                Save16Bits(cm2.TheValueWithoutComma("" + cmbParidade.SelectedIndex, 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16((cmbParidade.SelectedIndex), 0, 0, dtValues));
 
                 //id 66

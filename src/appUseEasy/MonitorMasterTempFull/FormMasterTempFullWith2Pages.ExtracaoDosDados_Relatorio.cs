@@ -321,19 +321,19 @@ namespace appUseEasy.MonitorMasterTempFull
             string sP39 = "";
             // Each combo index maps to a localized text; an index with no case, including -1 when
             // nothing is selected, leaves the empty string.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) sP39 = ClassLanguages.RetornaMensagem("Desabilidata");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) sP39 = ClassLanguages.RetornaMensagem("Habilitada");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) sP39 = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) sP39 = ClassLanguages.RetornaMensagem("Desabilidata");
+            if (cmbIAG.SelectedIndex == 1) sP39 = ClassLanguages.RetornaMensagem("Habilitada");
+            if (cmbIAG.SelectedIndex == 2) sP39 = ClassLanguages.RetornaMensagem("GruposSimultaneos");
 
             dtReport.Columns.Add("P39", typeof(String)); dtReport.Rows[0]["P39"] = sP39;
 
             string sP40 = "";
             // The output range labels are fixed text and are not localized.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) sP40 = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) sP40 = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) sP40 = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) sP40 = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) sP40 = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) sP40 = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) sP40 = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) sP40 = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) sP40 = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) sP40 = "4 a 20mA";
 
             dtReport.Columns.Add("P40", typeof(String)); dtReport.Rows[0]["P40"] = sP40;
 
@@ -346,25 +346,25 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Only indexes 0 and 1 are handled for each group; any other combination leaves both
             // P44 columns empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 netoG1 = ClassLanguages.RetornaMensagem("Automatico");
                 netoG2 = ClassLanguages.RetornaMensagem("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 netoG1 = ClassLanguages.RetornaMensagem("Ligado");
                 netoG2 = ClassLanguages.RetornaMensagem("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 netoG1 = ClassLanguages.RetornaMensagem("Automatico");
                 netoG2 = ClassLanguages.RetornaMensagem("Ligado");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 netoG1 = ClassLanguages.RetornaMensagem("Ligado");
                 netoG2 = ClassLanguages.RetornaMensagem("Ligado");
@@ -377,13 +377,13 @@ namespace appUseEasy.MonitorMasterTempFull
 
 
             string sP45 = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) sP45 = ClassLanguages.RetornaMensagem("DisplayScan");
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) sP45 = ClassLanguages.RetornaMensagem("DisplayTemperaturaAlta");
+            if (cmbModoDisplay.SelectedIndex == 0) sP45 = ClassLanguages.RetornaMensagem("DisplayScan");
+            if (cmbModoDisplay.SelectedIndex == 1) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 1";
+            if (cmbModoDisplay.SelectedIndex == 2) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 2";
+            if (cmbModoDisplay.SelectedIndex == 3) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 3";
+            if (cmbModoDisplay.SelectedIndex == 4) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 4";
+            if (cmbModoDisplay.SelectedIndex == 5) sP45 = ClassLanguages.RetornaMensagem("DisplaySensor") + " 5";
+            if (cmbModoDisplay.SelectedIndex == 6) sP45 = ClassLanguages.RetornaMensagem("DisplayTemperaturaAlta");
 
             dtReport.Columns.Add("P45", typeof(String)); dtReport.Rows[0]["P45"] = sP45;
 

@@ -81,19 +81,19 @@ namespace appUseEasy.MonitorMasterTempFull
             string sIAG = "";
             // SelectedIndex is already an int, so the conversion does not change it. An index
             // outside 0 to 2, including -1 when nothing is selected, leaves sIAG empty.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) sIAG = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) sIAG = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) sIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) sIAG = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) sIAG = ClassLanguages.RetornaMensagem("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) sIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dtDetails.Rows.Add(33, "IAG", "IAG", "Tipo de Acionamento da Ventilação", sIAG);
             string sSaidaValor = "";
             // The range labels are fixed strings and are not passed through ClassLanguages. An
             // index outside 0 to 4 leaves the value empty. The order of these checks must match
             // the item order of cmbValorSaida.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) sSaidaValor = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) sSaidaValor = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) sSaidaValor = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) sSaidaValor = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) sSaidaValor = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) sSaidaValor = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) sSaidaValor = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) sSaidaValor = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) sSaidaValor = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) sSaidaValor = "4 a 20mA";
             dtDetails.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", sSaidaValor);
             // These rows are added after the mapping above, so they receive an empty value when no
             // branch matched.
@@ -122,13 +122,13 @@ namespace appUseEasy.MonitorMasterTempFull
             // The labels follow the item order of cmbModoDisplay. Index 0 is "Scan", 1 to 5 map to
             // "Sensor 1" to "Sensor 5", and 6 is "HOT". Any other index, including -1, gives an
             // empty value.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) sDSPT = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) sDSPT = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) sDSPT = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) sDSPT = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) sDSPT = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) sDSPT = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) sDSPT = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) sDSPT = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) sDSPT = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) sDSPT = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) sDSPT = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) sDSPT = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) sDSPT = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) sDSPT = "HOT";
             dtDetails.Rows.Add(54, "DSPT", "DSPT", "Modo de apresentação do display", sDSPT);
             // ERS is reported even though the description marks it as read-only, so the row shows
             // whatever value the control currently holds.
@@ -155,22 +155,22 @@ namespace appUseEasy.MonitorMasterTempFull
             // Only the four combinations of index 0 and 1 are mapped. Any other index in either
             // combo, such as 2 or -1 when nothing is selected, leaves both Grp1 and Grp2 empty.
             // Both rows are still added.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Grp1 = ClassLanguages.RetornaMensagem("Automatico");
                 Grp2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Grp1 = ClassLanguages.RetornaMensagem("Ligado");
                 Grp2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Grp1 = ClassLanguages.RetornaMensagem("Automatico");
                 Grp2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Grp1 = ClassLanguages.RetornaMensagem("Ligado");
                 Grp2 = ClassLanguages.RetornaMensagem("Ligado");

@@ -76,15 +76,15 @@ namespace appUseEasy.MonitorMasterTempFull
             // Any index other than 0, 1 or 2, including -1 when nothing is selected, leaves the
             // IAG value empty.
             string text2 = "";
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
             {
                 text2 = ClassLanguages.RetornaMensagem("Desabilitado");
             }
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
             {
                 text2 = ClassLanguages.RetornaMensagem("Habilitado");
             }
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
             {
                 text2 = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             }
@@ -93,23 +93,23 @@ namespace appUseEasy.MonitorMasterTempFull
             // with no selection, leaves the RASA value empty. These strings are written as
             // literals and are not passed through ClassLanguages.
             string text3 = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
             {
                 text3 = "0 a 1mA";
             }
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
             {
                 text3 = "0 a 5mA";
             }
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
             {
                 text3 = "0 a 10mA";
             }
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
             {
                 text3 = "0 a 20mA";
             }
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
             {
                 text3 = "4 a 20mA";
             }
@@ -139,31 +139,31 @@ namespace appUseEasy.MonitorMasterTempFull
             // Index 0 gives "Scan", indexes 1 to 5 give "Sensor 1" to "Sensor 5", and index 6
             // gives "HOT". Any other index leaves the DSPT value empty.
             string text4 = "";
-            if (System.Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
             {
                 text4 = "Scan";
             }
-            if (System.Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
             {
                 text4 = "Sensor 1";
             }
-            if (System.Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
             {
                 text4 = "Sensor 2";
             }
-            if (System.Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
             {
                 text4 = "Sensor 3";
             }
-            if (System.Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
             {
                 text4 = "Sensor 4";
             }
-            if (System.Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
             {
                 text4 = "Sensor 5";
             }
-            if (System.Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
             {
                 text4 = "HOT";
             }
@@ -189,22 +189,22 @@ namespace appUseEasy.MonitorMasterTempFull
             // group's index is valid.
             string text5 = "";
             string text6 = "";
-            if (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 text5 = ClassLanguages.RetornaMensagem("Automatico");
                 text6 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 text5 = ClassLanguages.RetornaMensagem("Ligado");
                 text6 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 text5 = ClassLanguages.RetornaMensagem("Automatico");
                 text6 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 text5 = ClassLanguages.RetornaMensagem("Ligado");
                 text6 = ClassLanguages.RetornaMensagem("Ligado");

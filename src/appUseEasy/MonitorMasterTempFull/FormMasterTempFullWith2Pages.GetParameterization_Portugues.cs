@@ -82,11 +82,11 @@ namespace appUseEasy.MonitorMasterTempFull
             // is an empty string. Reordering the combo items would silently change the text
             // reported here.
             temp = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 temp = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 temp = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 temp = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             parameterizationTable.Rows.Add(33, "IAG", "IAG", "Tipo de Acionamento da Ventilação", temp);
 
@@ -94,15 +94,15 @@ namespace appUseEasy.MonitorMasterTempFull
             // Indexes 0 to 4 map to "0 a 1mA", "0 a 5mA", "0 a 10mA", "0 a 20mA" and "4 a 20mA".
             // These strings are literals, not localized, and must follow the order of the
             // cmbValorSaida items.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 temp = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 temp = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 temp = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 temp = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 temp = "4 a 20mA";
 
             parameterizationTable.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", temp);
@@ -134,19 +134,19 @@ namespace appUseEasy.MonitorMasterTempFull
             temp = "";
             // Index 0 is "Scan", 1 to 5 are "Sensor 1" to "Sensor 5", and 6 is "HOT". Any other
             // index, including -1, leaves the value empty.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 temp = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 temp = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 temp = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 temp = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 temp = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 temp = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 temp = "HOT";
 
             parameterizationTable.Rows.Add(54, "DSPT", "DSPT", "Modo de apresentação do display", temp);
@@ -179,22 +179,22 @@ namespace appUseEasy.MonitorMasterTempFull
             // GRP1 and GRP2 empty, not just the one that is out of range.
             String tempGRP1="";
             String tempGRP2 = "";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 tempGRP1 = ClassLanguages.RetornaMensagem("Automatico");
                 tempGRP2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex)== 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex== 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 tempGRP1 = ClassLanguages.RetornaMensagem("Ligado");
                 tempGRP2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 tempGRP1 = ClassLanguages.RetornaMensagem("Automatico");
                 tempGRP2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 tempGRP1 = ClassLanguages.RetornaMensagem("Ligado");
                 tempGRP2 = ClassLanguages.RetornaMensagem("Ligado");

@@ -82,11 +82,11 @@ namespace appUseEasy.MonitorMasterTempFull
                     dicDadosDecimalParaSalvar.Add(num1++, nudCorrenteTC3.Value.ToString());
                     // SelectedIndex is -1 when nothing is selected, and it is then written as
                     // "-1".
-                    dicDadosDecimalParaSalvar.Add(num1++, Convert.ToInt32(cmbIAG.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(num1++, Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(num1++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(num1++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(num1++, Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(num1++, cmbIAG.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(num1++, cmbValorSaida.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(num1++, cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(num1++, cmbRefrigeracaoForcadaGrupo2.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(num1++, cmbModoDisplay.SelectedIndex.ToString());
                     // Checked.ToString() writes "True" or "False", not 1 or 0.
                     dicDadosDecimalParaSalvar.Add(num1++, rdbLeitura2PontosMedia.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(num1++, rdbLeitura2PontosIndependente.Checked.ToString());
@@ -117,21 +117,21 @@ namespace appUseEasy.MonitorMasterTempFull
                     ResetVariavel();
                     // Only indexes 0 and 1 set b00. Any other index leaves whatever ResetVariavel
                     // put there.
-                    if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-                    if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+                    if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+                    if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
                     uniByte = Convert.ToString(b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00);
                     dicDadosDecimalParaSalvar.Add(num1++, Convert.ToInt32(uniByte, 2).ToString());
                     ResetVariavel();
                     // The weekday is stored one-hot, with bit n set for index n. For example,
                     // index 3 gives "00001000" = 8 and index 6 gives "01000000" = 64. No index set
                     // (-1) leaves all bits as ResetVariavel set them.
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
                     uniByte = Convert.ToString(b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00);
                     dicDadosDecimalParaSalvar.Add(num1++, Convert.ToInt32(uniByte, 2).ToString());
 
@@ -310,9 +310,9 @@ namespace appUseEasy.MonitorMasterTempFull
                     ResetVariavel();
                     // Index 0 leaves all bits clear, index 1 sets bit 0 (value 1), and index 2
                     // sets bit 1 (value 2).
-                    if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
-                    if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-                    if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1";
+                    if (cmbIAG.SelectedIndex == 0) b00 = "0";
+                    if (cmbIAG.SelectedIndex == 1) b00 = "1";
+                    if (cmbIAG.SelectedIndex == 2) b01 = "1";
                     uniByte = Convert.ToString(b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00);
                     Save8Bits(uniByte);
                     // For packed bytes the row number is Count + 1, i.e. 1-based. The packed
@@ -320,10 +320,10 @@ namespace appUseEasy.MonitorMasterTempFull
                     // left-padded with zeros to 16 characters.
                     dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1,
                                  uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
-                    Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString(), 0));
-                    dtValues.Rows.Add(factotum(Convert.ToInt32(cmbValorSaida.SelectedIndex), 0, 0));
-                    Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
-                    dtValues.Rows.Add(factotum(Convert.ToInt32(cmbModoDisplay.SelectedIndex), 0, 0));
+                    Save16Bits(TheValueWithoutComma(cmbValorSaida.SelectedIndex.ToString(), 0));
+                    dtValues.Rows.Add(factotum(cmbValorSaida.SelectedIndex, 0, 0));
+                    Save16Bits(TheValueWithoutComma(cmbModoDisplay.SelectedIndex.ToString(), 0));
+                    dtValues.Rows.Add(factotum(cmbModoDisplay.SelectedIndex, 0, 0));
 
                     ResetVariavel();
                     // The two radio buttons map to bit 0: Media gives 0 and Independente gives 1.
@@ -434,26 +434,26 @@ namespace appUseEasy.MonitorMasterTempFull
                     // gives 3, group 1 at 1 alone gives 2, group 2 at 1 alone gives 1, and both at
                     // 1 gives 0. Any other pair of indexes adds no row, which moves every later
                     // row up by one.
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                     {
                         Save16Bits(TheValueWithoutComma("3", 0));
                         dtValues.Rows.Add(factotum(3, Convert.ToInt16(0), 0));
                     }
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                     {
                         Save16Bits(TheValueWithoutComma("2", 0));
                         dtValues.Rows.Add(factotum(2, Convert.ToInt16(0), 0));
                     }
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                     {
                         Save16Bits(TheValueWithoutComma("1", 0));
                         dtValues.Rows.Add(factotum(1, Convert.ToInt16(0), 0));
                     }
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                     {
                         Save16Bits(TheValueWithoutComma("0", 0));
                         dtValues.Rows.Add(factotum(0, Convert.ToInt16(0), 0));
@@ -486,8 +486,8 @@ namespace appUseEasy.MonitorMasterTempFull
                     dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1,
                         uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
                     ResetVariavel();
-                    if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-                    if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+                    if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+                    if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
                     uniByte = Convert.ToString(b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00);
                     Save8Bits(uniByte);
                     dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1,
@@ -495,13 +495,13 @@ namespace appUseEasy.MonitorMasterTempFull
                     ResetVariavel();
                     // These lines set b00…b06 one-hot, but the value saved comes from the next
                     // line.
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-                    if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+                    if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
                     // The weekday is written as its index in binary, e.g. index 3 gives "11" and
                     // index 0 gives "0". This differs from the one-hot byte written in layout 1.
                     // An index of -1 converts to a 32-character two's complement string.
@@ -539,10 +539,10 @@ namespace appUseEasy.MonitorMasterTempFull
                         dtValues.Rows.Add(factotum(ConvertScalaCelsius(iEscalaCFK, nudDTA_CARR_E3.Value), Convert.ToInt16(nudDTA_CARR_E3.DecimalPlaces), 0));
                         // VCS and parity are built with the cm2 helpers, which take dtValues to
                         // compute the row. The other rows use this form's factotum.
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
-                        dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(cmbVCS.SelectedIndex), 0, 0, dtValues));
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
-                        dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(cmbParidade.SelectedIndex), 0, 0, dtValues));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
+                        dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
+                        dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
                         // The same mapping as the TAR enable: index 0 gives 1, index 1 gives 3,
                         // and anything else gives 0.
                         brvalue = 0;

@@ -191,11 +191,11 @@ namespace appUseEasy.MonitorMasterTempFull
             //b04 = 0 Fixo
             //b03 = 0 Fixo
             //b02 = 0 Fixo
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
+            if (cmbIAG.SelectedIndex == 0) b00 = "0";
             // A selected index of 0 leaves both bits at "0". Index 1 sets only b00 and index 2
             // sets only b01, so the byte reads 00000000, 00000001 or 00000010.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1";
+            if (cmbIAG.SelectedIndex == 1) b00 = "1";
+            if (cmbIAG.SelectedIndex == 2) b01 = "1";
             // 8 bit
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);
@@ -204,14 +204,14 @@ namespace appUseEasy.MonitorMasterTempFull
             dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
 
             // linha 118
-            Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString(), 0));
+            Save16Bits(TheValueWithoutComma(cmbValorSaida.SelectedIndex.ToString(), 0));
             // The combo's selected index is sent as a plain integer. If nothing is selected, that
             // integer is -1.
-            dtValues.Rows.Add(factotum(Convert.ToInt32(cmbValorSaida.SelectedIndex), 0, 0));
+            dtValues.Rows.Add(factotum(cmbValorSaida.SelectedIndex, 0, 0));
 
             // linha 120
-            Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
-            dtValues.Rows.Add(factotum(Convert.ToInt32(cmbModoDisplay.SelectedIndex), 0, 0));
+            Save16Bits(TheValueWithoutComma(cmbModoDisplay.SelectedIndex.ToString(), 0));
+            dtValues.Rows.Add(factotum(cmbModoDisplay.SelectedIndex, 0, 0));
 
             // linha 122
             ResetVariavel();
@@ -397,7 +397,7 @@ namespace appUseEasy.MonitorMasterTempFull
             dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0') });
 
             // linha 168
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 // Group 1 at index 0 sets the value 2 and group 2 at index 0 sets the value 1.
                 // Both at index 0 gives 3 and both at index 1 gives 0.
@@ -406,17 +406,17 @@ namespace appUseEasy.MonitorMasterTempFull
             }
             // Only indexes 0 and 1 are matched. Any other pair of selections, such as -1 when
             // nothing is chosen, adds no row, and every later row moves up one place.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Save16Bits(TheValueWithoutComma("2", 0));
                 dtValues.Rows.Add(factotum(2, 0, 0));
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Save16Bits(TheValueWithoutComma("1", 0));
                 dtValues.Rows.Add(factotum(1, 0, 0));
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Save16Bits(TheValueWithoutComma("0", 0));
                 dtValues.Rows.Add(factotum(0, 0, 0));
@@ -481,7 +481,7 @@ namespace appUseEasy.MonitorMasterTempFull
             //b03 = 0 Fixo;
             //b02 = 0 Fixo;
             //b01 = 0 Fixo;
-            if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
+            if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
             // The frequency choice is a single bit; a combo the read cleared sends the frequency read.
             if ((cmbFrequenciaExercicios.SelectedIndex < 0 ? iFrequencyExercise : cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
 
@@ -492,13 +492,13 @@ namespace appUseEasy.MonitorMasterTempFull
             // linha 188
             ResetVariavel();
             // These bit assignments are not what is sent. uniByte is overwritten on the next step.
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
             // The value stored is the selected index written in base 2 with no padding. For
             // example, index 5 gives "101" and index 0 gives "0". BinaryValue pads this to 16
             // digits. A combo the read cleared sends the weekday read, as the LCD ET form does.
@@ -557,13 +557,13 @@ namespace appUseEasy.MonitorMasterTempFull
                 dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
 
                 // VCS
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
                 // These rows are built with cm2's helpers, which receive dtValues and so can base
                 // the row on the table's current state.
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
                 // Paridade
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
                 // TAR_DTA_HabilitaCARR

@@ -55,25 +55,25 @@ namespace appUseEasy.MonitorMasterTempFull
             ResetVariavel();
             // The three IAG choices map to two low bits: index 0 gives 00, index 1 gives 01 and
             // index 2 gives 10.
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1";
+            if (cmbIAG.SelectedIndex == 0) b00 = "0";
+            if (cmbIAG.SelectedIndex == 1) b00 = "1";
+            if (cmbIAG.SelectedIndex == 2) b01 = "1";
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);
 
             // The combo index itself is sent as the value, so the order of the combo items is part
             // of the format.
-            Save8Bits(TheByte(System.Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString(), 0));
+            Save8Bits(TheByte(cmbValorSaida.SelectedIndex.ToString(), 0));
 
             // The two group switches pack as G1 + 2 * G2, so both on gives 3. If either combo is
             // outside 0 or 1, for example -1 with nothing selected, no byte is written here and
             // every later field moves one position.
-            if ((System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)) Save8Bits(TheByte("0", 0));
-            if ((System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)) Save8Bits(TheByte("1", 0));
-            if ((System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)) Save8Bits(TheByte("2", 0));
-            if ((System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)) Save8Bits(TheByte("3", 0));
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)) Save8Bits(TheByte("0", 0));
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)) Save8Bits(TheByte("1", 0));
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)) Save8Bits(TheByte("2", 0));
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)) Save8Bits(TheByte("3", 0));
 
-            Save8Bits(TheByte(System.Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
+            Save8Bits(TheByte(cmbModoDisplay.SelectedIndex.ToString(), 0));
 
             ResetVariavel();
             // Bit 0 is 0 for averaged two-point reading and 1 for independent reading. The other
@@ -122,21 +122,21 @@ namespace appUseEasy.MonitorMasterTempFull
             Save8Bits(uniByte);
 
             ResetVariavel();
-            if (System.Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-            if (System.Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+            if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+            if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);
 
             ResetVariavel();
             // One-hot day mask: index 0 sets bit 0 and index 6 sets bit 6 (0x40). Bit 7 always
             // stays 0.
-            if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-            if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-            if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-            if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-            if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-            if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-            if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);
 
@@ -145,7 +145,7 @@ namespace appUseEasy.MonitorMasterTempFull
             Save8Bits(TheByte(nudExerciciosFinalHora.Value.ToString(), 0));
             Save8Bits(TheByte(nudExerciciosFinalMinutos.Value.ToString(), 0));
 
-            Save8Bits(TheByte(System.Convert.ToInt32(cmbParametrosSensoresReleAux1.SelectedIndex).ToString(), 0));
+            Save8Bits(TheByte(cmbParametrosSensoresReleAux1.SelectedIndex.ToString(), 0));
             Save8Bits(TheByte(nudTemperaturaAcionamentoReleAux1.Value.ToString(), 1));
             Save8Bits(TheByte(nudTemperaturaHistereseReleAux1.Value.ToString(), 1));
 
@@ -154,7 +154,7 @@ namespace appUseEasy.MonitorMasterTempFull
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);
 
-            Save8Bits(TheByte(System.Convert.ToInt32(cmbParametrosSensoresReleAux2.SelectedIndex).ToString(), 0));
+            Save8Bits(TheByte(cmbParametrosSensoresReleAux2.SelectedIndex.ToString(), 0));
             Save8Bits(TheByte(nudTemperaturaAcionamentoReleAux2.Value.ToString(), 1));
             Save8Bits(TheByte(nudTemperaturaHistereseReleAux2.Value.ToString(), 1));
 

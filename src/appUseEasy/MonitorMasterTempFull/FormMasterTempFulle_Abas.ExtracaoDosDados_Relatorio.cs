@@ -352,15 +352,15 @@ namespace appUseEasy.MonitorMasterTempFull
 			// A selected index outside 0 to 2, including -1 with nothing selected, leaves the text
 			// empty.
 			string sIAG = "";
-			if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+			if (cmbIAG.SelectedIndex == 0)
 			{
 				sIAG = ClassLanguages.RetornaMensagem("Desabilidata");
 			}
-			if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+			if (cmbIAG.SelectedIndex == 1)
 			{
 				sIAG = ClassLanguages.RetornaMensagem("Habilitada");
 			}
-			if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+			if (cmbIAG.SelectedIndex == 2)
 			{
 				sIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
 			}
@@ -369,23 +369,23 @@ namespace appUseEasy.MonitorMasterTempFull
 			// Output range labels are fixed text, not translated; an index outside 0 to 4 leaves
 			// them empty.
 			string sValorDeSaída = "";
-			if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+			if (cmbValorSaida.SelectedIndex == 0)
 			{
 				sValorDeSaída = "0 a 1mA";
 			}
-			if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+			if (cmbValorSaida.SelectedIndex == 1)
 			{
 				sValorDeSaída = "0 a 5mA";
 			}
-			if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+			if (cmbValorSaida.SelectedIndex == 2)
 			{
 				sValorDeSaída = "0 a 10mA";
 			}
-			if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+			if (cmbValorSaida.SelectedIndex == 3)
 			{
 				sValorDeSaída = "0 a 20mA";
 			}
-			if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+			if (cmbValorSaida.SelectedIndex == 4)
 			{
 				sValorDeSaída = "4 a 20mA";
 			}
@@ -401,22 +401,22 @@ namespace appUseEasy.MonitorMasterTempFull
 			string sP44G2 = "";
 			// Only the four on/automatic combinations are handled; any other index on either group
 			// leaves both labels empty.
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
 			{
 				sP44G1 = ClassLanguages.RetornaMensagem("Automatico");
 				sP44G2 = ClassLanguages.RetornaMensagem("Automatico");
 			}
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
 			{
 				sP44G1 = ClassLanguages.RetornaMensagem("Ligado");
 				sP44G2 = ClassLanguages.RetornaMensagem("Automatico");
 			}
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
 			{
 				sP44G1 = ClassLanguages.RetornaMensagem("Automatico");
 				sP44G2 = ClassLanguages.RetornaMensagem("Ligado");
 			}
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
 			{
 				sP44G1 = ClassLanguages.RetornaMensagem("Ligado");
 				sP44G2 = ClassLanguages.RetornaMensagem("Ligado");
@@ -428,31 +428,31 @@ namespace appUseEasy.MonitorMasterTempFull
 			string sDisplay = "";
 			// Indexes 1 to 5 map to the display of that sensor number; index 6 is the
 			// high-temperature display.
-			if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+			if (cmbModoDisplay.SelectedIndex == 0)
 			{
 				sDisplay = ClassLanguages.RetornaMensagem("DisplayScan");
 			}
-			if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+			if (cmbModoDisplay.SelectedIndex == 1)
 			{
 				sDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 1";
 			}
-			if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+			if (cmbModoDisplay.SelectedIndex == 2)
 			{
 				sDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 2";
 			}
-			if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+			if (cmbModoDisplay.SelectedIndex == 3)
 			{
 				sDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 3";
 			}
-			if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+			if (cmbModoDisplay.SelectedIndex == 4)
 			{
 				sDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 4";
 			}
-			if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+			if (cmbModoDisplay.SelectedIndex == 5)
 			{
 				sDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 5";
 			}
-			if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+			if (cmbModoDisplay.SelectedIndex == 6)
 			{
 				sDisplay = ClassLanguages.RetornaMensagem("DisplayTemperaturaAlta");
 			}

@@ -192,9 +192,9 @@ namespace appUseEasy.MonitorMasterTempFull
             // Each index is mapped to its text by a separate if. An index outside 0 to 2,
             // including -1 when nothing is selected, leaves the value empty. Adding an item to the
             // combo box means adding a matching line here.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) statusIag = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) statusIag = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 0) statusIag = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) statusIag = ClassLanguages.RetornaMensagem("Habilitado");
+            if (cmbIAG.SelectedIndex == 2)
                 statusIag = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             parameterization.Rows.Add(33, "IAG", "IAG", "Tipo de Acionamento da Ventilação", statusIag);
             #endregion
@@ -205,11 +205,11 @@ namespace appUseEasy.MonitorMasterTempFull
             var statusCurrent = "";
             // This mapping relies on the order of the items in cmbValorSaida. Reordering that list
             // silently changes which range is written.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) statusCurrent = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) statusCurrent = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) statusCurrent = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) statusCurrent = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) statusCurrent = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) statusCurrent = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) statusCurrent = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) statusCurrent = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) statusCurrent = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) statusCurrent = "4 a 20mA";
 
             // saídas analógicas: RASA
             parameterization.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas",
@@ -294,13 +294,13 @@ namespace appUseEasy.MonitorMasterTempFull
             // The display mode comes from the combo box index, with 0 = Scan, 1 to 5 = Sensor 1 to
             // 5, and 6 = HOT. Any other index, including no selection, leaves the value empty.
             string status_DSPT = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) status_DSPT = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) status_DSPT = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) status_DSPT = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) status_DSPT = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) status_DSPT = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) status_DSPT = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) status_DSPT = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) status_DSPT = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) status_DSPT = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) status_DSPT = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) status_DSPT = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) status_DSPT = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) status_DSPT = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) status_DSPT = "HOT";
 
             // The DSPT labels are fixed strings and are never localized.
             parameterization.Rows.Add(54, "DSPT", "DSPT", "Modo de apresentação do display", status_DSPT);
@@ -360,32 +360,32 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // The two group boxes are evaluated together rather than one at a time. Index 0 means
             // Automatico and index 1 means Ligado, and each branch sets both groups at once.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 ventilacaoGrupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 ventilacaoGrupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
 
             // Group 1 is forced on while group 2 stays automatic.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 ventilacaoGrupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 ventilacaoGrupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
 
             // Group 1 stays automatic while group 2 is forced on.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 ventilacaoGrupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 ventilacaoGrupo2 = ClassLanguages.RetornaMensagem("Ligado");
             }
 
             // Both groups are forced on.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 ventilacaoGrupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 ventilacaoGrupo2 = ClassLanguages.RetornaMensagem("Ligado");

@@ -65,20 +65,20 @@ namespace appUseEasy.MonitorMasterTempFull
             IAG = "";
             // Each index maps to one label; index -1 (no selection) or any index above 2 leaves
             // IAG empty in the table.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) IAG = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) IAG = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) IAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) IAG = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) IAG = ClassLanguages.RetornaMensagem("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) IAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dt.Rows.Add(33, "IAG", "IAG", "Ventilation actuation type", IAG);
 
             string ValorSaidaMiliampere;
             ValorSaidaMiliampere = "";
             // Index -1 or above 4 leaves the output type empty; the range strings are fixed text
             // and are not passed through ClassLanguages.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) ValorSaidaMiliampere = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) ValorSaidaMiliampere = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) ValorSaidaMiliampere = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) ValorSaidaMiliampere = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) ValorSaidaMiliampere = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) ValorSaidaMiliampere = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) ValorSaidaMiliampere = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) ValorSaidaMiliampere = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) ValorSaidaMiliampere = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) ValorSaidaMiliampere = "4 a 20mA";
             dt.Rows.Add(34, "RASA", "RASA", "Type analog outputs", ValorSaidaMiliampere);
 
             dt.Rows.Add(35, "RANG", "IOT1 MIN", "Minimum temperature sensor 1 current output", nudRANGEInicialSensor1.Value.ToString());
@@ -106,13 +106,13 @@ namespace appUseEasy.MonitorMasterTempFull
             string ModoDisplay;
             ModoDisplay = "";
             // Index -1 or above 6 leaves the display mode empty.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) ModoDisplay = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) ModoDisplay = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) ModoDisplay = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) ModoDisplay = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) ModoDisplay = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) ModoDisplay = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) ModoDisplay = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) ModoDisplay = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) ModoDisplay = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) ModoDisplay = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) ModoDisplay = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) ModoDisplay = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) ModoDisplay = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) ModoDisplay = "HOT";
             dt.Rows.Add(54, "DSPT", "DSPT", "Display Show mode", ModoDisplay);
 
             dt.Rows.Add(55, "ERS", "ERS", "Serial network address", nudERS.Value.ToString());
@@ -136,22 +136,22 @@ namespace appUseEasy.MonitorMasterTempFull
             string Grupo2 = "";
             // Only the four combinations of indexes 0 and 1 are mapped; any other index on either
             // combo leaves both Grupo1 and Grupo2 empty, even if the other combo is valid.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 Grupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 Grupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 Grupo2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 Grupo2 = ClassLanguages.RetornaMensagem("Ligado");

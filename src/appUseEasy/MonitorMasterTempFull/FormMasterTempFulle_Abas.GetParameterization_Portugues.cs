@@ -80,11 +80,11 @@ namespace appUseEasy.MonitorMasterTempFull
             // simultaneous groups. An index of -1 (no selection) or any index above 2 leaves the
             // value empty.
             string IAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 IAG = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 IAG = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 IAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
 
             dtbFormParameterization.Rows.Add(33, "IAG", "IAG", "Tipo de Acionamento da Ventilação", IAG);
@@ -93,15 +93,15 @@ namespace appUseEasy.MonitorMasterTempFull
             // ifs depend on the combo's item order. Reordering the items without changing this
             // mapping would export a wrong range, and no selection gives an empty string.
             string saida = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 saida = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 saida = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 saida = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 saida = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 saida = "4 a 20mA";
 
             dtbFormParameterization.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", saida);
@@ -134,19 +134,19 @@ namespace appUseEasy.MonitorMasterTempFull
             // labels are fixed text, not localized. Any other index, including -1, gives an empty
             // value.
             string modoDisplay = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 modoDisplay = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 modoDisplay = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 modoDisplay = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 modoDisplay = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 modoDisplay = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 modoDisplay = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 modoDisplay = "HOT";
 
             dtbFormParameterization.Rows.Add(54, "DSPT", "DSPT", "Modo de apresentação do display", modoDisplay);
@@ -173,22 +173,22 @@ namespace appUseEasy.MonitorMasterTempFull
             // index 2 exports two empty values, not "Ligado" and "".
             string Grupo1 = "";
             string Grupo2 = "";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 Grupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 Grupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 Grupo2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 Grupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 Grupo2 = ClassLanguages.RetornaMensagem("Ligado");

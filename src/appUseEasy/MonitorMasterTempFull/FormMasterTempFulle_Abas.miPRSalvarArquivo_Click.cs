@@ -210,23 +210,23 @@ namespace appUseEasy.MonitorMasterTempFull
 				// Combo boxes are stored by SelectedIndex, not by their text. Reordering a list's
 				// items changes what an older file means. With nothing selected, the value written
 				// is -1.
-				dicDadosDecimalParaSalvar36.Add(num38, Convert.ToInt32(this.cmbIAG.SelectedIndex).ToString());
+				dicDadosDecimalParaSalvar36.Add(num38, this.cmbIAG.SelectedIndex.ToString());
 				Dictionary<int, string> dicDadosDecimalParaSalvar37 = this.dicDadosDecimalParaSalvar;
 				int num39 = num2;
 				num2 = num39 + 1;
-				dicDadosDecimalParaSalvar37.Add(num39, Convert.ToInt32(this.cmbValorSaida.SelectedIndex).ToString());
+				dicDadosDecimalParaSalvar37.Add(num39, this.cmbValorSaida.SelectedIndex.ToString());
 				Dictionary<int, string> dicDadosDecimalParaSalvar38 = this.dicDadosDecimalParaSalvar;
 				int num40 = num2;
 				num2 = num40 + 1;
-				dicDadosDecimalParaSalvar38.Add(num40, Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
+				dicDadosDecimalParaSalvar38.Add(num40, this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
 				Dictionary<int, string> dicDadosDecimalParaSalvar39 = this.dicDadosDecimalParaSalvar;
 				int num41 = num2;
 				num2 = num41 + 1;
-				dicDadosDecimalParaSalvar39.Add(num41, Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
+				dicDadosDecimalParaSalvar39.Add(num41, this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex.ToString());
 				Dictionary<int, string> dicDadosDecimalParaSalvar40 = this.dicDadosDecimalParaSalvar;
 				int num42 = num2;
 				num2 = num42 + 1;
-				dicDadosDecimalParaSalvar40.Add(num42, Convert.ToInt32(this.cmbModoDisplay.SelectedIndex).ToString());
+				dicDadosDecimalParaSalvar40.Add(num42, this.cmbModoDisplay.SelectedIndex.ToString());
 				Dictionary<int, string> dicDadosDecimalParaSalvar41 = this.dicDadosDecimalParaSalvar;
 				int num43 = num2;
 				num2 = num43 + 1;
@@ -301,11 +301,11 @@ namespace appUseEasy.MonitorMasterTempFull
 				this.ResetVariavel();
 				// The frequency goes only into b00: index 0 clears it and index 1 sets it. Any
 				// other index leaves b00 at its state after ResetVariavel.
-				if (Convert.ToInt32(this.cmbFrequenciaExercicios.SelectedIndex) == 0)
+				if (this.cmbFrequenciaExercicios.SelectedIndex == 0)
 				{
 					this.b00 = "0";
 				}
-				if (Convert.ToInt32(this.cmbFrequenciaExercicios.SelectedIndex) == 1)
+				if (this.cmbFrequenciaExercicios.SelectedIndex == 1)
 				{
 					this.b00 = "1";
 				}
@@ -318,31 +318,31 @@ namespace appUseEasy.MonitorMasterTempFull
 				// The weekday index chooses which single bit to set. For example, index 3 sets
 				// b03, giving "00001000", which is written as 8. Index 0 (bit b00) is written as
 				// 1.
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 0)
+				if (this.cmbDiaDaSemana.SelectedIndex == 0)
 				{
 					this.b00 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 1)
+				if (this.cmbDiaDaSemana.SelectedIndex == 1)
 				{
 					this.b01 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 2)
+				if (this.cmbDiaDaSemana.SelectedIndex == 2)
 				{
 					this.b02 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 3)
+				if (this.cmbDiaDaSemana.SelectedIndex == 3)
 				{
 					this.b03 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 4)
+				if (this.cmbDiaDaSemana.SelectedIndex == 4)
 				{
 					this.b04 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 5)
+				if (this.cmbDiaDaSemana.SelectedIndex == 5)
 				{
 					this.b05 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 6)
+				if (this.cmbDiaDaSemana.SelectedIndex == 6)
 				{
 					this.b06 = "1";
 				}
@@ -680,15 +680,15 @@ namespace appUseEasy.MonitorMasterTempFull
 				this.Save16Bits(this.TheValueWithoutComma(this.nudCorrenteTC3.Value.ToString(), 9));
 				this.dtValues.Rows.Add(this.factotum(this.nudCorrenteTC3.Value, this.nudCorrenteTC3.DecimalPlaces, 0));
 				this.ResetVariavel();
-				if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0)
+				if (this.cmbIAG.SelectedIndex == 0)
 				{
 					this.b00 = "0";
 				}
-				if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1)
+				if (this.cmbIAG.SelectedIndex == 1)
 				{
 					this.b00 = "1";
 				}
-				if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2)
+				if (this.cmbIAG.SelectedIndex == 2)
 				{
 					this.b01 = "1";
 				}
@@ -703,9 +703,9 @@ namespace appUseEasy.MonitorMasterTempFull
 					this.uniByte,
 					this.uniByte.PadLeft(16, '0')
 				});
-				this.Save16Bits(this.TheValueWithoutComma(Convert.ToInt32(this.cmbValorSaida.SelectedIndex).ToString(), 0));
+				this.Save16Bits(this.TheValueWithoutComma(this.cmbValorSaida.SelectedIndex.ToString(), 0));
 				this.dtValues.Rows.Add(this.factotum((decimal)this.cmbValorSaida.SelectedIndex, 0, 0));
-				this.Save16Bits(this.TheValueWithoutComma(Convert.ToInt32(this.cmbModoDisplay.SelectedIndex).ToString(), 0));
+				this.Save16Bits(this.TheValueWithoutComma(this.cmbModoDisplay.SelectedIndex.ToString(), 0));
 				this.dtValues.Rows.Add(this.factotum((decimal)this.cmbModoDisplay.SelectedIndex, 0, 0));
 				this.ResetVariavel();
 				if (this.rdbLeitura2PontosMedia.Checked)
@@ -900,22 +900,22 @@ namespace appUseEasy.MonitorMasterTempFull
 				// The two forced-cooling group choices are combined into one code. Both at index 0
 				// gives 3, group 1 only at 1 gives 2, group 2 only at 1 gives 1, and both at 1
 				// gives 0. Any other pair of indexes writes nothing, which shifts every later row.
-				if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+				if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
 				{
 					this.Save16Bits(this.TheValueWithoutComma("3", 0));
 					this.dtValues.Rows.Add(this.factotum(3, 0, 0));
 				}
-				if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+				if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
 				{
 					this.Save16Bits(this.TheValueWithoutComma("2", 0));
 					this.dtValues.Rows.Add(this.factotum(2, 0, 0));
 				}
-				if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+				if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
 				{
 					this.Save16Bits(this.TheValueWithoutComma("1", 0));
 					this.dtValues.Rows.Add(this.factotum(1, 0, 0));
 				}
-				if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+				if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
 				{
 					this.Save16Bits(this.TheValueWithoutComma("0", 0));
 					this.dtValues.Rows.Add(this.factotum(0, 0, 0));
@@ -961,11 +961,11 @@ namespace appUseEasy.MonitorMasterTempFull
 					this.uniByte.PadLeft(16, '0')
 				});
 				this.ResetVariavel();
-				if (Convert.ToInt32(this.cmbFrequenciaExercicios.SelectedIndex) == 0)
+				if (this.cmbFrequenciaExercicios.SelectedIndex == 0)
 				{
 					this.b00 = "0";
 				}
-				if (Convert.ToInt32(this.cmbFrequenciaExercicios.SelectedIndex) == 1)
+				if (this.cmbFrequenciaExercicios.SelectedIndex == 1)
 				{
 					this.b00 = "1";
 				}
@@ -981,31 +981,31 @@ namespace appUseEasy.MonitorMasterTempFull
 					this.uniByte.PadLeft(16, '0')
 				});
 				this.ResetVariavel();
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 0)
+				if (this.cmbDiaDaSemana.SelectedIndex == 0)
 				{
 					this.b00 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 1)
+				if (this.cmbDiaDaSemana.SelectedIndex == 1)
 				{
 					this.b01 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 2)
+				if (this.cmbDiaDaSemana.SelectedIndex == 2)
 				{
 					this.b02 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 3)
+				if (this.cmbDiaDaSemana.SelectedIndex == 3)
 				{
 					this.b03 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 4)
+				if (this.cmbDiaDaSemana.SelectedIndex == 4)
 				{
 					this.b04 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 5)
+				if (this.cmbDiaDaSemana.SelectedIndex == 5)
 				{
 					this.b05 = "1";
 				}
-				if (Convert.ToInt32(this.cmbDiaDaSemana.SelectedIndex) == 6)
+				if (this.cmbDiaDaSemana.SelectedIndex == 6)
 				{
 					this.b06 = "1";
 				}
@@ -1043,10 +1043,10 @@ namespace appUseEasy.MonitorMasterTempFull
 					this.Save16Bits(this.TheValueWithoutComma(this.ConvertScalaCelsius(this.iEscalaCFK, this.nudDTA_CARR_E3.Value).ToString(), this.nudDTA_CARR_E3.DecimalPlaces));
 					this.dtValues.Rows.Add(this.factotum((decimal)this.ConvertScalaCelsius(this.iEscalaCFK, this.nudDTA_CARR_E3.Value), this.nudDTA_CARR_E3.DecimalPlaces, 0));
 					ClassModule2 classModule = this.cm2;
-					this.Save16Bits(classModule.TheValueWithoutComma(Convert.ToInt32(this.cmbVCS.SelectedIndex).ToString(), 0));
+					this.Save16Bits(classModule.TheValueWithoutComma(this.cmbVCS.SelectedIndex.ToString(), 0));
 					this.dtValues.Rows.Add(this.cm2.DoValuesRow16((decimal)this.cmbVCS.SelectedIndex, 0, 0, this.dtValues));
 					ClassModule2 classModule2 = this.cm2;
-					this.Save16Bits(classModule2.TheValueWithoutComma(Convert.ToInt32(this.cmbParidade.SelectedIndex).ToString(), 0));
+					this.Save16Bits(classModule2.TheValueWithoutComma(this.cmbParidade.SelectedIndex.ToString(), 0));
 					this.dtValues.Rows.Add(this.cm2.DoValuesRow16((decimal)this.cmbParidade.SelectedIndex, 0, 0, this.dtValues));
 					num112 = 0;
 					if (this.cmbDTAHabilitaCARR.SelectedIndex == 0)

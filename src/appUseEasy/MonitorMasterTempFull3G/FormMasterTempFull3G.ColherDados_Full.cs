@@ -236,8 +236,8 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 ResetVariavel();
                 // Frequency index 0 clears the bit and index 1 sets it. Any other index leaves b00
                 // as ResetVariavel left it.
-                if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-                if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+                if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+                if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
                 // DoValuesRow16 receives dtValues, so it can build the row from the current table,

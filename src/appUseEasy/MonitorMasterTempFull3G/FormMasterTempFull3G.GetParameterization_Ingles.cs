@@ -72,19 +72,19 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // An index outside 0 to 2, or -1 with nothing selected, leaves the value empty instead
             // of failing. The same holds for the other index-to-text mappings below.
             string strIAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) strIAG = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) strIAG = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) strIAG = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) strIAG = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) strIAG = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) strIAG = mTR("GruposSimultaneos");
             dtParam.Rows.Add(33, "IAG", "IAG", "Refrigeration actuation type", strIAG);
 
             string strTipo = "";
             // These range labels are literal text and do not pass through mTR, so they stay the
             // same in every language.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) strTipo = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) strTipo = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) strTipo = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) strTipo = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) strTipo = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) strTipo = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) strTipo = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) strTipo = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) strTipo = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) strTipo = "4 a 20mA";
             dtParam.Rows.Add(34, "RASA", "RASA", "Type analog outputs", strTipo);
 
             dtParam.Rows.Add(35, "RANG", "IOT1 MIN", "Minimum temperature sensor 1 current output", nudRANGEMinS1.Value.ToString());
@@ -110,15 +110,15 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtParam.Rows.Add(53, "LRA", "FAIL", "Fault relay return", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"));
 
             string strModo = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) strModo = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) strModo = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) strModo = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) strModo = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) strModo = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) strModo = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 0) strModo = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) strModo = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) strModo = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) strModo = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) strModo = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) strModo = "Sensor 5";
             // Index 6 selects the hot-spot display mode. Indices 1 to 5 select a single sensor by
             // number.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) strModo = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 6) strModo = "HOT";
             dtParam.Rows.Add(54, "DSPT", "DSPT", "Display Show mode", strModo);
 
             // The serial address appears here and again as row 86 in the RS485 block. Both rows
@@ -144,25 +144,25 @@ namespace appUseEasy.MonitorMasterTempFull3G
             string strResfriadores2 = "";
             // Only the four combinations of indices 0 and 1 are mapped. If either combo has any
             // other index, including -1 for no selection, both group values stay empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 strResfriadores1 = mTR("Automatico");
                 strResfriadores2 = mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 strResfriadores1 = mTR("Ligado");
                 strResfriadores2 = mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 strResfriadores1 = mTR("Automatico");
                 strResfriadores2 = mTR("Ligado");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 strResfriadores1 = mTR("Ligado");
                 strResfriadores2 = mTR("Ligado");
@@ -214,13 +214,13 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Index 0 is the automatic speed. Indices 1 to 6 map to fixed baud rates, for example
             // index 3 gives "9600 bps".
             string strVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) strVCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) strVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) strVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) strVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) strVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) strVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) strVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) strVCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) strVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) strVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) strVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) strVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) strVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) strVCS = "57600 bps";
 
             // The ID column is not a key. When iFuncoesEspeciais is 1, IDs 84 to 89 are used
             // twice, first for the exercise rows and again for these serial rows. Any lookup or
@@ -230,9 +230,9 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtParam.Rows.Add(86, "RS485 Output", "ERS", "Serial network address", nudERS.Value.ToString());
 
             string strParidade = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) strParidade = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) strParidade = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) strParidade = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) strParidade = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) strParidade = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) strParidade = mTR("Impar");
             dtParam.Rows.Add(87, "RS485 Output", "PARI", "Parity", strParidade);
 
             // strTipo is reused here for the protection flag. The analog output type has already

@@ -126,37 +126,37 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Index 0 is automatic baud detection, and indexes 1 to 6 map to fixed rates. Any
             // other index, including -1 for no selection, leaves the value empty.
             string arg2 = "";
-            bool flag3 = Convert.ToInt32(this.cmbVCS.SelectedIndex) == 0;
+            bool flag3 = this.cmbVCS.SelectedIndex == 0;
             if (flag3)
             {
                 arg2 = this.mTR("Automatico");
             }
-            bool flag4 = Convert.ToInt32(this.cmbVCS.SelectedIndex) == 1;
+            bool flag4 = this.cmbVCS.SelectedIndex == 1;
             if (flag4)
             {
                 arg2 = "2400 bps";
             }
-            bool flag5 = Convert.ToInt32(this.cmbVCS.SelectedIndex) == 2;
+            bool flag5 = this.cmbVCS.SelectedIndex == 2;
             if (flag5)
             {
                 arg2 = "4800 bps";
             }
-            bool flag6 = Convert.ToInt32(this.cmbVCS.SelectedIndex) == 3;
+            bool flag6 = this.cmbVCS.SelectedIndex == 3;
             if (flag6)
             {
                 arg2 = "9600 bps";
             }
-            bool flag7 = Convert.ToInt32(this.cmbVCS.SelectedIndex) == 4;
+            bool flag7 = this.cmbVCS.SelectedIndex == 4;
             if (flag7)
             {
                 arg2 = "19200 bps";
             }
-            bool flag8 = Convert.ToInt32(this.cmbVCS.SelectedIndex) == 5;
+            bool flag8 = this.cmbVCS.SelectedIndex == 5;
             if (flag8)
             {
                 arg2 = "38400 bps";
             }
-            bool flag9 = Convert.ToInt32(this.cmbVCS.SelectedIndex) == 6;
+            bool flag9 = this.cmbVCS.SelectedIndex == 6;
             if (flag9)
             {
                 arg2 = "57600 bps";
@@ -173,17 +173,17 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Parity indexes 0 to 2 map to none, even and odd. Any other index leaves the value
             // empty.
             string arg3 = "";
-            bool flag10 = Convert.ToInt32(this.cmbParidade.SelectedIndex) == 0;
+            bool flag10 = this.cmbParidade.SelectedIndex == 0;
             if (flag10)
             {
                 arg3 = this.mTR("Nenhuma");
             }
-            bool flag11 = Convert.ToInt32(this.cmbParidade.SelectedIndex) == 1;
+            bool flag11 = this.cmbParidade.SelectedIndex == 1;
             if (flag11)
             {
                 arg3 = this.mTR("Par");
             }
-            bool flag12 = Convert.ToInt32(this.cmbParidade.SelectedIndex) == 2;
+            bool flag12 = this.cmbParidade.SelectedIndex == 2;
             if (flag12)
             {
                 arg3 = this.mTR("Impar");
@@ -220,27 +220,27 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // arg4 is reused for the current-output scale. It is cleared first so that the
             // protection text does not carry over when the index is outside 0 to 4.
             arg4 = "";
-            bool flag13 = Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 0;
+            bool flag13 = this.cmbValorSaida.SelectedIndex == 0;
             if (flag13)
             {
                 arg4 = "0 to 1mA";
             }
-            bool flag14 = Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 1;
+            bool flag14 = this.cmbValorSaida.SelectedIndex == 1;
             if (flag14)
             {
                 arg4 = "0 to 5mA";
             }
-            bool flag15 = Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 2;
+            bool flag15 = this.cmbValorSaida.SelectedIndex == 2;
             if (flag15)
             {
                 arg4 = "0 to 10mA";
             }
-            bool flag16 = Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 3;
+            bool flag16 = this.cmbValorSaida.SelectedIndex == 3;
             if (flag16)
             {
                 arg4 = "0 to 20mA";
             }
-            bool flag17 = Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 4;
+            bool flag17 = this.cmbValorSaida.SelectedIndex == 4;
             if (flag17)
             {
                 arg4 = "4 to 20mA";
@@ -673,17 +673,17 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 unitTemp
             });
             arg4 = "";
-            bool flag24 = Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0;
+            bool flag24 = this.cmbIAG.SelectedIndex == 0;
             if (flag24)
             {
                 arg4 = this.mTR("Desabilitado");
             }
-            bool flag25 = Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1;
+            bool flag25 = this.cmbIAG.SelectedIndex == 1;
             if (flag25)
             {
                 arg4 = this.mTR("Habilitado");
             }
-            bool flag26 = Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2;
+            bool flag26 = this.cmbIAG.SelectedIndex == 2;
             if (flag26)
             {
                 arg4 = this.mTR("GruposSimultaneos");
@@ -909,25 +909,25 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // each group. Any other pair, including an unselected box, leaves both values empty.
             string arg5 = "";
             string arg6 = "";
-            bool flag28 = Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0;
+            bool flag28 = this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0;
             if (flag28)
             {
                 arg5 = this.mTR("Automatico");
                 arg6 = this.mTR("Automatico");
             }
-            bool flag29 = Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0;
+            bool flag29 = this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0;
             if (flag29)
             {
                 arg5 = this.mTR("Ligado");
                 arg6 = this.mTR("Automatico");
             }
-            bool flag30 = Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1;
+            bool flag30 = this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1;
             if (flag30)
             {
                 arg5 = this.mTR("Automatico");
                 arg6 = this.mTR("Ligado");
             }
-            bool flag31 = Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1;
+            bool flag31 = this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1;
             if (flag31)
             {
                 arg5 = this.mTR("Ligado");

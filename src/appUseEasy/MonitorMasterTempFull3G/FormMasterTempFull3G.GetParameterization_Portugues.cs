@@ -79,20 +79,20 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Only indices 0 to 2 are mapped. With no selection (SelectedIndex -1) or any other
             // index the IAG row is written with an empty value.
             String dbIAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) dbIAG = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) dbIAG = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) dbIAG = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) dbIAG = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) dbIAG = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) dbIAG = mTR("GruposSimultaneos");
             ParameterizationTable.Rows.Add(33, "IAG", "IAG", "Tipo de Acionamento da refrigeração", dbIAG);
 
             // Indices 0 to 4 map to the five current ranges in the order the combo box lists them.
             // Reordering the combo items changes which text each index gets. Any other index
             // leaves the value empty.
             String dbRASA = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) dbRASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) dbRASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) dbRASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) dbRASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) dbRASA = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) dbRASA = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) dbRASA = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) dbRASA = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) dbRASA = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) dbRASA = "4 a 20mA";
             ParameterizationTable.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", dbRASA);
             ParameterizationTable.Rows.Add(35, "RANG", "IOT1 MIN", "Temperatura mínima da saída de corrente do Sensor 1", nudRANGEMinS1.Value.ToString());
             ParameterizationTable.Rows.Add(36, "RANG", "IOT1 MAX", "Temperatura máxima da saída de corrente do Sensor 1", nudRANGEMaxS1.Value.ToString());
@@ -119,13 +119,13 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Index 0 is scan mode, 1 to 5 pick a single sensor and 6 is HOT. An index outside 0
             // to 6 leaves the value empty.
             String dbDSPT = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) dbDSPT = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) dbDSPT = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) dbDSPT = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) dbDSPT = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) dbDSPT = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) dbDSPT = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) dbDSPT = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) dbDSPT = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) dbDSPT = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) dbDSPT = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) dbDSPT = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) dbDSPT = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) dbDSPT = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) dbDSPT = "HOT";
             ParameterizationTable.Rows.Add(54, "DSPT", "DSPT", "Modo de apresentação do display", dbDSPT);
 
             // IDs jump from 54 to 56 here, so consumers must not assume the IDs are consecutive.
@@ -152,22 +152,22 @@ namespace appUseEasy.MonitorMasterTempFull3G
             String dbRefrigeracaoGrp2 = "";
             // The four branches cover every combination of index 0 and 1 for the two groups. The
             // conditions do not overlap, so at most one branch runs.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 dbRefrigeracaoGrp1 = mTR("Automatico");
                 dbRefrigeracaoGrp2 = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 dbRefrigeracaoGrp1 = mTR("Ligado");
                 dbRefrigeracaoGrp2 = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 dbRefrigeracaoGrp1 = mTR("Automatico");
                 dbRefrigeracaoGrp2 = mTR("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 dbRefrigeracaoGrp1 = mTR("Ligado");
                 dbRefrigeracaoGrp2 = mTR("Ligado");
@@ -225,13 +225,13 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Index 0 is the automatic setting, and 1 to 6 map to fixed baud rates in increasing
             // order. An index outside 0 to 6 leaves the speed empty.
             String dbVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) dbVCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) dbVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) dbVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) dbVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) dbVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) dbVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) dbVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) dbVCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) dbVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) dbVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) dbVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) dbVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) dbVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) dbVCS = "57600 bps";
             // IDs jump from 91 to 100 here. Serial settings start a new block even when the
             // special-function rows before them are left out.
             ParameterizationTable.Rows.Add(100, "Saída RS485", "VCS", "Velocidade da Comunicação Serial", dbVCS);
@@ -241,9 +241,9 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
             // Only indices 0 to 2 are mapped. Any other selection leaves the parity row empty.
             String dbPAR = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) dbPAR = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) dbPAR = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) dbPAR = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) dbPAR = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) dbPAR = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) dbPAR = mTR("Impar");
             ParameterizationTable.Rows.Add(103, "Saída RS485", "PARI", "Paridade", dbPAR);
             String dbPCAP = rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado");
             ParameterizationTable.Rows.Add(104, "Saída RS485", "PCAP", "Proteção Contra Alteração de Parâmetros", dbPCAP);

@@ -59,22 +59,22 @@ namespace appUseEasy.MonitorMasterTempFull3G
             auxRed = "";
             // The combo index maps to a baud rate in item order: 0 is automatic, then 2400 up to
             // 57600 bps. Reordering the combo items would mislabel the speed in this report.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) auxRed = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) auxRed = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) auxRed = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) auxRed = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) auxRed = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) auxRed = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) auxRed = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) auxRed = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) auxRed = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) auxRed = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) auxRed = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) auxRed = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) auxRed = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) auxRed = "57600 bps";
 
             myParameterizationTableLCD.Rows.Add(9, "Saída RS485", "VCS", "Velocidade da Comunicação Serial", auxRed, "");
 
             auxRed = "";
             // The parity index order is 0 none, 1 even, 2 odd, and it must match the combo's item
             // order.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) auxRed = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) auxRed = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) auxRed = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) auxRed = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) auxRed = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) auxRed = mTR("Impar");
 
             myParameterizationTableLCD.Rows.Add(10, "Saída RS485", "PARI", "Paridade", auxRed, "");
 
@@ -87,11 +87,11 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
             auxRed = "";
             // The output scale index maps in order to 0-1, 0-5, 0-10, 0-20 and 4-20 mA.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) auxRed = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) auxRed = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) auxRed = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) auxRed = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) auxRed = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) auxRed = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) auxRed = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) auxRed = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) auxRed = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) auxRed = "4 a 20mA";
 
             myParameterizationTableLCD.Rows.Add(13, "Saída de corrente", "RASA", "Escala", auxRed, "");
             // The five current outputs each get a minimum and a maximum row in the temperature
@@ -174,9 +174,9 @@ namespace appUseEasy.MonitorMasterTempFull3G
             myParameterizationTableLCD.Rows.Add(56, "Histerese da refrigeração", "HDR", "-----", nudResfriadoresG1Histerese.Value.ToString(), aux2);
 
             auxRed = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) auxRed = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) auxRed = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) auxRed = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) auxRed = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) auxRed = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) auxRed = mTR("GruposSimultaneos");
 
             myParameterizationTableLCD.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", auxRed, "");
             myParameterizationTableLCD.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
@@ -225,13 +225,13 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Only indexes 0 (automatic) and 1 (on) are mapped. If either group's combo has any
             // other index, none of the four branches matches and both group rows are left empty,
             // even the group that has a valid selection.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             { auxRefrigeracaoForcadaGrupo1 = mTR("Automatico"); auxRefrigeracaoForcadaGrupo2 = mTR("Automatico"); }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             { auxRefrigeracaoForcadaGrupo1 = mTR("Ligado"); auxRefrigeracaoForcadaGrupo2 = mTR("Automatico"); }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             { auxRefrigeracaoForcadaGrupo1 = mTR("Automatico"); auxRefrigeracaoForcadaGrupo2 = mTR("Ligado"); }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             { auxRefrigeracaoForcadaGrupo1 = mTR("Ligado"); auxRefrigeracaoForcadaGrupo2 = mTR("Ligado"); }
             myParameterizationTableLCD.Rows.Add(80, "Acionamento forçado da refrigeração", "GRP1", "Grupo 1", auxRefrigeracaoForcadaGrupo1, "");
             myParameterizationTableLCD.Rows.Add(81, "Acionamento forçado da refrigeração", "GRP2", "Grupo 2", auxRefrigeracaoForcadaGrupo2, "");

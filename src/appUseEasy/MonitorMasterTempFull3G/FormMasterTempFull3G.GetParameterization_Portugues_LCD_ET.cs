@@ -59,29 +59,29 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // changes what is printed, and an index outside 0 to 6 (including -1 when nothing is
             // selected) yields an empty value.
             string text2 = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 text2 = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 text2 = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 text2 = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 text2 = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 text2 = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 text2 = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 text2 = "57600 bps";
             dataTable.Rows.Add(9, "Saída RS485", "VCS", "Velocidade da Comunicação Serial", text2, "");
             // Parity is also mapped by position. Index 0 is none, 1 is even and 2 is odd; any
             // other index gives an empty value.
             string text3 = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 text3 = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 text3 = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 text3 = mTR("Impar");
             dataTable.Rows.Add(10, "Saída RS485", "PARI", "Paridade", text3, "");
             string text4 = rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado");
@@ -92,15 +92,15 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // text4 is reused for the current-output range. It is cleared here so an index outside
             // 0 to 4 prints empty rather than the protection text from the row above.
             text4 = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 text4 = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 text4 = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 text4 = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 text4 = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 text4 = "4 a 20mA";
             dataTable.Rows.Add(13, "Saída de corrente", "RASA", "Escala", text4, "");
 
@@ -194,11 +194,11 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // text4 is cleared again so an unmapped group-inversion index prints empty instead of
             // a leftover value.
             text4 = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 text4 = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 text4 = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 text4 = mTR("GruposSimultaneos");
             dataTable.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", text4, "");
             dataTable.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
@@ -259,25 +259,25 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // empty, even when the other group is valid.
             string text6 = "";
             string text7 = "";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 text6 = mTR("Automatico");
                 text7 = mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 text6 = mTR("Ligado");
                 text7 = mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 text6 = mTR("Automatico");
                 text7 = mTR("Ligado");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 text6 = mTR("Ligado");
                 text7 = mTR("Ligado");

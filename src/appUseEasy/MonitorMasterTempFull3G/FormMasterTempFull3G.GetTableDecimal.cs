@@ -400,15 +400,15 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // The index order in cmbIAG must match the order of these labels: 0, 1 and 2. An index
             // outside that range, or -1 when nothing is selected, leaves P39 as an empty string.
             string value = "";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0)
+            if (this.cmbIAG.SelectedIndex == 0)
             {
                 value = this.mTR("Desabilidata");
             }
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1)
+            if (this.cmbIAG.SelectedIndex == 1)
             {
                 value = this.mTR("Habilitada");
             }
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2)
+            if (this.cmbIAG.SelectedIndex == 2)
             {
                 value = this.mTR("GruposSimultaneos");
             }
@@ -417,23 +417,23 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // These are literal current-range labels, not passed through mTR. Indices 0 to 4 must
             // follow the combo's item order. Any other index leaves P40 empty.
             string value2 = "";
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 0)
+            if (this.cmbValorSaida.SelectedIndex == 0)
             {
                 value2 = "0 a 1mA";
             }
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 1)
+            if (this.cmbValorSaida.SelectedIndex == 1)
             {
                 value2 = "0 a 5mA";
             }
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 2)
+            if (this.cmbValorSaida.SelectedIndex == 2)
             {
                 value2 = "0 a 10mA";
             }
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 3)
+            if (this.cmbValorSaida.SelectedIndex == 3)
             {
                 value2 = "0 a 20mA";
             }
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 4)
+            if (this.cmbValorSaida.SelectedIndex == 4)
             {
                 value2 = "4 a 20mA";
             }
@@ -450,22 +450,22 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // both P44G1 and P44G2 empty, even if the other group has a valid choice.
             string value3 = "";
             string value4 = "";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 value3 = this.mTR("Automatico");
                 value4 = this.mTR("Automatico");
             }
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 value3 = this.mTR("Ligado");
                 value4 = this.mTR("Automatico");
             }
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 value3 = this.mTR("Automatico");
                 value4 = this.mTR("Ligado");
             }
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 value3 = this.mTR("Ligado");
                 value4 = this.mTR("Ligado");
@@ -478,31 +478,31 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // "DisplaySensor" text, so index n gives sensor n. Index 6 is the high-temperature
             // mode. Any other index leaves P45 empty.
             string value5 = "";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 0)
+            if (this.cmbModoDisplay.SelectedIndex == 0)
             {
                 value5 = this.mTR("DisplayScan");
             }
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 1)
+            if (this.cmbModoDisplay.SelectedIndex == 1)
             {
                 value5 = this.mTR("DisplaySensor") + " 1";
             }
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 2)
+            if (this.cmbModoDisplay.SelectedIndex == 2)
             {
                 value5 = this.mTR("DisplaySensor") + " 2";
             }
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 3)
+            if (this.cmbModoDisplay.SelectedIndex == 3)
             {
                 value5 = this.mTR("DisplaySensor") + " 3";
             }
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 4)
+            if (this.cmbModoDisplay.SelectedIndex == 4)
             {
                 value5 = this.mTR("DisplaySensor") + " 4";
             }
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 5)
+            if (this.cmbModoDisplay.SelectedIndex == 5)
             {
                 value5 = this.mTR("DisplaySensor") + " 5";
             }
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 6)
+            if (this.cmbModoDisplay.SelectedIndex == 6)
             {
                 value5 = this.mTR("DisplayTemperaturaAlta");
             }

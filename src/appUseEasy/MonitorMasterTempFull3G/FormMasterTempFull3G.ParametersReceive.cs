@@ -1019,7 +1019,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 						// The contrast is scaled by the number of decimal places the control is
 						// configured with, so changing DecimalPlaces in the designer changes how
 						// the raw value is read.
-						nudContraste.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudContraste.DecimalPlaces));
+						nudContraste.Value = cm.Reverte_CasasDecimais(tempS, nudContraste.DecimalPlaces);
 
 						// Select the display white.
 						rdbDisplayWhite.Checked = (Convert.ToInt32(listDataToRead05[0x07]) == 0x01 ? true : false);
@@ -1027,40 +1027,40 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 						// Uint16 "pacote[100]" -> Correction temperature S1.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead05[0x08]) - 1000);
-						nudCorrectionTempS1.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionTempS1.DecimalPlaces));
+						nudCorrectionTempS1.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionTempS1.DecimalPlaces);
 
 						// Uint16 "pacote[101]" -> Correction temperature S2.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead05[0x09]) - 1000);
-						nudCorrectionTempS2.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionTempS2.DecimalPlaces));
+						nudCorrectionTempS2.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionTempS2.DecimalPlaces);
 
 						// Uint16 "pacote[102]" -> Correction temperature E1.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead05[0x0A]) - 1000);
-						nudCorrectionTempE1.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionTempE1.DecimalPlaces));
+						nudCorrectionTempE1.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionTempE1.DecimalPlaces);
 
 						// Uint16 "pacote[103]" -> Correction temperature E2.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead05[0x0B]) - 1000);
-						nudCorrectionTempE2.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionTempE2.DecimalPlaces));
+						nudCorrectionTempE2.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionTempE2.DecimalPlaces);
 
 						// Uint16 "pacote[104]" -> Correction temperature E3.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead05[0x0C]) - 1000);
-						nudCorrectionTempE3.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionTempE3.DecimalPlaces));
+						nudCorrectionTempE3.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionTempE3.DecimalPlaces);
 
 						// Uint16 "pacote[105]" -> Efficiency E1.
 						iTemp = Convert.ToInt32(listDataToRead05[0x0D]);
 						// Aging is accepted from 0 to 0xC350, which is 50000. Anything outside
 						// that range shows 0.
 						tempS = Convert.ToString(iTemp >= 0x00 && iTemp <= 0xC350 ? iTemp : 0x00);
-						nudAgingE1.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudAgingE1.DecimalPlaces));
+						nudAgingE1.Value = cm.Reverte_CasasDecimais(tempS, nudAgingE1.DecimalPlaces);
 
 						// Uint16 "pacote[106]" -> Efficiency E2.
 						iTemp = Convert.ToInt32(listDataToRead05[0x0E]);
 						tempS = Convert.ToString(iTemp >= 0x00 && iTemp <= 0xC350 ? iTemp : 0x00);
-						nudAgingE2.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudAgingE2.DecimalPlaces));
+						nudAgingE2.Value = cm.Reverte_CasasDecimais(tempS, nudAgingE2.DecimalPlaces);
 
 						// Uint16 "pacote[107]" -> Efficiency E3.
 						iTemp = Convert.ToInt32(listDataToRead05[0x0F]);
 						tempS = Convert.ToString(iTemp >= 0x00 && iTemp <= 0xC350 ? iTemp : 0x00);
-						nudAgingE3.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudAgingE3.DecimalPlaces));
+						nudAgingE3.Value = cm.Reverte_CasasDecimais(tempS, nudAgingE3.DecimalPlaces);
 
 						// Uint16 "pacote[108]" -> Paper Speed.
 						cmbAgingPaper.SelectedIndex = Convert.ToInt16(listDataToRead05[0x10]);
@@ -1211,19 +1211,19 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 						// Uint32 "pacote[124-127]" -> Group 1 Time To Operation.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead06[0x07]));
-						nudGroup1Hours.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudGroup1Hours.DecimalPlaces));
+						nudGroup1Hours.Value = cm.Reverte_CasasDecimais(tempS, nudGroup1Hours.DecimalPlaces);
 
 						// Uint32 "pacote[128-131]" -> Group 2 Time To Operation.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead06[0x08]));
-						nudGroup2Hours.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudGroup2Hours.DecimalPlaces));
+						nudGroup2Hours.Value = cm.Reverte_CasasDecimais(tempS, nudGroup2Hours.DecimalPlaces);
 
 						// Uint16 "pacote[132]" -> Variation Temperature.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead06[0x09]));
-						nudVariationTemperature.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudVariationTemperature.DecimalPlaces));
+						nudVariationTemperature.Value = cm.Reverte_CasasDecimais(tempS, nudVariationTemperature.DecimalPlaces);
 
 						// Uint16 "pacote[133]" -> Variation Current.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead06[0x0A]));
-						nudVariationCurrent.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudVariationCurrent.DecimalPlaces));
+						nudVariationCurrent.Value = cm.Reverte_CasasDecimais(tempS, nudVariationCurrent.DecimalPlaces);
 
 						// Uint16 "pacote[134]" -> Greatness -> Variable 7.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead06[0x0B]));
@@ -1311,40 +1311,40 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 						// Uint16 "pacote[155]" -> Correction current 1.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead07[0x09]) - 1000);
-						nudCorrectionCurrent1.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionCurrent1.DecimalPlaces));
+						nudCorrectionCurrent1.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionCurrent1.DecimalPlaces);
 
 						// Uint16 "pacote[156]" -> Correction current 2.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead07[0x0A]) - 1000);
-						nudCorrectionCurrent2.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionCurrent2.DecimalPlaces));
+						nudCorrectionCurrent2.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionCurrent2.DecimalPlaces);
 
 						// Uint16 "pacote[157]" -> Correction current 3.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead07[0x0B]) - 1000);
-						nudCorrectionCurrent3.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionCurrent3.DecimalPlaces));
+						nudCorrectionCurrent3.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionCurrent3.DecimalPlaces);
 
 						// Uint16 "pacote[158]" -> Correction current 4.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead07[0x0C]) - 1000);
-						nudCorrectionCurrent4.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionCurrent4.DecimalPlaces));
+						nudCorrectionCurrent4.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionCurrent4.DecimalPlaces);
 
 						// Uint16 "pacote[159]" -> Correction current 5.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead07[0x0D]) - 1000);
-						nudCorrectionCurrent5.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudCorrectionCurrent5.DecimalPlaces));
+						nudCorrectionCurrent5.Value = cm.Reverte_CasasDecimais(tempS, nudCorrectionCurrent5.DecimalPlaces);
 
 						// Uint16 "pacote[160]" -> PVE1
 						iTemp = Convert.ToInt32(listDataToRead07[0x0E]);
 						// PVE is clamped to the range 0x64 to 0x7530, which is 100 to 30000,
 						// before scaling.
 						tempS = (iTemp < 0x64 ? 0x64 : iTemp > 0x7530 ? 0x7530 : iTemp).ToString();
-						nudPVE1.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudPVE1.DecimalPlaces));
+						nudPVE1.Value = cm.Reverte_CasasDecimais(tempS, nudPVE1.DecimalPlaces);
 
 						// Uint16 "pacote[161]" -> PVE2
 						iTemp = Convert.ToInt32(listDataToRead07[0x0F]);
 						tempS = (iTemp < 0x64 ? 0x64 : iTemp > 0x7530 ? 0x7530 : iTemp).ToString();
-						nudPVE2.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudPVE2.DecimalPlaces));
+						nudPVE2.Value = cm.Reverte_CasasDecimais(tempS, nudPVE2.DecimalPlaces);
 
 						// Uint16 "pacote[162]" -> PVE3
 						iTemp = Convert.ToInt32(listDataToRead07[0x10]);
 						tempS = (iTemp < 0x64 ? 0x64 : iTemp > 0x7530 ? 0x7530 : iTemp).ToString();
-						nudPVE3.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudPVE3.DecimalPlaces));
+						nudPVE3.Value = cm.Reverte_CasasDecimais(tempS, nudPVE3.DecimalPlaces);
 
 						// Uint16 "pacote[163-170]" -> Refrigerador Grupo 3.
 						// DTA_CARR_S2 in Celsius.
@@ -1390,7 +1390,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
 						// Uint16 "pacote[174]" -> Clock Operation G3.
 						tempS = Convert.ToString(Convert.ToInt32(listDataToRead08[0x0A]));
-						nudGroup3Hours.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudGroup3Hours.DecimalPlaces));
+						nudGroup3Hours.Value = cm.Reverte_CasasDecimais(tempS, nudGroup3Hours.DecimalPlaces);
 
 						// Uint16 "pacote[175]" -> Log On / Off.
 						tempS = Convert.ToString(Convert.ToInt16(listDataToRead08[0x0B]), 0x02).PadLeft(0x08, '0');
@@ -1404,7 +1404,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 							lblStandby.Enabled = true;
 							nudStandby.Enabled = true;
 							tempS = Convert.ToString(Convert.ToInt16(listDataToRead08[0x0C]));
-							nudStandby.Value = cm.Reverte_CasasDecimais(tempS, Convert.ToInt32(nudStandby.DecimalPlaces));
+							nudStandby.Value = cm.Reverte_CasasDecimais(tempS, nudStandby.DecimalPlaces);
 							lblStandbyOff.Enabled = true;
 						}
 						else

@@ -306,30 +306,30 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // Index 0 prints the translated "automatic". Indexes 1 to 6 map to 2400 through 57600
             // bps. Any other index, including -1 when nothing is selected, leaves the value empty.
             String sAux = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 sAux = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 sAux = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 sAux = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 sAux = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 sAux = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 sAux = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 sAux = "57600 bps";
             pDataTable.Rows.Add(226, "", "", "   " + mTR("VelocidadeComunicacaoSerial"), "" + sAux + "", "");
 
             // Parity index 0 is none, 1 is even and 2 is odd. Any other index leaves the value
             // empty.
             String sAuxP = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 sAuxP = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 sAuxP = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 sAuxP = mTR("Impar");
             pDataTable.Rows.Add(227, "", "", "   " + mTR("ParidadeProtocoloComunicacao"), "" + sAuxP + "", "");
 

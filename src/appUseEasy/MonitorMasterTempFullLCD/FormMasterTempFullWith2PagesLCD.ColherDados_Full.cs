@@ -141,9 +141,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             ResetVariavel();
             // Index 0 leaves bit 0 clear, index 1 sets bit 0, and index 2 sets bit 1. Any other
             // index writes the byte exactly as ResetVariavel leaves it.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1";
+            if (cmbIAG.SelectedIndex == 0) b00 = "0";
+            if (cmbIAG.SelectedIndex == 1) b00 = "1";
+            if (cmbIAG.SelectedIndex == 2) b01 = "1";
             // Bits are concatenated from most to least significant, so b00 ends up as the
             // rightmost character of the binary string.
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
@@ -154,11 +154,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             // Stored as the raw combo index, so reordering the combo's items changes the value
             // sent to the device.
-            Save16Bits(TheValueWithoutComma((Convert.ToInt32(cmbValorSaida.SelectedIndex)).ToString()));
+            Save16Bits(TheValueWithoutComma((cmbValorSaida.SelectedIndex).ToString()));
             dtValues.Rows.Add((factotum(cmbValorSaida.SelectedIndex)));
 
             //Escala do dislay
-            Save16Bits(TheValueWithoutComma((Convert.ToInt32(cmbModoDisplay.SelectedIndex)).ToString()));
+            Save16Bits(TheValueWithoutComma((cmbModoDisplay.SelectedIndex).ToString()));
             dtValues.Rows.Add((factotum(cmbModoDisplay.SelectedIndex)));
 
             //Leitura 2 sensores
@@ -281,22 +281,22 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
 
             //Carateristica de refrigeração
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 Save16Bits(TheValueWithoutComma("3"));
                 dtValues.Rows.Add((factotum(3)));
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 Save16Bits(TheValueWithoutComma("2"));
                 dtValues.Rows.Add((factotum(2)));
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 Save16Bits(TheValueWithoutComma("1"));
                 dtValues.Rows.Add((factotum(1)));
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 Save16Bits(TheValueWithoutComma("0"));
                 dtValues.Rows.Add((factotum(0)));
@@ -339,8 +339,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             ResetVariavel();
             // Index 0 leaves bit 0 clear and index 1 sets it.
-            if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-            if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+            if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+            if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
             uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
             Save8Bits(uniByte);
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
@@ -351,13 +351,13 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // The stored value is built from SelectedIndex in binary on the uniByte line below.
             // The per-day bits set here do not go into it. A cleared combo (exercises off) sends
             // the weekday the device held.
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-            if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+            if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
             uniByte = Convert.ToString(cmbDiaDaSemana.SelectedIndex < 0 ? iRememberWeekday : cmbDiaDaSemana.SelectedIndex, 2);
             Save8Bits(uniByte);
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
@@ -395,20 +395,20 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             if (sVersao == "1.2" || sVersao == "1.3")
             {
                 Save16Bits(TheValueWithoutComma(nudDTA_CARR_E1.Value.ToString(), nudDTA_CARR_E1.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E1.Value), Convert.ToInt32(nudDTA_CARR_E1.DecimalPlaces))));
+                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E1.Value), nudDTA_CARR_E1.DecimalPlaces)));
 
                 Save16Bits(TheValueWithoutComma(nudDTA_CARR_E2.Value.ToString(), nudDTA_CARR_E2.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E2.Value), Convert.ToInt32(nudDTA_CARR_E2.DecimalPlaces))));
+                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E2.Value), nudDTA_CARR_E2.DecimalPlaces)));
 
                 Save16Bits(TheValueWithoutComma(nudDTA_CARR_E3.Value.ToString(), nudDTA_CARR_E3.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E3.Value), Convert.ToInt32(nudDTA_CARR_E3.DecimalPlaces))));
+                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E3.Value), nudDTA_CARR_E3.DecimalPlaces)));
 
                 // These two values are built through cm2's helpers instead of this form's own.
                 // DoValuesRow16 receives dtValues, the table the row is added to.
-                Save16Bits(cm2.TheValueWithoutComma((Convert.ToInt32(cmbVCS.SelectedIndex)).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma((cmbVCS.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add((cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues)));
 
-                Save16Bits(cm2.TheValueWithoutComma((Convert.ToInt32(cmbParidade.SelectedIndex)).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma((cmbParidade.SelectedIndex).ToString(), 0));
                 dtValues.Rows.Add((cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues)));
 
                 // The same mapping as the TAR enable above: index 0 gives 1, index 1 gives 3,

@@ -132,9 +132,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // nothing is selected. The row is still added with an empty value.
             string OpcaoIAG = "";
 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) OpcaoIAG = ClassLanguages.RetornaMensagem("Desabilitado"); 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) OpcaoIAG = ClassLanguages.RetornaMensagem("Habilitado"); 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) OpcaoIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos"); 
+            if (cmbIAG.SelectedIndex == 0) OpcaoIAG = ClassLanguages.RetornaMensagem("Desabilitado"); 
+            if (cmbIAG.SelectedIndex == 1) OpcaoIAG = ClassLanguages.RetornaMensagem("Habilitado"); 
+            if (cmbIAG.SelectedIndex == 2) OpcaoIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos"); 
 
             dataTable.Rows.Add(33, "IAG", "IAG", "Refrigeration actuation type", OpcaoIAG);
             
@@ -147,11 +147,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // value empty.
             string RASA = "";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) RASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) RASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) RASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) RASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) RASA = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) RASA = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) RASA = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) RASA = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) RASA = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) RASA = "4 a 20mA";
 
 
             dataTable.Rows.Add(34, "RASA", "RASA", "Type analog outputs", RASA);
@@ -203,13 +203,13 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Anything else leaves the row empty.
             string DSPT = "";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) DSPT = "Scan"; 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) DSPT = "Sensor 1"; 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) DSPT = "Sensor 2"; 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) DSPT = "Sensor 3"; 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) DSPT = "Sensor 4"; 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) DSPT = "Sensor 5"; 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) DSPT = "HOT"; 
+            if (cmbModoDisplay.SelectedIndex == 0) DSPT = "Scan"; 
+            if (cmbModoDisplay.SelectedIndex == 1) DSPT = "Sensor 1"; 
+            if (cmbModoDisplay.SelectedIndex == 2) DSPT = "Sensor 2"; 
+            if (cmbModoDisplay.SelectedIndex == 3) DSPT = "Sensor 3"; 
+            if (cmbModoDisplay.SelectedIndex == 4) DSPT = "Sensor 4"; 
+            if (cmbModoDisplay.SelectedIndex == 5) DSPT = "Sensor 5"; 
+            if (cmbModoDisplay.SelectedIndex == 6) DSPT = "HOT"; 
 
             dataTable.Rows.Add(54, "DSPT", "DSPT", "Display Show mode", DSPT);
             
@@ -274,22 +274,22 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Only the four combinations of indices 0 and 1 are mapped, with 0 meaning automatic
             // and 1 meaning on. If either combo has any other index, including -1, both group
             // values stay empty, because each test checks both combos together.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 RESF_G1 = ClassLanguages.RetornaMensagem("Automatico");
                 RESF_G2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 RESF_G1 = ClassLanguages.RetornaMensagem("Ligado");
                 RESF_G2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 RESF_G1 = ClassLanguages.RetornaMensagem("Automatico");
                 RESF_G2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 RESF_G1 = ClassLanguages.RetornaMensagem("Ligado");
                 RESF_G2 = ClassLanguages.RetornaMensagem("Ligado");
@@ -367,13 +367,13 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // empty.
             string VCS = "";
             
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "57600 bps";
 
             dataTable.Rows.Add(84, "RS485 Output", "VCS", "Serial Communication Speed", VCS);
             // The protocol is DNP3.0 only when the DNP radio is checked; every other state prints
@@ -387,9 +387,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             // Parity indices 0-2 map to none, even and odd. Any other index leaves the value
             // empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) Paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) Paridade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) Paridade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) Paridade = ClassLanguages.RetornaMensagem("Impar");
 
             dataTable.Rows.Add(87, "RS485 Output", "PARI", "Parity", Paridade);
 

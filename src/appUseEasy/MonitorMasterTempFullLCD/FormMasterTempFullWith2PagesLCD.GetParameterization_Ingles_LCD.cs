@@ -43,20 +43,20 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // automatic text. A SelectedIndex of -1 or above 6 matches nothing and the row shows
             // an empty string.
             string VCS = "";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 1) VCS = "2400 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 2) VCS = "4800 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 3) VCS = "9600 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 4) VCS = "19200 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 5) VCS = "38400 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 6) VCS = "57600 bps";
+            if (this.cmbVCS.SelectedIndex == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (this.cmbVCS.SelectedIndex == 1) VCS = "2400 bps";
+            if (this.cmbVCS.SelectedIndex == 2) VCS = "4800 bps";
+            if (this.cmbVCS.SelectedIndex == 3) VCS = "9600 bps";
+            if (this.cmbVCS.SelectedIndex == 4) VCS = "19200 bps";
+            if (this.cmbVCS.SelectedIndex == 5) VCS = "38400 bps";
+            if (this.cmbVCS.SelectedIndex == 6) VCS = "57600 bps";
             dtParametrizacao.Rows.Add(9, "RS485 output", "---", "Baudrate kbps", VCS, "");
             // Parity index 0, 1, 2 maps to none, even and odd through ClassLanguages; no selection
             // (-1) leaves the Parity value empty.
             string paridade = "";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 0) paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 1) paridade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 2) paridade = ClassLanguages.RetornaMensagem("Impar");
+            if (this.cmbParidade.SelectedIndex == 0) paridade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (this.cmbParidade.SelectedIndex == 1) paridade = ClassLanguages.RetornaMensagem("Par");
+            if (this.cmbParidade.SelectedIndex == 2) paridade = ClassLanguages.RetornaMensagem("Impar");
             dtParametrizacao.Rows.Add(10, "RS485 output", "---", "Parity", paridade, "");
             string pcap = this.rdbPCAPOn.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado");
             dtParametrizacao.Rows.Add(11, "RS485 output", "PCAP", "Protection", pcap, "");
@@ -68,11 +68,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             string escalas = "";
             // Index order must follow the entries of cmbValorSaida; index 4 is the only range with
             // a nonzero start (4 to 20mA).
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 0) escalas = "0 to 1mA";
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 1) escalas = "0 to 5mA";
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 2) escalas = "0 to 10mA";
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 3) escalas = "0 to 20mA";
-            if (Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 4) escalas = "4 to 20mA";
+            if (this.cmbValorSaida.SelectedIndex == 0) escalas = "0 to 1mA";
+            if (this.cmbValorSaida.SelectedIndex == 1) escalas = "0 to 5mA";
+            if (this.cmbValorSaida.SelectedIndex == 2) escalas = "0 to 10mA";
+            if (this.cmbValorSaida.SelectedIndex == 3) escalas = "0 to 20mA";
+            if (this.cmbValorSaida.SelectedIndex == 4) escalas = "4 to 20mA";
             dtParametrizacao.Rows.Add(13, "Current output", "RASA", "Scale", escalas, "");
             // Rows 14 to 23 pair a MIN and MAX for each of five current outputs. Sensor 2 uses the
             // nudRANGE...Oleo controls, so sensor 2 is the oil reading throughout this table.
@@ -146,9 +146,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Inversion index 2 means both groups run together (GruposSimultaneos); no selection
             // leaves the value empty.
             string especial = "";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0) especial = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1) especial = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2) especial = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (this.cmbIAG.SelectedIndex == 0) especial = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (this.cmbIAG.SelectedIndex == 1) especial = ClassLanguages.RetornaMensagem("Habilitado");
+            if (this.cmbIAG.SelectedIndex == 2) especial = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dtParametrizacao.Rows.Add(57, "Inversion of refrigeration groups", "IAG", "-----", especial, "");
             dtParametrizacao.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", Convert.ToBoolean(this.rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             if (this.iFuncoesEspeciais == 1)
@@ -193,26 +193,26 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // combo, including -1, leaves both groups empty, even when the other combo is valid.
             string grupoUM = "";
             string grupoDOIS = "";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 grupoUM = ClassLanguages.RetornaMensagem("Automatico");
                 grupoDOIS = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 grupoUM = ClassLanguages.RetornaMensagem("Ligado");
                 grupoDOIS = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 grupoUM = ClassLanguages.RetornaMensagem("Automatico");
                 grupoDOIS = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 grupoUM = ClassLanguages.RetornaMensagem("Ligado");
                 grupoDOIS = ClassLanguages.RetornaMensagem("Ligado");

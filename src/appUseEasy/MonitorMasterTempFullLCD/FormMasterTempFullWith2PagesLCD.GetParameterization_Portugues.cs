@@ -65,25 +65,25 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // outside the mapped range, including -1 when nothing is selected, leaves the string
             // empty, and the row is still added with an empty value.
             string str2 = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 str2 = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 str2 = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 str2 = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dataTable.Rows.Add(33,"IAG", "IAG", "Tipo de Acionamento da refrigeração", str2);
             string str3 = "";
             // Index 4 is the only range with a non-zero start (4 to 20 mA); indexes 0 to 3 all
             // start at 0 mA.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 str3 = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 str3 = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 str3 = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 str3 = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 str3 = "4 a 20mA";
             dataTable.Rows.Add(34,"RASA", "RASA", "Tipo de Saídas analógicas", str3);
             dataTable.Rows.Add(35,"RANG", "IOT1 MIN", "Temperatura mínima da saída de corrente do Sensor 1", nudRANGEInicialSensor1.Value.ToString());
@@ -111,19 +111,19 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Index 0 shows "Scan", indexes 1 to 5 show "Sensor 1" to "Sensor 5", and index 6
             // shows "HOT". The combo's item order must match this mapping or the row will show the
             // wrong mode.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 str4 = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 str4 = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 str4 = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 str4 = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 str4 = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 str4 = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 str4 = "HOT";
             dataTable.Rows.Add(54,"DSPT", "DSPT", "Modo de apresentação do display", str4);
             dataTable.Rows.Add(56,"GEO", "GEO1", "Gradiente de Temperatura do Enrolamento 1", nudGradienteE1.Value.ToString());
@@ -147,22 +147,22 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // either combo has no selection (-1) or any other index, neither string is set and
             // both GRP1 and GRP2 rows get an empty value, even if the other group's combo is
             // valid.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 str5 = ClassLanguages.RetornaMensagem("Automatico");
                 str6 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 str5 = ClassLanguages.RetornaMensagem("Ligado");
                 str6 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 str5 = ClassLanguages.RetornaMensagem("Automatico");
                 str6 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 str5 = ClassLanguages.RetornaMensagem("Ligado");
                 str6 = ClassLanguages.RetornaMensagem("Ligado");
@@ -211,19 +211,19 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Index 0 shows the localized automatic label, and indexes 1 to 6 show the fixed baud
             // rates from 2400 to 57600 bps. The rate strings are not localized.
             string str7 = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 str7 = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 str7 = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 str7 = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 str7 = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 str7 = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 str7 = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 str7 = "57600 bps";
             // The ID column is not unique: when iFuncoesEspeciais is 1, IDs 84 to 89 are used both
             // by the exercise rows above and by the serial-link rows here. ID 55 is never added.
@@ -233,11 +233,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dataTable.Rows.Add(85,"Saída RS485", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             dataTable.Rows.Add(86,"Saída RS485", "ERS", "Endereço de rede serial", nudERS.Value.ToString());
             string str8 = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 str8 = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 str8 = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 str8 = ClassLanguages.RetornaMensagem("Impar");
             dataTable.Rows.Add(87,"Saída RS485", "PARI", "Paridade", str8);
             // Both this row and the serial-link rows below are filed under the "Saída RS485"

@@ -36,28 +36,28 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dt.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", System.Convert.ToBoolean(this.rdbProtocoloDNP.Checked) == true ? "DNP3 Nível 2" : "MODBUS", "");
             dt.Rows.Add(8, "Saída RS485", "ERS", "Endereço", this.nudERS.Value.ToString(), "");
             string cVCS = "";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 0) cVCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 1) cVCS = "2400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 2) cVCS = "4800 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 3) cVCS = "9600 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 4) cVCS = "19200 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 5) cVCS = "38400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 6) cVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) cVCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) cVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) cVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) cVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) cVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) cVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) cVCS = "57600 bps";
             dt.Rows.Add(9, "Saída RS485", "VCS", "Velocidade da Comunicação Serial",cVCS, "");
             string cParidade = "";
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 0) cParidade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 1) cParidade = ClassLanguages.RetornaMensagem("Par");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 2) cParidade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) cParidade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) cParidade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) cParidade = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(10, "Saída RS485", "PARI", "Paridade", cParidade, "");
             string cPCAP = this.rdbPCAPOn.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado");
             dt.Rows.Add(11, "Saída RS485", "PCAP", "Proteção Contra Alteração de Parâmetros", cPCAP, "");
             dt.Rows.Add(12, "Lembrete de Senha", "PASS", "-----", this.txtPassword.Text, "");
             string cRASA = "";
-            if (System.Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 0) cRASA = "0 a 1mA";
-            if (System.Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 1) cRASA = "0 a 5mA";
-            if (System.Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 2) cRASA = "0 a 10mA";
-            if (System.Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 3) cRASA = "0 a 20mA";
-            if (System.Convert.ToInt32(this.cmbValorSaida.SelectedIndex) == 4) cRASA = "4 a 20mA";
+            if (this.cmbValorSaida.SelectedIndex == 0) cRASA = "0 a 1mA";
+            if (this.cmbValorSaida.SelectedIndex == 1) cRASA = "0 a 5mA";
+            if (this.cmbValorSaida.SelectedIndex == 2) cRASA = "0 a 10mA";
+            if (this.cmbValorSaida.SelectedIndex == 3) cRASA = "0 a 20mA";
+            if (this.cmbValorSaida.SelectedIndex == 4) cRASA = "4 a 20mA";
             dt.Rows.Add(13, "Saída de corrente", "RASA", "Escala", cRASA, "");
             dt.Rows.Add(14, "Saída de corrente", "IOT1 MIN", "Range mínimo da saída da corrente 1", this.nudRANGEInicialSensor1.Value.ToString(), SCALE_PARAMETRIZATION);
             dt.Rows.Add(15, "Saída de corrente", "IOT1 MAX", "Range máximo da saída da corrente 1", this.nudRANGEFinalSensor1.Value.ToString(), SCALE_PARAMETRIZATION);
@@ -118,9 +118,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dt.Rows.Add(55, "Temperatura de acionamento da refrigeração", "G2 TENR3", "Grupo 2 do Enrolamento 3", this.nudResfriadoresG2E3.Value.ToString(), SCALE_PARAMETRIZATION);
             dt.Rows.Add(56, "Histerese da refrigeração", "HDR", "-----", this.nudResfriadoresG1Histerese.Value.ToString(), SCALE_PARAMETRIZATION);
             string cIAG = "";
-            if (System.Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0) cIAG = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (System.Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1) cIAG = ClassLanguages.RetornaMensagem("Habilitado");
-            if (System.Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2) cIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (this.cmbIAG.SelectedIndex == 0) cIAG = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (this.cmbIAG.SelectedIndex == 1) cIAG = ClassLanguages.RetornaMensagem("Habilitado");
+            if (this.cmbIAG.SelectedIndex == 2) cIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dt.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", cIAG, "");
             dt.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", System.Convert.ToBoolean(this.rdbOn_Exercicios.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             if (iFuncoesEspeciais == 1)
@@ -152,22 +152,22 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dt.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", System.Convert.ToBoolean(this.rdbOn_Rele11.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             string GRUPO1 = "";
             string GRUPO2 = "";
-            if ((System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 GRUPO1 = ClassLanguages.RetornaMensagem("Automatico");
                 GRUPO2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if ((System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 GRUPO1 = ClassLanguages.RetornaMensagem("Ligado");
                 GRUPO2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if ((System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 GRUPO1 = ClassLanguages.RetornaMensagem("Automatico");
                 GRUPO2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if ((System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (System.Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 GRUPO1 = ClassLanguages.RetornaMensagem("Ligado");
                 GRUPO2 = ClassLanguages.RetornaMensagem("Ligado");

@@ -323,26 +323,26 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             myTable.Rows[0]["P38"] = nudCorrenteTC3.Value.ToString();
             string sIAG = "";
             // An index outside 0 to 2, such as -1 when nothing is selected, leaves the text empty.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 sIAG = ClassLanguages.RetornaMensagem("Desabilidata");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 sIAG = ClassLanguages.RetornaMensagem("Habilitada");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 sIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             myTable.Columns.Add("P39", typeof(string));
             myTable.Rows[0]["P39"] = sIAG;
             string sValoremaSaida = "";
             // These current ranges are literal Portuguese text and are not passed through
             // ClassLanguages, so they print the same in every language.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 sValoremaSaida = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 sValoremaSaida = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 sValoremaSaida = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 sValoremaSaida = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 sValoremaSaida = "4 a 20mA";
             myTable.Columns.Add("P40", typeof(string));
             myTable.Rows[0]["P40"] = sValoremaSaida;
@@ -356,22 +356,22 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             string sRefrigeracaoForcadaG2 = "";
             // Only indexes 0 and 1 of both combos are covered. Any other pair leaves both texts
             // empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sRefrigeracaoForcadaG1 = ClassLanguages.RetornaMensagem("Automatico");
                 sRefrigeracaoForcadaG2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sRefrigeracaoForcadaG1 = ClassLanguages.RetornaMensagem("Ligado");
                 sRefrigeracaoForcadaG2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sRefrigeracaoForcadaG1 = ClassLanguages.RetornaMensagem("Automatico");
                 sRefrigeracaoForcadaG2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sRefrigeracaoForcadaG1 = ClassLanguages.RetornaMensagem("Ligado");
                 sRefrigeracaoForcadaG2 = ClassLanguages.RetornaMensagem("Ligado");
@@ -381,19 +381,19 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             myTable.Columns.Add("P44G2", typeof(string));
             myTable.Rows[0]["P44G2"] = sRefrigeracaoForcadaG2;
             string sModoDisplay = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 sModoDisplay = ClassLanguages.RetornaMensagem("DisplayScan");
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 sModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 sModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 sModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 sModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 sModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 sModoDisplay = ClassLanguages.RetornaMensagem("DisplayTemperaturaAlta");
             myTable.Columns.Add("P45", typeof(string));
             myTable.Rows[0]["P45"] = sModoDisplay;

@@ -78,11 +78,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                         dicDadosDecimalParaSalvar.Add(j++, nudCorrenteTC3.Value.ToString());
                         // Combo boxes are stored by selected index, not by text. Reordering a
                         // combo's items changes what a saved file means.
-                        dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(cmbIAG.SelectedIndex).ToString());
-                        dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString());
-                        dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
-                        dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
-                        dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString());
+                        dicDadosDecimalParaSalvar.Add(j++, cmbIAG.SelectedIndex.ToString());
+                        dicDadosDecimalParaSalvar.Add(j++, cmbValorSaida.SelectedIndex.ToString());
+                        dicDadosDecimalParaSalvar.Add(j++, cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
+                        dicDadosDecimalParaSalvar.Add(j++, cmbRefrigeracaoForcadaGrupo2.SelectedIndex.ToString());
+                        dicDadosDecimalParaSalvar.Add(j++, cmbModoDisplay.SelectedIndex.ToString());
                         // Checked states are written as the bool text "True" or "False".
                         dicDadosDecimalParaSalvar.Add(j++, rdbLeitura2PontosMedia.Checked.ToString());
                         dicDadosDecimalParaSalvar.Add(j++, rdbLeitura2PontosIndependente.Checked.ToString());
@@ -108,21 +108,21 @@ namespace appUseEasy.MonitorMasterTempFullLCD
                         ResetVariavel();
                         // Only frequency indexes 0 and 1 set b00. Any other index leaves it as
                         // ResetVariavel left it.
-                        if (System.Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-                        if (System.Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+                        if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+                        if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
                         uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                         dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(uniByte, 2).ToString());
                         ResetVariavel();
                         // The day of the week is stored as its position, as the send writes it
                         // and the open reads it: index 3 gives 3. The per-day bits set here do not
                         // go into it.
-                        if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-                        if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-                        if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-                        if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-                        if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-                        if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-                        if (System.Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+                        if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+                        if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+                        if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+                        if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+                        if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+                        if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+                        if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
                         uniByte = System.Convert.ToString(cmbDiaDaSemana.SelectedIndex, 2);
                         dicDadosDecimalParaSalvar.Add(j++, System.Convert.ToInt32(uniByte, 2).ToString());
                         dicDadosDecimalParaSalvar.Add(j++, nudExerciciosInicialHora.Value.ToString());

@@ -87,26 +87,26 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // The index-to-text mapping depends on the combo's item order: 0 is disabled, 1 is
             // enabled, 2 is simultaneous groups. An index outside 0 to 2, such as -1 with no
             // selection, leaves the value empty.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 sTemProgramacaoRefrigeracao = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 sTemProgramacaoRefrigeracao = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 sTemProgramacaoRefrigeracao = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             _Retorno.Rows.Add(new object[] { 33, "IAG", "IAG", "Refrigeration actuation type", sTemProgramacaoRefrigeracao });
             //Calculo da corrente de saida
             string sValorSaidaAnalogica = "";
             // Indexes 0 to 4 must match the combo's item order. Only index 4 has a nonzero lower
             // end (4 to 20 mA). Any other index leaves the output type blank.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 sValorSaidaAnalogica = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 sValorSaidaAnalogica = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 sValorSaidaAnalogica = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 sValorSaidaAnalogica = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 sValorSaidaAnalogica = "4 a 20mA";
             _Retorno.Rows.Add(new object[] { 34, "RASA", "RASA", "Type analog outputs", sValorSaidaAnalogica });
             // Each MIN/MAX pair gives the temperature span mapped onto the analog current range
@@ -136,19 +136,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             string sDisplySetup = "";
             // Indexes 0 to 6 map to Scan, Sensors 1 to 5 and HOT in the combo's item order. Any
             // other index leaves the display mode blank.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 sDisplySetup = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 sDisplySetup = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 sDisplySetup = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 sDisplySetup = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 sDisplySetup = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 sDisplySetup = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 sDisplySetup = "HOT";
             _Retorno.Rows.Add(new object[] { 54, "DSPT", "DSPT", "Display Show mode", sDisplySetup });
             // The serial address is reported twice, here and again in the RS485 section, and both
@@ -176,22 +176,22 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // Only the four combinations of index 0 and 1 in the two forced-refrigeration combos
             // are handled. Any other index in either combo, including -1 when nothing is selected,
             // leaves both GRP1 and GRP2 blank, not just the group with the odd value.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sTempForcadoG1 = ClassLanguages.RetornaMensagem("Automatico");
                 sTempForcadoG2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sTempForcadoG1 = ClassLanguages.RetornaMensagem("Ligado");
                 sTempForcadoG2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sTempForcadoG1 = ClassLanguages.RetornaMensagem("Automatico");
                 sTempForcadoG2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sTempForcadoG1 = ClassLanguages.RetornaMensagem("Ligado");
                 sTempForcadoG2 = ClassLanguages.RetornaMensagem("Ligado");
@@ -242,19 +242,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // Index 0 means automatic speed detection. Indexes 1 to 6 are fixed baud rates in
             // ascending order, matching the combo's items. An unmatched index leaves the speed
             // blank.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 sSerialcomSpeed = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 sSerialcomSpeed = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 sSerialcomSpeed = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 sSerialcomSpeed = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 sSerialcomSpeed = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 sSerialcomSpeed = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 sSerialcomSpeed = "57600 bps";
             _Retorno.Rows.Add(new object[] { 84, "RS485 Output", "VCS", "Serial Communication Speed", sSerialcomSpeed });
             // The protocol is DNP3.0 only when the DNP button is checked. Every other state,
@@ -264,11 +264,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             string sParityM = "";
             // Indexes 0 to 2 map to none, even and odd parity. Any other index leaves the parity
             // blank.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 sParityM = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 sParityM = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 sParityM = ClassLanguages.RetornaMensagem("Impar");
             _Retorno.Rows.Add(new object[] { 87, "RS485 Output", "PARI", "Parity", sParityM });
             // The display-mode string is reused here for the PCAP text. This is harmless because

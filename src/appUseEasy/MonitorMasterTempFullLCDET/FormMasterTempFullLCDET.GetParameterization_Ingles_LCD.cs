@@ -59,18 +59,18 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // With no selection (index -1) or an index above 6, the baud rate prints as an empty
             // string. The same holds for parity beyond index 2 and for the analog scale beyond
             // index 4.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) strBaudrate = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) strBaudrate = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) strBaudrate = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) strBaudrate = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) strBaudrate = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) strBaudrate = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) strBaudrate = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) strBaudrate = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) strBaudrate = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) strBaudrate = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) strBaudrate = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) strBaudrate = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) strBaudrate = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) strBaudrate = "57600 bps";
             dt.Rows.Add(9, "RS485 output", "---", "Baudrate kbps", strBaudrate, "");
             string strParidade = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) strParidade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) strParidade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) strParidade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) strParidade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) strParidade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) strParidade = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(10, "RS485 output", "---", "Parity", strParidade, "");
             string strProtecao = rdbPCAPOn.Checked == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado");
             dt.Rows.Add(11, "RS485 output", "PCAP", "Protection", strProtecao, "");
@@ -78,11 +78,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // SAIDA ANALOGICA
             string strSaidaAnalogica = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) strSaidaAnalogica = "0 to 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) strSaidaAnalogica = "0 to 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) strSaidaAnalogica = "0 to 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) strSaidaAnalogica = "0 to 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) strSaidaAnalogica = "4 to 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) strSaidaAnalogica = "0 to 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) strSaidaAnalogica = "0 to 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) strSaidaAnalogica = "0 to 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) strSaidaAnalogica = "0 to 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) strSaidaAnalogica = "4 to 20mA";
             dt.Rows.Add(13, "Current output", "RASA", "Scale", strSaidaAnalogica, "");
             // Ranges and thresholds are printed with the unit of the current scale. The unit
             // string starts with a space so it can be appended straight after the value.
@@ -159,9 +159,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // INVERSÃO DAS AUTOMÁTICAS
             string strInversaoAutomaticas = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) strInversaoAutomaticas = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) strInversaoAutomaticas = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) strInversaoAutomaticas = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) strInversaoAutomaticas = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) strInversaoAutomaticas = ClassLanguages.RetornaMensagem("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) strInversaoAutomaticas = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dt.Rows.Add(57, "Inversion of refrigeration groups", "IAG", "-----", strInversaoAutomaticas, "");
 
             dt.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
@@ -211,10 +211,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             string strGrupoF2 = "";
             // Only the combinations of indices 0 and 1 are mapped. Any other index in either box,
             // including -1 with no selection, leaves both group strings empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { strGrupoF1 = ClassLanguages.RetornaMensagem("Automatico"); strGrupoF2 = ClassLanguages.RetornaMensagem("Automatico"); }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { strGrupoF1 = ClassLanguages.RetornaMensagem("Ligado"); strGrupoF2 = ClassLanguages.RetornaMensagem("Automatico"); }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { strGrupoF1 = ClassLanguages.RetornaMensagem("Automatico"); strGrupoF2 = ClassLanguages.RetornaMensagem("Ligado"); }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { strGrupoF1 = ClassLanguages.RetornaMensagem("Ligado"); strGrupoF2 = ClassLanguages.RetornaMensagem("Ligado"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { strGrupoF1 = ClassLanguages.RetornaMensagem("Automatico"); strGrupoF2 = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { strGrupoF1 = ClassLanguages.RetornaMensagem("Ligado"); strGrupoF2 = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { strGrupoF1 = ClassLanguages.RetornaMensagem("Automatico"); strGrupoF2 = ClassLanguages.RetornaMensagem("Ligado"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { strGrupoF1 = ClassLanguages.RetornaMensagem("Ligado"); strGrupoF2 = ClassLanguages.RetornaMensagem("Ligado"); }
 
             // REFRIGERAÇÃO FORÇADA
             dt.Rows.Add(80, "Forced refrigeration actuation", "GRP1", "Group 1", strGrupoF1, "");

@@ -294,9 +294,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             string IAGParam = "";
             // Only indexes 0 to 2 are mapped; with no selection (index -1) or any other index, the
             // IAG row is left empty.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) IAGParam = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) IAGParam = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) IAGParam = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) IAGParam = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) IAGParam = ClassLanguages.RetornaMensagem("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) IAGParam = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             parameterizationTable.Rows.Add(
                 33,
                 "IAG",
@@ -308,11 +308,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             string SaidaAnalogica = "";
             // Index order must match the combo's item order: 0 is 0 to 1 mA and 4 is 4 to 20 mA.
             // Any other index, including -1 for no selection, leaves RASA empty.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) SaidaAnalogica = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) SaidaAnalogica = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) SaidaAnalogica = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) SaidaAnalogica = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) SaidaAnalogica = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) SaidaAnalogica = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) SaidaAnalogica = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) SaidaAnalogica = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) SaidaAnalogica = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) SaidaAnalogica = "4 a 20mA";
             parameterizationTable.Rows.Add(
                 34,
                 "RASA",
@@ -476,13 +476,13 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // Index 0 is scan mode, 1 to 5 pick one of the five sensors and 6 is HOT. An unmatched
             // index leaves the display mode empty. DSPT is reused further down for the PCAP value.
             string DSPT = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) DSPT = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) DSPT = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) DSPT = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) DSPT = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) DSPT = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) DSPT = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) DSPT = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) DSPT = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) DSPT = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) DSPT = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) DSPT = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) DSPT = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) DSPT = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) DSPT = "HOT";
             parameterizationTable.Rows.Add(
                 54,
                 "DSPT",
@@ -618,13 +618,13 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             string RESF = "";
             string RESFG2 = "";
             // Both groups set to automatic.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { RESF = ClassLanguages.RetornaMensagem("Automatico"); RESFG2 = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { RESF = ClassLanguages.RetornaMensagem("Automatico"); RESFG2 = ClassLanguages.RetornaMensagem("Automatico"); }
             // Group 1 forced on, group 2 automatic.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { RESF = ClassLanguages.RetornaMensagem("Ligado"); RESFG2 = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { RESF = ClassLanguages.RetornaMensagem("Ligado"); RESFG2 = ClassLanguages.RetornaMensagem("Automatico"); }
             // Group 1 automatic, group 2 forced on.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { RESF = ClassLanguages.RetornaMensagem("Automatico"); RESFG2 = ClassLanguages.RetornaMensagem("Ligado"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { RESF = ClassLanguages.RetornaMensagem("Automatico"); RESFG2 = ClassLanguages.RetornaMensagem("Ligado"); }
             // Both groups forced on.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { RESF = ClassLanguages.RetornaMensagem("Ligado"); RESFG2 = ClassLanguages.RetornaMensagem("Ligado"); }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { RESF = ClassLanguages.RetornaMensagem("Ligado"); RESFG2 = ClassLanguages.RetornaMensagem("Ligado"); }
             // Forced cooling setting for group 1, taken from the combined check above.
             parameterizationTable.Rows.Add(
                 71,
@@ -814,13 +814,13 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // Index 0 is automatic; indexes 1 to 6 are the fixed rates from 2400 to 57600 bps, in
             // that order. An unmatched index leaves VCS empty.
             string VCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "57600 bps";
             parameterizationTable.Rows.Add(
                 84,
                 "Saída RS485",
@@ -847,9 +847,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // Index 0 is none, 1 is even and 2 is odd. An unmatched index leaves the parity value
             // empty.
             string Paridade = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) Paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) Paridade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) Paridade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) Paridade = ClassLanguages.RetornaMensagem("Impar");
             // Paridade
             parameterizationTable.Rows.Add(
                 87,

@@ -57,21 +57,21 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // automatic, then 2400 up to 57600 bps. An index outside 0..6, including -1 with no
             // selection, gives an empty value.
             string VCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "57600 bps";
 
             DataTableGeral.Rows.Add(9, "Saída RS485", "VCS", "Velocidade da Comunicação Serial", VCS, "");
 
             // The parity index order is none, even, odd. Any other index leaves the value empty.
             string Paridade = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) Paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) Paridade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) Paridade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) Paridade = ClassLanguages.RetornaMensagem("Impar");
 
             DataTableGeral.Rows.Add(10, "Saída RS485", "PARI", "Paridade", Paridade, "");
 
@@ -84,11 +84,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // The mapping follows the order of cmbValorSaida's items, from 0–1 mA up to 4–20 mA.
             // An unmatched index leaves the scale empty.
             string ValorSaida = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) ValorSaida = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) ValorSaida = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) ValorSaida = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) ValorSaida = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) ValorSaida = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) ValorSaida = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) ValorSaida = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) ValorSaida = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) ValorSaida = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) ValorSaida = "4 a 20mA";
 
             DataTableGeral.Rows.Add(13, "Saída de corrente", "RASA", "Escala", ValorSaida, "");
             // Each current output N is reported as a MIN and MAX pair taken from that output's
@@ -170,9 +170,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // The IAG index order is disabled, enabled, simultaneous groups. Any other index
             // leaves the value empty.
             string IAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) IAG = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) IAG = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) IAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) IAG = ClassLanguages.RetornaMensagem("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) IAG = ClassLanguages.RetornaMensagem("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) IAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
 
             DataTableGeral.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", IAG, "");
             DataTableGeral.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
@@ -223,7 +223,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // The forced-cooling pair is filled only for the four combinations of index 0 or 1 on
             // both group combos. If either combo has any other index, or none (-1), no branch
             // matches and both GRP1 and GRP2 rows get an empty value.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 RealGp1 = ClassLanguages.RetornaMensagem("Automatico");
                 RealGp2 = ClassLanguages.RetornaMensagem("Automatico");
@@ -232,19 +232,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // Index 1 shows as "Ligado" (forced on) and index 0 shows as "Automatico". Each
             // group's text depends only on its own combo, even though the four branches test both
             // combos together.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 RealGp1 = ClassLanguages.RetornaMensagem("Ligado");
                 RealGp2 = ClassLanguages.RetornaMensagem("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 RealGp1 = ClassLanguages.RetornaMensagem("Automatico");
                 RealGp2 = ClassLanguages.RetornaMensagem("Ligado");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 RealGp1 = ClassLanguages.RetornaMensagem("Ligado");
                 RealGp2 = ClassLanguages.RetornaMensagem("Ligado");

@@ -80,19 +80,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // 0 means automatic. If no item is selected (index -1) or the index is above 6, the
             // value stays empty.
             string strcmbVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 strcmbVCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 strcmbVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 strcmbVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 strcmbVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 strcmbVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 strcmbVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 strcmbVCS = "57600 bps";
 
             tableParameterization.Rows.Add(9, "Saída RS485", "VCS", "Velocidade da Comunicação Serial", strcmbVCS, "");
@@ -100,11 +100,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // The parity labels follow the item order in cmbParidade (none, even, odd). Any other
             // index leaves the value empty.
             string strParidade = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 strParidade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 strParidade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 strParidade = ClassLanguages.RetornaMensagem("Impar");
 
             tableParameterization.Rows.Add(10, "Saída RS485", "PARI", "Paridade", strParidade, "");
@@ -121,15 +121,15 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // the only range with a non-zero minimum (4 to 20 mA). An unexpected index leaves the
             // value empty.
             string strSaidasCorrenteRASA = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 strSaidasCorrenteRASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 strSaidasCorrenteRASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 strSaidasCorrenteRASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 strSaidasCorrenteRASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 strSaidasCorrenteRASA = "4 a 20mA";
 
             tableParameterization.Rows.Add(13, "Saída de corrente", "RASA", "Escala", strSaidasCorrenteRASA, "");
@@ -268,11 +268,11 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // The labels follow the item order in cmbIAG: disabled, enabled, then simultaneous
             // groups. Any other index leaves the value empty.
             string strInversaoGrupos = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 strInversaoGrupos = ClassLanguages.RetornaMensagem("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 strInversaoGrupos = ClassLanguages.RetornaMensagem("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 strInversaoGrupos = ClassLanguages.RetornaMensagem("GruposSimultaneos");
 
             tableParameterization.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----",
@@ -343,22 +343,22 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // the group whose own index is valid.
             string strForceGroup1 = "";
             string strForceGroup2 = "";
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 strForceGroup1 = ClassLanguages.RetornaMensagem("Automatico");
                 strForceGroup2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 strForceGroup1 = ClassLanguages.RetornaMensagem("Ligado");
                 strForceGroup2 = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 strForceGroup1 = ClassLanguages.RetornaMensagem("Automatico");
                 strForceGroup2 = ClassLanguages.RetornaMensagem("Ligado");
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 strForceGroup1 = ClassLanguages.RetornaMensagem("Ligado");
                 strForceGroup2 = ClassLanguages.RetornaMensagem("Ligado");

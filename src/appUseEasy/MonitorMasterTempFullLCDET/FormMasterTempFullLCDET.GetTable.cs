@@ -119,13 +119,13 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // Every option mapping below leaves an empty string when the SelectedIndex matches no
             // branch, including -1 for no selection.
             String sOPCAOIAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 sOPCAOIAG = ClassLanguages.RetornaMensagem("Desabilidata");
 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 sOPCAOIAG = ClassLanguages.RetornaMensagem("Habilitada");
 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 sOPCAOIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
 
 
@@ -134,19 +134,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             //Saída Analogica
             String sOPCAOValorSaida = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 sOPCAOValorSaida = "0 a 1mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 sOPCAOValorSaida = "0 a 5mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 sOPCAOValorSaida = "0 a 10mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 sOPCAOValorSaida = "0 a 20mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 sOPCAOValorSaida = "4 a 20mA";
 
             dtExcel.Columns.Add("P40", typeof(System.String));
@@ -171,25 +171,25 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // Only the four combinations of indexes 0 and 1 are mapped. Any other pair leaves both
             // group texts empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sOPCAORefrigeracaoForcadaGrupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 sOPCAORefrigeracaoForcadaGrupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sOPCAORefrigeracaoForcadaGrupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 sOPCAORefrigeracaoForcadaGrupo2 = ClassLanguages.RetornaMensagem("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sOPCAORefrigeracaoForcadaGrupo1 = ClassLanguages.RetornaMensagem("Automatico");
                 sOPCAORefrigeracaoForcadaGrupo2 = ClassLanguages.RetornaMensagem("Ligado");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sOPCAORefrigeracaoForcadaGrupo1 = ClassLanguages.RetornaMensagem("Ligado");
                 sOPCAORefrigeracaoForcadaGrupo2 = ClassLanguages.RetornaMensagem("Ligado");
@@ -202,25 +202,25 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             dtExcel.Rows[0]["P44G2"] = sOPCAORefrigeracaoForcadaGrupo2;
 
             string sOPCAOModoDisplay = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 sOPCAOModoDisplay = ClassLanguages.RetornaMensagem("DisplayScan");
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 sOPCAOModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 1";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 sOPCAOModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 2";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 sOPCAOModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 3";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 sOPCAOModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 4";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 sOPCAOModoDisplay = ClassLanguages.RetornaMensagem("DisplaySensor") + " 5";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 sOPCAOModoDisplay = ClassLanguages.RetornaMensagem("DisplayTemperaturaAlta");
 
             dtExcel.Columns.Add("P45", typeof(System.String));

@@ -147,9 +147,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 // IAG is packed as bits. Index 0 or 1 goes into b00, and index 2 sets b01, which
                 // reads "00000010" when the other bits are zero. With no selection (-1), no bit is
                 // set here, and every bit keeps what ResetVariavel gave it.
-                if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
-                if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-                if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1";
+                if (cmbIAG.SelectedIndex == 0) b00 = "0";
+                if (cmbIAG.SelectedIndex == 1) b00 = "1";
+                if (cmbIAG.SelectedIndex == 2) b01 = "1";
                 // The bit string is built from b07 down to b00, so b00 is the rightmost character.
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
@@ -161,10 +161,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                 // Combo selections are saved as their index with 0 decimal places. An index of -1
                 // is passed as it stands.
-                Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString(), 0));
+                Save16Bits(TheValueWithoutComma(cmbValorSaida.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(factotum(cmbValorSaida.SelectedIndex, 0, 0));
 
-                Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
+                Save16Bits(TheValueWithoutComma(cmbModoDisplay.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(factotum(cmbModoDisplay.SelectedIndex, 0, 0));
 
                 //LEITURA [0]
@@ -298,8 +298,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
 
                 //Carrier Fail Safe                     
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                    Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                    cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 {
                     // Carrier fail safe is derived from the two forced-cooling groups. 0/0 gives
                     // 3, 1/0 gives 2, 0/1 gives 1 and 1/1 gives 0. Any other pair of indexes
@@ -308,22 +308,22 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     dtValues.Rows.Add(factotum(3, 0, 0));
                 }
 
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                    Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                    cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 {
                     Save16Bits(TheValueWithoutComma("2", 0));
                     dtValues.Rows.Add(factotum(2, 0, 0));
                 }
 
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                    Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                    cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 {
                     Save16Bits(TheValueWithoutComma("1", 0));
                     dtValues.Rows.Add(factotum(1, 0, 0));
                 }
 
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                    Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                    cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 {
                     Save16Bits(TheValueWithoutComma("0", 0));
                     dtValues.Rows.Add(factotum(0, 0, 0));
@@ -381,8 +381,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 ResetVariavel();
                 // Exercise frequency: b00 is 0 for index 0 and 1 for index 1. Other indexes leave
                 // the reset value.
-                if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-                if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+                if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+                if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 Save8Bits(uniByte);
                 dtValues.Rows.Add(new object[] { Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, Convert.ToInt32(uniByte, 2).ToString(), uniByte.PadLeft(16, '0') });
@@ -436,9 +436,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
                     // VCS and parity rows come from cm2.DoValuesRow16, which is given the table
                     // itself.
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
                     //TAR DT
@@ -579,19 +579,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     dtValues.Rows.Add(factotum(nudCorrenteTC3.Value, nudCorrenteTC3.DecimalPlaces, 0));
 
                     ResetVariavel();
-                    if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
-                    if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-                    if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1";
+                    if (cmbIAG.SelectedIndex == 0) b00 = "0";
+                    if (cmbIAG.SelectedIndex == 1) b00 = "1";
+                    if (cmbIAG.SelectedIndex == 2) b01 = "1";
                     uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                     Save8Bits(uniByte);
                     // In the split path, the IAG table row shows the combo index instead of the
                     // bit string. The saved field is still the packed byte.
                     dtValues.Rows.Add(factotum(cmbIAG.SelectedIndex, 0, 0));
 
-                    Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbValorSaida.SelectedIndex).ToString(), 0));
+                    Save16Bits(TheValueWithoutComma(cmbValorSaida.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(factotum(cmbValorSaida.SelectedIndex, 0, 0));
 
-                    Save16Bits(TheValueWithoutComma(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
+                    Save16Bits(TheValueWithoutComma(cmbModoDisplay.SelectedIndex.ToString(), 0));
                     // For the table only, -1 is shown as 0. The saved field still uses the raw
                     // index.
                     dtValues.Rows.Add(factotum(cmbModoDisplay.SelectedIndex == -1 ? 0 : cmbModoDisplay.SelectedIndex, 0, 0));
@@ -749,29 +749,29 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
 
                     //Carrier Fail Safe
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                     {
                         Save16Bits(TheValueWithoutComma("3", 0));
                         dtValues.Rows.Add(factotum(3, 0, 0));
                     }
 
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                     {
                         Save16Bits(TheValueWithoutComma("2", 0));
                         dtValues.Rows.Add(factotum(2, 0, 0));
                     }
 
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                     {
                         Save16Bits(TheValueWithoutComma("1", 0));
                         dtValues.Rows.Add(factotum(1, 0, 0));
                     }
 
-                    if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                        Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+                    if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                        cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                     {
                         Save16Bits(TheValueWithoutComma("0", 0));
                         dtValues.Rows.Add(factotum(0, 0, 0));
@@ -835,8 +835,8 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
 
                     ResetVariavel();
-                    if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-                    if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+                    if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+                    if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
                     uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                     Save8Bits(uniByte);
                     dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
@@ -940,9 +940,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         dtValues.Rows.Add(factotum(nudDTA_CARR_E2.Value, nudDTA_CARR_E2.DecimalPlaces, 0));
                         Save16Bits(TheValueWithoutComma(nudDTA_CARR_E3.Value.ToString(), nudDTA_CARR_E3.DecimalPlaces));
                         dtValues.Rows.Add(factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces, 0));
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
                         //TAR DT
@@ -983,19 +983,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     if (sVersaoFirmware == "2.0" || sVersaoFirmware == "2.00" || iInteiraDaVersaoFirmware >= 2)
                     {
                         // Five display variable slots are saved in order, each as its combo index.
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVariableDisplay1.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbVariableDisplay1.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbVariableDisplay1.SelectedIndex, 0, 0, dtValues));
 
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVariableDisplay2.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbVariableDisplay2.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbVariableDisplay2.SelectedIndex, 0, 0, dtValues));
 
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVariableDisplay3.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbVariableDisplay3.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbVariableDisplay3.SelectedIndex, 0, 0, dtValues));
 
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVariableDisplay4.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbVariableDisplay4.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbVariableDisplay4.SelectedIndex, 0, 0, dtValues));
 
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVariableDisplay5.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbVariableDisplay5.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbVariableDisplay5.SelectedIndex, 0, 0, dtValues));
 
                         // Language and display fields differ by model: equipment 15 uses cmbIdioma
@@ -1003,7 +1003,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         if (iEquipamento == 15)
                         {
                             //Languages
-                            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbIdioma.SelectedIndex).ToString(), 0));
+                            Save16Bits(cm2.TheValueWithoutComma(cmbIdioma.SelectedIndex.ToString(), 0));
                             dtValues.Rows.Add(cm2.DoValuesRow16(cmbIdioma.SelectedIndex, 0, 0, dtValues));
 
                             //Backlight Brightness
@@ -1022,7 +1022,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         if (iEquipamento == 16)
                         {
                             //Languages
-                            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbIdioma2.SelectedIndex).ToString(), 0));
+                            Save16Bits(cm2.TheValueWithoutComma(cmbIdioma2.SelectedIndex.ToString(), 0));
                             dtValues.Rows.Add(cm2.DoValuesRow16(cmbIdioma2.SelectedIndex, 0, 0, dtValues));
 
                             //Backlight Brightness
@@ -1061,7 +1061,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                         Save16Bits(TheValueWithoutComma(nudAgingE3.Value.ToString(), nudAgingE3.DecimalPlaces));
                         dtValues.Rows.Add(factotum(nudAgingE3.Value, nudAgingE3.DecimalPlaces, 0));
 
-                        Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbAgingPaper.SelectedIndex).ToString(), 0));
+                        Save16Bits(cm2.TheValueWithoutComma(cmbAgingPaper.SelectedIndex.ToString(), 0));
                         dtValues.Rows.Add(cm2.DoValuesRow16(cmbAgingPaper.SelectedIndex, 0, 0, dtValues));
 
                         // The scan/fixed display bit exists only on equipment 16, and it comes

@@ -78,9 +78,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 // ------------------------- Autoenrolamento Tipo Corrente
 
                 ResetVariavel();
-                if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) { b00 = "0"; }
-                if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) { b00 = "1"; }
-                if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) { b01 = "1"; }
+                if (cmbIAG.SelectedIndex == 0) { b00 = "0"; }
+                if (cmbIAG.SelectedIndex == 1) { b00 = "1"; }
+                if (cmbIAG.SelectedIndex == 2) { b01 = "1"; }
 
                 // uniByte is rebuilt here from the cmbIAG choice, but the row below packs
                 // cmbIAG.SelectedIndex itself.
@@ -218,10 +218,10 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 // The two group indexes combine into one value. Both 0 gives 3, group 1 at 1 gives
                 // 2, group 2 at 1 gives 1, and both 1 gives 0. If either combo holds any other
                 // index, such as -1, no row is added and every later row moves up one position.
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { dtValues.Rows.Add(factotum(3, 0, 0)); }
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { dtValues.Rows.Add(factotum(2, 0, 0)); }
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { dtValues.Rows.Add(factotum(1, 0, 0)); }
-                if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { dtValues.Rows.Add(factotum(0, 0, 0)); }
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { dtValues.Rows.Add(factotum(3, 0, 0)); }
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { dtValues.Rows.Add(factotum(2, 0, 0)); }
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { dtValues.Rows.Add(factotum(1, 0, 0)); }
+                if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { dtValues.Rows.Add(factotum(0, 0, 0)); }
                 
                 // The password row is added only when iFileOrTransmission is 1. With any other
                 // value, all later rows in this part sit one position earlier.
@@ -267,8 +267,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 ResetVariavel();
                 // Frequency index 0 or 1 becomes bit 0. Other indexes leave b00 as ResetVariavel
                 // set it.
-                if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) { b00 = "0"; }
-                if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) { b00 = "1"; }
+                if (cmbFrequenciaExercicios.SelectedIndex == 0) { b00 = "0"; }
+                if (cmbFrequenciaExercicios.SelectedIndex == 1) { b00 = "1"; }
                 uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                 dtValues.Rows.Add(factotum(Convert.ToInt16(uniByte, 2), 0, 0));
                 // This row is built by cm2.DoValuesRow16, which receives dtValues, instead of

@@ -78,20 +78,20 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Index 0 to 2 maps to a translated word. A missing selection (-1) or any index past 2
             // leaves the value empty. The same pattern is used for the other combo mappings below.
             var iagValor = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) iagValor = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) iagValor = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) iagValor = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) iagValor = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) iagValor = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) iagValor = mTR("GruposSimultaneos");
             dt.Rows.Add(33, "IAG", "IAG", "Refrigeration actuation type", iagValor);
 
             // Labels are kept verbatim for indices 0 to 4, including the Portuguese "a" and the
             // unit. The variable is reused later for the PCAP row, which overwrites this text only
             // after row 34 has already been added.
             string valorSaida = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) valorSaida = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) valorSaida = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) valorSaida = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) valorSaida = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) valorSaida = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) valorSaida = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) valorSaida = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) valorSaida = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) valorSaida = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) valorSaida = "4 a 20mA";
             dt.Rows.Add(34, "RASA", "RASA", "Type analog outputs", valorSaida);
 
             dt.Rows.Add(35, "RANG", "IOT1 MIN", "Minimum temperature sensor 1 current output", nudRANGEMinS1.Value.ToString());
@@ -120,13 +120,13 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Sensor numbering runs 1 to 5 for indices 1 to 5, index 0 is "Scan" and index 6 is
             // "HOT". Any other index leaves the cell empty.
             string modoDisplay = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) modoDisplay = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) modoDisplay = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) modoDisplay = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) modoDisplay = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) modoDisplay = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) modoDisplay = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) modoDisplay = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) modoDisplay = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) modoDisplay = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) modoDisplay = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) modoDisplay = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) modoDisplay = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) modoDisplay = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) modoDisplay = "HOT";
             dt.Rows.Add(54, "DSPT", "DSPT", "Display Show mode", modoDisplay);
 
             // The same nudERS value is written again as row 86 under "RS485 Output", so both rows
@@ -159,22 +159,22 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Only indices 0 and 1 of each group combo are mapped, giving four pairs. Any other
             // index on either combo matches none of the branches, and both group rows then stay as
             // empty strings.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 grupo1Valor = mTR("Automatico");
                 grupo2Valor = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 grupo1Valor = mTR("Ligado");
                 grupo2Valor = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 grupo1Valor = mTR("Automatico");
                 grupo2Valor = mTR("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 grupo1Valor = mTR("Ligado");
                 grupo2Valor = mTR("Ligado");
@@ -223,13 +223,13 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Index 0 is the translated automatic word, and indices 1 to 6 are fixed baud-rate
             // strings from 2400 to 57600.
             var vcs = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) vcs = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) vcs = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) vcs = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) vcs = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) vcs = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) vcs = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) vcs = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) vcs = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) vcs = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) vcs = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) vcs = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) vcs = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) vcs = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) vcs = "57600 bps";
             dt.Rows.Add(84, "RS485 Output", "VCS", "Serial Communication Speed", vcs);
 
             // Any state other than the DNP radio button being checked is reported as MODBUS,
@@ -239,9 +239,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dt.Rows.Add(86, "RS485 Output", "ERS", "Serial network address", nudERS.Value.ToString());
 
             var parid = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) parid = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) parid = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) parid = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) parid = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) parid = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) parid = mTR("Impar");
             dt.Rows.Add(87, "RS485 Output", "PARI", "Parity", parid);
 
             valorSaida = rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado");

@@ -70,19 +70,19 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // The baud text follows the combo's item order. Reordering the items changes the
             // meaning of each index. Any index outside 0..6, including -1, gives an empty cell.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 sBaudrate = mTR("Automatico");
-            else if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            else if (cmbVCS.SelectedIndex == 1)
                 sBaudrate = "2400 bps";
-            else if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            else if (cmbVCS.SelectedIndex == 2)
                 sBaudrate = "4800 bps";
-            else if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            else if (cmbVCS.SelectedIndex == 3)
                 sBaudrate = "9600 bps";
-            else if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            else if (cmbVCS.SelectedIndex == 4)
                 sBaudrate = "19200 bps";
-            else if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            else if (cmbVCS.SelectedIndex == 5)
                 sBaudrate = "38400 bps";
-            else if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            else if (cmbVCS.SelectedIndex == 6)
                 sBaudrate = "57600 bps";
             else
                 sBaudrate = "";
@@ -91,11 +91,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             string sParity;
 
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 sParity = mTR("Nenhuma");
-            else if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            else if (cmbParidade.SelectedIndex == 1)
                 sParity = mTR("Par");
-            else if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            else if (cmbParidade.SelectedIndex == 2)
                 sParity = mTR("Impar");
             else
                 sParity = "";
@@ -107,15 +107,15 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             string sOutputValue;
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 sOutputValue = "0 to 1mA";
-            else if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            else if (cmbValorSaida.SelectedIndex == 1)
                 sOutputValue = "0 to 5mA";
-            else if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            else if (cmbValorSaida.SelectedIndex == 2)
                 sOutputValue = "0 to 10mA";
-            else if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            else if (cmbValorSaida.SelectedIndex == 3)
                 sOutputValue = "0 to 20mA";
-            else if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            else if (cmbValorSaida.SelectedIndex == 4)
                 sOutputValue = "4 to 20mA";
             else
                 sOutputValue = "";
@@ -202,11 +202,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             string sIAG;
 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 sIAG = mTR("Desabilitado");
-            else if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            else if (cmbIAG.SelectedIndex == 1)
                 sIAG = mTR("Habilitado");
-            else if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            else if (cmbIAG.SelectedIndex == 2)
                 sIAG = mTR("GruposSimultaneos");
             else
                 sIAG = "";
@@ -262,25 +262,25 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // Only the index pairs 0/1 × 0/1 are mapped. Any other combination, such as -1, leaves
             // both groups empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sGroup1 = mTR("Automatico");
                 sGroup2 = mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sGroup1 = mTR("Ligado");
                 sGroup2 = mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sGroup1 = mTR("Automatico");
                 sGroup2 = mTR("Ligado");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sGroup1 = mTR("Ligado");
                 sGroup2 = mTR("Ligado");

@@ -452,22 +452,22 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // other index, including -1, leaves the value empty.
             string strCom = "";
             // Index 0 prints the translated "automatic" text rather than a rate.
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 0) strCom = mTR("Automatico");
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 1) strCom = "2400 bps"; // 2400
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 2) strCom = "4800 bps"; // 4800
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 3) strCom = "9600 bps"; // 9600
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 4) strCom = "19200 bps"; // 19200
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 5) strCom = "38400 bps"; // 38400
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 6) strCom = "57600 bps"; // 57600
+            if (cmbVCS.SelectedIndex == 0) strCom = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) strCom = "2400 bps"; // 2400
+            if (cmbVCS.SelectedIndex == 2) strCom = "4800 bps"; // 4800
+            if (cmbVCS.SelectedIndex == 3) strCom = "9600 bps"; // 9600
+            if (cmbVCS.SelectedIndex == 4) strCom = "19200 bps"; // 19200
+            if (cmbVCS.SelectedIndex == 5) strCom = "38400 bps"; // 38400
+            if (cmbVCS.SelectedIndex == 6) strCom = "57600 bps"; // 57600
 
             // The speed row prints whatever the mapping above produced, which may be empty.
             table.Rows.Add(new object[] { 226, "", "", "   " + mTR("VelocidadeComunicacaoSerial") , strCom, "" });
 
             // Index 0 is none, 1 even and 2 odd. Any other index leaves an empty value.
             string strParidade = "";
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 0) strParidade = mTR("Nenhuma");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 1) strParidade = mTR("Par");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 2) strParidade = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) strParidade = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) strParidade = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) strParidade = mTR("Impar");
 
             // The parity row prints whatever the mapping above produced, which may be empty.
             table.Rows.Add(new object[] { 227, "", "", "   " + mTR("ParidadeProtocoloComunicacao") , strParidade, "" });

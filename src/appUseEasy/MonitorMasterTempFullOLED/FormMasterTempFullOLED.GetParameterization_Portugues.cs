@@ -87,26 +87,26 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             sValue = "";
             // Index order must match the combo's item order. Inserting an item in the designer
             // shifts every label after it.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 sValue = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 sValue = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 sValue = mTR("GruposSimultaneos");
             mTable.Rows.Add(33, "IAG", "IAG", "Tipo de Acionamento da refrigeração", sValue);
 
             // The output range labels are literal strings and are not passed through mTR, so they
             // appear the same in every language.
             sValue = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 sValue = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 sValue = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 sValue = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 sValue = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 sValue = "4 a 20mA";
             mTable.Rows.Add(34, "RASA", "RASA", "Tipo de Saídas analógicas", sValue);
 
@@ -134,19 +134,19 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // The display mode has indices 0 to 6. Any other index leaves the value empty.
             string sModoDeOperacao = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 sModoDeOperacao = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 sModoDeOperacao = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 sModoDeOperacao = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 sModoDeOperacao = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 sModoDeOperacao = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 sModoDeOperacao = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 sModoDeOperacao = "HOT";
             mTable.Rows.Add(54, "DSPT", "DSPT", "Modo de apresentação do display", sModoDeOperacao);
 
@@ -176,26 +176,26 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             string sParameterizationValue2 = "";
             // Only the four combinations of indices 0 and 1 are mapped. If either combo holds any
             // other index, both GRP1 and GRP2 stay empty, even when the other combo is valid.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sParameterizationValue1 = mTR("Automatico");
                 sParameterizationValue2 = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sParameterizationValue1 = mTR("Ligado");
                 sParameterizationValue2 = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sParameterizationValue1 = mTR("Automatico");
                 sParameterizationValue2 = mTR("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sParameterizationValue1 = mTR("Ligado");
                 sParameterizationValue2 = mTR("Ligado");
@@ -242,19 +242,19 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Index 0 means automatic speed and is translated. The fixed bit rates are literal
             // text.
             sValue = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 sValue = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 sValue = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 sValue = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 sValue = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 sValue = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 sValue = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 sValue = "57600 bps";
             // IDs jump from 91 to 100 here, so the serial block starts at 100 whatever came before
             // it.
@@ -267,11 +267,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             mTable.Rows.Add(102, "Saída RS485", "ERS", "Endereço de rede serial", nudERS.Value.ToString());
 
             sValue = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 sValue = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 sValue = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 sValue = mTR("Impar");
             mTable.Rows.Add(103, "Saída RS485", "PARI", "Paridade", sValue);
 

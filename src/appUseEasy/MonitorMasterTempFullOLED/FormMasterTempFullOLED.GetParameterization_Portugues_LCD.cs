@@ -57,20 +57,20 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // The selected index maps to a baud rate by its position in the combo box list, so
             // reordering the combo items changes what is printed here. With no selection (index
             // -1) the value stays empty.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sVelocidade = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sVelocidade = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sVelocidade = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sVelocidade = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sVelocidade = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sVelocidade = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sVelocidade = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sVelocidade = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sVelocidade = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sVelocidade = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sVelocidade = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sVelocidade = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sVelocidade = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sVelocidade = "57600 bps";
             dataTable.Rows.Add(9, "Saída RS485", "VCS", "Velocidade da Comunicação Serial", sVelocidade, "");
             String sParidade = "";
             // As with the baud rate, the parity text depends on the order of the combo items; an
             // unmatched index prints an empty value.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sParidade = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sParidade = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sParidade = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) sParidade = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sParidade = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sParidade = mTR("Impar");
             dataTable.Rows.Add(10, "Saída RS485", "PARI", "Paridade", sParidade, "");
             String sPCAP = rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado");
             dataTable.Rows.Add(11, "Saída RS485", "PCAP", "Proteção Contra Alteração de Parâmetros", sPCAP, "");
@@ -81,11 +81,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             String sFE = "";
             // Output scale is chosen by combo index in the order 0–1, 0–5, 0–10, 0–20 and 4–20 mA;
             // an unmatched index leaves the row empty.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) sFE = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) sFE = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) sFE = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) sFE = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) sFE = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) sFE = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) sFE = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) sFE = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) sFE = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) sFE = "4 a 20mA";
             dataTable.Rows.Add(13, "Saída de corrente", "RASA", "Escala", sFE, "");
             // The current-output range limits are printed in the selected temperature unit, so
             // they carry the same suffix as the alarm and trip limits.
@@ -168,9 +168,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             String sIAG = "";
             // Index 2 represents simultaneous operation of both cooling groups, as distinct from
             // plain enabled or disabled inversion.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) sIAG = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) sIAG = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) sIAG = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) sIAG = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) sIAG = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) sIAG = mTR("GruposSimultaneos");
             dataTable.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", sIAG, "");
             dataTable.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
 
@@ -221,22 +221,22 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Group 1 forced cooling is reported in strFan and group 2 in strPump. Only
             // combinations of index 0 and 1 are handled; any other index on either combo leaves
             // both values empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 strFan = mTR("Automatico");
                 strPump = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 strFan = mTR("Ligado");
                 strPump = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 strFan = mTR("Automatico");
                 strPump = mTR("Ligado");
             }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 strFan = mTR("Ligado");
                 strPump = mTR("Ligado");

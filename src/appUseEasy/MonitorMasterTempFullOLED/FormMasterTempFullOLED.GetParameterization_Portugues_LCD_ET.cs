@@ -61,22 +61,22 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             string auxIndice = "";
             // Each index maps to one fixed label. Index -1 (nothing selected) or any index above 6
             // leaves the value empty, so the order of items in cmbVCS must match this list.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) auxIndice = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) auxIndice = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) auxIndice = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) auxIndice = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) auxIndice = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) auxIndice = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) auxIndice = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) auxIndice = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) auxIndice = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) auxIndice = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) auxIndice = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) auxIndice = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) auxIndice = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) auxIndice = "57600 bps";
 
             dt.Rows.Add(9, "Saída RS485", "VCS","Velocidade da Comunicação Serial", auxIndice, "");
 
             string aux2 = "";
             // The index order must follow the items in cmbParidade. An unselected combo gives an
             // empty value.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) aux2 = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) aux2 = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) aux2 = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) aux2 = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) aux2 = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) aux2 = mTR("Impar");
             dt.Rows.Add(10, "Saída RS485", "PARI", "Paridade", aux2, "");
 
             string aux3 = rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado"); ;
@@ -87,11 +87,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             aux3 = "";
             // aux3 is reset and reused here. An index outside 0-4 leaves the scale empty rather
             // than keeping the PCAP text from the row above.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) aux3 = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) aux3 = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) aux3 = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) aux3 = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) aux3 = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) aux3 = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) aux3 = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) aux3 = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) aux3 = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) aux3 = "4 a 20mA";
             dt.Rows.Add(13, "Saída de corrente", "RASA", "Escala", aux3, "");
 
             dt.Rows.Add(14, "Saída de corrente", "IOT1 MIN", "Range mínimo da saída da corrente 1", nudRANGEMinS1.Value.ToString(), uni);
@@ -169,9 +169,9 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             aux3 = "";
             // Index 2 means both cooling groups run together. Any other index leaves the value
             // empty.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) aux3 = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) aux3 = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) aux3 = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) aux3 = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) aux3 = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) aux3 = mTR("GruposSimultaneos");
             dt.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", aux3, "");
 
             dt.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
@@ -228,22 +228,22 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Only the index pairs 0/0, 1/0, 0/1 and 1/1 are mapped, with 0 meaning automatic and
             // 1 meaning forced on. Any other index in either combo, including -1, leaves both
             // group values empty.
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 grupo1 = mTR("Automatico");
                 grupo2 = mTR("Automatico");
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))
             {
                 grupo1 = mTR("Ligado");
                 grupo2 = mTR("Automatico");
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 grupo1 = mTR("Automatico");
                 grupo2 = mTR("Ligado");
             }
-            if ((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) && (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1))
+            if ((cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) && (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1))
             {
                 grupo1 = mTR("Ligado");
                 grupo2 = mTR("Ligado");

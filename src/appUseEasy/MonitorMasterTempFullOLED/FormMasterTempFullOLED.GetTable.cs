@@ -188,11 +188,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             bitTable.Rows[0]["P38"] = nudCorrenteTC3.Value.ToString();
             // P39 stays empty when cmbIAG has no selection (SelectedIndex -1) or an index above 2.
             string sIAG = "";
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 sIAG = mTR("Desabilidata");
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 sIAG = mTR("Habilitada");
-            if (System.Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 sIAG = mTR("GruposSimultaneos");
 
             bitTable.Columns.Add("P39", typeof(string));
@@ -200,15 +200,15 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             string sIsaida="";
             // P40 uses literal range text with no mTR lookup. Index 4 is the only range with a 4
             // mA offset.
-            if (System.Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 sIsaida =  "0 a 1mA";
-            if (System.Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 sIsaida = "0 a 5mA";
-            if (System.Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 sIsaida = "0 a 10mA";
-            if (System.Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 sIsaida = "0 a 20mA";
-            if (System.Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 sIsaida = "4 a 20mA";
 
             bitTable.Columns.Add("P40", typeof(string));
@@ -225,29 +225,29 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // Only the four combinations of index 0 or 1 for both groups are handled. If either
             // group has any other index, P44G1 and P44G2 are both left empty, even when the other
             // group is valid.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex)== 0 &&
-                Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex== 0 &&
+                cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sSaidaG1 = mTR("Automatico");
                 sSaidaG2=mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-            Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+            cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 sSaidaG1=mTR("Ligado");
                 sSaidaG2=mTR("Automatico");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 &&
-            Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 &&
+            cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sSaidaG1=mTR("Automatico");
                 sSaidaG2=mTR("Ligado");
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 &&
-            Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 &&
+            cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 sSaidaG1=mTR("Ligado");
                 sSaidaG2=mTR("Ligado");
@@ -260,19 +260,19 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             string sTipoDisplay="";
             // Indices 1 to 5 reuse one "DisplaySensor" text with the sensor number added after it,
             // for example "… 3" for index 3.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 sTipoDisplay = mTR("DisplayScan");
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 sTipoDisplay = mTR("DisplaySensor") + " 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 sTipoDisplay = mTR("DisplaySensor") + " 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 sTipoDisplay = mTR("DisplaySensor") + " 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 sTipoDisplay = mTR("DisplaySensor") + " 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 sTipoDisplay = mTR("DisplaySensor") + " 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 sTipoDisplay = mTR("DisplayTemperaturaAlta");
 
             bitTable.Columns.Add("P45", typeof(string));

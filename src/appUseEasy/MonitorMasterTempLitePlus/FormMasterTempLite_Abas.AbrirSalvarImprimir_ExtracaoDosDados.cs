@@ -80,11 +80,11 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 					listDadosDecimalParaSalvar.Add(nudCorrenteTC1.Value.ToString());
 					listDadosDecimalParaSalvar.Add(nudCorrenteTC2.Value.ToString());
 					listDadosDecimalParaSalvar.Add(nudCorrenteTC3.Value.ToString());
-					listDadosDecimalParaSalvar.Add((Convert.ToInt32(cmbIAG.SelectedIndex)).ToString());
-					listDadosDecimalParaSalvar.Add((Convert.ToInt32(cmbValorSaida.SelectedIndex)).ToString());
-					listDadosDecimalParaSalvar.Add((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex)).ToString());
-					listDadosDecimalParaSalvar.Add((Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex)).ToString());
-					listDadosDecimalParaSalvar.Add((Convert.ToInt32(cmbModoDisplay.SelectedIndex)).ToString());
+					listDadosDecimalParaSalvar.Add((cmbIAG.SelectedIndex).ToString());
+					listDadosDecimalParaSalvar.Add((cmbValorSaida.SelectedIndex).ToString());
+					listDadosDecimalParaSalvar.Add((cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
+					listDadosDecimalParaSalvar.Add((cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
+					listDadosDecimalParaSalvar.Add((cmbModoDisplay.SelectedIndex).ToString());
 					// Checkbox and radio states are written as "True" or "False", not as 0 or 1.
 					listDadosDecimalParaSalvar.Add(rdbLeitura2PontosMedia.Checked.ToString());
 					listDadosDecimalParaSalvar.Add(rdbLeitura2PontosDiferencial.Checked.ToString());
@@ -122,8 +122,8 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 					ResetVariavel();
 					// Only indices 0 and 1 set b00; any other index leaves the bits as
 					// ResetVariavel set them.
-					if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 0) b00 = "0";
-					if (Convert.ToInt32(cmbFrequenciaExercicios.SelectedIndex) == 1) b00 = "1";
+					if (cmbFrequenciaExercicios.SelectedIndex == 0) b00 = "0";
+					if (cmbFrequenciaExercicios.SelectedIndex == 1) b00 = "1";
 					uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					listDadosDecimalParaSalvar.Add((Convert.ToInt32(uniByte, 2)).ToString());
 
@@ -131,13 +131,13 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 					ResetVariavel();
 					// One bit per weekday index. With the other bits at "0", index 3 sets b03,
 					// giving 00001000, saved as 8.
-					if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 0) b00 = "1";
-					if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 1) b01 = "1";
-					if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 2) b02 = "1";
-					if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 3) b03 = "1";
-					if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 4) b04 = "1";
-					if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 5) b05 = "1";
-					if (Convert.ToInt32(cmbDiaDaSemana.SelectedIndex) == 6) b06 = "1";
+					if (cmbDiaDaSemana.SelectedIndex == 0) b00 = "1";
+					if (cmbDiaDaSemana.SelectedIndex == 1) b01 = "1";
+					if (cmbDiaDaSemana.SelectedIndex == 2) b02 = "1";
+					if (cmbDiaDaSemana.SelectedIndex == 3) b03 = "1";
+					if (cmbDiaDaSemana.SelectedIndex == 4) b04 = "1";
+					if (cmbDiaDaSemana.SelectedIndex == 5) b05 = "1";
+					if (cmbDiaDaSemana.SelectedIndex == 6) b06 = "1";
 					uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					listDadosDecimalParaSalvar.Add((Convert.ToInt32(uniByte, 2)).ToString());
 

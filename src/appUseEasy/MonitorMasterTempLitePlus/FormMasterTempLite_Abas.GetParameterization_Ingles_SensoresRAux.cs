@@ -87,13 +87,13 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             //Inversão do Grupo
             string szIAG = "";
             // A selection outside 0 to 2, including none (-1), leaves the value empty.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 szIAG = "Disabled";
 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 szIAG = "Enabled";
 
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 szIAG = "2 Simultaneous Groups";
 
             dt.Rows.Add(33, "IAG", "IAG", "Inversion logic ventilation group", szIAG);
@@ -102,19 +102,19 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             string szRANG = "";
             // Index 0 to 4 maps to the five ranges in list order. Reordering the combo items
             // changes the range that gets written.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0)
+            if (cmbValorSaida.SelectedIndex == 0)
                 szRANG = "0 to 1mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1)
+            if (cmbValorSaida.SelectedIndex == 1)
                 szRANG = "0 to 5mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2)
+            if (cmbValorSaida.SelectedIndex == 2)
                 szRANG = "0 to 10mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3)
+            if (cmbValorSaida.SelectedIndex == 3)
                 szRANG = "0 to 20mA";
 
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4)
+            if (cmbValorSaida.SelectedIndex == 4)
                 szRANG = "4 to 20mA";
 
             dt.Rows.Add(34, "RASA", "RASA", "Current output range", szRANG);
@@ -144,25 +144,25 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             string szDSPT = "";
             // Index 0 is scanning, 1 to 5 fix the display on one sensor, and 6 shows the hot spot.
             // Any other index writes an empty value.
-            if(Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if(cmbModoDisplay.SelectedIndex == 0)
                 szDSPT = "Scan";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 szDSPT = "Sensor 1";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 szDSPT = "Sensor 2";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 szDSPT = "Sensor 3";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 szDSPT = "Sensor 4";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5)
+            if (cmbModoDisplay.SelectedIndex == 5)
                 szDSPT = "Sensor 5";
 
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6)
+            if (cmbModoDisplay.SelectedIndex == 6)
                 szDSPT = "HOT";
 
             dt.Rows.Add(54, "DSPT", "DSPT", "Display Show mode", szDSPT);
@@ -202,25 +202,25 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             string szRESFGRP2 = "";
             // Only index 0 (Automatic) and index 1 (On) are mapped. If either combo has another
             // index or none, both group values stay empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 szRESFGRP1 = "Automatic";
                 szRESFGRP2 = "Automatic";
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
                 szRESFGRP1 = "On";
                 szRESFGRP2 = "Automatic";
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 szRESFGRP1 = "Automatic";
                 szRESFGRP2 = "On";
             }
 
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
             {
                 szRESFGRP1 = "On";
                 szRESFGRP2 = "On";

@@ -103,20 +103,20 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             // any index outside 0..2 leaves the cell empty. Convert.ToInt32 on an int returns it
             // unchanged.
             string Grupo123 = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) Grupo123 = "Desabilidata";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) Grupo123 = "Habilitada";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) Grupo123 = "2 grupos simultaneos";
+            if (cmbIAG.SelectedIndex == 0) Grupo123 = "Desabilidata";
+            if (cmbIAG.SelectedIndex == 1) Grupo123 = "Habilitada";
+            if (cmbIAG.SelectedIndex == 2) Grupo123 = "2 grupos simultaneos";
             p.Columns.Add("P39");
             p.Rows[0]["P39"] = Grupo123;
             string Icc = "";
             // Uses the same index order as the RASA row in the parameter list. An index outside
             // 0..4 leaves the cell empty, so a new range in the combo needs a branch in both
             // places.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) Icc = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) Icc = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) Icc = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) Icc = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) Icc = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) Icc = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) Icc = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) Icc = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) Icc = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) Icc = "4 a 20mA";
             p.Columns.Add("P40");
             p.Rows[0]["P40"] = Icc;
             p.Columns.Add("P41");
@@ -130,10 +130,10 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             // Both combos are tested together, so only the four pairs where each index is 0 or 1
             // set a value. If either combo is at -1 (nothing selected) or any other index, P44G1
             // and P44G2 both stay empty, even the one whose own combo is valid.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { TIPO1 = "Automático"; TIPO2 = "Automático"; }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { TIPO1 = "Ligado"; TIPO2 = "Automático"; }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { TIPO1 = "Automático"; TIPO2 = "Ligado"; }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { TIPO1 = "Ligado"; TIPO2 = "Ligado"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { TIPO1 = "Automático"; TIPO2 = "Automático"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { TIPO1 = "Ligado"; TIPO2 = "Automático"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { TIPO1 = "Automático"; TIPO2 = "Ligado"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { TIPO1 = "Ligado"; TIPO2 = "Ligado"; }
             p.Columns.Add("P44G1");
             p.Rows[0]["P44G1"] = TIPO1;
             p.Columns.Add("P44G2");
@@ -142,13 +142,13 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             // These long labels differ from the short ones in the DSPT row; index 6, for example,
             // gives "HOT" there. Each table keeps its own wording, and an index outside 0..6 gives
             // an empty cell.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) Display = "Display em modo Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) Display = "Display fixo Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) Display = "Display fixo Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) Display = "Display fixo Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) Display = "Display fixo Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) Display = "Display fixo Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) Display = "Display fixo na temperatura mais Alta";
+            if (cmbModoDisplay.SelectedIndex == 0) Display = "Display em modo Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) Display = "Display fixo Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) Display = "Display fixo Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) Display = "Display fixo Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) Display = "Display fixo Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) Display = "Display fixo Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) Display = "Display fixo na temperatura mais Alta";
             p.Columns.Add("P45");
             p.Rows[0]["P45"] = Display;
             // Each option is " X " if its radio button is checked and three spaces otherwise, so
@@ -266,18 +266,18 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             // The labels for index 0 and 1 match getTable's P39 text. Index 2 is written "2 Grupos
             // Simultâneos" here and differently there, so changing one label does not change the
             // other.
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) iag = "Desabilidata";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) iag = "Habilitada";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) iag = "2 Grupos Simultâneos";
+            if (cmbIAG.SelectedIndex == 0) iag = "Desabilidata";
+            if (cmbIAG.SelectedIndex == 1) iag = "Habilitada";
+            if (cmbIAG.SelectedIndex == 2) iag = "2 Grupos Simultâneos";
             t.Rows.Add(33, "IAG", "IAG", "Lógica de Inversão do grupo de Ventilação", iag);
 
             // RASA / corrente saída
             string faixa = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) faixa = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) faixa = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) faixa = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) faixa = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) faixa = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) faixa = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) faixa = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) faixa = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) faixa = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) faixa = "4 a 20mA";
             t.Rows.Add(34, "RASA", "RASA", "Faixa de saídas de correntes", faixa);
 
             // Range das saídas de corrente
@@ -305,13 +305,13 @@ namespace appUseEasy.MonitorMasterTempLitePlus
 
             // DSPT
             string display = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) display = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) display = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) display = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) display = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) display = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) display = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) display = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) display = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) display = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) display = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) display = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) display = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) display = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) display = "HOT";
             t.Rows.Add(54, "DSPT", "DSPT", "Modo de apresentação do Display", display);
 
             // ERS
@@ -345,10 +345,10 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             string tipo2 = "";
             // Same pairwise logic as P44 in getTable. An index other than 0 or 1 on either combo
             // leaves both GRP rows empty.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { tipo1 = "Automático"; tipo2 = "Automático"; }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) { tipo1 = "Ligado"; tipo2 = "Automático"; }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { tipo1 = "Automático"; tipo2 = "Ligado"; }
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) { tipo1 = "Ligado"; tipo2 = "Ligado"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { tipo1 = "Automático"; tipo2 = "Automático"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) { tipo1 = "Ligado"; tipo2 = "Automático"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { tipo1 = "Automático"; tipo2 = "Ligado"; }
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) { tipo1 = "Ligado"; tipo2 = "Ligado"; }
             t.Rows.Add(71, "RESF", "GRP1", "Status da Refrigeração Forçada do Grupo 1", tipo1);
             t.Rows.Add(72, "RESF", "GRP2", "Status da Refrigeração Forçada do Grupo 2", tipo2);
             t.Rows.Add(73, "RESF", "HOR1", "Horimetro da Refrigeração do Grupo 1", "NA");

@@ -59,9 +59,9 @@ namespace appUseEasy.MonitorMoniTemp
 
                 // The combo index is sent as a plain word. An empty selection gives -1, which
                 // Save16Bits turns into a 32-character two's-complement string.
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbRASA.SelectedIndex.ToString(), 0));
                 dtTX.Rows.Add(cm2.DoValuesRow16((decimal)cmbRASA.SelectedIndex, 0, 0, dtTX));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbOUTC.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbOUTC.SelectedIndex.ToString(), 0));
                 dtTX.Rows.Add(cm2.DoValuesRow16((decimal)cmbOUTC.SelectedIndex, 0, 0, dtTX));
 
                 Save16Bits(cm2.TheValueWithoutComma(nudRANGInicial.Value.ToString(), nudRANGInicial.DecimalPlaces) + 1000);
@@ -85,7 +85,7 @@ namespace appUseEasy.MonitorMoniTemp
                 // and the table rows differ in count from here on.
                 dtTX.Rows.Add(new object[] { Convert.ToInt16(dtTX.Rows.Count) + 1, sTemp, 0, 0, sTemp, uniByte.PadLeft(16, '0') });
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbDSPT.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbDSPT.SelectedIndex.ToString(), 0));
                 dtTX.Rows.Add(cm2.DoValuesRow16((decimal)cmbDSPT.SelectedIndex, 0, 0, dtTX));
 
                 ResetVariavel();
@@ -107,7 +107,7 @@ namespace appUseEasy.MonitorMoniTemp
                 Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt16(cmbVCS.SelectedIndex).ToString(), 0));
                 dtTX.Rows.Add(cm2.DoValuesRow16((decimal)cmbVCS.SelectedIndex, 0, 0, dtTX));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPARI.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPARI.SelectedIndex.ToString(), 0));
                 dtTX.Rows.Add(cm2.DoValuesRow16((decimal)cmbPARI.SelectedIndex, 0, 0, dtTX));
 
                 ResetVariavel();

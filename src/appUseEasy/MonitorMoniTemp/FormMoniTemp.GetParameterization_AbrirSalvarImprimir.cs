@@ -57,21 +57,21 @@ namespace appUseEasy.MonitorMoniTemp
             // SelectedIndex is -1 because nothing is selected, or it is beyond the listed cases,
             // no branch matches and the Valor cell is left blank.
             var RASA = "";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0) RASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1) RASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2) RASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3) RASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4) RASA = "4 a 20mA";
+            if (cmbRASA.SelectedIndex == 0) RASA = "0 a 1mA";
+            if (cmbRASA.SelectedIndex == 1) RASA = "0 a 5mA";
+            if (cmbRASA.SelectedIndex == 2) RASA = "0 a 10mA";
+            if (cmbRASA.SelectedIndex == 3) RASA = "0 a 20mA";
+            if (cmbRASA.SelectedIndex == 4) RASA = "4 a 20mA";
             // The current ranges are kept as text exactly as written here, including the
             // Portuguese "a". The English and Spanish tables reuse these same texts.
             tableParameterization.Rows.Add(13, "RASA", "---", "Saída Analógica", RASA);
 
             var OUTC = "";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 0) OUTC = "Desabilita saída analógica";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 1) OUTC = "Habilita saída analógica no Sensor 1";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 2) OUTC = "Habilita saída analógica no Sensor 2";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 3) OUTC = "Habilita saída analógica no Sensor 3";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 4)
+            if (cmbOUTC.SelectedIndex == 0) OUTC = "Desabilita saída analógica";
+            if (cmbOUTC.SelectedIndex == 1) OUTC = "Habilita saída analógica no Sensor 1";
+            if (cmbOUTC.SelectedIndex == 2) OUTC = "Habilita saída analógica no Sensor 2";
+            if (cmbOUTC.SelectedIndex == 3) OUTC = "Habilita saída analógica no Sensor 3";
+            if (cmbOUTC.SelectedIndex == 4)
                 OUTC = "Habilita saída analógica no Sensor com temperatura mais alta";
             tableParameterization.Rows.Add(14, "OUTC", "---", "Canal de Transmissão da Saída Analógica", OUTC);
             tableParameterization.Rows.Add(15, "RANG", "MIN", "Range inicial de Saídas Analógica",
@@ -107,12 +107,12 @@ namespace appUseEasy.MonitorMoniTemp
             }
 
             var dSPTText = "";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0)
+            if (cmbDSPT.SelectedIndex == 0)
                 dSPTText = "Display mostra os sensores sequêncialmente (SCAN)";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1) dSPTText = "Display mostra o sensor 1";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2) dSPTText = "Display mostra o sensor 2";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3) dSPTText = "Display mostra o sensor 3";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4)
+            if (cmbDSPT.SelectedIndex == 1) dSPTText = "Display mostra o sensor 1";
+            if (cmbDSPT.SelectedIndex == 2) dSPTText = "Display mostra o sensor 2";
+            if (cmbDSPT.SelectedIndex == 3) dSPTText = "Display mostra o sensor 3";
+            if (cmbDSPT.SelectedIndex == 4)
                 dSPTText = "Display mostra o sensor com temperatura mais Alta (HOT)";
             // In this table DSPT is ID 19, SEN is IDs 20 to 22 and EXER is ID 18. The English
             // table numbers these differently, so the same ID can mean different parameters across
@@ -126,28 +126,28 @@ namespace appUseEasy.MonitorMoniTemp
                 Convert.ToBoolean(rdbOnSEN3.Checked) ? "Habilitado" : "Desabilitado");
 
             var PARI = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 PARI = "Automático";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 PARI = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 PARI = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 PARI = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 PARI = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 PARI = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 PARI = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 PARI = "57600 bps";
             tableParameterization.Rows.Add(23, "VCS", "---", "Velocidade de Comunicação Serial", PARI);
 
             var PARI1 = "";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 0) PARI1 = "Nenhuma";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 1) PARI1 = "Par";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2) PARI1 = "Ímpar";
+            if (cmbPARI.SelectedIndex == 0) PARI1 = "Nenhuma";
+            if (cmbPARI.SelectedIndex == 1) PARI1 = "Par";
+            if (cmbPARI.SelectedIndex == 2) PARI1 = "Ímpar";
             tableParameterization.Rows.Add(24, "PARI", "---", "Paridade de comunicação", PARI1);
 
             var PROT = rdbPROT_MDB.Checked ? "ModBus" : "DNP";
@@ -201,19 +201,19 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(12, "TRD", "---", "Time delay for trip in minutes", nudTDR.Value.ToString());
 
             var RASA = "";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0) RASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1) RASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2) RASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3) RASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4) RASA = "4 a 20mA";
+            if (cmbRASA.SelectedIndex == 0) RASA = "0 a 1mA";
+            if (cmbRASA.SelectedIndex == 1) RASA = "0 a 5mA";
+            if (cmbRASA.SelectedIndex == 2) RASA = "0 a 10mA";
+            if (cmbRASA.SelectedIndex == 3) RASA = "0 a 20mA";
+            if (cmbRASA.SelectedIndex == 4) RASA = "4 a 20mA";
             tableParameterization.Rows.Add(13, "RASA", "---", "Analog Output", RASA);
 
             var OUTC = "";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 0) OUTC = "Disable analog output";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 1) OUTC = "Enable analog output on the sensor 1";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 2) OUTC = "Enable analog output on the sensor 2";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 3) OUTC = "Enable analog output on the sensor 3";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 4)
+            if (cmbOUTC.SelectedIndex == 0) OUTC = "Disable analog output";
+            if (cmbOUTC.SelectedIndex == 1) OUTC = "Enable analog output on the sensor 1";
+            if (cmbOUTC.SelectedIndex == 2) OUTC = "Enable analog output on the sensor 2";
+            if (cmbOUTC.SelectedIndex == 3) OUTC = "Enable analog output on the sensor 3";
+            if (cmbOUTC.SelectedIndex == 4)
                 OUTC = "Enable analog output on the sensor with higher temperature";
             tableParameterization.Rows.Add(14, "OUTC", "---", "Transmit Channel Analog Output", OUTC);
             // The RANG subparameters here are "Initial" and "End", while the other two tables use
@@ -229,12 +229,12 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(17, "RESF", "---", "Forced Refrigeration.", RESF);
 
             var dSPTText = "";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0)
+            if (cmbDSPT.SelectedIndex == 0)
                 dSPTText = "Display shows the sensors sequentially (SCAN)";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1) dSPTText = "Display shows the sensor 1";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2) dSPTText = "Display shows the sensor 2";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3) dSPTText = "Display shows the sensor 3";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4)
+            if (cmbDSPT.SelectedIndex == 1) dSPTText = "Display shows the sensor 1";
+            if (cmbDSPT.SelectedIndex == 2) dSPTText = "Display shows the sensor 2";
+            if (cmbDSPT.SelectedIndex == 3) dSPTText = "Display shows the sensor 3";
+            if (cmbDSPT.SelectedIndex == 4)
                 dSPTText = "Display shows the sensor with High Temperature (HOT)";
             tableParameterization.Rows.Add(18, "DSPT", "---", "Display show mode", dSPTText);
             tableParameterization.Rows.Add(19, "SEN", "SEN1", "Situations sensor 1",
@@ -249,28 +249,28 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(22, "EXER", "---", "Refrigeration exercise", EXER);
 
             var PARI = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 PARI = "Automatic";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 PARI = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 PARI = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 PARI = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 PARI = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 PARI = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 PARI = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 PARI = "57600 bps";
             tableParameterization.Rows.Add(23, "VCS", "---", "Serial Communication Speed", PARI);
 
             var PARI1 = "";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 0) PARI1 = "None";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 1) PARI1 = "Pair";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2) PARI1 = "Odd";
+            if (cmbPARI.SelectedIndex == 0) PARI1 = "None";
+            if (cmbPARI.SelectedIndex == 1) PARI1 = "Pair";
+            if (cmbPARI.SelectedIndex == 2) PARI1 = "Odd";
             tableParameterization.Rows.Add(24, "PARI", "---", "Parity communication", PARI1);
 
             var PROT = rdbPROT_MDB.Checked ? "ModBus" : "DNP";
@@ -329,19 +329,19 @@ namespace appUseEasy.MonitorMoniTemp
                 nudTDR.Value.ToString());
 
             var RASA = "";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0) RASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1) RASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2) RASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3) RASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4) RASA = "4 a 20mA";
+            if (cmbRASA.SelectedIndex == 0) RASA = "0 a 1mA";
+            if (cmbRASA.SelectedIndex == 1) RASA = "0 a 5mA";
+            if (cmbRASA.SelectedIndex == 2) RASA = "0 a 10mA";
+            if (cmbRASA.SelectedIndex == 3) RASA = "0 a 20mA";
+            if (cmbRASA.SelectedIndex == 4) RASA = "4 a 20mA";
             tableParameterization.Rows.Add(13, "RASA", "---", "Saída Analógica", RASA);
 
             var OUTC = "";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 0) OUTC = "Desabilita saída analógica";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 1) OUTC = "Habilita saída analógica no Sensor 1";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 2) OUTC = "Habilita saída analógica no Sensor 2";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 3) OUTC = "Habilita saída analógica no Sensor 3";
-            if (Convert.ToInt32(cmbOUTC.SelectedIndex) == 4)
+            if (cmbOUTC.SelectedIndex == 0) OUTC = "Desabilita saída analógica";
+            if (cmbOUTC.SelectedIndex == 1) OUTC = "Habilita saída analógica no Sensor 1";
+            if (cmbOUTC.SelectedIndex == 2) OUTC = "Habilita saída analógica no Sensor 2";
+            if (cmbOUTC.SelectedIndex == 3) OUTC = "Habilita saída analógica no Sensor 3";
+            if (cmbOUTC.SelectedIndex == 4)
                 OUTC = "Habilita saída analógica no Sensor com temperatura mais alta ";
             tableParameterization.Rows.Add(14, "OUTC", "---", "Canal de Transmissão da Saída Analógica", OUTC);
             tableParameterization.Rows.Add(15, "RANG", "MIN", "Range inicial de Saídas Analógica",
@@ -353,12 +353,12 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(17, "RESF", "---", "Refrigeração Forçada", RESF);
 
             var dSPTText = "";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0)
+            if (cmbDSPT.SelectedIndex == 0)
                 dSPTText = "Display mostra os sensores sequêncialmente (SCAN)";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1) dSPTText = "Display mostra o sensor 1";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2) dSPTText = "Display mostra o sensor 2";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3) dSPTText = "Display mostra o sensor 3";
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4)
+            if (cmbDSPT.SelectedIndex == 1) dSPTText = "Display mostra o sensor 1";
+            if (cmbDSPT.SelectedIndex == 2) dSPTText = "Display mostra o sensor 2";
+            if (cmbDSPT.SelectedIndex == 3) dSPTText = "Display mostra o sensor 3";
+            if (cmbDSPT.SelectedIndex == 4)
                 dSPTText = "Display mostra o sensor com a temperatura mais Alta (HOT)";
             tableParameterization.Rows.Add(18, "DSPT", "---", "Modo de apresentação do Display", dSPTText);
             tableParameterization.Rows.Add(19, "SEN", "SEN1", "Situações dos sensores 1",
@@ -373,29 +373,29 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(22, "EXER", "---", "Habilitar Exercícios", EXER);
 
             var PARI = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 PARI = "Automático";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 PARI = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 PARI = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 PARI = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 PARI = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 PARI = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 PARI = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 PARI = "57600 bps";
 
             tableParameterization.Rows.Add(23, "VCS", "---", "Velocidade de Comunicação", PARI);
 
             var PARI1 = "";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 0) PARI1 = "Nenhuma";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 1) PARI1 = "Par";
-            if (Convert.ToInt32(cmbPARI.SelectedIndex) == 2) PARI1 = "Ímpar";
+            if (cmbPARI.SelectedIndex == 0) PARI1 = "Nenhuma";
+            if (cmbPARI.SelectedIndex == 1) PARI1 = "Par";
+            if (cmbPARI.SelectedIndex == 2) PARI1 = "Ímpar";
             tableParameterization.Rows.Add(24, "PARI", "---", "Paridade de comunicação.", PARI1);
 
             var PROT = rdbPROT_MDB.Checked ? "Ligado" : "Desligado";

@@ -173,9 +173,9 @@ namespace appUseEasy.MonitorMoniTempPlus {
 			ResetVariavel();
 			// Index 0 or 1 sets bit 0 and index 2 sets bit 1, so for indexes 0 to 2 the byte
 			// equals the index.
-			if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) b00 = "0";
-			if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) b00 = "1";
-			if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) b01 = "1";
+			if (cmbIAG.SelectedIndex == 0) b00 = "0";
+			if (cmbIAG.SelectedIndex == 1) b00 = "1";
+			if (cmbIAG.SelectedIndex == 2) b01 = "1";
 
 			// The bit string is built most significant bit first, so b00 is the last character.
 			uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
@@ -188,7 +188,7 @@ namespace appUseEasy.MonitorMoniTempPlus {
 
 			#region byte 27 - RASAValorSaida
 			do {
-				var listaBinario = cm.MoreAndLessSignificant(cm.TheByte(Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString(), 0));
+				var listaBinario = cm.MoreAndLessSignificant(cm.TheByte(cmbRASAValorSaida.SelectedIndex.ToString(), 0));
 				listDadosBinario.Add(listaBinario.Value);
 				listDadosBinario.Add(listaBinario.Key);
 			} while (false);
@@ -196,7 +196,7 @@ namespace appUseEasy.MonitorMoniTempPlus {
 
 			#region byte 28 - ModoDisplay
 			do {
-				var listaBinario = cm.MoreAndLessSignificant(cm.TheByte(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
+				var listaBinario = cm.MoreAndLessSignificant(cm.TheByte(cmbModoDisplay.SelectedIndex.ToString(), 0));
 				listDadosBinario.Add(listaBinario.Value);
 				listDadosBinario.Add(listaBinario.Key);
 			} while (false);
@@ -330,10 +330,10 @@ namespace appUseEasy.MonitorMoniTempPlus {
 			// the read side uses the same table.
 			int forma_do_dado = 0;
 
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) forma_do_dado = 3;
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) forma_do_dado = 2;
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) forma_do_dado = 1;
-			if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) forma_do_dado = 0;
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) forma_do_dado = 3;
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) forma_do_dado = 2;
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) forma_do_dado = 1;
+			if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) forma_do_dado = 0;
 			#endregion
 
 			#region byte 48 - REFRIGERAÇÃO FORÇADA

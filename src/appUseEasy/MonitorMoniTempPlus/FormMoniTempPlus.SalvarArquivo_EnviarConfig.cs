@@ -85,8 +85,8 @@ namespace appUseEasy.MonitorMoniTempPlus
                     dicDadosDecimalParaSalvar.Add(ICounterLog++, nudRANGFinalEnr.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(ICounterLog++, rdbPROT_DNP.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(ICounterLog++, nudERS.Value.ToString());
-                    dicDadosDecimalParaSalvar.Add(ICounterLog++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(ICounterLog++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(ICounterLog++, cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(ICounterLog++, cmbRefrigeracaoForcadaGrupo2.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(ICounterLog++, cmbParidade.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(ICounterLog++, rdbOnEXC.Checked.ToString());
 
@@ -190,18 +190,18 @@ namespace appUseEasy.MonitorMoniTempPlus
 
             // Combo indices outside the listed values leave the text empty.
             string sTemp = "";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0) sTemp = "Desabilidata";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1) sTemp = "Habilitada";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2) sTemp = "2 grupos simultaneos";
+            if (this.cmbIAG.SelectedIndex == 0) sTemp = "Desabilidata";
+            if (this.cmbIAG.SelectedIndex == 1) sTemp = "Habilitada";
+            if (this.cmbIAG.SelectedIndex == 2) sTemp = "2 grupos simultaneos";
 
             dt.Rows.Add(17, "IAG", "---", "Inversão Automática do grupo de Ventilação", sTemp);
 
             string sTemp2 = "";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 0) sTemp2 = "0 a 1mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 1) sTemp2 = "0 a 5mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 2) sTemp2 = "0 a 10mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 3) sTemp2 = "0 a 20mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 4) sTemp2 = "4 a 20mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 0) sTemp2 = "0 a 1mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 1) sTemp2 = "0 a 5mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 2) sTemp2 = "0 a 10mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 3) sTemp2 = "0 a 20mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 4) sTemp2 = "4 a 20mA";
 
             dt.Rows.Add(18, "RASA", "---", "Saídas de corrente (Saídas analógicas)", sTemp2);
 
@@ -219,11 +219,11 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(29, "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", Convert.ToBoolean(this.rdbOn_FAIL.Checked) ? "Ligado" : "Desligado");
 
             string sTemp3 = "";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 0) sTemp3 = "SCAN";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 1) sTemp3 = "SEN1";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 2) sTemp3 = "SEN2";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 3) sTemp3 = "ENRO";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 4) sTemp3 = "HOT";
+            if (this.cmbModoDisplay.SelectedIndex == 0) sTemp3 = "SCAN";
+            if (this.cmbModoDisplay.SelectedIndex == 1) sTemp3 = "SEN1";
+            if (this.cmbModoDisplay.SelectedIndex == 2) sTemp3 = "SEN2";
+            if (this.cmbModoDisplay.SelectedIndex == 3) sTemp3 = "ENRO";
+            if (this.cmbModoDisplay.SelectedIndex == 4) sTemp3 = "HOT";
 
             dt.Rows.Add(30, "DSPT", "---", "Modo de apresentação do Display", sTemp3);
             dt.Rows.Add(31, "ERS", "---", "Endereço de Rede Serial", this.nudERS.Value.ToString());
@@ -252,13 +252,13 @@ namespace appUseEasy.MonitorMoniTempPlus
             // txtCude is reset only before group 1. If group 2's index is neither 0 nor 1, group
             // 2's row repeats group 1's text.
             txtCude = "";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) txtCude = "Automático";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) txtCude = "Ligado";
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) txtCude = "Automático";
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) txtCude = "Ligado";
 
             dt.Rows.Add(42, "RESF", "GRP1", "Situação da ventilação Forçada do Grupo 1", txtCude);
 
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) txtCude = "Automático";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) txtCude = "Ligado";
+            if (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) txtCude = "Automático";
+            if (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) txtCude = "Ligado";
 
             dt.Rows.Add(43, "RESF", "GRP2", "Situação da ventilação Forçada do Grupo 2", txtCude);
             dt.Rows.Add(44, "EXER", "---", "Exercícios de ventilação", Convert.ToBoolean(this.rdbOnEXC.Checked) ? "Ligado" : "Desligado");
@@ -306,18 +306,18 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(16, "HDR", "---", "Hysteresis ventilation trip", this.nudHDR.Value.ToString());
 
             string sTemp = "";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 0) sTemp = "Disabled";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 1) sTemp = "Enabled";
-            if (Convert.ToInt32(this.cmbIAG.SelectedIndex) == 2) sTemp = "2 simultaneous groups";
+            if (this.cmbIAG.SelectedIndex == 0) sTemp = "Disabled";
+            if (this.cmbIAG.SelectedIndex == 1) sTemp = "Enabled";
+            if (this.cmbIAG.SelectedIndex == 2) sTemp = "2 simultaneous groups";
 
             dt.Rows.Add(17, "IAG", "---", "Automatic reversal of ventilation groups", sTemp);
 
             string sTemp2 = "";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 0) sTemp2 = "0 to 1mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 1) sTemp2 = "0 to 5mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 2) sTemp2 = "0 to 10mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 3) sTemp2 = "0 to 20mA";
-            if (Convert.ToInt32(this.cmbRASAValorSaida.SelectedIndex) == 4) sTemp2 = "4 to 20mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 0) sTemp2 = "0 to 1mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 1) sTemp2 = "0 to 5mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 2) sTemp2 = "0 to 10mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 3) sTemp2 = "0 to 20mA";
+            if (this.cmbRASAValorSaida.SelectedIndex == 4) sTemp2 = "4 to 20mA";
 
             dt.Rows.Add(18, "RASA", "---", "Current outputs (analog outputs)", sTemp2);
 
@@ -335,11 +335,11 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(29, "LRA", "FAIL", "Indication of Failure", Convert.ToBoolean(this.rdbOn_FAIL.Checked) ? "On" : "Off");
 
             string sTemp3 = "";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 0) sTemp3 = "SCAN";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 1) sTemp3 = "SEN1";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 2) sTemp3 = "SEN2";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 3) sTemp3 = "ENRO";
-            if (Convert.ToInt32(this.cmbModoDisplay.SelectedIndex) == 4) sTemp3 = "HOT";
+            if (this.cmbModoDisplay.SelectedIndex == 0) sTemp3 = "SCAN";
+            if (this.cmbModoDisplay.SelectedIndex == 1) sTemp3 = "SEN1";
+            if (this.cmbModoDisplay.SelectedIndex == 2) sTemp3 = "SEN2";
+            if (this.cmbModoDisplay.SelectedIndex == 3) sTemp3 = "ENRO";
+            if (this.cmbModoDisplay.SelectedIndex == 4) sTemp3 = "HOT";
 
             dt.Rows.Add(30, "DSPT", "---", "Display Show mode", sTemp3);
             dt.Rows.Add(31, "ERS", "---", "Serial network address", this.nudERS.Value.ToString());
@@ -357,35 +357,35 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(40, "PASS", "---", "Password reminder", this.txtPassword.Text);
 
             string txtCude = "";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 0) txtCude = "None";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 1) txtCude = "Pair";
-            if (Convert.ToInt32(this.cmbParidade.SelectedIndex) == 2) txtCude = "Odd";
+            if (this.cmbParidade.SelectedIndex == 0) txtCude = "None";
+            if (this.cmbParidade.SelectedIndex == 1) txtCude = "Pair";
+            if (this.cmbParidade.SelectedIndex == 2) txtCude = "Odd";
 
             dt.Rows.Add(41, "PARI", "---", "Communication parity", txtCude);
 
             // The speed row maps the eight cmbVCS indices, automatic and 1200 to 57600 bps.
             txtCude = "";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 0) txtCude = "Automatic";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 1) txtCude = "1200 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 2) txtCude = "2400 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 3) txtCude = "4800 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 4) txtCude = "9600 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 5) txtCude = "19200 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 6) txtCude = "38400 bps";
-            if (Convert.ToInt32(this.cmbVCS.SelectedIndex) == 7) txtCude = "57600 bps";
+            if (this.cmbVCS.SelectedIndex == 0) txtCude = "Automatic";
+            if (this.cmbVCS.SelectedIndex == 1) txtCude = "1200 bps";
+            if (this.cmbVCS.SelectedIndex == 2) txtCude = "2400 bps";
+            if (this.cmbVCS.SelectedIndex == 3) txtCude = "4800 bps";
+            if (this.cmbVCS.SelectedIndex == 4) txtCude = "9600 bps";
+            if (this.cmbVCS.SelectedIndex == 5) txtCude = "19200 bps";
+            if (this.cmbVCS.SelectedIndex == 6) txtCude = "38400 bps";
+            if (this.cmbVCS.SelectedIndex == 7) txtCude = "57600 bps";
 
             dt.Rows.Add(42, "VCS", "VCS", "Serial Communication Speed", txtCude);
 
             txtCude = "";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) txtCude = "Automatic";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) txtCude = "On";
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) txtCude = "Automatic";
+            if (this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) txtCude = "On";
 
             dt.Rows.Add(43, "RESF", "GRP1", "Forced ventilation sets in Group 1", txtCude);
 
             // As in the Portuguese table, group 2 keeps group 1's text when its index is not 0 or
             // 1.
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) txtCude = "Automatic";
-            if (Convert.ToInt32(this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) txtCude = "On";
+            if (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) txtCude = "Automatic";
+            if (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) txtCude = "On";
 
             dt.Rows.Add(44, "RESF", "GRP2", "Forced ventilation sets in Group 2", txtCude);
             dt.Rows.Add(45, "EXER", "---", "Ventilation exercises", Convert.ToBoolean(this.rdbOnEXC.Checked) ? "On" : "Off");

@@ -99,13 +99,13 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dtValues.Rows.Add(cm2.DoValuesRow16(nudCorrenteRLC2.Value, nudCorrenteRLC2.DecimalPlaces, 0, dtValues));
 
             // Combo boxes send their SelectedIndex with no decimal places and no offset.
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbIAG.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbIAG.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbIAG.SelectedIndex, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbRASAValorSaida.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASAValorSaida.SelectedIndex, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbModoDisplay.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbModoDisplay.SelectedIndex, 0, 0, dtValues));
 
             // Other - 16bits
@@ -167,18 +167,18 @@ namespace appUseEasy.MonitorMoniTempPlus2
             // and both at index 1 give 0. The switch in btnReceberConfig_Click decodes the same
             // table. Any other index pair leaves e at 0.
             int e = 0;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 e = 3;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 e = 2;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 e = 1;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 e = 0;
             Save16Bits(cm2.TheValueWithoutComma(e.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(e, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
             ResetVariavel();
@@ -187,7 +187,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             Save8Bits(uniByte);
             dtValues.Rows.Add((Convert.ToInt16(dtValues.Rows.Count) + 1), uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
 

@@ -82,8 +82,8 @@ namespace appUseEasy.MonitorMoniTempPlus2
                     dicDadosDecimalParaSalvar.Add(x++, nudRANGMaxENR2.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, rdbPROT_DNP.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, nudERS.Value.ToString());
-                    dicDadosDecimalParaSalvar.Add(x++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(x++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(x++, cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(x++, cmbRefrigeracaoForcadaGrupo2.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, cmbParidade.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(x++, rdbOnEXER.Checked.ToString());
                     // Only a password of exactly four characters is stored. Any other length,
@@ -184,18 +184,18 @@ namespace appUseEasy.MonitorMoniTempPlus2
             // Each combo index maps to a display text. Any index without a matching case,
             // including -1, leaves the text empty.
             string teste = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) teste = "Desabilidata";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) teste = "Habilitada";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) teste = "2 grupos simultaneos";
+            if (cmbIAG.SelectedIndex == 0) teste = "Desabilidata";
+            if (cmbIAG.SelectedIndex == 1) teste = "Habilitada";
+            if (cmbIAG.SelectedIndex == 2) teste = "2 grupos simultaneos";
             dataTable.Rows.Add(17, "IAG", "IAG", "Inversão Automática do grupo de Ventilação", teste);
             string teste1 = "";
             // The order of these texts must follow the item order of cmbRASAValorSaida, because
             // only the index is saved to the file.
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) teste1 = "0 a 1mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) teste1 = "0 a 5mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) teste1 = "0 a 10mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) teste1 = "0 a 20mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) teste1 = "4 a 20mA";
+            if (cmbRASAValorSaida.SelectedIndex == 0) teste1 = "0 a 1mA";
+            if (cmbRASAValorSaida.SelectedIndex == 1) teste1 = "0 a 5mA";
+            if (cmbRASAValorSaida.SelectedIndex == 2) teste1 = "0 a 10mA";
+            if (cmbRASAValorSaida.SelectedIndex == 3) teste1 = "0 a 20mA";
+            if (cmbRASAValorSaida.SelectedIndex == 4) teste1 = "4 a 20mA";
             dataTable.Rows.Add(18, "RASA", "RASA", "Saídas de corrente (Saídas analógicas)", teste1);
             dataTable.Rows.Add(19, "RANG", "IOT1 MIN", "Temperatura mínima de saída da Corrente do Sensor 1", nudRANGMinOLEO.Value.ToString());
             dataTable.Rows.Add(20, "RANG", "IOT1 MAX", "Temperatura máxima de saída da Corrente do Sensor 1", nudRANGMaxOLEO.Value.ToString());
@@ -212,11 +212,11 @@ namespace appUseEasy.MonitorMoniTempPlus2
             string teste2 = "";
             // The order of these texts must match the items in cmbModoDisplay, because index 0 is
             // "SCAN" and so on.
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) teste2 = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) teste2 = "SEN1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) teste2 = "SEN2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) teste2 = "ENRO";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) teste2 = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) teste2 = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 1) teste2 = "SEN1";
+            if (cmbModoDisplay.SelectedIndex == 2) teste2 = "SEN2";
+            if (cmbModoDisplay.SelectedIndex == 3) teste2 = "ENRO";
+            if (cmbModoDisplay.SelectedIndex == 4) teste2 = "HOT";
             dataTable.Rows.Add(30, "DSPT", "DSP", "Modo de apresentação do Display", teste2);
             dataTable.Rows.Add(31, "PROT", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             dataTable.Rows.Add(32, "GEO", "GEO", "Gradiente de Temperatura do Enrolamento", nudGradienteENR1.Value.ToString());
@@ -231,17 +231,17 @@ namespace appUseEasy.MonitorMoniTempPlus2
             // it.
             dataTable.Rows.Add(40, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text);
             string teste3 = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) teste3 = "Nenhuma";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) teste3 = "Par";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) teste3 = "Impar";
+            if (cmbParidade.SelectedIndex == 0) teste3 = "Nenhuma";
+            if (cmbParidade.SelectedIndex == 1) teste3 = "Par";
+            if (cmbParidade.SelectedIndex == 2) teste3 = "Impar";
             dataTable.Rows.Add(41, "PROT", "PARI", "Paridade", teste3);
             string teste4 = "";
             // Index 0 is "Automático" and index 1 is "Ligado", following the combo's item order.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) teste4 = "Automático";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) teste4 = "Ligado";
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) teste4 = "Automático";
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) teste4 = "Ligado";
             dataTable.Rows.Add(42, "RESF", "GRP1", "Situação da refrigeração Forçada do Grupo 1", teste4);
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) teste4 = "Automático";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) teste4 = "Ligado";
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) teste4 = "Automático";
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) teste4 = "Ligado";
             dataTable.Rows.Add(43, "RESF", "GRP2", "Situação da refrigeração Forçada do Grupo 2", teste4);
             dataTable.Rows.Add(44, "EXC", "EXC", "Exercícios de refrigeração", Convert.ToBoolean(rdbOnEXER.Checked) ? "Ligado" : "Desligado");
 

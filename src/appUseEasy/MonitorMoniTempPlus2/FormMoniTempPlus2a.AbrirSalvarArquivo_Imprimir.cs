@@ -203,8 +203,8 @@ namespace appUseEasy.MonitorMoniTempPlus2
                     dicDadosDecimalParaSalvar.Add(key++, nudRANGFinENR2.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(key++, nudERS.Value.ToString());
                     dicDadosDecimalParaSalvar.Add(key++, rdbPROT_DNP.Checked.ToString());
-                    dicDadosDecimalParaSalvar.Add(key++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex).ToString());
-                    dicDadosDecimalParaSalvar.Add(key++, Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex).ToString());
+                    dicDadosDecimalParaSalvar.Add(key++, cmbRefrigeracaoForcadaGrupo1.SelectedIndex.ToString());
+                    dicDadosDecimalParaSalvar.Add(key++, cmbRefrigeracaoForcadaGrupo2.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(key++, cmbParidade.SelectedIndex.ToString());
                     dicDadosDecimalParaSalvar.Add(key++, rdbOnEXER.Checked.ToString());
                     dicDadosDecimalParaSalvar.Add(key++, cmbVCS.SelectedIndex.ToString());
@@ -283,17 +283,17 @@ namespace appUseEasy.MonitorMoniTempPlus2
             myTable.Rows.Add(new object[] { Convert.ToInt16("18"), "HDR", "HDR", "Histerese de desligamento da ventilação", nudHDR.Value.ToString() });
 
             string sIAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) sIAG = "Desabilidata";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) sIAG = "Habilitada";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) sIAG = "2 grupos simultaneos";
+            if (cmbIAG.SelectedIndex == 0) sIAG = "Desabilidata";
+            if (cmbIAG.SelectedIndex == 1) sIAG = "Habilitada";
+            if (cmbIAG.SelectedIndex == 2) sIAG = "2 grupos simultaneos";
             myTable.Rows.Add(new object[] { Convert.ToInt16("19"), "IAG", "IAG", "Inversão Automática do grupo de Ventilação", sIAG });
 
             string sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0) sRASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1) sRASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2) sRASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3) sRASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4) sRASA = "4 a 20mA";
+            if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = "0 a 1mA";
+            if (cmbRASAValorSaida.SelectedIndex == 1) sRASA = "0 a 5mA";
+            if (cmbRASAValorSaida.SelectedIndex == 2) sRASA = "0 a 10mA";
+            if (cmbRASAValorSaida.SelectedIndex == 3) sRASA = "0 a 20mA";
+            if (cmbRASAValorSaida.SelectedIndex == 4) sRASA = "4 a 20mA";
             myTable.Rows.Add(new object[] { Convert.ToInt16("20"), "RASA", "RASA", "Saídas de corrente (Saídas analógicas)", sRASA });
 
             myTable.Rows.Add(new object[] { Convert.ToInt16("21"), "RANG", "IOT1 MIN", "Temperatura mínima de saída da Corrente do Sensor do Óleo", nudRANGIniOLEO.Value.ToString() });
@@ -309,11 +309,11 @@ namespace appUseEasy.MonitorMoniTempPlus2
             myTable.Rows.Add(new object[] { Convert.ToInt16("31"), "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", Convert.ToBoolean(rdbOn_FAIL.Checked) ? "Ligado" : "Desligado" });
 
             string sDSP = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) sDSP = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) sDSP = "OLEO";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) sDSP = "ENR1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) sDSP = "ENR2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) sDSP = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) sDSP = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 1) sDSP = "OLEO";
+            if (cmbModoDisplay.SelectedIndex == 2) sDSP = "ENR1";
+            if (cmbModoDisplay.SelectedIndex == 3) sDSP = "ENR2";
+            if (cmbModoDisplay.SelectedIndex == 4) sDSP = "HOT";
             myTable.Rows.Add(new object[] { Convert.ToInt16("32"), "DSPT", "DSP", "Modo de apresentação do Display", sDSP });
 
             myTable.Rows.Add(new object[] { Convert.ToInt16("33"), "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString() });
@@ -332,30 +332,30 @@ namespace appUseEasy.MonitorMoniTempPlus2
             myTable.Rows.Add(new object[] { Convert.ToInt16("46"), "PASS", "PASS", "Lembrete de Senha", txtPassword.Text });
 
             string sPARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sPARI = "Nenhuma";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sPARI = "Par";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sPARI = "Impar";
+            if (cmbParidade.SelectedIndex == 0) sPARI = "Nenhuma";
+            if (cmbParidade.SelectedIndex == 1) sPARI = "Par";
+            if (cmbParidade.SelectedIndex == 2) sPARI = "Impar";
             myTable.Rows.Add(new object[] { Convert.ToInt16("47"), "PARI", "PARI", "Paridade de comunicação", sPARI });
 
             string sVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sVCS = "Automático";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) sVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sVCS = "Automático";
+            if (cmbVCS.SelectedIndex == 1) sVCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) sVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) sVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) sVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) sVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) sVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) sVCS = "57600 bps";
             myTable.Rows.Add(new object[] { Convert.ToInt16("48"), "VCS", "VCS", "Velocidade de Comunicação Serial", sVCS });
 
             string sRESFG1 = "";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0) sRESFG1 = "Automático";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1) sRESFG1 = "Ligado";
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) sRESFG1 = "Automático";
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) sRESFG1 = "Ligado";
             myTable.Rows.Add(new object[] { Convert.ToInt16("49"), "RESF", "GRP1", "Situação da ventilação Forçada do Grupo 1", sRESFG1 });
 
             string sRESFG2 = sRESFG1;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0) sRESFG2 = "Automático";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1) sRESFG2 = "Ligado";
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) sRESFG2 = "Automático";
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) sRESFG2 = "Ligado";
             myTable.Rows.Add(new object[] { Convert.ToInt16("50"), "RESF", "GRP2", "Situação da ventilação Forçada do Grupo 2", sRESFG2 });
 
             myTable.Rows.Add(new object[] { Convert.ToInt16("51"), "EXER", "EXER", "Exercícios de ventilação", Convert.ToBoolean(rdbOnEXER.Checked) ? "Ligado" : "Desligado" });

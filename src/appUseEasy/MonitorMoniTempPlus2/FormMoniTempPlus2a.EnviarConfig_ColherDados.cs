@@ -59,24 +59,24 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dtParIng.Rows.Add(18, "HDR", "HDR", "Hysteresis ventilation trip", nudHDR.Value.ToString());
 
             string sIAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0)
+            if (cmbIAG.SelectedIndex == 0)
                 sIAG = "Enabled";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1)
+            if (cmbIAG.SelectedIndex == 1)
                 sIAG = "Disabled";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2)
+            if (cmbIAG.SelectedIndex == 2)
                 sIAG = "2 simultaneous groups";
             dtParIng.Rows.Add(19, "IAG", "IAG", "Automatic reversal of ventilation groups", sIAG); //show text
 
             string sRASA = "";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 0)
+            if (cmbRASAValorSaida.SelectedIndex == 0)
                 sRASA = "0 to 1mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 1)
+            if (cmbRASAValorSaida.SelectedIndex == 1)
                 sRASA = "0 to 5mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 2)
+            if (cmbRASAValorSaida.SelectedIndex == 2)
                 sRASA = "0 to 10mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 3)
+            if (cmbRASAValorSaida.SelectedIndex == 3)
                 sRASA = "0 to 20mA";
-            if (Convert.ToInt32(cmbRASAValorSaida.SelectedIndex) == 4)
+            if (cmbRASAValorSaida.SelectedIndex == 4)
                 sRASA = "4 to 20mA";
             dtParIng.Rows.Add(20, "RASA", "RASA", "Current outputs (analog outputs)", sRASA); //show text
 
@@ -101,15 +101,15 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dtParIng.Rows.Add(31, "LRA", "FAIL", "Indication of Failure", Convert.ToBoolean(rdbOn_FAIL.Checked) == true ? "On" : "Off");
 
             string sDspt = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0)
+            if (cmbModoDisplay.SelectedIndex == 0)
                 sDspt = "SCAN";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1)
+            if (cmbModoDisplay.SelectedIndex == 1)
                 sDspt = "OLEO";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2)
+            if (cmbModoDisplay.SelectedIndex == 2)
                 sDspt = "ENR1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3)
+            if (cmbModoDisplay.SelectedIndex == 3)
                 sDspt = "ENR2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4)
+            if (cmbModoDisplay.SelectedIndex == 4)
                 sDspt = "HOT";
             
             dtParIng.Rows.Add(32, "DSPT", "DSP", "Display Show mode", sDspt); //mostra o texto
@@ -140,45 +140,45 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dtParIng.Rows.Add(46, "PASS", "PASS", "Password reminder", txtPassword.Text);
 
             string sPari = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 sPari = "None";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 sPari = "Pair";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 sPari = "Odd";
             dtParIng.Rows.Add(47, "PARI", "PARI", "Communication parity", sPari); //mostra o texto
 
             string sVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 sVCS = "Automatic";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 sVCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 sVCS = "57600 bps";
             dtParIng.Rows.Add(48, "VCS", "VCS", "Serial Communication Speed", sVCS); //mostra o texto
 
             string sGrupo1 = "";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0)
                 sGrupo1 = "Automatic";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1)
                 sGrupo1 = "On";
             dtParIng.Rows.Add(49, "RESF", "GRP1", "Forced ventilation sets in Group 1", sGrupo1); //mostra o texto
 
             // The group 2 text reuses the group 1 variable. If group 2's index matches neither
             // case, row 50 shows the group 1 label.
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 sGrupo1 = "Automatic";
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 sGrupo1 = "On";
             dtParIng.Rows.Add(50, "RESF", "GRP2", "Forced ventilation sets in Group 2", sGrupo1); //mostra o texto
 
@@ -399,13 +399,13 @@ namespace appUseEasy.MonitorMoniTempPlus2
 
             // Combo-box settings are sent as their raw selected index, so the order of the items
             // in each list is part of the protocol.
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbIAG.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbIAG.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbIAG.SelectedIndex, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASAValorSaida.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbRASAValorSaida.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASAValorSaida.SelectedIndex, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbModoDisplay.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbModoDisplay.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbModoDisplay.SelectedIndex, 0, 0, dtValues));
 
             // Clear the bit variables before building each flag byte. Otherwise bits set for the
@@ -488,19 +488,19 @@ namespace appUseEasy.MonitorMoniTempPlus2
             // automatic gives 2, and both on gives 0. If either index is outside 0 and 1, the
             // value stays 0.
             int iForcaVentilacao = 0;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 iForcaVentilacao = 3;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 0)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
                 iForcaVentilacao = 2;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 0 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 iForcaVentilacao = 1;
-            if (Convert.ToInt32(cmbRefrigeracaoForcadaGrupo1.SelectedIndex) == 1 && Convert.ToInt32(cmbRefrigeracaoForcadaGrupo2.SelectedIndex) == 1)
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1)
                 iForcaVentilacao = 0;
 
             Save16Bits(cm2.TheValueWithoutComma(iForcaVentilacao.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(iForcaVentilacao, 0, 0, dtValues));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
             ResetVariavel();
@@ -513,7 +513,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             Save8Bits(uniByte);
             dtValues.Rows.Add(Convert.ToInt16(dtValues.Rows.Count) + 1, uniByte, 0, 0, uniByte, uniByte.PadLeft(16, '0'));
 
-            Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+            Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
             dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
         }

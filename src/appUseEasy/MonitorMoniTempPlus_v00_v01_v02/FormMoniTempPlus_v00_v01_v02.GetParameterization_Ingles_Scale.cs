@@ -111,18 +111,18 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             // If SelectedIndex is -1 (nothing selected) or has no matching branch, an empty string
             // goes into the table. The same holds for the other combo lookups below.
             string sActuation = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) sActuation = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) sActuation = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) sActuation = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) sActuation = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) sActuation = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) sActuation = mTR("GruposSimultaneos");
             dtTable.Rows.Add(new Object[] { 33, "IAG", "IAG", "Refrigeration actuation type", sActuation });
 
             string sTypeOfAnalogueTypeOutput = "";
             // These output ranges are written literally and are not passed through mTR.
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) sTypeOfAnalogueTypeOutput = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) sTypeOfAnalogueTypeOutput = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) sTypeOfAnalogueTypeOutput = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) sTypeOfAnalogueTypeOutput = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) sTypeOfAnalogueTypeOutput = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) sTypeOfAnalogueTypeOutput = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) sTypeOfAnalogueTypeOutput = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) sTypeOfAnalogueTypeOutput = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) sTypeOfAnalogueTypeOutput = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) sTypeOfAnalogueTypeOutput = "4 a 20mA";
             dtTable.Rows.Add(new Object[] { 34, "RASA", "RASA", "Type analog outputs", sTypeOfAnalogueTypeOutput });
 
             dtTable.Rows.Add(new Object[] { 35, "RANG", "IOT1 MIN", "Minimum temperature sensor 1 current output", nudRANGS1I.Value.ToString() });
@@ -150,13 +150,13 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             dtTable.Rows.Add(new Object[] { 61, "LOR", "REL8", "Winding trip - Relay 8", ((rdbA08On.Checked == true)) ? mTR("Inversa") : mTR("Normal") });
 
             string sDisplayShowMode = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) sDisplayShowMode = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) sDisplayShowMode = "Sensor 1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) sDisplayShowMode = "Sensor 2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) sDisplayShowMode = "Sensor 3";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) sDisplayShowMode = "Sensor 4";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 5) sDisplayShowMode = "Sensor 5";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 6) sDisplayShowMode = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) sDisplayShowMode = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) sDisplayShowMode = "Sensor 1";
+            if (cmbModoDisplay.SelectedIndex == 2) sDisplayShowMode = "Sensor 2";
+            if (cmbModoDisplay.SelectedIndex == 3) sDisplayShowMode = "Sensor 3";
+            if (cmbModoDisplay.SelectedIndex == 4) sDisplayShowMode = "Sensor 4";
+            if (cmbModoDisplay.SelectedIndex == 5) sDisplayShowMode = "Sensor 5";
+            if (cmbModoDisplay.SelectedIndex == 6) sDisplayShowMode = "HOT";
             dtTable.Rows.Add(new Object[] { 70, "DSPT", "DSPT", "Display Show mode", sDisplayShowMode });
 
             if (iEquipmentModel == 1)
@@ -192,22 +192,22 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             // Only the four combinations of indices 0 and 1 set text. Any other index leaves both
             // group values empty.
             string sG1 = "", sG2 = "";
-            if ((Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0) && (Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0))
+            if ((cmbRfgFrG1.SelectedIndex == 0) && (cmbRfgFrG2.SelectedIndex == 0))
             {
                 sG1 = mTR("Automatico");
                 sG2 = mTR("Automatico");
             }
-            if ((Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1) && (Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0))
+            if ((cmbRfgFrG1.SelectedIndex == 1) && (cmbRfgFrG2.SelectedIndex == 0))
             {
                 sG1 = mTR("Ligado");
                 sG2 = mTR("Automatico");
             }
-            if ((Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0) && (Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1))
+            if ((cmbRfgFrG1.SelectedIndex == 0) && (cmbRfgFrG2.SelectedIndex == 1))
             {
                 sG1 = mTR("Automatico");
                 sG2 = mTR("Ligado");
             }
-            if ((Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1) && (Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1))
+            if ((cmbRfgFrG1.SelectedIndex == 1) && (cmbRfgFrG2.SelectedIndex == 1))
             {
                 sG1 = mTR("Ligado");
                 sG2 = mTR("Ligado");
@@ -220,22 +220,22 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             dtTable.Rows.Add(new Object[] { 93, "EXER", "EXER", "Refrigeration exercises", ((rdbOnEXER.Checked == true)) ? mTR("Habilitado") : mTR("Desabilitado") });
 
             string sVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sVCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sVCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sVCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sVCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sVCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sVCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sVCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) sVCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sVCS = "57600 bps";
             dtTable.Rows.Add(new Object[] { 94, "RS485 Output", "VCS", "Serial Communication Speed", sVCS });
             // The protocol text is DNP3.0 only when the DNP radio button is checked. Otherwise it
             // is MODBUS.
             dtTable.Rows.Add(new Object[] { 95, "RS485 Output", "PROT", "Communication protocol", ((rdbProtocoloDNP.Checked == true)) ? "DNP3.0" : "MODBUS" });            
             dtTable.Rows.Add(new Object[] { 96, "RS485 Output", "ERS", "Serial network address", nudERS.Value.ToString() });
             string sPARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sPARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sPARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sPARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) sPARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sPARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sPARI = mTR("Impar");
             dtTable.Rows.Add(new Object[] { 97, "RS485 Output", "PARI", "Parity", sPARI });
             string sPCAP = (rdbPCAPOn.Checked == true) ? mTR("Habilitado") : mTR("Desabilitado");
             dtTable.Rows.Add(new Object[] { 98, "RS485 Output", "PCAP", "Protection against changing parameters", sPCAP });

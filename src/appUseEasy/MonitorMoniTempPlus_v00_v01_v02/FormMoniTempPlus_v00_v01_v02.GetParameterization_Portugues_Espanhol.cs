@@ -133,20 +133,20 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             // A selected index outside 0 to 2 leaves the value empty. This includes -1, meaning
             // nothing is selected. The other index-to-text mappings below work the same way.
             string IAG = "";
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) IAG = mTR("Desabilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) IAG = mTR("Habilitado");
-            if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) IAG = mTR("GruposSimultaneos");
+            if (cmbIAG.SelectedIndex == 0) IAG = mTR("Desabilitado");
+            if (cmbIAG.SelectedIndex == 1) IAG = mTR("Habilitado");
+            if (cmbIAG.SelectedIndex == 2) IAG = mTR("GruposSimultaneos");
             dataTable.Rows.Add(index001++, "IAG", "IAG", "Tipo de Acionamento da refrigeração", IAG);
 
             // Each index maps to an analog output range, for example index 4 gives the 4 to 20 mA
             // range. RASA is reused further down for the PCAP value after this row has been
             // written.
             string RASA = "";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 0) RASA = "0 a 1mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 1) RASA = "0 a 5mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 2) RASA = "0 a 10mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 3) RASA = "0 a 20mA";
-            if (Convert.ToInt32(cmbValorSaida.SelectedIndex) == 4) RASA = "4 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 0) RASA = "0 a 1mA";
+            if (cmbValorSaida.SelectedIndex == 1) RASA = "0 a 5mA";
+            if (cmbValorSaida.SelectedIndex == 2) RASA = "0 a 10mA";
+            if (cmbValorSaida.SelectedIndex == 3) RASA = "0 a 20mA";
+            if (cmbValorSaida.SelectedIndex == 4) RASA = "4 a 20mA";
             dataTable.Rows.Add(index001++, "RASA", "RASA", "Tipo de Saídas analógicas", RASA);
 
             // The analog output ranges are written for all three channels whether or not each
@@ -200,11 +200,11 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 
             // Display mode names are written as fixed text and are not passed through mTR.
             string DSPT = "";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 0) DSPT = "Scan";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 1) DSPT = "OLEO";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 2) DSPT = "ENR1";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 3) DSPT = "ENR2";
-            if (Convert.ToInt32(cmbModoDisplay.SelectedIndex) == 4) DSPT = "HOT";
+            if (cmbModoDisplay.SelectedIndex == 0) DSPT = "Scan";
+            if (cmbModoDisplay.SelectedIndex == 1) DSPT = "OLEO";
+            if (cmbModoDisplay.SelectedIndex == 2) DSPT = "ENR1";
+            if (cmbModoDisplay.SelectedIndex == 3) DSPT = "ENR2";
+            if (cmbModoDisplay.SelectedIndex == 4) DSPT = "HOT";
             dataTable.Rows.Add(index001++, "DSPT", "DSPT", "Modo de apresentação do display", DSPT);
 
             // Model 1 reports only the winding 1 gradient and time constant. Model 2 reports the
@@ -247,19 +247,19 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             string RESF2 = "";
             // Only the four combinations of index 0 or 1 are mapped, with 0 as automatic and 1 as
             // on. If either combo has any other index, both RESF values stay empty.
-            if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0)
+            if (cmbRfgFrG1.SelectedIndex == 0 && cmbRfgFrG2.SelectedIndex == 0)
             {
                 RESF1 = mTR("Automatico"); RESF2 = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0)
+            if (cmbRfgFrG1.SelectedIndex == 1 && cmbRfgFrG2.SelectedIndex == 0)
             {
                 RESF1 = mTR("Ligado"); RESF2 = mTR("Automatico");
             }
-            if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1)
+            if (cmbRfgFrG1.SelectedIndex == 0 && cmbRfgFrG2.SelectedIndex == 1)
             {
                 RESF1 = mTR("Automatico"); RESF2 = mTR("Ligado");
             }
-            if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1)
+            if (cmbRfgFrG1.SelectedIndex == 1 && cmbRfgFrG2.SelectedIndex == 1)
             {
                 RESF1 = mTR("Ligado"); RESF2 = mTR("Ligado");
             }
@@ -276,13 +276,13 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             // Index 0 means automatic baud rate detection. Indexes 1 to 6 map to fixed rates from
             // 2400 to 57600 bps.
             string VCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) VCS = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) VCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) VCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) VCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) VCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) VCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) VCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) VCS = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "57600 bps";
             dataTable.Rows.Add(index001++, "Saída RS-485", "VCS", "Velocidade da Comunicação Serial", VCS);
 
             // The protocol is DNP3.0 only when its radio button is checked. Anything else is
@@ -292,9 +292,9 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             dataTable.Rows.Add(index001++, "Saída RS-485", "ERS", "Endereço de rede serial", nudERS.Value.ToString());
 
             string PARI = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) PARI = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) PARI = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) PARI = mTR("Impar");
+            if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) PARI = mTR("Impar");
             dataTable.Rows.Add(index001++, "Saída RS-485", "PARI", "Paridade", PARI);
 
             RASA = rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado");

@@ -127,9 +127,9 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 					ResetVariavel();
 					// An index of 0 leaves the byte as reset. An index of 2 sets only b01, giving
 					// 2, not 3.
-					if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) { b00 = "0"; }
-					if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) { b00 = "1"; }
-					if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) { b01 = "1"; }
+					if (cmbIAG.SelectedIndex == 0) { b00 = "0"; }
+					if (cmbIAG.SelectedIndex == 1) { b00 = "1"; }
+					if (cmbIAG.SelectedIndex == 2) { b01 = "1"; }
 					sUniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(cmbModoDisplay.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
@@ -142,10 +142,10 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 					// gives 2, G1=0 with G2=1 gives 1, and both 1 gives 0. Any other pair,
 					// including -1 when nothing is selected, keeps the starting 0.
 					int iVarAuxCMD17 = 0;
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0) { iVarAuxCMD17 = 3; }
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0) { iVarAuxCMD17 = 2; }
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1) { iVarAuxCMD17 = 1; }
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1) { iVarAuxCMD17 = 0; }
+					if (cmbRfgFrG1.SelectedIndex == 0 && cmbRfgFrG2.SelectedIndex == 0) { iVarAuxCMD17 = 3; }
+					if (cmbRfgFrG1.SelectedIndex == 1 && cmbRfgFrG2.SelectedIndex == 0) { iVarAuxCMD17 = 2; }
+					if (cmbRfgFrG1.SelectedIndex == 0 && cmbRfgFrG2.SelectedIndex == 1) { iVarAuxCMD17 = 1; }
+					if (cmbRfgFrG1.SelectedIndex == 1 && cmbRfgFrG2.SelectedIndex == 1) { iVarAuxCMD17 = 0; }
 					makeLogRecordToTX(iVarAuxCMD17, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					ResetVariavel();
 					if (rdbOnEXER.Checked) { b00 = "1"; }
@@ -284,9 +284,9 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 					makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(cmbValorSaida.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					ResetVariavel();
-					if (Convert.ToInt32(cmbIAG.SelectedIndex) == 0) { b00 = "0"; }
-					if (Convert.ToInt32(cmbIAG.SelectedIndex) == 1) { b00 = "1"; }
-					if (Convert.ToInt32(cmbIAG.SelectedIndex) == 2) { b01 = "1"; }
+					if (cmbIAG.SelectedIndex == 0) { b00 = "0"; }
+					if (cmbIAG.SelectedIndex == 1) { b00 = "1"; }
+					if (cmbIAG.SelectedIndex == 2) { b01 = "1"; }
 					sUniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
 					makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					makeLogRecordToTX(cmbModoDisplay.SelectedIndex, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
@@ -297,10 +297,10 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 					makeLogRecordToTX(Convert.ToInt16(sUniByte, 2), iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					// Same mapping of the two combo indexes as in the connected branch.
 					int iVarAuxCMD17 = 0;
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0) { iVarAuxCMD17 = 3; }
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 0) { iVarAuxCMD17 = 2; }
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 0 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1) { iVarAuxCMD17 = 1; }
-					if (Convert.ToInt32(cmbRfgFrG1.SelectedIndex) == 1 && Convert.ToInt32(cmbRfgFrG2.SelectedIndex) == 1) { iVarAuxCMD17 = 0; }
+					if (cmbRfgFrG1.SelectedIndex == 0 && cmbRfgFrG2.SelectedIndex == 0) { iVarAuxCMD17 = 3; }
+					if (cmbRfgFrG1.SelectedIndex == 1 && cmbRfgFrG2.SelectedIndex == 0) { iVarAuxCMD17 = 2; }
+					if (cmbRfgFrG1.SelectedIndex == 0 && cmbRfgFrG2.SelectedIndex == 1) { iVarAuxCMD17 = 1; }
+					if (cmbRfgFrG1.SelectedIndex == 1 && cmbRfgFrG2.SelectedIndex == 1) { iVarAuxCMD17 = 0; }
 					makeLogRecordToTX(iVarAuxCMD17, iDecimalPlaces, iPlus, iLineBytesForExtraction, iLine, iPart);
 					ResetVariavel();
 					if (rdbOnEXER.Checked) { b00 = "1"; }

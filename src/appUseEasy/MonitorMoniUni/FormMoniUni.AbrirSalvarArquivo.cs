@@ -371,12 +371,12 @@ namespace appUseEasy.MonitorMoniUni
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnSEN1.Checked ? "1" : "0");
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnSEN2.Checked ? "1" : "0");
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnSEN3.Checked ? "1" : "0");
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbTSEN1.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbTSEN2.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbTSEN3.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbPDECSEN1.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbPDECSEN2.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbPDECSEN3.SelectedIndex).ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbTSEN1.SelectedIndex.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbTSEN2.SelectedIndex.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbTSEN3.SelectedIndex.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbPDECSEN1.SelectedIndex.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbPDECSEN2.SelectedIndex.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbPDECSEN3.SelectedIndex.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudFLSMinSEN1.Value.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudFLSMaxSEN1.Value.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudFLSMinSEN2.Value.ToString());
@@ -387,7 +387,7 @@ namespace appUseEasy.MonitorMoniUni
     		// "-" entries of absent sensors.
     		dicDadosDecimalParaSalvar.Add(j++, dicOUTC.First(x => x.Value == cmbOUTC.Text).Key.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, dicDSPT.Where(x => x.Value != "-").ElementAt(cmbDSPT.SelectedIndex).Key.ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbRASA.SelectedIndex).ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbRASA.SelectedIndex.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnAL1SEN1.Checked ? "1" : "0");
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnAL1SEN2.Checked ? "1" : "0");
     		dicDadosDecimalParaSalvar.Add(j++, rdbOnAL1SEN3.Checked ? "1" : "0");
@@ -419,18 +419,18 @@ namespace appUseEasy.MonitorMoniUni
     		dicDadosDecimalParaSalvar.Add(j++, rdbREL2On.Checked ? "1" : "0");
     		dicDadosDecimalParaSalvar.Add(j++, rdbREL3On.Checked ? "1" : "0");
     		dicDadosDecimalParaSalvar.Add(j++, rdbREL4On.Checked ? "1" : "0");
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbLAASEN1.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbLAASEN2.SelectedIndex).ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbLAASEN3.SelectedIndex).ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbLAASEN1.SelectedIndex.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbLAASEN2.SelectedIndex.ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbLAASEN3.SelectedIndex.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudTRAAL1.Value.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudTRAAL2.Value.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudTRAAL3.Value.ToString());
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbVCS.SelectedIndex).ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbVCS.SelectedIndex.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, nudERS.Value.ToString());
     		// Only "1" for Modbus or "0" otherwise is written, which the loader reads back through
     		// the lowest-bit test.
     		dicDadosDecimalParaSalvar.Add(j++, rdbProtocoloModbus.Checked ? "1" : "0");
-    		dicDadosDecimalParaSalvar.Add(j++, Convert.ToInt32(cmbParidade.SelectedIndex).ToString());
+    		dicDadosDecimalParaSalvar.Add(j++, cmbParidade.SelectedIndex.ToString());
     		dicDadosDecimalParaSalvar.Add(j++, txtPassword.Text);
     		// StreamWriter overwrites an existing file of the same name and uses UTF-8 without a
     		// byte order mark.

@@ -333,19 +333,19 @@ namespace appUseEasy.MonitorMoniUni
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.nudFLSMaxSEN3.Value, this.nudFLSMaxSEN3.DecimalPlaces, 1000, dtValues));
 
             //TSEN1
-            Save16Bits((this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbTSEN1.SelectedIndex).ToString(), 0)));//TSEN1
+            Save16Bits((this.cm2.TheValueWithoutComma(this.cmbTSEN1.SelectedIndex.ToString(), 0)));//TSEN1
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbTSEN1.SelectedIndex, 0, 0, dtValues));
 
             //TSEN2
-            Save16Bits((this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbTSEN2.SelectedIndex).ToString(), 0)));//TSEN2
+            Save16Bits((this.cm2.TheValueWithoutComma(this.cmbTSEN2.SelectedIndex.ToString(), 0)));//TSEN2
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbTSEN2.SelectedIndex, 0, 0, dtValues));
 
             //TSEN3
-            Save16Bits((this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbTSEN3.SelectedIndex).ToString(), 0)));//TSEN3
+            Save16Bits((this.cm2.TheValueWithoutComma(this.cmbTSEN3.SelectedIndex.ToString(), 0)));//TSEN3
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbTSEN3.SelectedIndex, 0, 0, dtValues));
 
             //RASA
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbRASA.SelectedIndex).ToString(), 0));//RASA
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbRASA.SelectedIndex.ToString(), 0));//RASA
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbRASA.SelectedIndex, 0, 0, dtValues));
 
             //OUTC: the code of the chosen item, its key in dicOUTC
@@ -420,35 +420,35 @@ namespace appUseEasy.MonitorMoniUni
             #endregion
             #region Int16
             //PDECSEN1
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbPDECSEN1.SelectedIndex).ToString(), 0));//PDECSEN1
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbPDECSEN1.SelectedIndex.ToString(), 0));//PDECSEN1
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbPDECSEN1.SelectedIndex, 0, 0, dtValues));
 
             //PDECSEN2
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbPDECSEN2.SelectedIndex).ToString(), 0));//PDECSEN2
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbPDECSEN2.SelectedIndex.ToString(), 0));//PDECSEN2
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbPDECSEN2.SelectedIndex, 0, 0, dtValues));
 
             //PDECSEN3
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbPDECSEN3.SelectedIndex).ToString(), 0));//PDECSEN3
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbPDECSEN3.SelectedIndex.ToString(), 0));//PDECSEN3
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbPDECSEN3.SelectedIndex, 0, 0, dtValues));
 
             // LAASEN1
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbLAASEN1.SelectedIndex).ToString(), 0));//LAASEN1 
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbLAASEN1.SelectedIndex.ToString(), 0));//LAASEN1 
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbLAASEN1.SelectedIndex, 0, 0, dtValues));
 
             // LAASEN2
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbLAASEN2.SelectedIndex).ToString(), 0));//LAASEN2
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbLAASEN2.SelectedIndex.ToString(), 0));//LAASEN2
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbLAASEN2.SelectedIndex, 0, 0, dtValues));
 
             // LAASEN3
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbLAASEN3.SelectedIndex).ToString(), 0));//LAASEN3
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbLAASEN3.SelectedIndex.ToString(), 0));//LAASEN3
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbLAASEN3.SelectedIndex, 0, 0, dtValues));
 
             //VCS
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbVCS.SelectedIndex).ToString(), 0));//VCS
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbVCS.SelectedIndex.ToString(), 0));//VCS
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbVCS.SelectedIndex, 0, 0, dtValues));
 
             //Paridade
-            Save16Bits(this.cm2.TheValueWithoutComma(System.Convert.ToInt32(this.cmbParidade.SelectedIndex).ToString(), 0));//Paridade
+            Save16Bits(this.cm2.TheValueWithoutComma(this.cmbParidade.SelectedIndex.ToString(), 0));//Paridade
             dtValues.Rows.Add(this.cm2.DoValuesRow16(this.cmbParidade.SelectedIndex, 0, 0, dtValues));
             #endregion
             #region Int8

@@ -35,34 +35,34 @@ namespace appUseEasy.MonitorMoniUni
             valu = rdbOnSEN3.Checked ? ClassLanguages.RetornaMensagem("LIGADO") : ClassLanguages.RetornaMensagem("DESLIGADO");
             dataTable.Rows.Add(new object[] { 36, "SEN", "SEN3", "Habilitar ou Desabilitar sensores", valu });
 
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 0) valu = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 1) valu = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 2) valu = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 3) valu = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 4) valu = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 5) valu = ClassLanguages.RetornaMensagem("4A20");
+            if (cmbTSEN1.SelectedIndex == 0) valu = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN1.SelectedIndex == 1) valu = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN1.SelectedIndex == 2) valu = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN1.SelectedIndex == 3) valu = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN1.SelectedIndex == 4) valu = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN1.SelectedIndex == 5) valu = ClassLanguages.RetornaMensagem("4A20");
             dataTable.Rows.Add(new object[] { 28, "TSEN", "SEN1", "Tipo de entrada dos Sensores", valu });
 
             // Reset so that SelectedIndex -1 (no selection) or any index above 5 leaves this cell
             // empty instead of repeating the previous row's text.
             valu = "";
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 0) valu = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 1) valu = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 2) valu = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 3) valu = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 4) valu = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 5) valu = ClassLanguages.RetornaMensagem("4A20");
+            if (cmbTSEN2.SelectedIndex == 0) valu = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN2.SelectedIndex == 1) valu = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN2.SelectedIndex == 2) valu = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN2.SelectedIndex == 3) valu = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN2.SelectedIndex == 4) valu = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN2.SelectedIndex == 5) valu = ClassLanguages.RetornaMensagem("4A20");
             dataTable.Rows.Add(new object[] { 29, "TSEN", "SEN2", "Tipo de entrada dos Sensores", valu });
 
             valu = "";
             // These input types use their own TSEN_D* message keys rather than the
             // P100/P200/P500/P1K/NVEL/4A20 keys used for SEN1 and SEN2.
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 0) valu = ClassLanguages.RetornaMensagem("TSEN_D0");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 1) valu = ClassLanguages.RetornaMensagem("TSEN_D1");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 2) valu = ClassLanguages.RetornaMensagem("TSEN_D2");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 3) valu = ClassLanguages.RetornaMensagem("TSEN_D3");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 4) valu = ClassLanguages.RetornaMensagem("TSEN_D4");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 5) valu = ClassLanguages.RetornaMensagem("TSEN_D0");
+            if (cmbTSEN3.SelectedIndex == 0) valu = ClassLanguages.RetornaMensagem("TSEN_D0");
+            if (cmbTSEN3.SelectedIndex == 1) valu = ClassLanguages.RetornaMensagem("TSEN_D1");
+            if (cmbTSEN3.SelectedIndex == 2) valu = ClassLanguages.RetornaMensagem("TSEN_D2");
+            if (cmbTSEN3.SelectedIndex == 3) valu = ClassLanguages.RetornaMensagem("TSEN_D3");
+            if (cmbTSEN3.SelectedIndex == 4) valu = ClassLanguages.RetornaMensagem("TSEN_D4");
+            if (cmbTSEN3.SelectedIndex == 5) valu = ClassLanguages.RetornaMensagem("TSEN_D0");
             dataTable.Rows.Add(new object[] { 30, "TSEN", "SEN3", "Tipo de entrada dos Sensores", valu });
 
             // NumericUpDown.Value is a decimal, so ToString() uses the current culture's decimal
@@ -100,11 +100,11 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(new object[] { 33, "DSPT", "---", "Modo de apresentação Display", valu });
 
             valu = "";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0) valu = ClassLanguages.RetornaMensagem("RASA_D0");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1) valu = ClassLanguages.RetornaMensagem("RASA_D1");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2) valu = ClassLanguages.RetornaMensagem("RASA_D2");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3) valu = ClassLanguages.RetornaMensagem("RASA_D3");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4) valu = ClassLanguages.RetornaMensagem("RASA_D4");
+            if (cmbRASA.SelectedIndex == 0) valu = ClassLanguages.RetornaMensagem("RASA_D0");
+            if (cmbRASA.SelectedIndex == 1) valu = ClassLanguages.RetornaMensagem("RASA_D1");
+            if (cmbRASA.SelectedIndex == 2) valu = ClassLanguages.RetornaMensagem("RASA_D2");
+            if (cmbRASA.SelectedIndex == 3) valu = ClassLanguages.RetornaMensagem("RASA_D3");
+            if (cmbRASA.SelectedIndex == 4) valu = ClassLanguages.RetornaMensagem("RASA_D4");
             dataTable.Rows.Add(new object[] { 31, "RASA", "---", "Tipo de Saídas analógicas", valu });
 
             // Three alarms for each of the three sensors, each read from its own On radio button.
@@ -177,18 +177,18 @@ namespace appUseEasy.MonitorMoniUni
             // Index 0 maps to Descida and index 1 to Subida. Any other index, including -1, gives
             // an empty cell.
             string text2 = "";
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 0) text2 = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 1) text2 = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN1.SelectedIndex == 0) text2 = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN1.SelectedIndex == 1) text2 = ClassLanguages.RetornaMensagem("Subida");
             dataTable.Rows.Add(new object[] { 32, "LAA", "SEN1", "Lógica de acionamemto dos Alarmes", text2 });
 
             text2 = "";
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 0) text2 = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 1) text2 = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN2.SelectedIndex == 0) text2 = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN2.SelectedIndex == 1) text2 = ClassLanguages.RetornaMensagem("Subida");
             dataTable.Rows.Add(new object[] { 32, "LAA", "SEN2", "Lógica de acionamemto dos Alarmes", text2 });
 
             text2 = "";
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 0) text2 = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 1) text2 = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN3.SelectedIndex == 0) text2 = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN3.SelectedIndex == 1) text2 = ClassLanguages.RetornaMensagem("Subida");
             dataTable.Rows.Add(new object[] { 32, "LAA", "SEN3", "Lógica de acionamemto dos Alarmes", text2 });
 
             // Alarm delays are set per alarm, not per sensor, so there are three rows.
@@ -200,14 +200,14 @@ namespace appUseEasy.MonitorMoniUni
             // 1200 to 57600 bps. These literal rates are not localized, and an index outside 0 to
             // 7 leaves the cell empty.
             string text3 = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) { text3 = ClassLanguages.RetornaMensagem("Automatico"); }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) { text3 = "1200 bps"; }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) { text3 = "2400 bps"; }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) { text3 = "4800 bps"; }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) { text3 = "9600 bps"; }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) { text3 = "19200 bps"; }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) { text3 = "38400 bps"; }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) { text3 = "57600 bps"; }
+            if (cmbVCS.SelectedIndex == 0) { text3 = ClassLanguages.RetornaMensagem("Automatico"); }
+            if (cmbVCS.SelectedIndex == 1) { text3 = "1200 bps"; }
+            if (cmbVCS.SelectedIndex == 2) { text3 = "2400 bps"; }
+            if (cmbVCS.SelectedIndex == 3) { text3 = "4800 bps"; }
+            if (cmbVCS.SelectedIndex == 4) { text3 = "9600 bps"; }
+            if (cmbVCS.SelectedIndex == 5) { text3 = "19200 bps"; }
+            if (cmbVCS.SelectedIndex == 6) { text3 = "38400 bps"; }
+            if (cmbVCS.SelectedIndex == 7) { text3 = "57600 bps"; }
             dataTable.Rows.Add(new object[] { 41, "VCS", "---", "Velocidade da Comunicação Serial", text3 });
 
             dataTable.Rows.Add(new object[] { 42, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString() });
@@ -217,9 +217,9 @@ namespace appUseEasy.MonitorMoniUni
             string text4 = "";
             // Index 0 means no parity, 1 means even and 2 means odd. Any other index gives an
             // empty cell.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) text4 = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) text4 = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) text4 = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) text4 = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) text4 = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) text4 = ClassLanguages.RetornaMensagem("Impar");
             dataTable.Rows.Add(new object[] { 44, "PARI", "---", "Paridade no protocolo de comunicação", text4 });
 
             // The reminder text is copied exactly as typed in the text box.

@@ -37,79 +37,79 @@ namespace appUseEasy.MonitorMoniUni
             // Combo indexes 0 to 5 map to the sensor type message keys in the order the items are
             // listed. Reordering the combo items without changing this mapping would print the
             // wrong type.
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 0)
+            if (cmbTSEN1.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("P100");
             }
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 1)
+            if (cmbTSEN1.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("P200");
             }
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 2)
+            if (cmbTSEN1.SelectedIndex == 2)
             {
                 text = ClassLanguages.RetornaMensagem("P500");
             }
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 3)
+            if (cmbTSEN1.SelectedIndex == 3)
             {
                 text = ClassLanguages.RetornaMensagem("P1K");
             }
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 4)
+            if (cmbTSEN1.SelectedIndex == 4)
             {
                 text = ClassLanguages.RetornaMensagem("NVEL");
             }
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 5)
+            if (cmbTSEN1.SelectedIndex == 5)
             {
                 text = ClassLanguages.RetornaMensagem("_4A20");
             }
             dataTable.Rows.Add(28, "TSEN", "SEN1", "Sensors Input Type", text);
             text = "";
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 0)
+            if (cmbTSEN2.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("P100");
             }
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 1)
+            if (cmbTSEN2.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("P200");
             }
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 2)
+            if (cmbTSEN2.SelectedIndex == 2)
             {
                 text = ClassLanguages.RetornaMensagem("P500");
             }
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 3)
+            if (cmbTSEN2.SelectedIndex == 3)
             {
                 text = ClassLanguages.RetornaMensagem("P1K");
             }
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 4)
+            if (cmbTSEN2.SelectedIndex == 4)
             {
                 text = ClassLanguages.RetornaMensagem("NVEL");
             }
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 5)
+            if (cmbTSEN2.SelectedIndex == 5)
             {
                 text = ClassLanguages.RetornaMensagem("_4A20");
             }
             dataTable.Rows.Add(29, "TSEN", "SEN2", "Sensors Input Type", text);
             text = "";
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 0)
+            if (cmbTSEN3.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("P100");
             }
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 1)
+            if (cmbTSEN3.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("P200");
             }
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 2)
+            if (cmbTSEN3.SelectedIndex == 2)
             {
                 text = ClassLanguages.RetornaMensagem("P500");
             }
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 3)
+            if (cmbTSEN3.SelectedIndex == 3)
             {
                 text = ClassLanguages.RetornaMensagem("P1K");
             }
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 4)
+            if (cmbTSEN3.SelectedIndex == 4)
             {
                 text = ClassLanguages.RetornaMensagem("NVEL");
             }
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 5)
+            if (cmbTSEN3.SelectedIndex == 5)
             {
                 text = ClassLanguages.RetornaMensagem("_4A20");
             }
@@ -177,23 +177,23 @@ namespace appUseEasy.MonitorMoniUni
             }
             dataTable.Rows.Add(33, "DSPT", "---", "Display Mode Display", text);
             text = "";
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0)
+            if (cmbRASA.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("Saida0a1mA");
             }
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1)
+            if (cmbRASA.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("Saida0a5mA");
             }
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2)
+            if (cmbRASA.SelectedIndex == 2)
             {
                 text = ClassLanguages.RetornaMensagem("Saida0a10mA");
             }
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3)
+            if (cmbRASA.SelectedIndex == 3)
             {
                 text = ClassLanguages.RetornaMensagem("Saida0a20mA");
             }
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4)
+            if (cmbRASA.SelectedIndex == 4)
             {
                 text = ClassLanguages.RetornaMensagem("Saida4a20mA");
             }
@@ -260,31 +260,31 @@ namespace appUseEasy.MonitorMoniUni
             }
             dataTable.Rows.Add(40, "LORL", "REL4", "Failure", value);
             text = "";
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 0)
+            if (cmbLAASEN1.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("Descida");
             }
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 1)
+            if (cmbLAASEN1.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("Subida");
             }
             dataTable.Rows.Add(32, "LAA", "SEN1", "Alarms drive logic", text);
             text = "";
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 0)
+            if (cmbLAASEN2.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("Descida");
             }
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 1)
+            if (cmbLAASEN2.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("Subida");
             }
             dataTable.Rows.Add(32, "LAA", "SEN2", "Alarms drive logic", text);
             text = "";
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 0)
+            if (cmbLAASEN3.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("Descida");
             }
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 1)
+            if (cmbLAASEN3.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("Subida");
             }
@@ -295,35 +295,35 @@ namespace appUseEasy.MonitorMoniUni
             text = "";
             // Index 0 is the automatic speed. Indexes 1 to 7 are fixed baud-rate labels that are
             // not localized, so their order must match the combo items.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
             {
                 text = "1200 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
             {
                 text = "2400 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
             {
                 text = "4800 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
             {
                 text = "9600 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
             {
                 text = "19200 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
             {
                 text = "38400 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
             {
                 text = "57600 bps";
             }
@@ -332,15 +332,15 @@ namespace appUseEasy.MonitorMoniUni
             // Only the DNP radio button is tested. Any other state is reported as MODBUS.
             dataTable.Rows.Add(43, "PROT", "---", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             text = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
             {
                 text = ClassLanguages.RetornaMensagem("Nenhuma");
             }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
             {
                 text = ClassLanguages.RetornaMensagem("Par");
             }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
             {
                 text = ClassLanguages.RetornaMensagem("Impar");
             }

@@ -46,12 +46,12 @@ namespace appUseEasy.MonitorMoniUni
             tab.Rows.Add(36, "SEN", "SEN3", "Habilitar ou Desabilitar sensores", strValue);
 
             //Tipos de entrada dos Sensores
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 2) strValue = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 3) strValue = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 4) strValue = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 5) strValue = ClassLanguages.RetornaMensagem("_4A20");
+            if (cmbTSEN1.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN1.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN1.SelectedIndex == 2) strValue = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN1.SelectedIndex == 3) strValue = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN1.SelectedIndex == 4) strValue = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN1.SelectedIndex == 5) strValue = ClassLanguages.RetornaMensagem("_4A20");
             // Sensor input type is mapped by combo position, from 0 to 5, to a message key.
             // Reordering the combo items changes which key is stored.
             tab.Rows.Add(28, "TSEN", "SEN1", "Tipo de entrada dos Sensores", strValue);
@@ -59,21 +59,21 @@ namespace appUseEasy.MonitorMoniUni
             // Reset before mapping, so an index outside 0 to 5 stores an empty string. For
             // example, an index of -1 with nothing selected gives an empty string.
             strValue = "";
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 2) strValue = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 3) strValue = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 4) strValue = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 5) strValue = ClassLanguages.RetornaMensagem("_4A20");
+            if (cmbTSEN2.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN2.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN2.SelectedIndex == 2) strValue = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN2.SelectedIndex == 3) strValue = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN2.SelectedIndex == 4) strValue = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN2.SelectedIndex == 5) strValue = ClassLanguages.RetornaMensagem("_4A20");
             tab.Rows.Add(29, "TSEN", "SEN2", "Tipo de entrada dos Sensores", strValue);
 
             strValue = "";
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 2) strValue = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 3) strValue = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 4) strValue = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 5) strValue = ClassLanguages.RetornaMensagem("_4A20");
+            if (cmbTSEN3.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN3.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN3.SelectedIndex == 2) strValue = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN3.SelectedIndex == 3) strValue = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN3.SelectedIndex == 4) strValue = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN3.SelectedIndex == 5) strValue = ClassLanguages.RetornaMensagem("_4A20");
             tab.Rows.Add(30, "TSEN", "SEN3", "Tipo de entrada dos Sensores", strValue);
 
             //Faixas de Leitura dos Sensores
@@ -116,11 +116,11 @@ namespace appUseEasy.MonitorMoniUni
             strValue = "";
             // Analog output range positions 0 to 4 map to the 0-1, 0-5, 0-10, 0-20 and 4-20 mA
             // message keys in that order.
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2) strValue = ClassLanguages.RetornaMensagem("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3) strValue = ClassLanguages.RetornaMensagem("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4) strValue = ClassLanguages.RetornaMensagem("Saida4a20mA");
+            if (cmbRASA.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("Saida0a1mA");
+            if (cmbRASA.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("Saida0a5mA");
+            if (cmbRASA.SelectedIndex == 2) strValue = ClassLanguages.RetornaMensagem("Saida0a10mA");
+            if (cmbRASA.SelectedIndex == 3) strValue = ClassLanguages.RetornaMensagem("Saida0a20mA");
+            if (cmbRASA.SelectedIndex == 4) strValue = ClassLanguages.RetornaMensagem("Saida4a20mA");
             tab.Rows.Add(31, "RASA", "---", "Tipo de Saídas analógicas", strValue);
 
             //Alarmes dos Sensores
@@ -198,18 +198,18 @@ namespace appUseEasy.MonitorMoniUni
             strValue = "";
             // Alarm trigger logic has only two positions: 0 is Descida and 1 is Subida. Any other
             // index leaves the value empty.
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN1.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN1.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("Subida");
             tab.Rows.Add(32, "LAA", "SEN1", "Lógica de acionamemto dos Alarmes", strValue);
 
             strValue = "";
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN2.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN2.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("Subida");
             tab.Rows.Add(32, "LAA", "SEN2", "Lógica de acionamemto dos Alarmes", strValue);
 
             strValue = "";
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN3.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN3.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("Subida");
             tab.Rows.Add(32, "LAA", "SEN3", "Lógica de acionamemto dos Alarmes", strValue);
 
             //Temporização de acionamento dos Alarmes
@@ -222,14 +222,14 @@ namespace appUseEasy.MonitorMoniUni
             // Position 0 is the translated "Automatico" text. Positions 1 to 7 are literal,
             // untranslated baud-rate strings from 1200 to 57600 bps, doubling at each step except
             // from 38400 to 57600.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) strValue = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) strValue = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) strValue = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) strValue = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) strValue = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) strValue = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) strValue = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) strValue = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) strValue = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) strValue = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) strValue = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) strValue = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) strValue = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) strValue = "57600 bps";
             tab.Rows.Add(41, "VCS", "---", "Velocidade da Comunicação Serial", strValue);
 
             //Endereço de Rede Serial.
@@ -242,9 +242,9 @@ namespace appUseEasy.MonitorMoniUni
             strValue = "";
             // Parity positions are 0 for Nenhuma, 1 for Par and 2 for Impar. Any other index
             // leaves the value empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) strValue = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) strValue = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) strValue = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) strValue = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) strValue = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) strValue = ClassLanguages.RetornaMensagem("Impar");
             tab.Rows.Add(44, "PARI", "---", "Paridade no protocolo de comunicação", strValue);
 
             //Lembrete de senha

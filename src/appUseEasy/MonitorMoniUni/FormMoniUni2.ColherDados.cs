@@ -81,16 +81,16 @@ namespace appUseEasy.MonitorMoniUni
                 // passed on unchanged. Convert.ToInt32 on an int leaves the value as it is. The
                 // selection position itself is the stored code, so reordering the combo box items
                 // changes what is sent.
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbTSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbTSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN1.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbTSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbTSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN2.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbTSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbTSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbRASA.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbRASA.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
 
                 // The code of the chosen item (the number in its brackets) is sent, with no offset
@@ -171,28 +171,28 @@ namespace appUseEasy.MonitorMoniUni
                 Save8Bits(uniByte);
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbPDECSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbPDECSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN1.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbPDECSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbPDECSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN2.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbPDECSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbPDECSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbLAASEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbLAASEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN1.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbLAASEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbLAASEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN2.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbLAASEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbLAASEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbVCS.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbVCS.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(this.cmbParidade.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(this.cmbParidade.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
                 ResetVariavel();

@@ -51,26 +51,26 @@ namespace appUseEasy.MonitorMoniUni
 
 
             //Tipo de entrada dos sensores 
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN1.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("P100");
             // Each combo-box block is a chain of independent ifs rather than else-ifs. When
             // SelectedIndex matches no case, for example -1 with nothing selected, resultado keeps
             // whatever it held before the block.
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 2) resultado = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 3) resultado = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 4) resultado = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 5) resultado = ClassLanguages.RetornaMensagem("4A20");
+            if (cmbTSEN1.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN1.SelectedIndex == 2) resultado = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN1.SelectedIndex == 3) resultado = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN1.SelectedIndex == 4) resultado = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN1.SelectedIndex == 5) resultado = ClassLanguages.RetornaMensagem("4A20");
             dt.Rows.Add(28, "TSEN", "SEN1", "Tipo de entrada dos Sensores", resultado);
 
             // Resetting resultado here means an unmatched index for this sensor yields an empty
             // Valor instead of the previous row's text.
             resultado = "";
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 2) resultado = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 3) resultado = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 4) resultado = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 5) resultado = ClassLanguages.RetornaMensagem("4A20");
+            if (cmbTSEN2.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN2.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN2.SelectedIndex == 2) resultado = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN2.SelectedIndex == 3) resultado = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN2.SelectedIndex == 4) resultado = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN2.SelectedIndex == 5) resultado = ClassLanguages.RetornaMensagem("4A20");
             dt.Rows.Add(29, "TSEN", "SEN2", "Tipo de entrada dos Sensores", resultado);
 
 
@@ -78,12 +78,12 @@ namespace appUseEasy.MonitorMoniUni
             // This sensor's input types are resolved through TSEN_D* message keys, not the
             // resistance and loop-type keys used for the first two sensors, so its combo-box items
             // are indexed differently.
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("TSEN_D0");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("TSEN_D1");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 2) resultado = ClassLanguages.RetornaMensagem("TSEN_D2");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 3) resultado = ClassLanguages.RetornaMensagem("TSEN_D3");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 4) resultado = ClassLanguages.RetornaMensagem("TSEN_D4");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 5) resultado = ClassLanguages.RetornaMensagem("TSEN_D0");
+            if (cmbTSEN3.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("TSEN_D0");
+            if (cmbTSEN3.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("TSEN_D1");
+            if (cmbTSEN3.SelectedIndex == 2) resultado = ClassLanguages.RetornaMensagem("TSEN_D2");
+            if (cmbTSEN3.SelectedIndex == 3) resultado = ClassLanguages.RetornaMensagem("TSEN_D3");
+            if (cmbTSEN3.SelectedIndex == 4) resultado = ClassLanguages.RetornaMensagem("TSEN_D4");
+            if (cmbTSEN3.SelectedIndex == 5) resultado = ClassLanguages.RetornaMensagem("TSEN_D0");
             dt.Rows.Add(30, "TSEN", "SEN3", "Tipo de entrada dos Sensores", resultado);
 
             //Faixa de Leitura dos sensores 
@@ -100,12 +100,12 @@ namespace appUseEasy.MonitorMoniUni
             resultado = "";
             // Indexes 0 to 5 map to OUTC_D0 through OUTC_D5. Adding a combo-box item needs a
             // matching case here, or its row falls back to the empty string set just above.
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("OUTC_D0");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("OUTC_D1");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 2) resultado = ClassLanguages.RetornaMensagem("OUTC_D2");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 3) resultado = ClassLanguages.RetornaMensagem("OUTC_D3");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 4) resultado = ClassLanguages.RetornaMensagem("OUTC_D4");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 5) resultado = ClassLanguages.RetornaMensagem("OUTC_D5");
+            if (cmbOUT1.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("OUTC_D0");
+            if (cmbOUT1.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("OUTC_D1");
+            if (cmbOUT1.SelectedIndex == 2) resultado = ClassLanguages.RetornaMensagem("OUTC_D2");
+            if (cmbOUT1.SelectedIndex == 3) resultado = ClassLanguages.RetornaMensagem("OUTC_D3");
+            if (cmbOUT1.SelectedIndex == 4) resultado = ClassLanguages.RetornaMensagem("OUTC_D4");
+            if (cmbOUT1.SelectedIndex == 5) resultado = ClassLanguages.RetornaMensagem("OUTC_D5");
             dt.Rows.Add(32, "OUTC", "---", "Espelhamento da Saída Analógica", resultado);
 
 
@@ -114,22 +114,22 @@ namespace appUseEasy.MonitorMoniUni
             resultado = "";
             // The display mode has five entries, 0 to 4. A sixth combo-box item would give an
             // empty Valor.
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("DSPT_D0");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("DSPT_D1");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2) resultado = ClassLanguages.RetornaMensagem("DSPT_D2");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3) resultado = ClassLanguages.RetornaMensagem("DSPT_D3");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4) resultado = ClassLanguages.RetornaMensagem("DSPT_D4");
+            if (cmbDSPT.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("DSPT_D0");
+            if (cmbDSPT.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("DSPT_D1");
+            if (cmbDSPT.SelectedIndex == 2) resultado = ClassLanguages.RetornaMensagem("DSPT_D2");
+            if (cmbDSPT.SelectedIndex == 3) resultado = ClassLanguages.RetornaMensagem("DSPT_D3");
+            if (cmbDSPT.SelectedIndex == 4) resultado = ClassLanguages.RetornaMensagem("DSPT_D4");
             dt.Rows.Add(33, "DSPT", "---", "Modo de apresentação Display", resultado);
 
 
             //Tipo de saídas analógicas 
             resultado = "";
             // The analog output type also covers indexes 0 to 4 only, through the RASA_D* keys.
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("RASA_D0");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("RASA_D1");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2) resultado = ClassLanguages.RetornaMensagem("RASA_D2");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3) resultado = ClassLanguages.RetornaMensagem("RASA_D3");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4) resultado = ClassLanguages.RetornaMensagem("RASA_D4");
+            if (cmbRASA.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("RASA_D0");
+            if (cmbRASA.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("RASA_D1");
+            if (cmbRASA.SelectedIndex == 2) resultado = ClassLanguages.RetornaMensagem("RASA_D2");
+            if (cmbRASA.SelectedIndex == 3) resultado = ClassLanguages.RetornaMensagem("RASA_D3");
+            if (cmbRASA.SelectedIndex == 4) resultado = ClassLanguages.RetornaMensagem("RASA_D4");
             dt.Rows.Add(31, "RASA", "---", "Tipo de Saídas analógicas", resultado);
 
             //ligar/desligar Alarmes dos sensores 
@@ -219,18 +219,18 @@ namespace appUseEasy.MonitorMoniUni
             resultado = "";
             // Index 0 is falling logic (Descida) and index 1 is rising logic (Subida). Any other
             // index leaves Valor empty.
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN1.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN1.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("Subida");
             dt.Rows.Add(32, "LAA", "SEN1", "Lógica de acionamemto dos Alarmes", resultado);
 
             resultado = "";
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN2.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN2.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("Subida");
             dt.Rows.Add(32, "LAA", "SEN2", "Lógica de acionamemto dos Alarmes", resultado);
 
             resultado = "";
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN3.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN3.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("Subida");
             dt.Rows.Add(32, "LAA", "SEN3", "Lógica de acionamemto dos Alarmes", resultado);
 
             //Temporização de acionamento dos alarmes
@@ -245,14 +245,14 @@ namespace appUseEasy.MonitorMoniUni
             // Only the automatic option goes through ClassLanguages. The fixed baud rates are
             // literal strings, so they read the same in every language. Indexes 1 to 7 correspond
             // to 1200 through 57600 bps.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) resultado = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) resultado = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) resultado = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) resultado = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) resultado = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) resultado = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) resultado = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) resultado = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) resultado = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) resultado = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) resultado = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) resultado = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) resultado = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) resultado = "57600 bps";
             dt.Rows.Add(41, "VCS", "---", "Velocidade da Comunicação Serial", resultado);
 
 
@@ -267,9 +267,9 @@ namespace appUseEasy.MonitorMoniUni
             //Paridade
             resultado = "";
             // The parity indexes run 0 = none, 1 = even and 2 = odd.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) resultado = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) resultado = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) resultado = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) resultado = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) resultado = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) resultado = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(44, "PARI", "---", "Paridade no protocolo de comunicação", resultado);
 
             //PassWord

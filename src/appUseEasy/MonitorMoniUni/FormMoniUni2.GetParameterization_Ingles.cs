@@ -59,15 +59,15 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(36, "SEN", "SEN3", "Enable Sensors", laa);
     
             // TSEN1            
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN1.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("P100");
             // Combo positions map to message keys by index, so the item order in the designer must
             // match this list. An index outside 0 to 5, including -1 for no selection, leaves laa
             // unchanged.
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 2) laa = ClassLanguages.RetornaMensagem("P500");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 3) laa = ClassLanguages.RetornaMensagem("P1K");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 4) laa = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN1.SelectedIndex) == 5) laa = ClassLanguages.RetornaMensagem("_4A20");
+            if (cmbTSEN1.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN1.SelectedIndex == 2) laa = ClassLanguages.RetornaMensagem("P500");
+            if (cmbTSEN1.SelectedIndex == 3) laa = ClassLanguages.RetornaMensagem("P1K");
+            if (cmbTSEN1.SelectedIndex == 4) laa = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN1.SelectedIndex == 5) laa = ClassLanguages.RetornaMensagem("_4A20");
 
             dataTable.Rows.Add(28, "TSEN", "SEN1", "Sensors Input Type", laa);
 
@@ -76,24 +76,24 @@ namespace appUseEasy.MonitorMoniUni
             laa = "";
 
             // TSEN2            
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 2) laa = ClassLanguages.RetornaMensagem("P500"); 
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 3) laa = ClassLanguages.RetornaMensagem("P1K"); 
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 4) laa = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN2.SelectedIndex) == 5) laa = ClassLanguages.RetornaMensagem("_4A20");
+            if (cmbTSEN2.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN2.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN2.SelectedIndex == 2) laa = ClassLanguages.RetornaMensagem("P500"); 
+            if (cmbTSEN2.SelectedIndex == 3) laa = ClassLanguages.RetornaMensagem("P1K"); 
+            if (cmbTSEN2.SelectedIndex == 4) laa = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN2.SelectedIndex == 5) laa = ClassLanguages.RetornaMensagem("_4A20");
 
             dataTable.Rows.Add(29, "TSEN", "SEN2", "Sensors Input Type", laa);
 
             laa = "";
 
             // TSEN3            
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("P100");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("P200");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 2) laa = ClassLanguages.RetornaMensagem("P500"); 
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 3) laa = ClassLanguages.RetornaMensagem("P1K"); 
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 4) laa = ClassLanguages.RetornaMensagem("NVEL");
-            if (Convert.ToInt32(cmbTSEN3.SelectedIndex) == 5) laa = ClassLanguages.RetornaMensagem("_4A20");
+            if (cmbTSEN3.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("P100");
+            if (cmbTSEN3.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("P200");
+            if (cmbTSEN3.SelectedIndex == 2) laa = ClassLanguages.RetornaMensagem("P500"); 
+            if (cmbTSEN3.SelectedIndex == 3) laa = ClassLanguages.RetornaMensagem("P1K"); 
+            if (cmbTSEN3.SelectedIndex == 4) laa = ClassLanguages.RetornaMensagem("NVEL");
+            if (cmbTSEN3.SelectedIndex == 5) laa = ClassLanguages.RetornaMensagem("_4A20");
 
             dataTable.Rows.Add(30, "TSEN", "SEN3", "Sensors Input Type", laa);
             #endregion
@@ -116,12 +116,12 @@ namespace appUseEasy.MonitorMoniUni
 
             // The analog output mirror choice is one device-wide setting, so the sub-parameter is
             // "---". Indexes 0 to 5 map to keys MNU_OUTC_D0 to D5.
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D0");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D1");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 2) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D2");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 3) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D3");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 4) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D4");
-            if (Convert.ToInt32(cmbOUT1.SelectedIndex) == 5) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D5");
+            if (cmbOUT1.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D0");
+            if (cmbOUT1.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D1");
+            if (cmbOUT1.SelectedIndex == 2) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D2");
+            if (cmbOUT1.SelectedIndex == 3) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D3");
+            if (cmbOUT1.SelectedIndex == 4) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D4");
+            if (cmbOUT1.SelectedIndex == 5) laa = ClassLanguages.RetornaMensagem("MNU_OUTC_D5");
 
             dataTable.Rows.Add(32, "OUTC", "---", "Mirroring Analog Output", laa);
 
@@ -130,11 +130,11 @@ namespace appUseEasy.MonitorMoniUni
 
             // Display mode has five options, indexes 0 to 4 mapping to MNU_DSPT_D0 to D4. Any
             // other index leaves the cell empty.
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D0");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D1");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 2) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D2");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 3) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D3");
-            if (Convert.ToInt32(cmbDSPT.SelectedIndex) == 4) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D4");
+            if (cmbDSPT.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D0");
+            if (cmbDSPT.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D1");
+            if (cmbDSPT.SelectedIndex == 2) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D2");
+            if (cmbDSPT.SelectedIndex == 3) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D3");
+            if (cmbDSPT.SelectedIndex == 4) laa = ClassLanguages.RetornaMensagem("MNU_DSPT_D4");
 
             dataTable.Rows.Add(33, "DSPT", "---", "Display Mode Display", laa);
 
@@ -144,11 +144,11 @@ namespace appUseEasy.MonitorMoniUni
 
             // Output range keys follow the combo order, from the narrowest range at index 0 to the
             // 4 to 20 mA range at index 4.
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("Saida0a1mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("Saida0a5mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 2) laa = ClassLanguages.RetornaMensagem("Saida0a10mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 3) laa = ClassLanguages.RetornaMensagem("Saida0a20mA");
-            if (Convert.ToInt32(cmbRASA.SelectedIndex) == 4) laa = ClassLanguages.RetornaMensagem("Saida4a20mA");
+            if (cmbRASA.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("Saida0a1mA");
+            if (cmbRASA.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("Saida0a5mA");
+            if (cmbRASA.SelectedIndex == 2) laa = ClassLanguages.RetornaMensagem("Saida0a10mA");
+            if (cmbRASA.SelectedIndex == 3) laa = ClassLanguages.RetornaMensagem("Saida0a20mA");
+            if (cmbRASA.SelectedIndex == 4) laa = ClassLanguages.RetornaMensagem("Saida4a20mA");
 
             dataTable.Rows.Add(31, "RASA", "---", "Analog outputs", laa);
 
@@ -283,22 +283,22 @@ namespace appUseEasy.MonitorMoniUni
             laa = "";
             // Drive logic has two options: index 0 is falling and index 1 is rising. Any other
             // index leaves the cell empty because laa was cleared just before.
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN1.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN1.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN1.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("Subida");
 
             dataTable.Rows.Add(32, "LAA", "SEN1", "Alarms drive logic", laa);
 
             //LAASEN2
             laa = "";
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN2.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN2.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN2.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("Subida");
 
             dataTable.Rows.Add(32, "LAA", "SEN2", "Alarms drive logic", laa);
 
             //LAASEN3
             laa = "";
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("Descida");
-            if (Convert.ToInt32(cmbLAASEN3.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("Subida");
+            if (cmbLAASEN3.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("Descida");
+            if (cmbLAASEN3.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("Subida");
 
             dataTable.Rows.Add(32, "LAA", "SEN3", "Alarms drive logic", laa);
 
@@ -315,14 +315,14 @@ namespace appUseEasy.MonitorMoniUni
             // Only index 0 goes through the language lookup. The fixed bit rates are written
             // directly in the code, so they read the same in every language. The combo must list
             // the rates in this ascending order.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) laa = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) laa = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) laa = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) laa = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) laa = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) laa = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) laa = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) laa = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) laa = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) laa = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) laa = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) laa = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) laa = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) laa = "57600 bps";
 
             dataTable.Rows.Add(41, "VCS", "---", "Communication Speed Serial", laa);
 
@@ -336,9 +336,9 @@ namespace appUseEasy.MonitorMoniUni
             laa = "";
 
             // Parity index 0 is none, 1 is even and 2 is odd. The combo item order must match.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) laa = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) laa = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) laa = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) laa = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) laa = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) laa = ClassLanguages.RetornaMensagem("Impar");
 
             dataTable.Rows.Add(44, "PARI", "---", "Communication parity", laa);
 

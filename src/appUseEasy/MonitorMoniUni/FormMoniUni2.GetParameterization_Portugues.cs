@@ -572,21 +572,21 @@ namespace appUseEasy.MonitorMoniUni
             // order of the items in cmbVCS must match this list. Index 0 is automatic detection.
             // An index of -1 (nothing selected) or above 7 leaves Value empty, and a row with an
             // empty Valor is still added. Convert.ToInt32 on an int returns the same value.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 Value = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 Value = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 Value = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 Value = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 Value = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 Value = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 Value = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 Value = "57600 bps";
             // The row is added whether or not a baud rate was matched, so an unmatched selection
             // shows up as an empty value rather than an exception.
@@ -602,11 +602,11 @@ namespace appUseEasy.MonitorMoniUni
             Value = "";
             // As with the baud rate, parity depends on item position: 0 is none, 1 is even, 2 is
             // odd. Any other index leaves the value empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 Value = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 Value = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 Value = ClassLanguages.RetornaMensagem("Impar");
             Processed_Table.Rows.Add(44, "PARI", "---", "Paridade no protocolo de comunicação", Value);
 

@@ -57,13 +57,13 @@ namespace appUseEasy.MonitorMoniUni
 
                 // SelectedIndex is -1 when nothing is selected. That passes through as "-1" here
                 // and as -1 in the row, with no offset to move it out of the negative range.
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN1.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN2.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbRASA.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
                 // The code of the chosen OUT1 item (the number in its brackets) goes in as a whole
                 // number with zero decimals and no offset.
@@ -137,24 +137,24 @@ namespace appUseEasy.MonitorMoniUni
                 Save8Bits(uniByte);
                 dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN1.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN2.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN1.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN2.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
                 ResetVariavel();

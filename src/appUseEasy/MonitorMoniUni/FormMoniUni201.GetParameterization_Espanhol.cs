@@ -1148,28 +1148,28 @@ namespace appUseEasy.MonitorMoniUni
             // items changes what gets reported. Index 0 is the localized "automatic" text. An
             // index of -1, when nothing is selected, or above 7 leaves Value as the empty string
             // set just above.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 Value = ClassLanguages.RetornaMensagem("Automatico");
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 Value = "1200 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 Value = "2400 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 Value = "4800 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 Value = "9600 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 Value = "19200 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 Value = "38400 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 Value = "57600 bps";
 
             // adicione a nova linha conforme necessário
@@ -1193,13 +1193,13 @@ namespace appUseEasy.MonitorMoniUni
             // 34. PARI
             x = "";
             // Parity is also chosen by index. An index outside 0 to 2 leaves x empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 x = ClassLanguages.RetornaMensagem("Nenhuma");
 
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 x = ClassLanguages.RetornaMensagem("Par");
 
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 x = ClassLanguages.RetornaMensagem("Impar");
 
             // adicione a nova linha conforme necessário

@@ -600,14 +600,14 @@ namespace appUseEasy.MonitorMoniUni
             string vcsindex = "";
             // Index 0 is the automatic setting and is the only speed entry taken from the language
             // table; the bps rates are fixed strings.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) vcsindex = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) vcsindex = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) vcsindex = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) vcsindex = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) vcsindex = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) vcsindex = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) vcsindex = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) vcsindex = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) vcsindex = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) vcsindex = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) vcsindex = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) vcsindex = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) vcsindex = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) vcsindex = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) vcsindex = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) vcsindex = "57600 bps";
             tableParameterization.Rows.Add(148, "VCS", "---", "Communication Speed Serial", vcsindex);
 
             tableParameterization.Rows.Add(149, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
@@ -620,9 +620,9 @@ namespace appUseEasy.MonitorMoniUni
             // Parity is also mapped by index: 0 is none, 1 is even, 2 is odd, all taken from the
             // language table. Any other index leaves the value empty.
             string parity = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) parity = ClassLanguages.RetornaMensagem("Nenhuma"); ;
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) parity = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) parity = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) parity = ClassLanguages.RetornaMensagem("Nenhuma"); ;
+            if (cmbParidade.SelectedIndex == 1) parity = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) parity = ClassLanguages.RetornaMensagem("Impar");
             tableParameterization.Rows.Add(151, "PARI", "---", "Communication parity", parity);
 
             // The value is copied exactly as it appears in the text box, with no formatting

@@ -1054,21 +1054,21 @@ namespace appUseEasy.MonitorMoniUni
             // SelectedIndex is already an int, so the conversion changes nothing. Only indexes 0
             // to 7 are mapped. No selection (-1) or any other index leaves the empty string set
             // just above. The order of the combo items must match this mapping.
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 value = ClassLanguages.RetornaMensagem("Automatico"); 
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 value = "1200 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 value = "2400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 value = "4800 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 value = "9600 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 value = "19200 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 value = "38400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 value = "57600 bps";
             dataParameters.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", value);
 
@@ -1088,11 +1088,11 @@ namespace appUseEasy.MonitorMoniUni
             value = "";
             // Indexes 0 to 2 map to none, even and odd. Any other index reports an empty value.
             // The order of the combo items must match this mapping.
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 value = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 value = ClassLanguages.RetornaMensagem("Par");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 value = ClassLanguages.RetornaMensagem("Impar");
             dataParameters.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", value);
 

@@ -370,17 +370,17 @@ namespace appUseEasy.MonitorMoniUni
                     sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])]; //19 -> COUT1
                     if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
 
-                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
+                    iValueOriginalOUT1 = cmbOUT1.SelectedIndex;
 
                     sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])]; //128 -> COUT2
                     if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
 
-                    iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
+                    iValueOriginalOUT2 = cmbOUT2.SelectedIndex;
 
                     sValueOriginalOUT3 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[129])]; //129 -> COUT3
                     if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
 
-                    iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
+                    iValueOriginalOUT3 = cmbOUT3.SelectedIndex;
 
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[130]), 2).PadLeft(16, '0').Substring(15, 1) == "1") rdbPCAPOn.Checked = true; else rdbPCAPOff.Checked = true; //130 -> HPC
 

@@ -65,13 +65,13 @@ namespace appUseEasy.MonitorMoniUni
                     // SelectedIndex is -1 when the combo box has no selection, so that -1 is
                     // passed on unchanged. The list order of each combo box therefore sets the
                     // code that is sent, and reordering its items changes the value.
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN1.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbTSEN1.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN1.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN2.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbTSEN2.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN2.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN3.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbTSEN3.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbRASA.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
                     // The first output is sent as the code of the chosen item (the number in its
                     // brackets), and it goes through its string form with no decimal places and
@@ -139,21 +139,21 @@ namespace appUseEasy.MonitorMoniUni
                     uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                     Save8Bits(uniByte);
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN1.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN1.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN1.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN2.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN2.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN2.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN3.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN3.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN3.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN1.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN1.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN1.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN2.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN2.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN2.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN3.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN3.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN3.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
-                    Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+                    Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
                     dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
                     ResetVariavel();
                     // Only b00 is set, and only when one of the two protocol buttons is checked.

@@ -497,14 +497,14 @@ namespace appUseEasy.MonitorMoniUni
             // translated "automatic" word; indexes 1 to 7 map to fixed bit rates in ascending
             // order. This mapping depends on the combo's item order.
             Valor = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) Valor = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) Valor = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) Valor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) Valor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) Valor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) Valor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) Valor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) Valor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) Valor = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) Valor = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) Valor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) Valor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) Valor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) Valor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) Valor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) Valor = "57600 bps";
             table.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", Valor);
 
             table.Rows.Add(149, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString());
@@ -517,9 +517,9 @@ namespace appUseEasy.MonitorMoniUni
             // empty. Indexes 0 to 2 map to the translated words for none, even and odd, in the
             // combo's item order.
             Valor = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) Valor = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Valor = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) Valor = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) Valor = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) Valor = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) Valor = ClassLanguages.RetornaMensagem("Impar");
             table.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", Valor);
 
             // The reminder text goes into the table exactly as typed in txtPassword, with no

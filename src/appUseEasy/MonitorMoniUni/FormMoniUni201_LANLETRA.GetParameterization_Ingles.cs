@@ -709,38 +709,38 @@ namespace appUseEasy.MonitorMoniUni
             // through 57600 bps. Any other index, including -1 for no selection, matches no branch
             // and leaves Baud as an empty string, so the row is still added with an empty value.
             // The tests are independent ifs, so at most one of them can match.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
             {
                 Baud = ClassLanguages.RetornaMensagem("Automatico");
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
             {
                 Baud = "1200 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
             {
                 Baud = "2400 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
             {
                 Baud = "4800 bps";
             }
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
             {
                 Baud = "9600 bps";
             }
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
             {
                 Baud = "19200 bps";
             }
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
             {
                 Baud = "38400 bps";
             }
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
             {
                 Baud = "57600 bps";
             }
@@ -758,15 +758,15 @@ namespace appUseEasy.MonitorMoniUni
             String Parity = "";
             // Index 0, 1 and 2 map to none, even and odd parity through ClassLanguages. Any other
             // index leaves Parity empty, and the row is still written.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
             {
                 Parity = ClassLanguages.RetornaMensagem("Nenhuma");
             }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
             {
                 Parity = ClassLanguages.RetornaMensagem("Par");
             }
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
             {
                 Parity = ClassLanguages.RetornaMensagem("Impar");
             }

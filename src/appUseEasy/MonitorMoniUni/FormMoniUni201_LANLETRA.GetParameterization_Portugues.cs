@@ -486,14 +486,14 @@ namespace appUseEasy.MonitorMoniUni
             // The baud rate is mapped from the position in the list, not from the item text, so
             // reordering cmbVCS items changes what is reported. Index 0 stores the localised
             // "Automatico" text.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) CN = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) CN = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) CN = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) CN = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) CN = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) CN = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) CN = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) CN = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) CN = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) CN = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) CN = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) CN = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) CN = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) CN = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) CN = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) CN = "57600 bps";
             ltable.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", CN);
 
             // ----- ERS
@@ -506,9 +506,9 @@ namespace appUseEasy.MonitorMoniUni
             string PI = "";
             // Parity is also mapped by list position: 0 means none, 1 even and 2 odd, each as
             // localised text. Any other index leaves the value empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) PI = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) PI = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) PI = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) PI = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) PI = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) PI = ClassLanguages.RetornaMensagem("Impar");
             ltable.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", PI);
 
             // ----- PASS

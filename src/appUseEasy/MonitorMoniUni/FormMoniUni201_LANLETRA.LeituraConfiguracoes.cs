@@ -456,15 +456,15 @@ namespace appUseEasy.MonitorMoniUni
                     // selected index afterwards is kept as the original for the output.
                     sValueOriginalOUT1 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[19])];
                     if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
-                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
+                    iValueOriginalOUT1 = cmbOUT1.SelectedIndex;
 
                     sValueOriginalOUT2 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[128])];
                     if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
-                    iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
+                    iValueOriginalOUT2 = cmbOUT2.SelectedIndex;
 
                     sValueOriginalOUT3 = dicOUTC[(Int16)Convert.ToInt16(listDadosDecimalParaLer[129])];
                     if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
-                    iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
+                    iValueOriginalOUT3 = cmbOUT3.SelectedIndex;
 
                     // Index 130 is the last value read, which is why at least 131 values are
                     // required.

@@ -68,16 +68,16 @@ namespace appUseEasy.MonitorMoniUni
                 // SelectedIndex is stored as the code, so combo item order must match what the
                 // device expects. With no item selected the index is -1, and that -1 is passed
                 // through as it is. Convert.ToInt32 on an int returns the same number.
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbTSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN1.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbTSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN2.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbTSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbRASA.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
 
                 // OUT1 stores the code of the chosen item (the number in its brackets).
@@ -151,28 +151,28 @@ namespace appUseEasy.MonitorMoniUni
                 Save8Bits(uniByte);
                 dtValues.Rows.Add(cm2.DoValuesRow16(System.Convert.ToInt32(uniByte, 2), 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbPDECSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN1.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbPDECSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN2.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbPDECSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbLAASEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN1.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbLAASEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN2.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbLAASEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN3.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
 
-                Save16Bits(cm2.TheValueWithoutComma(System.Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
 
                 ResetVariavel();

@@ -506,14 +506,14 @@ namespace appUseEasy.MonitorMoniUni
             // item text. Reordering the combo box items changes what is printed. Index 0 prints
             // the localized word for automatic, and indexes 1 to 7 print fixed rates. Any other
             // index, including -1 when nothing is selected, leaves an empty value.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) valorCS = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) valorCS = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) valorCS = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) valorCS = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) valorCS = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) valorCS = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) valorCS = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) valorCS = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) valorCS = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) valorCS = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) valorCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) valorCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) valorCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) valorCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) valorCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) valorCS = "57600 bps";
 
             // The serial speed row is always added, even when the value is empty.
             parameterization.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", valorCS);
@@ -532,9 +532,9 @@ namespace appUseEasy.MonitorMoniUni
             String valorParidade = "";
             // Parity is also mapped by index. Indexes 0, 1 and 2 give localized none, even and
             // odd, and any other index leaves the value empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) valorParidade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) valorParidade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) valorParidade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) valorParidade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) valorParidade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) valorParidade = ClassLanguages.RetornaMensagem("Impar");
             parameterization.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", valorParidade);
 
 

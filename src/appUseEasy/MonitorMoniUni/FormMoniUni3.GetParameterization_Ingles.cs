@@ -1061,28 +1061,28 @@ namespace appUseEasy.MonitorMoniUni
             // index 4 gives "9600 bps". Any index outside 0 to 7, including -1 when nothing is
             // selected, leaves the value empty.
             string strValVCS = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 strValVCS = ClassLanguages.RetornaMensagem("Automatico");
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 strValVCS = "1200 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 strValVCS = "2400 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 strValVCS = "4800 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 strValVCS = "9600 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 strValVCS = "19200 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 strValVCS = "38400 bps";
 
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 strValVCS = "57600 bps";
 
 
@@ -1099,13 +1099,13 @@ namespace appUseEasy.MonitorMoniUni
             // Parity also maps by index: 0 for none, 1 for even, 2 for odd, each as a localized
             // message. Any other index leaves the value empty.
             string strValPA = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 strValPA = ClassLanguages.RetornaMensagem("Nenhuma");
 
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 strValPA = ClassLanguages.RetornaMensagem("Par");
 
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 strValPA = ClassLanguages.RetornaMensagem("Impar");
 
             oParameterization.Rows.Add(151, "PARI", "---", "Communication parity", strValPA);

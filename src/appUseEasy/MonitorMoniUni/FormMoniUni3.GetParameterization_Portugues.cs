@@ -429,14 +429,14 @@ namespace appUseEasy.MonitorMoniUni
             #region Comunicacao
             //BAU - Baudrate
             string l_strValor = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) l_strValor = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) l_strValor = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) l_strValor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) l_strValor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) l_strValor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) l_strValor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) l_strValor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) l_strValor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) l_strValor = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) l_strValor = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) l_strValor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) l_strValor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) l_strValor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) l_strValor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) l_strValor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) l_strValor = "57600 bps";
             // The value stays an empty string when the index was not in the range 0 to 7.
             dt.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", l_strValor);
 
@@ -450,9 +450,9 @@ namespace appUseEasy.MonitorMoniUni
             string l_strValorPari = "";
             // The parity text also depends on item order: none, even, odd. Any index outside 0 to
             // 2 leaves an empty value.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) l_strValorPari = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) l_strValorPari = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) l_strValorPari = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) l_strValorPari = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) l_strValorPari = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) l_strValorPari = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", l_strValorPari);
             #endregion
             #region OUT1

@@ -71,13 +71,13 @@ namespace appUseEasy.MonitorMoniUni
                 // A combo box is sent as its SelectedIndex, so the register value is the item's
                 // position in the list. Reordering the combo items changes what the device
                 // receives. With no item selected, SelectedIndex is -1 and that value is sent.
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN1.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN2.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbTSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbTSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbTSEN3.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbRASA.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbRASA.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbRASA.SelectedIndex, 0, 0, dtValues));
                 // The output sends the code of the chosen item (the number in its brackets). It goes
                 // through the same string path with 0 decimals and no offset.
@@ -163,24 +163,24 @@ namespace appUseEasy.MonitorMoniUni
 
                 #region "de mais DIs"
                 // Each sensor's decimal choice is sent as its combo index.
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN1.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN2.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbPDECSEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbPDECSEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbPDECSEN3.SelectedIndex, 0, 0, dtValues));
                 #endregion
 
                 #region "de mais DOs"
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN1.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN1.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN1.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN2.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN2.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN2.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbLAASEN3.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbLAASEN3.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbLAASEN3.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbVCS.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbVCS.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbVCS.SelectedIndex, 0, 0, dtValues));
-                Save16Bits(cm2.TheValueWithoutComma(Convert.ToInt32(cmbParidade.SelectedIndex).ToString(), 0));
+                Save16Bits(cm2.TheValueWithoutComma(cmbParidade.SelectedIndex.ToString(), 0));
                 dtValues.Rows.Add(cm2.DoValuesRow16(cmbParidade.SelectedIndex, 0, 0, dtValues));
                 #endregion
 

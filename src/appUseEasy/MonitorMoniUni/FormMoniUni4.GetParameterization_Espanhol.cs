@@ -432,14 +432,14 @@ namespace appUseEasy.MonitorMoniUni
             // label, and indexes 1 to 7 run from 1200 to 57600 bps. Any other index, including -1
             // when nothing is selected, leaves Rede as an empty string, and the row is still
             // added. Reordering the combo items changes the reported rate without any error.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) Rede = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) Rede = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) Rede = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) Rede = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) Rede = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) Rede = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) Rede = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) Rede = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) Rede = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) Rede = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) Rede = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) Rede = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) Rede = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) Rede = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) Rede = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) Rede = "57600 bps";
 
             // The serial speed row is written even when Rede stayed empty.
             dt.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", Rede);
@@ -453,9 +453,9 @@ namespace appUseEasy.MonitorMoniUni
             string Parida = "";
             // The parity combo position maps 0 to none, 1 to even and 2 to odd, each localized.
             // Any other index, including -1, leaves Parida empty, and the row is still written.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) Parida = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Parida = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) Parida = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) Parida = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) Parida = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) Parida = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", Parida);
 
             // The password text box content is copied verbatim into the table, so it appears in

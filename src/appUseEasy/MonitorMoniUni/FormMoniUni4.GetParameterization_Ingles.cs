@@ -475,14 +475,14 @@ namespace appUseEasy.MonitorMoniUni
             // inserting items in the combo changes what is reported without any error. With no
             // selection (index -1) or an index above 7, s stays empty and the row is written with
             // an empty value.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) s = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) s = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) s = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) s = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) s = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) s = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) s = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) s = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) s = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) s = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) s = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) s = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) s = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) s = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) s = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) s = "57600 bps";
             // The value is text such as "9600 bps" with the unit included, not a bare number.
             dt.Rows.Add(148, "VCS", "---", "Communication Speed Serial", s);
 
@@ -494,9 +494,9 @@ namespace appUseEasy.MonitorMoniUni
             string xx = "";
             // Parity is also keyed on position: 0, 1 and 2 map to the three localized words. Any
             // other index, including -1 for no selection, leaves xx empty.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) xx = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) xx = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) xx = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) xx = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) xx = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) xx = ClassLanguages.RetornaMensagem("Impar");
 
             dt.Rows.Add(151, "PARI", "---", "Communication parity", xx);
             // The password box text is written into the report as it is, in plain text.

@@ -374,14 +374,14 @@ namespace appUseEasy.MonitorMoniUni
             strValor = "";
             // Index 0 is the localized automatic option, and indexes 1 to 7 map to fixed baud rate
             // strings. This depends on the combo's item order matching this list.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) strValor = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) strValor = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) strValor = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) strValor = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) strValor = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) strValor = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) strValor = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) strValor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) strValor = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) strValor = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) strValor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) strValor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) strValor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) strValor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) strValor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) strValor = "57600 bps";
             data.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", strValor);
             data.Rows.Add(149, "ERS", "---", "Endereço de Rede Serial",nudERS.Value.ToString());
             // Any state other than DNP checked is reported as MODBUS.
@@ -389,9 +389,9 @@ namespace appUseEasy.MonitorMoniUni
             // If the parity index is not 0, 1 or 2, strParidade stays empty and the row is still
             // added.
             string strParidade = "";
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) strParidade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) strParidade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) strParidade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) strParidade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) strParidade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) strParidade = ClassLanguages.RetornaMensagem("Impar");
             data.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", strParidade);
             // The password reminder text is copied into Valor exactly as typed.
             data.Rows.Add(152, "PASS", "---", "Lembrete de senha",txtPassword.Text);

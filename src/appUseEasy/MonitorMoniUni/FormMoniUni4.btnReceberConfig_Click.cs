@@ -579,7 +579,7 @@ namespace appUseEasy.MonitorMoniUni
                     if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
                     // The index is taken after the selection by text. It is the combo position
                     // that matches the received code, which is not necessarily the code itself.
-                    iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
+                    iValueOriginalOUT1 = cmbOUT1.SelectedIndex;
                     //Escreta do Parametro OUT2
                     sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])];
                     // OUT2 is decoded like OUT1, by code, then dicOUTC text, then combo item. It
@@ -587,13 +587,13 @@ namespace appUseEasy.MonitorMoniUni
                     // step replaces any entries with "-".
                     if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
                     // Keeps the received OUT2 position for later comparison.
-                    iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
+                    iValueOriginalOUT2 = cmbOUT2.SelectedIndex;
                     //Escreta do Parametro OUT3
                     sValueOriginalOUT3 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[129])];
                     // OUT3 uses the same lookup by code and text as OUT1 and OUT2.
                     if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
                     // Keeps the received OUT3 position for later comparison.
-                    iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
+                    iValueOriginalOUT3 = cmbOUT3.SelectedIndex;
                     //Escreta do Parametro PCAP
                     if (Convert.ToString(Convert.ToInt32(listDadosDecimalParaLer[130]), 2).PadLeft(16, '0').Substring(15, 1) == "1")
                         rdbPCAPOn.Checked = true;

@@ -61,15 +61,15 @@ namespace appUseEasy.MonitorMoniUni
                     // SelectedIndex is sent as the value, so the order of the combo box items is
                     // the code the device receives. When nothing is selected, SelectedIndex is -1,
                     // and that -1 is passed through as it is.
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbTSEN1.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbTSEN1.SelectedIndex).ToString(), 0)));
                     // The table value is the raw index as a decimal, with 0 decimals and 0 offset,
                     // matching the saved word.
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbTSEN1.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbTSEN2.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbTSEN2.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbTSEN2.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbTSEN3.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbTSEN3.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbTSEN3.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbRASA.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbRASA.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbRASA.SelectedIndex), 0, 0, dtValues));
                     // The first output word is the code of the chosen item (the number in its
                     // brackets). It is sent with no decimals and no offset.
@@ -144,21 +144,21 @@ namespace appUseEasy.MonitorMoniUni
                     uniByte = b07 + b06 + b05 + b04 + b03 + b02 + b01 + b00;
                     Save8Bits(uniByte);//1 byte
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(Convert.ToInt32(uniByte, 2)), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbPDECSEN1.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbPDECSEN1.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbPDECSEN1.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbPDECSEN2.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbPDECSEN2.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbPDECSEN2.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbPDECSEN3.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbPDECSEN3.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbPDECSEN3.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbLAASEN1.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbLAASEN1.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbLAASEN1.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbLAASEN2.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbLAASEN2.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbLAASEN2.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbLAASEN3.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbLAASEN3.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbLAASEN3.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbVCS.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbVCS.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbVCS.SelectedIndex), 0, 0, dtValues));
-                    Save16Bits((cm2.TheValueWithoutComma((Convert.ToInt32(cmbParidade.SelectedIndex)).ToString(), 0)));
+                    Save16Bits((cm2.TheValueWithoutComma((cmbParidade.SelectedIndex).ToString(), 0)));
                     dtValues.Rows.Add(cm2.DoValuesRow16(Convert.ToDecimal(cmbParidade.SelectedIndex), 0, 0, dtValues));
                     ResetVariavel();
                     // If neither protocol button is checked, b00 keeps the value left by

@@ -679,21 +679,21 @@ namespace appUseEasy.MonitorMoniUni
             // Maps the combo position to a speed label. Index 0 is the localized automatic text
             // and 1 to 7 are fixed bps strings. Any other index, including -1 with nothing
             // selected, leaves velCom empty, and the row is still added.
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 velCom = ClassLanguages.RetornaMensagem("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1)
+            if (cmbVCS.SelectedIndex == 1)
                 velCom = "1200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2)
+            if (cmbVCS.SelectedIndex == 2)
                 velCom = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3)
+            if (cmbVCS.SelectedIndex == 3)
                 velCom = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4)
+            if (cmbVCS.SelectedIndex == 4)
                 velCom = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5)
+            if (cmbVCS.SelectedIndex == 5)
                 velCom = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6)
+            if (cmbVCS.SelectedIndex == 6)
                 velCom = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7)
+            if (cmbVCS.SelectedIndex == 7)
                 velCom = "57600 bps";
 
             //VCS ... Velocidade da Comunicação Serial
@@ -715,11 +715,11 @@ namespace appUseEasy.MonitorMoniUni
             string paridade = "";
             // Index 0 to 2 map to localized none, even and odd. Any other index leaves the value
             // empty, and the row is still added.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1)
+            if (cmbParidade.SelectedIndex == 1)
                 paridade = ClassLanguages.RetornaMensagem("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 2)
                 paridade = ClassLanguages.RetornaMensagem("Impar");
 
             dtCollectAux.Rows.Add(151, "PARI", "---", "Paridade no protocolo de comunicação", paridade);

@@ -775,15 +775,15 @@ namespace appUseEasy.MonitorMoniUni
             // index, including -1 when nothing is selected, leaves Texto empty, and the row is
             // still added.
             string Texto = "";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 0)
+            if (cmbVCS.SelectedIndex == 0)
                 Texto = ClassLanguages.RetornaMensagem("Automatico");
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 1) Texto = "1200 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 2) Texto = "2400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 3) Texto = "4800 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 4) Texto = "9600 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 5) Texto = "19200 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 6) Texto = "38400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 7) Texto = "57600 bps";
+            if (cmbVCS.SelectedIndex == 1) Texto = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) Texto = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) Texto = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) Texto = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) Texto = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) Texto = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) Texto = "57600 bps";
             Parameterizacao.Rows.Add(148, "VCS", "---", "Communication Speed Serial", Texto);
 
             Parameterizacao.Rows.Add(149, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
@@ -795,10 +795,10 @@ namespace appUseEasy.MonitorMoniUni
             // Parity also depends on combo position: 0 is none, 1 is even and 2 is odd. An index
             // outside 0 to 2 leaves the value empty, and the row is still added.
             string Paridade = "";
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 0)
+            if (cmbParidade.SelectedIndex == 0)
                 Paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 2)
+            if (cmbParidade.SelectedIndex == 1) Paridade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2)
                 Paridade = ClassLanguages.RetornaMensagem("Impar");
             Parameterizacao.Rows.Add(151, "PARI", "---", "Communication parity", Paridade);
 

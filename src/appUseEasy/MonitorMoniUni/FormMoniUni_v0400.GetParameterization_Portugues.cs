@@ -443,14 +443,14 @@ namespace appUseEasy.MonitorMoniUni
             // to 7 map to 1200 through 57600 bps. Any other index, including -1 when nothing is
             // selected, leaves velocidade empty, and the row is still added with that empty value.
             // The list must stay in sync with the order of the items in cmbVCS.
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 0) velocidade = ClassLanguages.RetornaMensagem("Automatico");
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 1) velocidade = "1200 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 2) velocidade = "2400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 3) velocidade = "4800 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 4) velocidade = "9600 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 5) velocidade = "19200 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 6) velocidade = "38400 bps";
-            if (System.Convert.ToInt32(cmbVCS.SelectedIndex) == 7) velocidade = "57600 bps";
+            if (cmbVCS.SelectedIndex == 0) velocidade = ClassLanguages.RetornaMensagem("Automatico");
+            if (cmbVCS.SelectedIndex == 1) velocidade = "1200 bps";
+            if (cmbVCS.SelectedIndex == 2) velocidade = "2400 bps";
+            if (cmbVCS.SelectedIndex == 3) velocidade = "4800 bps";
+            if (cmbVCS.SelectedIndex == 4) velocidade = "9600 bps";
+            if (cmbVCS.SelectedIndex == 5) velocidade = "19200 bps";
+            if (cmbVCS.SelectedIndex == 6) velocidade = "38400 bps";
+            if (cmbVCS.SelectedIndex == 7) velocidade = "57600 bps";
             // The baud-rate text is built here and is not taken from the combo's item, so
             // relabelling the combo does not change the report.
             dt.Rows.Add(new object[] { 148, "VCS", "---", "Velocidade da Comunicação Serial", velocidade });
@@ -465,9 +465,9 @@ namespace appUseEasy.MonitorMoniUni
             string paridade = "";
             // The parity index maps 0, 1 and 2 to the translated none, even and odd texts. Any
             // other index, including -1, leaves the value empty.
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 0) paridade = ClassLanguages.RetornaMensagem("Nenhuma");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 1) paridade = ClassLanguages.RetornaMensagem("Par");
-            if (System.Convert.ToInt32(cmbParidade.SelectedIndex) == 2) paridade = ClassLanguages.RetornaMensagem("Impar");
+            if (cmbParidade.SelectedIndex == 0) paridade = ClassLanguages.RetornaMensagem("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) paridade = ClassLanguages.RetornaMensagem("Par");
+            if (cmbParidade.SelectedIndex == 2) paridade = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(new object[] { 151, "PARI", "---", "Paridade no protocolo de comunicação", paridade });
 
             //39. PASS

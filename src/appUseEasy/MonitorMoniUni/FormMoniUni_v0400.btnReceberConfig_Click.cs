@@ -625,19 +625,19 @@ namespace appUseEasy.MonitorMoniUni
                 sValueOriginalOUT1 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[19])];
 
                 if (cmbOUT1.Items.Contains(sValueOriginalOUT1)) cmbOUT1.SelectedItem = sValueOriginalOUT1;
-                iValueOriginalOUT1 = Convert.ToInt32(cmbOUT1.SelectedIndex);
+                iValueOriginalOUT1 = cmbOUT1.SelectedIndex;
 
                 // The current outputs 2 and 3 follow the same lookup-by-text rule as output 1
                 // above.
                 sValueOriginalOUT2 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[128])];
 
                 if (cmbOUT2.Items.Contains(sValueOriginalOUT2)) cmbOUT2.SelectedItem = sValueOriginalOUT2;
-                iValueOriginalOUT2 = Convert.ToInt32(cmbOUT2.SelectedIndex);
+                iValueOriginalOUT2 = cmbOUT2.SelectedIndex;
 
                 sValueOriginalOUT3 = dicOUTC[Convert.ToInt16(listDadosDecimalParaLer[129])];
 
                 if (cmbOUT3.Items.Contains(sValueOriginalOUT3)) cmbOUT3.SelectedItem = sValueOriginalOUT3;
-                iValueOriginalOUT3 = Convert.ToInt32(cmbOUT3.SelectedIndex);
+                iValueOriginalOUT3 = cmbOUT3.SelectedIndex;
                 #endregion
 
                 #region[ PACK ]
