@@ -43,7 +43,7 @@ namespace appUseEasy.MonitorDVR
             // ID.
             dtbParameterization.Rows.Add(11, "VCS", "---", "Velocidade da Comunicação Serial", VSC);
             dtbParameterization.Rows.Add(12, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString());
-            dtbParameterization.Rows.Add(13, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dtbParameterization.Rows.Add(13, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             // As with VSC, an unmatched parity index yields an empty value rather than an error.
             string Parity = "";

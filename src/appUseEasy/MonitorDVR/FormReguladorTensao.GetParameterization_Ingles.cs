@@ -93,7 +93,7 @@ namespace appUseEasy.MonitorDVR {
 			// Protocol, protection and relay text below is written either directly in English or
 			// through ClassLanguages.RetornaMensagem. Only the translated lookups follow the
 			// application language.
-			tableParameterization.Rows.Add(new object[] {12, "", "", "   Communication Protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) == false ? "MODBUS" : "DNP3.0"});
+			tableParameterization.Rows.Add(new object[] {12, "", "", "   Communication Protocol", rdbProtocoloDNP.Checked == false ? "MODBUS" : "DNP3.0"});
 			tableParameterization.Rows.Add(new object[] {13, "", "", "   Serial Network Address", nudERS.Value.ToString()});
 			// Speed index mapping: 0 means automatic, and 1 to 6 mean 2400 to 57600 bps. An index
 			// outside 0 to 6 leaves the value as the empty string it was initialized to, so the
@@ -133,7 +133,7 @@ namespace appUseEasy.MonitorDVR {
 				sParidade = ClassLanguages.RetornaMensagem("Impar");
 
 			tableParameterization.Rows.Add(new object[] {15, "", "", "   Parity in the communication protocol", sParidade});
-			tableParameterization.Rows.Add(new object[] {16, "", "", "   Protection against change", Convert.ToBoolean(rdbPCAPOn.Checked) == false ? ClassLanguages.RetornaMensagem("Desabilitado") : ClassLanguages.RetornaMensagem("Habilitado")});
+			tableParameterization.Rows.Add(new object[] {16, "", "", "   Protection against change", rdbPCAPOn.Checked == false ? ClassLanguages.RetornaMensagem("Desabilitado") : ClassLanguages.RetornaMensagem("Habilitado")});
 			// The password text goes into the report exactly as typed.
 			tableParameterization.Rows.Add(new object[] {17, "", "", "   Password reminder", txtPassword.Text});
 			tableParameterization.Rows.Add(new object[] {18, "", "", "", ""});
@@ -352,7 +352,7 @@ namespace appUseEasy.MonitorDVR {
 			// subsequent time, +4 to +12 deviation steps, +13 LDC type, +14 to +16 fall values,
 			// +17 maximum compensation, +18 to +21 calendar. Changing one set means changing all
 			// eight in the same way.
-			tableParameterization.Rows.Add(new object[] {200, "", "", "   Enables regulation set 1", Convert.ToBoolean(rdbSet01On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {200, "", "", "   Enables regulation set 1", rdbSet01On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {201, "", "", "   Set regulation Voltage 1", nudSet01Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {202, "", "", "   Operation Command", cmbSet01CmdOper.SelectedItem.ToString()});
 			// All the second-valued times in the sets show "Off" at zero. Otherwise they are shown
@@ -388,13 +388,13 @@ namespace appUseEasy.MonitorDVR {
 			tableParameterization.Rows.Add(new object[] {217, "", "", "      Maximum Compensation", nudSet01CompensationMax.Value.ToString() + " %"});
 			// The day, initial time and final time rows are written even when the calendar is set
 			// to "No".
-			tableParameterization.Rows.Add(new object[] {218, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet01Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {218, "", "", "   Enables time and calendar regulation", rdbSet01Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {219, "", "", "      Day of week regulation", cmbSet01Period.SelectedItem.ToString()});
 			// Hours and minutes are joined without zero padding. For example, 8 and 5 give "8:5
 			// hs", not "08:05".
 			tableParameterization.Rows.Add(new object[] {220, "", "", "      Initial time", nudSet01HourInitial.Value.ToString() + ":" + nudSet01MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {221, "", "", "      Final time", nudSet01HourFinal.Value.ToString() + ":" + nudSet01MinuteFinal.Value.ToString() + " hs"});
-			tableParameterization.Rows.Add(new object[] {230, "", "", "   Enables regulation set 2", Convert.ToBoolean(rdbSet02On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {230, "", "", "   Enables regulation set 2", rdbSet02On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {231, "", "", "   Set regulation Voltage 2", nudSet02Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {232, "", "", "   Operation Command", cmbSet02CmdOper.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {233, "", "", "   Subsequent time", nudSet02LDCSubsequent.Value != decimal.Zero ? nudSet02LDCSubsequent.Value.ToString() + " second(s)" : "Off"});
@@ -419,11 +419,11 @@ namespace appUseEasy.MonitorDVR {
 			}
 
 			tableParameterization.Rows.Add(new object[] {247, "", "", "      Maximum Compensation", nudSet02CompensationMax.Value.ToString() + " %"});
-			tableParameterization.Rows.Add(new object[] {248, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet02Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {248, "", "", "   Enables time and calendar regulation", rdbSet02Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {249, "", "", "      Day of week regulation", cmbSet02Period.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {250, "", "", "      Initial time", nudSet02HourInitial.Value.ToString() + ":" + nudSet02MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {251, "", "", "      Final time", nudSet02HourFinal.Value.ToString() + ":" + nudSet02MinuteFinal.Value.ToString() + " hs"});
-			tableParameterization.Rows.Add(new object[] {260, "", "", "   Enables regulation set 3", Convert.ToBoolean(rdbSet03On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {260, "", "", "   Enables regulation set 3", rdbSet03On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {261, "", "", "   Set regulation Voltage 3", nudSet03Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {262, "", "", "   Operation Command", cmbSet03CmdOper.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {263, "", "", "   Subsequent time", nudSet03LDCSubsequent.Value != decimal.Zero ? nudSet03LDCSubsequent.Value.ToString() + " second(s)" : "Off"});
@@ -448,11 +448,11 @@ namespace appUseEasy.MonitorDVR {
 			}
 
 			tableParameterization.Rows.Add(new object[] {277, "", "", "      Maximum Compensation", nudSet03CompensationMax.Value.ToString() + " %"});
-			tableParameterization.Rows.Add(new object[] {278, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet03Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {278, "", "", "   Enables time and calendar regulation", rdbSet03Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {279, "", "", "      Day of week regulation", cmbSet03Period.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {280, "", "", "      Initial time", nudSet03HourInitial.Value.ToString() + ":" + nudSet03MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {281, "", "", "      Final time", nudSet03HourFinal.Value.ToString() + ":" + nudSet03MinuteFinal.Value.ToString() + " hs"});
-			tableParameterization.Rows.Add(new object[] {300, "", "", "   Enables regulation set 4", Convert.ToBoolean(rdbSet04On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {300, "", "", "   Enables regulation set 4", rdbSet04On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {301, "", "", "   Set regulation Voltage 4", nudSet04Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {302, "", "", "   Operation Command", cmbSet04CmdOper.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {303, "", "", "   Subsequent time", nudSet04LDCSubsequent.Value != decimal.Zero ? nudSet04LDCSubsequent.Value.ToString() + " second(s)" : "Off"});
@@ -477,11 +477,11 @@ namespace appUseEasy.MonitorDVR {
 			}
 
 			tableParameterization.Rows.Add(new object[] {317, "", "", "      Maximum Compensation", nudSet04CompensationMax.Value.ToString() + " %"});
-			tableParameterization.Rows.Add(new object[] {318, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet04Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {318, "", "", "   Enables time and calendar regulation", rdbSet04Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {319, "", "", "      Day of week regulation", cmbSet04Period.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {320, "", "", "      Initial time", nudSet04HourInitial.Value.ToString() + ":" + nudSet04MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {321, "", "", "      Final time", nudSet04HourFinal.Value.ToString() + ":" + nudSet04MinuteFinal.Value.ToString() + " hs"});
-			tableParameterization.Rows.Add(new object[] {330, "", "", "   Enables regulation set 5", Convert.ToBoolean(rdbSet05On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {330, "", "", "   Enables regulation set 5", rdbSet05On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {331, "", "", "   Set regulation Voltage 5", nudSet05Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {332, "", "", "   Operation Command", cmbSet05CmdOper.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {333, "", "", "   Subsequent time", nudSet05LDCSubsequent.Value != decimal.Zero ? nudSet05LDCSubsequent.Value.ToString() + " second(s)" : "Off"});
@@ -506,11 +506,11 @@ namespace appUseEasy.MonitorDVR {
 			}
 
 			tableParameterization.Rows.Add(new object[] {347, "", "", "      Maximum Compensation", nudSet05CompensationMax.Value.ToString() + " %"});
-			tableParameterization.Rows.Add(new object[] {348, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet05Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {348, "", "", "   Enables time and calendar regulation", rdbSet05Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {349, "", "", "      Day of week regulation", cmbSet05Period.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {350, "", "", "      Initial time", nudSet05HourInitial.Value.ToString() + ":" + nudSet05MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {351, "", "", "      Final time", nudSet05HourFinal.Value.ToString() + ":" + nudSet05MinuteFinal.Value.ToString() + " hs"});
-			tableParameterization.Rows.Add(new object[] {360, "", "", "   Enables regulation set 6", Convert.ToBoolean(rdbSet06On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {360, "", "", "   Enables regulation set 6", rdbSet06On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {361, "", "", "   Set regulation Voltage 6", nudSet06Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {362, "", "", "   Operation Command", cmbSet06CmdOper.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {363, "", "", "   Subsequent time", nudSet06LDCSubsequent.Value != decimal.Zero ? nudSet06LDCSubsequent.Value.ToString() + " second(s)" : "Off"});
@@ -535,11 +535,11 @@ namespace appUseEasy.MonitorDVR {
 			}
 
 			tableParameterization.Rows.Add(new object[] {377, "", "", "      Maximum Compensation", nudSet06CompensationMax.Value.ToString() + " %"});
-			tableParameterization.Rows.Add(new object[] {378, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet06Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {378, "", "", "   Enables time and calendar regulation", rdbSet06Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {379, "", "", "      Day of week regulation", cmbSet06Period.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {380, "", "", "      Initial time", nudSet06HourInitial.Value.ToString() + ":" + nudSet06MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {381, "", "", "      Final time", nudSet06HourFinal.Value.ToString() + ":" + nudSet06MinuteFinal.Value.ToString() + " hs"});
-			tableParameterization.Rows.Add(new object[] {400, "", "", "   Enables regulation set 7", Convert.ToBoolean(rdbSet07On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {400, "", "", "   Enables regulation set 7", rdbSet07On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {401, "", "", "   Set regulation Voltage 7", nudSet07Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {402, "", "", "   Operation Command", cmbSet07CmdOper.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {403, "", "", "   Subsequent time", nudSet07LDCSubsequent.Value != decimal.Zero ? nudSet07LDCSubsequent.Value.ToString() + " second(s)" : "Off"});
@@ -564,11 +564,11 @@ namespace appUseEasy.MonitorDVR {
 			}
 
 			tableParameterization.Rows.Add(new object[] {417, "", "", "      Maximum Compensation", nudSet07CompensationMax.Value.ToString() + " %"});
-			tableParameterization.Rows.Add(new object[] {418, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet07Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {418, "", "", "   Enables time and calendar regulation", rdbSet07Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {419, "", "", "      Day of week regulation", cmbSet07Period.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {420, "", "", "      Initial time", nudSet07HourInitial.Value.ToString() + ":" + nudSet07MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {421, "", "", "      Final time", nudSet07HourFinal.Value.ToString() + ":" + nudSet07MinuteFinal.Value.ToString() + " hs"});
-			tableParameterization.Rows.Add(new object[] {430, "", "", "   Enables regulation set 8", Convert.ToBoolean(rdbSet08On.Checked) == false ? "Off" : "On"});
+			tableParameterization.Rows.Add(new object[] {430, "", "", "   Enables regulation set 8", rdbSet08On.Checked == false ? "Off" : "On"});
 			tableParameterization.Rows.Add(new object[] {431, "", "", "   Set regulation Voltage 8", nudSet08Tension.Value.ToString() + " V"});
 			tableParameterization.Rows.Add(new object[] {432, "", "", "   Operation Command", cmbSet08CmdOper.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {433, "", "", "   Subsequent time", nudSet08LDCSubsequent.Value != decimal.Zero ? nudSet08LDCSubsequent.Value.ToString() + " second(s)" : "Off"});
@@ -593,7 +593,7 @@ namespace appUseEasy.MonitorDVR {
 			}
 
 			tableParameterization.Rows.Add(new object[] {447, "", "", "      Maximum Compensation", nudSet08CompensationMax.Value.ToString() + " %"});
-			tableParameterization.Rows.Add(new object[] {448, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet08Yes.Checked) == false ? "No" : "Yes"});
+			tableParameterization.Rows.Add(new object[] {448, "", "", "   Enables time and calendar regulation", rdbSet08Yes.Checked == false ? "No" : "Yes"});
 			tableParameterization.Rows.Add(new object[] {449, "", "", "      Day of week regulation", cmbSet08Period.SelectedItem.ToString()});
 			tableParameterization.Rows.Add(new object[] {450, "", "", "      Initial time", nudSet08HourInitial.Value.ToString() + ":" + nudSet08MinuteInitial.Value.ToString() + " hs"});
 			tableParameterization.Rows.Add(new object[] {451, "", "", "      Final time", nudSet08HourFinal.Value.ToString() + ":" + nudSet08MinuteFinal.Value.ToString() + " hs"});

@@ -90,7 +90,7 @@ namespace appUseEasy.MonitorDVR
             dtb.Rows.Add(11, "", "", "Configuração da RS485", "");
             // Only the DNP radio button is inspected. Any state other than checked is reported as
             // MODBUS.
-            dtb.Rows.Add(12, "", "", "   Protocolo de comunicação", (Convert.ToBoolean(this.rdbProtocoloDNP.Checked) == false ? "MODBUS" : "DNP3.0"));
+            dtb.Rows.Add(12, "", "", "   Protocolo de comunicação", (this.rdbProtocoloDNP.Checked == false ? "MODBUS" : "DNP3.0"));
             dtb.Rows.Add(13, "", "", "   Endereço de Rede Serial", this.nudERS.Value.ToString());
 
             string velocidade = "";
@@ -116,7 +116,7 @@ namespace appUseEasy.MonitorDVR
             if (cmbParidade.SelectedIndex == 2) paridade = ClassLanguages.RetornaMensagem("Impar");
             dtb.Rows.Add(15, "", "", "   Paridade no protocolo de comunicação", paridade);
 
-            dtb.Rows.Add(16, "", "", "   Proteção contra alteração", (Convert.ToBoolean(this.rdbPCAPOn.Checked) == false ? ClassLanguages.RetornaMensagem("Desabilitado") : ClassLanguages.RetornaMensagem("Habilitado")));
+            dtb.Rows.Add(16, "", "", "   Proteção contra alteração", (this.rdbPCAPOn.Checked == false ? ClassLanguages.RetornaMensagem("Desabilitado") : ClassLanguages.RetornaMensagem("Habilitado")));
             // This copies the password box text as typed into the Valor column.
             dtb.Rows.Add(17, "", "", "   Lembrete de senha", this.txtPassword.Text);
             dtb.Rows.Add(18, "", "", "", "");
@@ -381,7 +381,7 @@ namespace appUseEasy.MonitorDVR
             dtb.Rows.Add(172, "", "", "   Fase de Regulação", this.cmbSetupRegulationPhase.SelectedItem.ToString());
             dtb.Rows.Add(173, "", "", "   Tipo de Entrada Digital", this.cmbSetupDataLogDigital.SelectedItem.ToString());
 
-            dtb.Rows.Add(200, "", "", "   Habilita Conjunto de Regulação 1", Convert.ToBoolean(this.rdbSet01On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(200, "", "", "   Habilita Conjunto de Regulação 1", this.rdbSet01On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(201, "", "", "   Tensão de Regulação do Conjunto 1", this.nudSet01Tension.Value.ToString() + " V");
             dtb.Rows.Add(202, "", "", "   Comando de Operação", this.cmbSet01CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(203, "", "", "   Tempo subsequente", (this.nudSet01LDCSubsequent.Value != 0 ? this.nudSet01LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -421,14 +421,14 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(217, "", "", "      Compensação máxima", this.nudSet01CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(218, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet01Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(218, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet01Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(219, "", "", "      Dia da Semana da Regulação", this.cmbSet01Period.SelectedItem.ToString());
             // Hour and minute are concatenated as plain decimals without padding. Hour 8 with
             // minute 5 prints "8:5 hs", and 14:30 prints "14:30 hs".
             dtb.Rows.Add(220, "", "", "      Horário Inicial", this.nudSet01HourInitial.Value.ToString() + ":" + this.nudSet01MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(221, "", "", "      Horário Final", this.nudSet01HourFinal.Value.ToString() + ":" + this.nudSet01MinuteFinal.Value.ToString() + " hs");
 
-            dtb.Rows.Add(230, "", "", "   Habilita Conjunto de Regulação 2", Convert.ToBoolean(this.rdbSet02On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(230, "", "", "   Habilita Conjunto de Regulação 2", this.rdbSet02On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(231, "", "", "   Tensão de Regulação do Conjunto 2", this.nudSet02Tension.Value.ToString() + " V");
             dtb.Rows.Add(232, "", "", "   Comando de Operação", this.cmbSet02CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(233, "", "", "   Tempo subsequente", (this.nudSet02LDCSubsequent.Value != 0 ? this.nudSet02LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -458,12 +458,12 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(247, "", "", "      Compensação máxima", this.nudSet02CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(248, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet02Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(248, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet02Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(249, "", "", "      Dia da Semana da Regulação", this.cmbSet02Period.SelectedItem.ToString());
             dtb.Rows.Add(250, "", "", "      Horário Inicial", this.nudSet02HourInitial.Value.ToString() + ":" + this.nudSet02MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(251, "", "", "      Horário Final", this.nudSet02HourFinal.Value.ToString() + ":" + this.nudSet02MinuteFinal.Value.ToString() + " hs");
 
-            dtb.Rows.Add(260, "", "", "   Habilita Conjunto de Regulação 3", Convert.ToBoolean(this.rdbSet03On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(260, "", "", "   Habilita Conjunto de Regulação 3", this.rdbSet03On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(261, "", "", "   Tensão de Regulação do Conjunto 3", this.nudSet03Tension.Value.ToString() + " V");
             dtb.Rows.Add(262, "", "", "   Comando de Operação", this.cmbSet03CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(263, "", "", "   Tempo subsequente", (this.nudSet03LDCSubsequent.Value != 0 ? this.nudSet03LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -493,12 +493,12 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(277, "", "", "      Compensação máxima", this.nudSet03CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(278, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet03Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(278, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet03Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(279, "", "", "      Dia da Semana da Regulação", this.cmbSet03Period.SelectedItem.ToString());
             dtb.Rows.Add(280, "", "", "      Horário Inicial", this.nudSet03HourInitial.Value.ToString() + ":" + this.nudSet03MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(281, "", "", "      Horário Final", this.nudSet03HourFinal.Value.ToString() + ":" + this.nudSet03MinuteFinal.Value.ToString() + " hs");
 
-            dtb.Rows.Add(300, "", "", "   Habilita Conjunto de Regulação 4", Convert.ToBoolean(this.rdbSet04On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(300, "", "", "   Habilita Conjunto de Regulação 4", this.rdbSet04On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(301, "", "", "   Tensão de Regulação do Conjunto 4", this.nudSet04Tension.Value.ToString() + " V");
             dtb.Rows.Add(302, "", "", "   Comando de Operação", this.cmbSet04CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(303, "", "", "   Tempo subsequente", (this.nudSet04LDCSubsequent.Value != 0 ? this.nudSet04LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -528,12 +528,12 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(317, "", "", "      Compensação máxima", this.nudSet04CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(318, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet04Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(318, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet04Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(319, "", "", "      Dia da Semana da Regulação", this.cmbSet04Period.SelectedItem.ToString());
             dtb.Rows.Add(320, "", "", "      Horário Inicial", this.nudSet04HourInitial.Value.ToString() + ":" + this.nudSet04MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(321, "", "", "      Horário Final", this.nudSet04HourFinal.Value.ToString() + ":" + this.nudSet04MinuteFinal.Value.ToString() + " hs");
 
-            dtb.Rows.Add(330, "", "", "   Habilita Conjunto de Regulação 5", Convert.ToBoolean(this.rdbSet05On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(330, "", "", "   Habilita Conjunto de Regulação 5", this.rdbSet05On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(331, "", "", "   Tensão de Regulação do Conjunto 5", this.nudSet05Tension.Value.ToString() + " V");
             dtb.Rows.Add(332, "", "", "   Comando de Operação", this.cmbSet05CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(333, "", "", "   Tempo subsequente", (this.nudSet05LDCSubsequent.Value != 0 ? this.nudSet05LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -563,12 +563,12 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(347, "", "", "      Compensação máxima", this.nudSet05CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(348, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet05Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(348, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet05Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(349, "", "", "      Dia da Semana da Regulação", this.cmbSet05Period.SelectedItem.ToString());
             dtb.Rows.Add(350, "", "", "      Horário Inicial", this.nudSet05HourInitial.Value.ToString() + ":" + this.nudSet05MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(351, "", "", "      Horário Final", this.nudSet05HourFinal.Value.ToString() + ":" + this.nudSet05MinuteFinal.Value.ToString() + " hs");
 
-            dtb.Rows.Add(360, "", "", "   Habilita Conjunto de Regulação 6", Convert.ToBoolean(this.rdbSet06On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(360, "", "", "   Habilita Conjunto de Regulação 6", this.rdbSet06On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(361, "", "", "   Tensão de Regulação do Conjunto 6", this.nudSet06Tension.Value.ToString() + " V");
             dtb.Rows.Add(362, "", "", "   Comando de Operação", this.cmbSet06CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(363, "", "", "   Tempo subsequente", (this.nudSet06LDCSubsequent.Value != 0 ? this.nudSet06LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -598,12 +598,12 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(377, "", "", "      Compensação máxima", this.nudSet06CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(378, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet06Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(378, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet06Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(379, "", "", "      Dia da Semana da Regulação", this.cmbSet06Period.SelectedItem.ToString());
             dtb.Rows.Add(380, "", "", "      Horário Inicial", this.nudSet06HourInitial.Value.ToString() + ":" + this.nudSet06MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(381, "", "", "      Horário Final", this.nudSet06HourFinal.Value.ToString() + ":" + this.nudSet06MinuteFinal.Value.ToString() + " hs");
 
-            dtb.Rows.Add(400, "", "", "   Habilita Conjunto de Regulação 7", Convert.ToBoolean(this.rdbSet07On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(400, "", "", "   Habilita Conjunto de Regulação 7", this.rdbSet07On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(401, "", "", "   Tensão de Regulação do Conjunto 7", this.nudSet07Tension.Value.ToString() + " V");
             dtb.Rows.Add(402, "", "", "   Comando de Operação", this.cmbSet07CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(403, "", "", "   Tempo subsequente", (this.nudSet07LDCSubsequent.Value != 0 ? this.nudSet07LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -633,12 +633,12 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(417, "", "", "      Compensação máxima", this.nudSet07CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(418, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet07Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(418, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet07Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(419, "", "", "      Dia da Semana da Regulação", this.cmbSet07Period.SelectedItem.ToString());
             dtb.Rows.Add(420, "", "", "      Horário Inicial", this.nudSet07HourInitial.Value.ToString() + ":" + this.nudSet07MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(421, "", "", "      Horário Final", this.nudSet07HourFinal.Value.ToString() + ":" + this.nudSet07MinuteFinal.Value.ToString() + " hs");
 
-            dtb.Rows.Add(430, "", "", "   Habilita Conjunto de Regulação 8", Convert.ToBoolean(this.rdbSet08On.Checked) == false ? "Desligado" : "Ligado");
+            dtb.Rows.Add(430, "", "", "   Habilita Conjunto de Regulação 8", this.rdbSet08On.Checked == false ? "Desligado" : "Ligado");
             dtb.Rows.Add(431, "", "", "   Tensão de Regulação do Conjunto 8", this.nudSet08Tension.Value.ToString() + " V");
             dtb.Rows.Add(432, "", "", "   Comando de Operação", this.cmbSet08CmdOper.SelectedItem.ToString());
             dtb.Rows.Add(433, "", "", "   Tempo subsequente", (this.nudSet08LDCSubsequent.Value != 0 ? this.nudSet08LDCSubsequent.Value.ToString() + " segundo(s)" : "Desligado"));
@@ -668,7 +668,7 @@ namespace appUseEasy.MonitorDVR
             }
 
             dtb.Rows.Add(447, "", "", "      Compensação máxima", this.nudSet08CompensationMax.Value.ToString() + " %");
-            dtb.Rows.Add(448, "", "", "   Habilita Horário e Calendário da Regulação", Convert.ToBoolean(this.rdbSet08Yes.Checked) == false ? "Não" : "Sim");
+            dtb.Rows.Add(448, "", "", "   Habilita Horário e Calendário da Regulação", this.rdbSet08Yes.Checked == false ? "Não" : "Sim");
             dtb.Rows.Add(449, "", "", "      Dia da Semana da Regulação", this.cmbSet08Period.SelectedItem.ToString());
             dtb.Rows.Add(450, "", "", "      Horário Inicial", this.nudSet08HourInitial.Value.ToString() + ":" + this.nudSet08MinuteInitial.Value.ToString() + " hs");
             dtb.Rows.Add(451, "", "", "      Horário Final", this.nudSet08HourFinal.Value.ToString() + ":" + this.nudSet08MinuteFinal.Value.ToString() + " hs");

@@ -36,7 +36,7 @@ namespace appUseEasy.MonitorDVRFull
             oDataTable.Rows.Add(12, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString());
 
             // Protocolo
-            oDataTable.Rows.Add(13, "PROT", "---", "Protocolo de comunicação", global::System.Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            oDataTable.Rows.Add(13, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             // Paridade
             var strValor_Paridade = "";

@@ -88,7 +88,7 @@ namespace appUseEasy.MonitorDVRFull
             table.Rows.Add(11, "", "", "RS485 settings", "");
             // Checked is already a bool, so Convert.ToBoolean passes it through unchanged. The
             // protocol is DNP3.0 only when that radio is checked, and MODBUS otherwise.
-            table.Rows.Add(12, "", "", "   Communication Protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            table.Rows.Add(12, "", "", "   Communication Protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             table.Rows.Add(13, "", "", "   Serial Network Address", nudERS.Value.ToString());
             // The baud-rate text depends only on the combo's position in the list, not on its item
             // text. Index 0 means automatic detection, and indices 1 to 6 map to 2400 through
@@ -111,7 +111,7 @@ namespace appUseEasy.MonitorDVRFull
             if (cmbParidade.SelectedIndex == 1) S2 = mTR("Par");
             if (cmbParidade.SelectedIndex == 2) S2 = mTR("Impar");
             table.Rows.Add(15, "", "", "   Parity in the communication protocol", S2);
-            table.Rows.Add(16, "", "", "   Protection against change", Convert.ToBoolean(rdbPCAPOn.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
+            table.Rows.Add(16, "", "", "   Protection against change", rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado"));
             // The password text is copied into the report as it stands in the text box.
             table.Rows.Add(17, "", "", "   Password reminder", txtPassword.Text);
             table.Rows.Add(18, "", "", "", "");
@@ -348,7 +348,7 @@ namespace appUseEasy.MonitorDVRFull
             // fixed: +0 enable, +1 voltage, +4 to +6 stage 1, +7 to +12 stages 2 and 3, +13 LDC
             // type, and +18 to +21 schedule. A change to one set's layout should be made in all
             // eight.
-            table.Rows.Add(200, "", "", "   Enables regulation set 1", Convert.ToBoolean(rdbSet01On.Checked) ? "On" : "Off");
+            table.Rows.Add(200, "", "", "   Enables regulation set 1", rdbSet01On.Checked ? "On" : "Off");
             table.Rows.Add(201, "", "", "   Set regulation Voltage 1", nudSet01Tension.Value.ToString() + " V");
             table.Rows.Add(202, "", "", "   Operation Command", cmbSet01CmdOper.SelectedItem.ToString());
             table.Rows.Add(203, "", "", "   Subsequent time", nudSet01LDCSubsequent.Value == 0 ? "Off" : nudSet01LDCSubsequent.Value + " second(s)");
@@ -385,13 +385,13 @@ namespace appUseEasy.MonitorDVRFull
             table.Rows.Add(217, "", "", "      Maximum Compensation", nudSet01CompensationMax.Value.ToString() + " %");
             // The day and time rows are written even when calendar regulation is off, so the
             // report shows the stored schedule either way.
-            table.Rows.Add(218, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet01Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(218, "", "", "   Enables time and calendar regulation", rdbSet01Yes.Checked ? "Yes" : "No");
             table.Rows.Add(219, "", "", "      Day of week regulation", cmbSet01Period.SelectedItem.ToString());
             // Hours and minutes are joined without zero padding, so 7 and 5 give "7:5 hs".
             table.Rows.Add(220, "", "", "      Initial time", nudSet01HourInitial.Value.ToString() + ":" + nudSet01MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(221, "", "", "      Final time", nudSet01HourFinal.Value.ToString() + ":" + nudSet01MinuteFinal.Value.ToString() + " hs");
 
-            table.Rows.Add(230, "", "", "   Enables regulation set 2", Convert.ToBoolean(rdbSet02On.Checked) ? "On" : "Off");
+            table.Rows.Add(230, "", "", "   Enables regulation set 2", rdbSet02On.Checked ? "On" : "Off");
             table.Rows.Add(231, "", "", "   Set regulation Voltage 2", nudSet02Tension.Value.ToString() + " V");
             table.Rows.Add(232, "", "", "   Operation Command", cmbSet02CmdOper.SelectedItem.ToString());
             table.Rows.Add(233, "", "", "   Subsequent time", nudSet02LDCSubsequent.Value == 0 ? "Off" : nudSet02LDCSubsequent.Value + " second(s)");
@@ -417,12 +417,12 @@ namespace appUseEasy.MonitorDVRFull
                 table.Rows.Add(246, "", "", "      Fall X", nudSet02DownX.Value.ToString() + " V");
             }
             table.Rows.Add(247, "", "", "      Maximum Compensation", nudSet02CompensationMax.Value.ToString() + " %");
-            table.Rows.Add(248, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet02Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(248, "", "", "   Enables time and calendar regulation", rdbSet02Yes.Checked ? "Yes" : "No");
             table.Rows.Add(249, "", "", "      Day of week regulation", cmbSet02Period.SelectedItem.ToString());
             table.Rows.Add(250, "", "", "      Initial time", nudSet02HourInitial.Value.ToString() + ":" + nudSet02MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(251, "", "", "      Final time", nudSet02HourFinal.Value.ToString() + ":" + nudSet02MinuteFinal.Value.ToString() + " hs");
 
-            table.Rows.Add(260, "", "", "   Enables regulation set 3", Convert.ToBoolean(rdbSet03On.Checked) ? "On" : "Off");
+            table.Rows.Add(260, "", "", "   Enables regulation set 3", rdbSet03On.Checked ? "On" : "Off");
             table.Rows.Add(261, "", "", "   Set regulation Voltage 3", nudSet03Tension.Value.ToString() + " V");
             table.Rows.Add(262, "", "", "   Operation Command", cmbSet03CmdOper.SelectedItem.ToString());
             table.Rows.Add(263, "", "", "   Subsequent time", nudSet03LDCSubsequent.Value == 0 ? "Off" : nudSet03LDCSubsequent.Value + " second(s)");
@@ -448,12 +448,12 @@ namespace appUseEasy.MonitorDVRFull
                 table.Rows.Add(276, "", "", "      Fall X", nudSet03DownX.Value.ToString() + " V");
             }
             table.Rows.Add(277, "", "", "      Maximum Compensation", nudSet03CompensationMax.Value.ToString() + " %");
-            table.Rows.Add(278, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet03Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(278, "", "", "   Enables time and calendar regulation", rdbSet03Yes.Checked ? "Yes" : "No");
             table.Rows.Add(279, "", "", "      Day of week regulation", cmbSet03Period.SelectedItem.ToString());
             table.Rows.Add(280, "", "", "      Initial time", nudSet03HourInitial.Value.ToString() + ":" + nudSet03MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(281, "", "", "      Final time", nudSet03HourFinal.Value.ToString() + ":" + nudSet03MinuteFinal.Value.ToString() + " hs");
 
-            table.Rows.Add(300, "", "", "   Enables regulation set 4", Convert.ToBoolean(rdbSet04On.Checked) ? "On" : "Off");
+            table.Rows.Add(300, "", "", "   Enables regulation set 4", rdbSet04On.Checked ? "On" : "Off");
             table.Rows.Add(301, "", "", "   Set regulation Voltage 4", nudSet04Tension.Value.ToString() + " V");
             table.Rows.Add(302, "", "", "   Operation Command", cmbSet04CmdOper.SelectedItem.ToString());
             table.Rows.Add(303, "", "", "   Subsequent time", nudSet04LDCSubsequent.Value == 0 ? "Off" : nudSet04LDCSubsequent.Value + " second(s)");
@@ -479,12 +479,12 @@ namespace appUseEasy.MonitorDVRFull
                 table.Rows.Add(316, "", "", "      Fall X", nudSet04DownX.Value.ToString() + " V");
             }
             table.Rows.Add(317, "", "", "      Maximum Compensation", nudSet04CompensationMax.Value.ToString() + " %");
-            table.Rows.Add(318, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet04Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(318, "", "", "   Enables time and calendar regulation", rdbSet04Yes.Checked ? "Yes" : "No");
             table.Rows.Add(319, "", "", "      Day of week regulation", cmbSet04Period.SelectedItem.ToString());
             table.Rows.Add(320, "", "", "      Initial time", nudSet04HourInitial.Value.ToString() + ":" + nudSet04MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(321, "", "", "      Final time", nudSet04HourFinal.Value.ToString() + ":" + nudSet04MinuteFinal.Value.ToString() + " hs");
 
-            table.Rows.Add(330, "", "", "   Enables regulation set 5", Convert.ToBoolean(rdbSet05On.Checked) ? "On" : "Off");
+            table.Rows.Add(330, "", "", "   Enables regulation set 5", rdbSet05On.Checked ? "On" : "Off");
             table.Rows.Add(331, "", "", "   Set regulation Voltage 5", nudSet05Tension.Value.ToString() + " V");
             table.Rows.Add(332, "", "", "   Operation Command", cmbSet05CmdOper.SelectedItem.ToString());
             table.Rows.Add(333, "", "", "   Subsequent time", nudSet05LDCSubsequent.Value == 0 ? "Off" : nudSet05LDCSubsequent.Value + " second(s)");
@@ -511,12 +511,12 @@ namespace appUseEasy.MonitorDVRFull
             }
 
             table.Rows.Add(347, "", "", "      Maximum Compensation", nudSet05CompensationMax.Value.ToString() + " %");
-            table.Rows.Add(348, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet05Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(348, "", "", "   Enables time and calendar regulation", rdbSet05Yes.Checked ? "Yes" : "No");
             table.Rows.Add(349, "", "", "      Day of week regulation", cmbSet05Period.SelectedItem.ToString());
             table.Rows.Add(350, "", "", "      Initial time", nudSet05HourInitial.Value.ToString() + ":" + nudSet05MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(351, "", "", "      Final time", nudSet05HourFinal.Value.ToString() + ":" + nudSet05MinuteFinal.Value.ToString() + " hs");
 
-            table.Rows.Add(360, "", "", "   Enables regulation set 6", Convert.ToBoolean(rdbSet06On.Checked) ? "On" : "Off");
+            table.Rows.Add(360, "", "", "   Enables regulation set 6", rdbSet06On.Checked ? "On" : "Off");
             table.Rows.Add(361, "", "", "   Set regulation Voltage 6", nudSet06Tension.Value.ToString() + " V");
             table.Rows.Add(362, "", "", "   Operation Command", cmbSet06CmdOper.SelectedItem.ToString());
             table.Rows.Add(363, "", "", "   Subsequent time", nudSet06LDCSubsequent.Value == 0 ? "Off" : nudSet06LDCSubsequent.Value + " second(s)");
@@ -542,12 +542,12 @@ namespace appUseEasy.MonitorDVRFull
                 table.Rows.Add(376, "", "", "      Fall X", nudSet06DownX.Value.ToString() + " V");
             }
             table.Rows.Add(377, "", "", "      Maximum Compensation", nudSet06CompensationMax.Value.ToString() + " %");
-            table.Rows.Add(378, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet06Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(378, "", "", "   Enables time and calendar regulation", rdbSet06Yes.Checked ? "Yes" : "No");
             table.Rows.Add(379, "", "", "      Day of week regulation", cmbSet06Period.SelectedItem.ToString());
             table.Rows.Add(380, "", "", "      Initial time", nudSet06HourInitial.Value.ToString() + ":" + nudSet06MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(381, "", "", "      Final time", nudSet06HourFinal.Value.ToString() + ":" + nudSet06MinuteFinal.Value.ToString() + " hs");
 
-            table.Rows.Add(400, "", "", "   Enables regulation set 7", Convert.ToBoolean(rdbSet07On.Checked) ? "On" : "Off");
+            table.Rows.Add(400, "", "", "   Enables regulation set 7", rdbSet07On.Checked ? "On" : "Off");
             table.Rows.Add(401, "", "", "   Set regulation Voltage 7", nudSet07Tension.Value.ToString() + " V");
             table.Rows.Add(402, "", "", "   Operation Command", cmbSet07CmdOper.SelectedItem.ToString());
             table.Rows.Add(403, "", "", "   Subsequent time", nudSet07LDCSubsequent.Value == 0 ? "Off" : nudSet07LDCSubsequent.Value + " second(s)");
@@ -573,12 +573,12 @@ namespace appUseEasy.MonitorDVRFull
                 table.Rows.Add(416, "", "", "      Fall X", nudSet07DownX.Value.ToString() + " V");
             }
             table.Rows.Add(417, "", "", "      Maximum Compensation", nudSet07CompensationMax.Value.ToString() + " %");
-            table.Rows.Add(418, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet07Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(418, "", "", "   Enables time and calendar regulation", rdbSet07Yes.Checked ? "Yes" : "No");
             table.Rows.Add(419, "", "", "      Day of week regulation", cmbSet07Period.SelectedItem.ToString());
             table.Rows.Add(420, "", "", "      Initial time", nudSet07HourInitial.Value.ToString() + ":" + nudSet07MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(421, "", "", "      Final time", nudSet07HourFinal.Value.ToString() + ":" + nudSet07MinuteFinal.Value.ToString() + " hs");
 
-            table.Rows.Add(430, "", "", "   Enables regulation set 8", Convert.ToBoolean(rdbSet08On.Checked) ? "On" : "Off");
+            table.Rows.Add(430, "", "", "   Enables regulation set 8", rdbSet08On.Checked ? "On" : "Off");
             table.Rows.Add(431, "", "", "   Set regulation Voltage 8", nudSet08Tension.Value.ToString() + " V");
             table.Rows.Add(432, "", "", "   Operation Command", cmbSet08CmdOper.SelectedItem.ToString());
             table.Rows.Add(433, "", "", "   Subsequent time", nudSet08LDCSubsequent.Value == 0 ? "Off" : nudSet08LDCSubsequent.Value + " second(s)");
@@ -604,7 +604,7 @@ namespace appUseEasy.MonitorDVRFull
                 table.Rows.Add(446, "", "", "      Fall X", nudSet08DownX.Value.ToString() + " V");
             }
             table.Rows.Add(447, "", "", "      Maximum Compensation", nudSet08CompensationMax.Value.ToString() + " %");
-            table.Rows.Add(448, "", "", "   Enables time and calendar regulation", Convert.ToBoolean(rdbSet08Yes.Checked) ? "Yes" : "No");
+            table.Rows.Add(448, "", "", "   Enables time and calendar regulation", rdbSet08Yes.Checked ? "Yes" : "No");
             table.Rows.Add(449, "", "", "      Day of week regulation", cmbSet08Period.SelectedItem.ToString());
             table.Rows.Add(450, "", "", "      Initial time", nudSet08HourInitial.Value.ToString() + ":" + nudSet08MinuteInitial.Value.ToString() + " hs");
             table.Rows.Add(451, "", "", "      Final time", nudSet08HourFinal.Value.ToString() + ":" + nudSet08MinuteFinal.Value.ToString() + " hs");

@@ -111,7 +111,7 @@ namespace appUseEasy.MonitorDVRFull
             dataTable.Rows.Add(num++, "", "", "", "");
             dataTable.Rows.Add(num++, "", "", mTR("ConfiguracaoRS485"), "");
             // Only the DNP radio button is checked here. Any other state is reported as MODBUS.
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("ProtocoloComunicacao"), Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("ProtocoloComunicacao"), rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("EnderecoRedeSerial"), nudERS.Value.ToString());
             var s = "";
             // Maps the baud-rate combo index to text. Index 0 means automatic and indexes 1 to 6
@@ -142,7 +142,7 @@ namespace appUseEasy.MonitorDVRFull
             if (cmbParidade.SelectedIndex == 2)
                 p = mTR("Impar");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ParidadeProtocoloComunicacao"), p);
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("ProtecaoContraAlteracaoParametros"), Convert.ToBoolean(rdbPCAPOn.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("ProtecaoContraAlteracaoParametros"), rdbPCAPOn.Checked ? mTR("Habilitado") : mTR("Desabilitado"));
             // The password reminder text is copied as typed into the report.
             dataTable.Rows.Add(num++, "", "", "   " + mTR("LembreteSenha"), txtPassword.Text);
             dataTable.Rows.Add(num++, "", "", "", "");
@@ -403,7 +403,7 @@ namespace appUseEasy.MonitorDVRFull
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TipoEntradaDigital"), cmbSetupDataLogDigital.SelectedItem.ToString());
             // Regulation sets 1 to 8 repeat the same block, one per set. Each block has its own
             // controls and ends with a blank spacer row.
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 1", Convert.ToBoolean(rdbSet01On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 1", rdbSet01On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 1", nudSet01Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet01CmdOper.SelectedItem.ToString());
             // This is the same zero-means-off rule used for the relay timers, with the unit in
@@ -437,14 +437,14 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet01DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet01CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet01Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet01Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet01Period.SelectedItem.ToString());
             // Hour and minute are joined without padding. For example, 8 and 5 produce "8:5 hs"
             // and 14 and 30 produce "14:30 hs".
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet01HourInitial.Value.ToString() + ":" + nudSet01MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet01HourFinal.Value.ToString() + ":" + nudSet01MinuteFinal.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "", "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 2", Convert.ToBoolean(rdbSet02On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 2", rdbSet02On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 2", nudSet02Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet02CmdOper.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoSubsequente"), nudSet02LDCSubsequent.Value != 0 ? (nudSet02LDCSubsequent.Value.ToString() + " " + mTR("segundos")) : mTR("Desligado"));
@@ -471,12 +471,12 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet02DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet02CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet02Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet02Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet02Period.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet02HourInitial.Value.ToString() + ":" + nudSet02MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet02HourFinal.Value.ToString() + ":" + nudSet02MinuteFinal.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "", "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 3", Convert.ToBoolean(rdbSet03On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 3", rdbSet03On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 3", nudSet03Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet03CmdOper.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoSubsequente"), nudSet03LDCSubsequent.Value != 0 ? (nudSet03LDCSubsequent.Value.ToString() + " " + mTR("segundos")) : mTR("Desligado"));
@@ -503,12 +503,12 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet03DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet03CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet03Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet03Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet03Period.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet03HourInitial.Value.ToString() + ":" + nudSet03MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet03HourFinal.Value.ToString() + ":" + nudSet03MinuteFinal.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "", "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 4", Convert.ToBoolean(rdbSet04On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 4", rdbSet04On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 4", nudSet04Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet04CmdOper.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoSubsequente"), nudSet04LDCSubsequent.Value != 0 ? (nudSet04LDCSubsequent.Value.ToString() + " " + mTR("segundos")) : mTR("Desligado"));
@@ -535,12 +535,12 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet04DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet04CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet04Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet04Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet04Period.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet04HourInitial.Value.ToString() + ":" + nudSet04MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet04HourFinal.Value.ToString() + ":" + nudSet04MinuteFinal.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "", "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 5", Convert.ToBoolean(rdbSet05On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 5", rdbSet05On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 5", nudSet05Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet05CmdOper.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoSubsequente"), nudSet05LDCSubsequent.Value != 0 ? (nudSet05LDCSubsequent.Value.ToString() + " " + mTR("segundos")) : mTR("Desligado"));
@@ -567,12 +567,12 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet05DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet05CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet05Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet05Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet05Period.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet05HourInitial.Value.ToString() + ":" + nudSet05MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet05HourFinal.Value.ToString() + ":" + nudSet05MinuteFinal.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "", "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 6", Convert.ToBoolean(rdbSet06On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 6", rdbSet06On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 6", nudSet06Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet06CmdOper.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoSubsequente"), nudSet06LDCSubsequent.Value != 0 ? (nudSet06LDCSubsequent.Value.ToString() + " " + mTR("segundos")) : mTR("Desligado"));
@@ -599,12 +599,12 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet06DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet06CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet06Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet06Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet06Period.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet06HourInitial.Value.ToString() + ":" + nudSet06MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet06HourFinal.Value.ToString() + ":" + nudSet06MinuteFinal.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "", "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 7", Convert.ToBoolean(rdbSet07On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 7", rdbSet07On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 7", nudSet07Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet07CmdOper.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoSubsequente"), nudSet07LDCSubsequent.Value != 0 ? (nudSet07LDCSubsequent.Value.ToString() + " " + mTR("segundos")) : mTR("Desligado"));
@@ -631,12 +631,12 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet07DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet07CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet07Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet07Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet07Period.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet07HourInitial.Value.ToString() + ":" + nudSet07MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet07HourFinal.Value.ToString() + ":" + nudSet07MinuteFinal.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "", "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 8", Convert.ToBoolean(rdbSet08On.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaConjuntoRegulacao") + " 8", rdbSet08On.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TensaoRegulacaoConjunto") + " 8", nudSet08Tension.Value.ToString() + " V");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("ComandoOperacao"), cmbSet08CmdOper.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoSubsequente"), nudSet08LDCSubsequent.Value != 0 ? (nudSet08LDCSubsequent.Value.ToString() + " " + mTR("segundos")) : mTR("Desligado"));
@@ -663,7 +663,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("Queda") + " X", nudSet08DownX.Value.ToString() + " V");
             }
             dataTable.Rows.Add(num++, "", "", "      " + mTR("CompensacaoMaxima"), nudSet08CompensationMax.Value.ToString() + " %");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), Convert.ToBoolean(rdbSet08Yes.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitaHorarioCalendarioRegulacao"), rdbSet08Yes.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("DiaSemanaRegulacao"), cmbSet08Period.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioInicial"), nudSet08HourInitial.Value.ToString() + ":" + nudSet08MinuteInitial.Value.ToString() + " hs");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("HorarioFinal"), nudSet08HourFinal.Value.ToString() + ":" + nudSet08MinuteFinal.Value.ToString() + " hs");
@@ -692,12 +692,12 @@ namespace appUseEasy.MonitorDVRFull
             dataTable.Rows.Add(num++, "", "", "", "");
             dataTable.Rows.Add(num++, "", "", mTR("ConfiguracaoComutador"), "");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("TempoNecessarioParaTodoProcesso"), nudCommutionFullTime.Value.ToString() + " " + mTR("segundos"));
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("BloqueioPorCorrenteReversa"), Convert.ToBoolean(rdbCommutionBlockReverseOn.Checked) ? mTR("Sim") : mTR("Nao"));
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("BloqueioPorFalhaComutacao"), Convert.ToBoolean(rdbCommutionBlockFailureOn.Checked) ? mTR("Sim") : mTR("Nao"));
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("LeituraCoroaPotenciometrica"), Convert.ToBoolean(rdbCrownReadingOn.Checked) ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("BloqueioPorCorrenteReversa"), rdbCommutionBlockReverseOn.Checked ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("BloqueioPorFalhaComutacao"), rdbCommutionBlockFailureOn.Checked ? mTR("Sim") : mTR("Nao"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("LeituraCoroaPotenciometrica"), rdbCrownReadingOn.Checked ? mTR("Sim") : mTR("Nao"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("PassoResistivoCoroa"), nudCrownStep.Value.ToString() + " Ω");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("ResistenciaInicialCoroa1Posicao"), nudCrownInitial.Value.ToString() + " Ω");
-            dataTable.Rows.Add(num++, "", "", "      " + mTR("ModoIndicacaoTAP"), Convert.ToBoolean(rdbCrownModeNumeric.Checked) ? mTR("Numerico") : mTR("Alfanumerico"));
+            dataTable.Rows.Add(num++, "", "", "      " + mTR("ModoIndicacaoTAP"), rdbCrownModeNumeric.Checked ? mTR("Numerico") : mTR("Alfanumerico"));
             // The empty-string concatenation leaves the value unchanged. It only keeps these rows
             // in the same form as their neighbours.
             dataTable.Rows.Add(num++, "", "", "      " + mTR("PosicaoNeutraTAP"), nudTAPNeutralPosition.Value.ToString() + "");
@@ -707,17 +707,17 @@ namespace appUseEasy.MonitorDVRFull
             // header row with no value. Each header is followed by the enable, deviation (%),
             // delay (s) and hysteresis (%) rows.
             dataTable.Rows.Add(num++, "", "", "   " + mTR("BloqueioPorSobrecorrente"), "");
-            dataTable.Rows.Add(num++, "", "", "      " + mTR("Bloqueio"), Convert.ToBoolean(rdbCommutionBlockOverCurrentOn.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "      " + mTR("Bloqueio"), rdbCommutionBlockOverCurrentOn.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Desvio"), nudCommutionBlockOverCurrentDeviation.Value.ToString() + " %");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Retardo"), nudCommutionBlockOverCurrentDelay.Value.ToString() + " " + mTR("segundos"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Histerese"), nudCommutionBlockOverCurrentHysteresis.Value.ToString() + " %");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("BloqueioPorSubtensao"), "");
-            dataTable.Rows.Add(num++, "", "", "      " + mTR("Bloqueio"), Convert.ToBoolean(rdbCommutionBlockUndervoltageOn.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "      " + mTR("Bloqueio"), rdbCommutionBlockUndervoltageOn.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Desvio"), nudCommutionBlockUndervoltageDeviation.Value.ToString() + " %");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Retardo"), nudCommutionBlockUndervoltageDelay.Value.ToString() + " " + mTR("segundos"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Histerese"), nudCommutionBlockUndervoltageHysteresis.Value.ToString() + " %");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("BloqueioPorSobretensao"), "");
-            dataTable.Rows.Add(num++, "", "", "      " + mTR("Bloqueio"), Convert.ToBoolean(rdbCommutionBlockOvervoltageOn.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "      " + mTR("Bloqueio"), rdbCommutionBlockOvervoltageOn.Checked ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Desvio"), nudCommutionBlockOvervoltageDeviation.Value.ToString() + " %");
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Retardo"), nudCommutionBlockOvervoltageDelay.Value.ToString() + " " + mTR("segundos"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("Histerese"), nudCommutionBlockOvervoltageHysteresis.Value.ToString() + " %");
@@ -759,7 +759,7 @@ namespace appUseEasy.MonitorDVRFull
             dataTable.Rows.Add(num++, "", "", "      " + mTR("NumeroDe") + " " + cmbReferenceBasisCurrent.SelectedItem.ToString(), nudCurrentTimeMaintenance.Value.ToString());
             dataTable.Rows.Add(num++, "", "", "", "");
             dataTable.Rows.Add(num++, "", "", mTR("ConfiguracaoParalelismo"), "");
-            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitacaoParalelismo"), Convert.ToBoolean(rdbParallelismOn.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
+            dataTable.Rows.Add(num++, "", "", "   " + mTR("HabilitacaoParalelismo"), rdbParallelismOn.Checked ? mTR("Habilitado") : mTR("Desabilitado"));
             // Parallel operation details are listed only when parallelism is enabled. Which rows
             // follow depends on the pair of parallelism type index and network topology index.
             // Combinations not listed below add only the type and topology rows.

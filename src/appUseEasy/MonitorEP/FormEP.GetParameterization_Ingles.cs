@@ -48,7 +48,7 @@ namespace appUseEasy.MonitorEP
                     "SEn",
                     "S-1",
                     "   Sensor 1 status",
-                    Convert.ToBoolean(this.rdbOn_SEN1.Checked) ? "On":"Off"
+                    this.rdbOn_SEN1.Checked ? "On":"Off"
                 }
             );
 
@@ -58,7 +58,7 @@ namespace appUseEasy.MonitorEP
                     "SEn",
                     "S-2",
                     "   Sensor 2 status",
-                    Convert.ToBoolean(this.rdbOn_SEN2.Checked) ? "On":"Off"
+                    this.rdbOn_SEN2.Checked ? "On":"Off"
                 }
             );
 
@@ -68,7 +68,7 @@ namespace appUseEasy.MonitorEP
                     "SEn",
                     "S-3",
                     "   Sensor 3 status",
-                    Convert.ToBoolean(this.rdbOn_SEN3.Checked) ? "On":"Off"
+                    this.rdbOn_SEN3.Checked ? "On":"Off"
                  }
             );
 
@@ -86,7 +86,7 @@ namespace appUseEasy.MonitorEP
                         "SEn",
                         "S-4",
                         "   Sensor 4 status",
-                        Convert.ToBoolean(this.rdbOn_SEN4.Checked) ? "On":"Off"
+                        this.rdbOn_SEN4.Checked ? "On":"Off"
                     }
                 );
             }
@@ -99,7 +99,7 @@ namespace appUseEasy.MonitorEP
                         "SEn",
                         "S-5",
                         "   Sensor 5 status",
-                        Convert.ToBoolean(this.rdbOn_SEN5.Checked) ? "On":"Off"
+                        this.rdbOn_SEN5.Checked ? "On":"Off"
                     }
                 );
 
@@ -109,7 +109,7 @@ namespace appUseEasy.MonitorEP
                         "SEn",
                         "S-6",
                         "   Sensor 6 status",
-                        Convert.ToBoolean(this.rdbOn_SEN6.Checked) ? "On":"Off"
+                        this.rdbOn_SEN6.Checked ? "On":"Off"
                     }
                 );
             } 
@@ -122,7 +122,7 @@ namespace appUseEasy.MonitorEP
                         "SEn",
                         "S-7",
                         "   Sensor 7 status",
-                        Convert.ToBoolean(this.rdbOn_SEN7.Checked) ? "On":"Off"
+                        this.rdbOn_SEN7.Checked ? "On":"Off"
                     }
                 );
 
@@ -132,7 +132,7 @@ namespace appUseEasy.MonitorEP
                         "SEn",
                         "S-8",
                         "   Sensor 8 status",
-                        Convert.ToBoolean(this.rdbOn_SEN8.Checked) ? "On":"Off"
+                        this.rdbOn_SEN8.Checked ? "On":"Off"
                     }
                 );
             }
@@ -144,7 +144,7 @@ namespace appUseEasy.MonitorEP
                         "SEn",
                         "S-9",
                         "   Sensor 9 status",
-                        Convert.ToBoolean(this.rdbOn_SEN9.Checked) ? "On":"Off"
+                        this.rdbOn_SEN9.Checked ? "On":"Off"
                     }
                 );
             }
@@ -498,7 +498,7 @@ namespace appUseEasy.MonitorEP
                             "hOt Ut1",
                             "S-1",
                             "   Sensor at Current output",
-                            Convert.ToBoolean(this.rdbUT1OnS1.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                            this.rdbUT1OnS1.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
                     dt.Rows.Add(
@@ -507,7 +507,7 @@ namespace appUseEasy.MonitorEP
                             "hOt Ut1",
                             "S-2",
                             "   Sensor at Current output",
-                            Convert.ToBoolean(this.rdbUT1OnS2.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                            this.rdbUT1OnS2.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
                     dt.Rows.Add(
@@ -516,7 +516,7 @@ namespace appUseEasy.MonitorEP
                              "hOt Ut1",
                              "S-3",
                              "   Sensor at Current output",
-                             Convert.ToBoolean(this.rdbUT1OnS3.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                             this.rdbUT1OnS3.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
 
@@ -528,7 +528,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut1",
                                 "S-4",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT1OnS4.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT1OnS4.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -541,7 +541,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut1",
                                 "S-5",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT1OnS5.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT1OnS5.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                         dt.Rows.Add(
@@ -550,7 +550,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut1",
                                 "S-6",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT1OnS6.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT1OnS6.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -563,7 +563,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut1",
                                 "S-7",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT1OnS7.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT1OnS7.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                         dt.Rows.Add(
@@ -572,7 +572,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut1",
                                 "S-8",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT1OnS8.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT1OnS8.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -585,7 +585,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut1",
                                 "S-9",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT1OnS9.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT1OnS9.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -605,7 +605,7 @@ namespace appUseEasy.MonitorEP
                             "hOt Ut2",
                             "S-1",
                             "   Sensor at Current output",
-                            Convert.ToBoolean(this.rdbUT2OnS1.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                            this.rdbUT2OnS1.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
                     dt.Rows.Add(
@@ -614,7 +614,7 @@ namespace appUseEasy.MonitorEP
                             "hOt Ut2",
                             "S-2",
                             "   Sensor at Current output",
-                            Convert.ToBoolean(this.rdbUT2OnS2.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                            this.rdbUT2OnS2.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
                     dt.Rows.Add(
@@ -623,7 +623,7 @@ namespace appUseEasy.MonitorEP
                             "hOt Ut2",
                             "S-3",
                             "   Sensor at Current output",
-                            Convert.ToBoolean(this.rdbUT2OnS3.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                            this.rdbUT2OnS3.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
 
@@ -635,7 +635,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut2",
                                 "S-4",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT2OnS4.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT2OnS4.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -648,7 +648,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut2",
                                 "S-5",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT2OnS5.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT2OnS5.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                         dt.Rows.Add(
@@ -657,7 +657,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut2",
                                 "S-6",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT2OnS6.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT2OnS6.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -670,7 +670,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut2",
                                 "S-7",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT2OnS7.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT2OnS7.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                         dt.Rows.Add(
@@ -679,7 +679,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut2",
                                 "S-8",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT2OnS8.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT2OnS8.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -692,7 +692,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut2",
                                 "S-9",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT2OnS9.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT2OnS9.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -711,7 +711,7 @@ namespace appUseEasy.MonitorEP
                             "hOt Ut3",
                             "S-1",
                             "   Sensor at Current output",
-                            Convert.ToBoolean(this.rdbUT3OnS1.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                            this.rdbUT3OnS1.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
                     dt.Rows.Add(
@@ -720,7 +720,7 @@ namespace appUseEasy.MonitorEP
                             "hOt Ut3",
                             "S-2",
                             "   Sensor at Current output",
-                            Convert.ToBoolean(this.rdbUT3OnS2.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                            this.rdbUT3OnS2.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
                     dt.Rows.Add(
@@ -729,7 +729,7 @@ namespace appUseEasy.MonitorEP
                              "hOt Ut3",
                              "S-3",
                              "   Sensor at Current output",
-                             Convert.ToBoolean(this.rdbUT3OnS3.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                             this.rdbUT3OnS3.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                         }
                     );
 
@@ -741,7 +741,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut3",
                                 "S-4",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT3OnS4.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT3OnS4.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -754,7 +754,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut3",
                                 "S-5",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT3OnS5.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT3OnS5.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                         dt.Rows.Add(
@@ -763,7 +763,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut3",
                                 "S-6",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT3OnS6.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT3OnS6.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -776,7 +776,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut3",
                                 "S-7",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT3OnS7.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT3OnS7.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                         dt.Rows.Add(
@@ -785,7 +785,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut3",
                                 "S-8",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT3OnS8.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT3OnS8.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -798,7 +798,7 @@ namespace appUseEasy.MonitorEP
                                 "hOt Ut3",
                                 "S-9",
                                 "   Sensor at Current output",
-                                Convert.ToBoolean(this.rdbUT3OnS9.Checked) ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
+                                this.rdbUT3OnS9.Checked ? ClassLanguages.RetornaMensagem("Habilitado"):ClassLanguages.RetornaMensagem("Desabilitado")
                             }
                         );
                     }
@@ -827,7 +827,7 @@ namespace appUseEasy.MonitorEP
                     "LOr",
                     "ALA",
                     "   Alarm Relay",
-                    Convert.ToBoolean(this.rdbOnRL1.Checked) ? "Inverse":"Normal"
+                    this.rdbOnRL1.Checked ? "Inverse":"Normal"
                 }
             );
 
@@ -837,7 +837,7 @@ namespace appUseEasy.MonitorEP
                     "LOr",
                     "dES",
                     "   Trip Relay",
-                    Convert.ToBoolean(this.rdbOnRL2.Checked) ? "Inverse":"Normal"
+                    this.rdbOnRL2.Checked ? "Inverse":"Normal"
                 }
             );
 
@@ -847,7 +847,7 @@ namespace appUseEasy.MonitorEP
                     "LOr",
                     "gr1",
                     "   Relay of the 1st Cooling Group",
-                    Convert.ToBoolean(this.rdbOnRL4.Checked) ? "Inverse":"Normal"
+                    this.rdbOnRL4.Checked ? "Inverse":"Normal"
                 }
             );
 
@@ -857,7 +857,7 @@ namespace appUseEasy.MonitorEP
                     "LOr",
                     "gr2",
                     "   Relay of the 2nd Cooling Group.",
-                    Convert.ToBoolean(this.rdbOnRL5.Checked) ? "Inverse":"Normal"
+                    this.rdbOnRL5.Checked ? "Inverse":"Normal"
                 }
             );
 
@@ -867,7 +867,7 @@ namespace appUseEasy.MonitorEP
                     "LOr",
                     "FAL",
                     "   Failure Relay",
-                    Convert.ToBoolean(this.rdbOnRL3.Checked) ? "Inverse":"Normal"
+                    this.rdbOnRL3.Checked ? "Inverse":"Normal"
                 }
             );
 
@@ -1389,7 +1389,7 @@ namespace appUseEasy.MonitorEP
                     "PrO",
                     "PrO",
                     "   Communication Protocol",
-                    Convert.ToBoolean(this.rdbProtocoloDNP.Checked)?"DNP3.0":"MODBUS"
+                    this.rdbProtocoloDNP.Checked?"DNP3.0":"MODBUS"
                 }
             );
 
@@ -1431,7 +1431,7 @@ namespace appUseEasy.MonitorEP
                     "Ptr",
                     "Ptr",
                     "   Protect Against Alteration of Parameters",
-                    Convert.ToBoolean(this.rdbPCAPOn.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")
+                    this.rdbPCAPOn.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")
                 }
             );
 

@@ -35,35 +35,35 @@ namespace appUseEasy.MonitorEP
             // Rows with an empty Subparametro and Valor are section headers. The other
             // descriptions start with three spaces so they read as indented under their header.
             dParametersPortugues.Rows.Add(1, "#1", "", "Configurações de Sensores e Display", "");
-            dParametersPortugues.Rows.Add(2, "SEn", "S-1", "   Situação do Sensor 1", (Convert.ToBoolean(rdbOn_SEN1.Checked) ? "Ligado" : "Desligado"));
-            dParametersPortugues.Rows.Add(3, "SEn", "S-2", "   Situação do Sensor 2", (Convert.ToBoolean(rdbOn_SEN2.Checked) ? "Ligado" : "Desligado"));
-            dParametersPortugues.Rows.Add(4, "SEn", "S-3", "   Situação do Sensor 3", (Convert.ToBoolean(rdbOn_SEN3.Checked) ? "Ligado" : "Desligado"));
+            dParametersPortugues.Rows.Add(2, "SEn", "S-1", "   Situação do Sensor 1", (rdbOn_SEN1.Checked ? "Ligado" : "Desligado"));
+            dParametersPortugues.Rows.Add(3, "SEn", "S-2", "   Situação do Sensor 2", (rdbOn_SEN2.Checked ? "Ligado" : "Desligado"));
+            dParametersPortugues.Rows.Add(4, "SEn", "S-3", "   Situação do Sensor 3", (rdbOn_SEN3.Checked ? "Ligado" : "Desligado"));
 
             // True only for counts 4, 6, 8 or 9. The "|| == 9" part is needed because 9 fails the
             // negated test on its own. The same condition gates sensor 4 in every block below, so
             // a change to the supported counts must be made in all of them.
             if (!(iQuantidadeSensores != 4 && iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
             {
-                dParametersPortugues.Rows.Add(5, "SEn", "S-4", "   Situação do Sensor 4", (Convert.ToBoolean(rdbOn_SEN4.Checked) ? "Ligado" : "Desligado"));
+                dParametersPortugues.Rows.Add(5, "SEn", "S-4", "   Situação do Sensor 4", (rdbOn_SEN4.Checked ? "Ligado" : "Desligado"));
             }
 
             // True only for counts 6, 8 or 9, so sensors 5 and 6 always appear or disappear
             // together.
             if (!(iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
             {
-                dParametersPortugues.Rows.Add(6, "SEn", "S-5", "   Situação do Sensor 5", (Convert.ToBoolean(rdbOn_SEN5.Checked) ? "Ligado" : "Desligado"));
-                dParametersPortugues.Rows.Add(7, "SEn", "S-6", "   Situação do Sensor 6", (Convert.ToBoolean(rdbOn_SEN6.Checked) ? "Ligado" : "Desligado"));
+                dParametersPortugues.Rows.Add(6, "SEn", "S-5", "   Situação do Sensor 5", (rdbOn_SEN5.Checked ? "Ligado" : "Desligado"));
+                dParametersPortugues.Rows.Add(7, "SEn", "S-6", "   Situação do Sensor 6", (rdbOn_SEN6.Checked ? "Ligado" : "Desligado"));
             }
 
             if (iQuantidadeSensores == 8 || iQuantidadeSensores == 9)
             {
-                dParametersPortugues.Rows.Add(8, "SEn", "S-7", "   Situação do Sensor 7", (Convert.ToBoolean(rdbOn_SEN7.Checked) ? "Ligado" : "Desligado"));
-                dParametersPortugues.Rows.Add(9, "SEn", "S-8", "   Situação do Sensor 8", (Convert.ToBoolean(rdbOn_SEN8.Checked) ? "Ligado" : "Desligado"));
+                dParametersPortugues.Rows.Add(8, "SEn", "S-7", "   Situação do Sensor 7", (rdbOn_SEN7.Checked ? "Ligado" : "Desligado"));
+                dParametersPortugues.Rows.Add(9, "SEn", "S-8", "   Situação do Sensor 8", (rdbOn_SEN8.Checked ? "Ligado" : "Desligado"));
             }
 
             if (iQuantidadeSensores == 9)
             {
-                dParametersPortugues.Rows.Add(10, "SEn", "S-9", "   Situação do Sensor 9", (Convert.ToBoolean(rdbOn_SEN9.Checked) ? "Ligado" : "Desligado"));
+                dParametersPortugues.Rows.Add(10, "SEn", "S-9", "   Situação do Sensor 9", (rdbOn_SEN9.Checked ? "Ligado" : "Desligado"));
             }
 
             // If SelectedIndex matches none of 0 to 2, including -1 when nothing is selected, the
@@ -204,32 +204,32 @@ namespace appUseEasy.MonitorEP
                 {
                     // IDs 40 to 48 are reserved for Ut1, 50 to 58 for Ut2 and 60 to 68 for Ut3,
                     // with the sensor number as the last digit.
-                    dParametersPortugues.Rows.Add(40, "hOt Ut1", "S-1", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS1.Checked) ? "Habilitado" : "Desabilitado"));
-                    dParametersPortugues.Rows.Add(41, "hOt Ut1", "S-2", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS2.Checked) ? "Habilitado" : "Desabilitado"));
-                    dParametersPortugues.Rows.Add(42, "hOt Ut1", "S-3", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS3.Checked) ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(40, "hOt Ut1", "S-1", "   Sensor na saída de Corrente", (rdbUT1OnS1.Checked ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(41, "hOt Ut1", "S-2", "   Sensor na saída de Corrente", (rdbUT1OnS2.Checked ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(42, "hOt Ut1", "S-3", "   Sensor na saída de Corrente", (rdbUT1OnS3.Checked ? "Habilitado" : "Desabilitado"));
 
 
                     // Same sensor-count gating as the sensor state block above.
                     if (!(iQuantidadeSensores != 4 && iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(43, "hOt Ut1", "S-4", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS4.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(43, "hOt Ut1", "S-4", "   Sensor na saída de Corrente", (rdbUT1OnS4.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                     if (!(iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(44, "hOt Ut1", "S-5", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS5.Checked) ? "Habilitado" : "Desabilitado"));
-                        dParametersPortugues.Rows.Add(45, "hOt Ut1", "S-6", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS6.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(44, "hOt Ut1", "S-5", "   Sensor na saída de Corrente", (rdbUT1OnS5.Checked ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(45, "hOt Ut1", "S-6", "   Sensor na saída de Corrente", (rdbUT1OnS6.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                     if (iQuantidadeSensores == 8 || iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(46, "hOt Ut1", "S-7", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS7.Checked) ? "Habilitado" : "Desabilitado"));
-                        dParametersPortugues.Rows.Add(47, "hOt Ut1", "S-8", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS8.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(46, "hOt Ut1", "S-7", "   Sensor na saída de Corrente", (rdbUT1OnS7.Checked ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(47, "hOt Ut1", "S-8", "   Sensor na saída de Corrente", (rdbUT1OnS8.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                     if (iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(48, "hOt Ut1", "S-9", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT1OnS9.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(48, "hOt Ut1", "S-9", "   Sensor na saída de Corrente", (rdbUT1OnS9.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                 }
@@ -240,31 +240,31 @@ namespace appUseEasy.MonitorEP
             {
                 if (iSaidaCorrente == 2 || iSaidaCorrente == 3)
                 {
-                    dParametersPortugues.Rows.Add(50, "hOt Ut2", "S-1", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS1.Checked) ? "Habilitado" : "Desabilitado"));
-                    dParametersPortugues.Rows.Add(51, "hOt Ut2", "S-2", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS2.Checked) ? "Habilitado" : "Desabilitado"));
-                    dParametersPortugues.Rows.Add(52, "hOt Ut2", "S-3", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS3.Checked) ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(50, "hOt Ut2", "S-1", "   Sensor na saída de Corrente", (rdbUT2OnS1.Checked ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(51, "hOt Ut2", "S-2", "   Sensor na saída de Corrente", (rdbUT2OnS2.Checked ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(52, "hOt Ut2", "S-3", "   Sensor na saída de Corrente", (rdbUT2OnS3.Checked ? "Habilitado" : "Desabilitado"));
 
 
                     if (!(iQuantidadeSensores != 4 && iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(53, "hOt Ut2", "S-4", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS4.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(53, "hOt Ut2", "S-4", "   Sensor na saída de Corrente", (rdbUT2OnS4.Checked ? "Habilitado" : "Desabilitado"));
                     }
                     if (!(iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
                     {
 
-                        dParametersPortugues.Rows.Add(54, "hOt Ut2", "S-5", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS5.Checked) ? "Habilitado" : "Desabilitado"));
-                        dParametersPortugues.Rows.Add(55, "hOt Ut2", "S-6", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS6.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(54, "hOt Ut2", "S-5", "   Sensor na saída de Corrente", (rdbUT2OnS5.Checked ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(55, "hOt Ut2", "S-6", "   Sensor na saída de Corrente", (rdbUT2OnS6.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                     if (iQuantidadeSensores == 8 || iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(56, "hOt Ut2", "S-7", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS7.Checked) ? "Habilitado" : "Desabilitado"));
-                        dParametersPortugues.Rows.Add(57, "hOt Ut2", "S-8", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS8.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(56, "hOt Ut2", "S-7", "   Sensor na saída de Corrente", (rdbUT2OnS7.Checked ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(57, "hOt Ut2", "S-8", "   Sensor na saída de Corrente", (rdbUT2OnS8.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                     if (iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(58, "hOt Ut2", "S-9", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT2OnS9.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(58, "hOt Ut2", "S-9", "   Sensor na saída de Corrente", (rdbUT2OnS9.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                 }
@@ -275,31 +275,31 @@ namespace appUseEasy.MonitorEP
             {
                 if (iSaidaCorrente == 3)
                 {
-                    dParametersPortugues.Rows.Add(60, "hOt Ut3", "S-1", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS1.Checked) ? "Habilitado" : "Desabilitado"));
-                    dParametersPortugues.Rows.Add(61, "hOt Ut3", "S-2", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS2.Checked) ? "Habilitado" : "Desabilitado"));
-                    dParametersPortugues.Rows.Add(62, "hOt Ut3", "S-3", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS3.Checked) ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(60, "hOt Ut3", "S-1", "   Sensor na saída de Corrente", (rdbUT3OnS1.Checked ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(61, "hOt Ut3", "S-2", "   Sensor na saída de Corrente", (rdbUT3OnS2.Checked ? "Habilitado" : "Desabilitado"));
+                    dParametersPortugues.Rows.Add(62, "hOt Ut3", "S-3", "   Sensor na saída de Corrente", (rdbUT3OnS3.Checked ? "Habilitado" : "Desabilitado"));
 
 
                     if (!(iQuantidadeSensores != 4 && iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(63, "hOt Ut3", "S-4", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS4.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(63, "hOt Ut3", "S-4", "   Sensor na saída de Corrente", (rdbUT3OnS4.Checked ? "Habilitado" : "Desabilitado"));
                     }
                     if (!(iQuantidadeSensores != 6 && iQuantidadeSensores != 8) || iQuantidadeSensores == 9)
                     {
 
-                        dParametersPortugues.Rows.Add(64, "hOt Ut3", "S-5", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS5.Checked) ? "Habilitado" : "Desabilitado"));
-                        dParametersPortugues.Rows.Add(65, "hOt Ut3", "S-6", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS6.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(64, "hOt Ut3", "S-5", "   Sensor na saída de Corrente", (rdbUT3OnS5.Checked ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(65, "hOt Ut3", "S-6", "   Sensor na saída de Corrente", (rdbUT3OnS6.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                     if (iQuantidadeSensores == 8 || iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(66, "hOt Ut3", "S-7", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS7.Checked) ? "Habilitado" : "Desabilitado"));
-                        dParametersPortugues.Rows.Add(67, "hOt Ut3", "S-8", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS8.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(66, "hOt Ut3", "S-7", "   Sensor na saída de Corrente", (rdbUT3OnS7.Checked ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(67, "hOt Ut3", "S-8", "   Sensor na saída de Corrente", (rdbUT3OnS8.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                     if (iQuantidadeSensores == 9)
                     {
-                        dParametersPortugues.Rows.Add(68, "hOt Ut3", "S-9", "   Sensor na saída de Corrente", (Convert.ToBoolean(rdbUT3OnS9.Checked) ? "Habilitado" : "Desabilitado"));
+                        dParametersPortugues.Rows.Add(68, "hOt Ut3", "S-9", "   Sensor na saída de Corrente", (rdbUT3OnS9.Checked ? "Habilitado" : "Desabilitado"));
                     }
 
                 }
@@ -311,11 +311,11 @@ namespace appUseEasy.MonitorEP
             // "Inversa", anything else as "Normal".
             dParametersPortugues.Rows.Add(70, "#3", "", "Configurações de Acionamento", "");
 
-            dParametersPortugues.Rows.Add(71, "LOr", "ALA", "   Relé de Alarme", (Convert.ToBoolean(rdbOnRL1.Checked) ? "Inversa" : "Normal"));
-            dParametersPortugues.Rows.Add(72, "LOr", "dES", "   Relé de Desligamento", (Convert.ToBoolean(rdbOnRL2.Checked) ? "Inversa" : "Normal"));
-            dParametersPortugues.Rows.Add(73, "LOr", "gr1", "   Relé do 1º Grupo de Refrigeração", (Convert.ToBoolean(rdbOnRL4.Checked) ? "Inversa" : "Normal"));
-            dParametersPortugues.Rows.Add(74, "LOr", "gr2", "   Relé do 2º Grupo de Refrigeração", (Convert.ToBoolean(rdbOnRL5.Checked) ? "Inversa" : "Normal"));
-            dParametersPortugues.Rows.Add(75, "LOr", "FAL", "   Relé de Falha", (Convert.ToBoolean(rdbOnRL3.Checked) ? "Inversa" : "Normal"));
+            dParametersPortugues.Rows.Add(71, "LOr", "ALA", "   Relé de Alarme", (rdbOnRL1.Checked ? "Inversa" : "Normal"));
+            dParametersPortugues.Rows.Add(72, "LOr", "dES", "   Relé de Desligamento", (rdbOnRL2.Checked ? "Inversa" : "Normal"));
+            dParametersPortugues.Rows.Add(73, "LOr", "gr1", "   Relé do 1º Grupo de Refrigeração", (rdbOnRL4.Checked ? "Inversa" : "Normal"));
+            dParametersPortugues.Rows.Add(74, "LOr", "gr2", "   Relé do 2º Grupo de Refrigeração", (rdbOnRL5.Checked ? "Inversa" : "Normal"));
+            dParametersPortugues.Rows.Add(75, "LOr", "FAL", "   Relé de Falha", (rdbOnRL3.Checked ? "Inversa" : "Normal"));
 
             // Group 1 cooling limits take IDs 76 to 84 and group 2 limits take 85 to 93. Both use
             // the same sensor-count gating, so a missing sensor leaves its ID unused.
@@ -476,7 +476,7 @@ namespace appUseEasy.MonitorEP
             dParametersPortugues.Rows.Add(130, "#4", "", "Configurações da RS485", "");
 
             // Only the DNP radio is read. Any state other than DNP checked is reported as MODBUS.
-            dParametersPortugues.Rows.Add(131, "PrO", "PrO", "   Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"));
+            dParametersPortugues.Rows.Add(131, "PrO", "PrO", "   Protocolo de comunicação", (rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS"));
 
             string sBAUD = "";
 
@@ -494,7 +494,7 @@ namespace appUseEasy.MonitorEP
             dParametersPortugues.Rows.Add(132, "VCS", "VCS", "   Velocidade da Comunicação Serial", sBAUD);
             // The Habilitado/Desabilitado text here goes through ClassLanguages.RetornaMensagem.
             // The HOT rows above use fixed Portuguese text for the same words.
-            dParametersPortugues.Rows.Add(133, "Ptr", "Ptr", "   Proteção contra alteração de parâmetros", (Convert.ToBoolean(rdbPCAPOn.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")));
+            dParametersPortugues.Rows.Add(133, "Ptr", "Ptr", "   Proteção contra alteração de parâmetros", (rdbPCAPOn.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")));
             // The address is written without a unit, as plain ToString of the NumericUpDown value.
             dParametersPortugues.Rows.Add(134, "ErS", "ErS", "   Endereço de Rede Serial", nudERS.Value.ToString());
 

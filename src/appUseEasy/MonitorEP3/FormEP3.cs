@@ -436,12 +436,12 @@ namespace appUseEasy.MonitorEP3
 
             dt.Rows.Add(new Object[] { 54, "DSP", "DSP", "Modo de apresentação do Display", sSelecao});        
 
-            dt.Rows.Add(new Object[] { 1, "LOR", "RL1", "Relé de Alarme", Convert.ToBoolean(rdbOnRL1.Checked) ? "Inversa" : "Normal" });
-            dt.Rows.Add(new Object[] { 1, "LOR", "RL2", "Relé de Desligamento", Convert.ToBoolean(rdbOnRL2.Checked) ? "Inversa" : "Normal" });
-            dt.Rows.Add(new Object[] { 1, "LOR", "RL3", "Relé de Falha", Convert.ToBoolean(rdbOnRL3.Checked) ? "Inversa" : "Normal" });            
-            dt.Rows.Add(new Object[] { 1, "SEN", "S1", "Situação do Sensor 1", Convert.ToBoolean(rdbOn_SEN1.Checked) ? "Habilitado" : "Desabilitado" });
-            dt.Rows.Add(new Object[] { 2, "SEN", "S2", "Situação do Sensor 2", Convert.ToBoolean(rdbOn_SEN2.Checked) ? "Habilitado" : "Desabilitado" });
-            dt.Rows.Add(new Object[] { 3, "SEN", "S3", "Situação do Sensor 3", Convert.ToBoolean(rdbOn_SEN3.Checked) ? "Habilitado" : "Desabilitado" });
+            dt.Rows.Add(new Object[] { 1, "LOR", "RL1", "Relé de Alarme", rdbOnRL1.Checked ? "Inversa" : "Normal" });
+            dt.Rows.Add(new Object[] { 1, "LOR", "RL2", "Relé de Desligamento", rdbOnRL2.Checked ? "Inversa" : "Normal" });
+            dt.Rows.Add(new Object[] { 1, "LOR", "RL3", "Relé de Falha", rdbOnRL3.Checked ? "Inversa" : "Normal" });            
+            dt.Rows.Add(new Object[] { 1, "SEN", "S1", "Situação do Sensor 1", rdbOn_SEN1.Checked ? "Habilitado" : "Desabilitado" });
+            dt.Rows.Add(new Object[] { 2, "SEN", "S2", "Situação do Sensor 2", rdbOn_SEN2.Checked ? "Habilitado" : "Desabilitado" });
+            dt.Rows.Add(new Object[] { 3, "SEN", "S3", "Situação do Sensor 3", rdbOn_SEN3.Checked ? "Habilitado" : "Desabilitado" });
             dt.TableName = "ParameterizationTable";
             return dt;
         }
@@ -473,12 +473,12 @@ namespace appUseEasy.MonitorEP3
             if (cmbModoDisplay.SelectedIndex == 2) sSelecao = "MAN";
 
             dt.Rows.Add(new Object[] { 54, "DSP", "DSP", "Display show mode", sSelecao});
-            dt.Rows.Add(new Object[] { 1, "LOR", "RL1", "Relay alarm", Convert.ToBoolean(rdbOnRL1.Checked) ? "Inverse" : "Normal" });
-            dt.Rows.Add(new Object[] { 1, "LOR", "RL2", "Relay trip", Convert.ToBoolean(rdbOnRL2.Checked) ? "Inverse" : "Normal" });
-            dt.Rows.Add(new Object[] { 1, "LOR", "RL3", "Relay failure", Convert.ToBoolean(rdbOnRL3.Checked) ? "Inverse" : "Normal" });            
-            dt.Rows.Add(new Object[] { 1, "SEN", "S1", "Status Sensor 1", Convert.ToBoolean(rdbOn_SEN1.Checked) ? "Enabled" : "Disabled" });
-            dt.Rows.Add(new Object[] { 2, "SEN", "S2", "Status Sensor 2", Convert.ToBoolean(rdbOn_SEN2.Checked) ? "Enabled" : "Disabled" });
-            dt.Rows.Add(new Object[] { 3, "SEN", "S3", "Status Sensor 3", Convert.ToBoolean(rdbOn_SEN3.Checked) ? "Enabled" : "Disabled" });
+            dt.Rows.Add(new Object[] { 1, "LOR", "RL1", "Relay alarm", rdbOnRL1.Checked ? "Inverse" : "Normal" });
+            dt.Rows.Add(new Object[] { 1, "LOR", "RL2", "Relay trip", rdbOnRL2.Checked ? "Inverse" : "Normal" });
+            dt.Rows.Add(new Object[] { 1, "LOR", "RL3", "Relay failure", rdbOnRL3.Checked ? "Inverse" : "Normal" });            
+            dt.Rows.Add(new Object[] { 1, "SEN", "S1", "Status Sensor 1", rdbOn_SEN1.Checked ? "Enabled" : "Disabled" });
+            dt.Rows.Add(new Object[] { 2, "SEN", "S2", "Status Sensor 2", rdbOn_SEN2.Checked ? "Enabled" : "Disabled" });
+            dt.Rows.Add(new Object[] { 3, "SEN", "S3", "Status Sensor 3", rdbOn_SEN3.Checked ? "Enabled" : "Disabled" });
             dt.TableName = "ParameterizationTable";
             return dt;
         }

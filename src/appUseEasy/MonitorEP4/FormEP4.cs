@@ -535,15 +535,15 @@ namespace appUseEasy.MonitorEP4
 
             // A checked On button reads as inverse logic, the same condition that sets the relay's
             // bit in the device byte.
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL1", "Relé de Alarme",        Convert.ToBoolean(rdbOnRL1.Checked) ? "Inversa" : "Normal" });
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL2", "Relé de Desligamento",  Convert.ToBoolean(rdbOnRL2.Checked) ? "Inversa" : "Normal" });
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL3", "Relé de Falha",          Convert.ToBoolean(rdbOnRL3.Checked) ? "Inversa" : "Normal" });
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL4", "Relé do 1º Grupo de Resfriadores",   Convert.ToBoolean(rdbOnRL4.Checked) ? "Inversa" : "Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL1", "Relé de Alarme",        rdbOnRL1.Checked ? "Inversa" : "Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL2", "Relé de Desligamento",  rdbOnRL2.Checked ? "Inversa" : "Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL3", "Relé de Falha",          rdbOnRL3.Checked ? "Inversa" : "Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL4", "Relé do 1º Grupo de Resfriadores",   rdbOnRL4.Checked ? "Inversa" : "Normal" });
 
-            DTformPreenchido.Rows.Add(new object[] { 1, "SEN", "S1", "Situação do Sensor 1",    Convert.ToBoolean(rdbOn_SEN1.Checked) ? "Habilitado" : "Desabilitado" });
-            DTformPreenchido.Rows.Add(new object[] { 2, "SEN", "S2", "Situação do Sensor 2",    Convert.ToBoolean(rdbOn_SEN2.Checked) ? "Habilitado" : "Desabilitado" });
-            DTformPreenchido.Rows.Add(new object[] { 3, "SEN", "S3", "Situação do Sensor 3",    Convert.ToBoolean(rdbOn_SEN3.Checked) ? "Habilitado" : "Desabilitado" });
-            DTformPreenchido.Rows.Add(new object[] { 4, "SEN", "S4", "Situação do Sensor 4",    Convert.ToBoolean(rdbOn_SEN4.Checked) ? "Habilitado" : "Desabilitado" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "SEN", "S1", "Situação do Sensor 1",    rdbOn_SEN1.Checked ? "Habilitado" : "Desabilitado" });
+            DTformPreenchido.Rows.Add(new object[] { 2, "SEN", "S2", "Situação do Sensor 2",    rdbOn_SEN2.Checked ? "Habilitado" : "Desabilitado" });
+            DTformPreenchido.Rows.Add(new object[] { 3, "SEN", "S3", "Situação do Sensor 3",    rdbOn_SEN3.Checked ? "Habilitado" : "Desabilitado" });
+            DTformPreenchido.Rows.Add(new object[] { 4, "SEN", "S4", "Situação do Sensor 4",    rdbOn_SEN4.Checked ? "Habilitado" : "Desabilitado" });
             
 
             DTformPreenchido.TableName = "ParameterizationTable";
@@ -618,15 +618,15 @@ namespace appUseEasy.MonitorEP4
             String sRSF = cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 ? "Automatic" : "On";
             DTformPreenchido.Rows.Add(new object[] { 71, "RSF", "RSF", "Cooling groups", sRSF });
 
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL1", "Relay alarm",        Convert.ToBoolean(rdbOnRL1.Checked)?"Inverse":"Normal" });
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL2", "Relay trip",         Convert.ToBoolean(rdbOnRL2.Checked)?"Inverse":"Normal" });
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL3", "Relay failure",      Convert.ToBoolean(rdbOnRL3.Checked)?"Inverse":"Normal" });
-            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL4", "Relay 1 Group Coolers",       Convert.ToBoolean(rdbOnRL4.Checked)?"Inverse":"Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL1", "Relay alarm",        rdbOnRL1.Checked?"Inverse":"Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL2", "Relay trip",         rdbOnRL2.Checked?"Inverse":"Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL3", "Relay failure",      rdbOnRL3.Checked?"Inverse":"Normal" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "LOR", "RL4", "Relay 1 Group Coolers",       rdbOnRL4.Checked?"Inverse":"Normal" });
 
-            DTformPreenchido.Rows.Add(new object[] { 1, "SEN", "S1", "Status Sensor 1",     Convert.ToBoolean(rdbOn_SEN1.Checked)?"Enabled":"Disabled" });
-            DTformPreenchido.Rows.Add(new object[] { 2, "SEN", "S2", "Status Sensor 2",     Convert.ToBoolean(rdbOn_SEN2.Checked)?"Enabled":"Disabled" });
-            DTformPreenchido.Rows.Add(new object[] { 3, "SEN", "S3", "Status Sensor 3",     Convert.ToBoolean(rdbOn_SEN3.Checked)?"Enabled":"Disabled" });
-            DTformPreenchido.Rows.Add(new object[] { 4, "SEN", "S4", "Status Sensor 4",     Convert.ToBoolean(rdbOn_SEN4.Checked) ? "Enabled" : "Disabled" });
+            DTformPreenchido.Rows.Add(new object[] { 1, "SEN", "S1", "Status Sensor 1",     rdbOn_SEN1.Checked?"Enabled":"Disabled" });
+            DTformPreenchido.Rows.Add(new object[] { 2, "SEN", "S2", "Status Sensor 2",     rdbOn_SEN2.Checked?"Enabled":"Disabled" });
+            DTformPreenchido.Rows.Add(new object[] { 3, "SEN", "S3", "Status Sensor 3",     rdbOn_SEN3.Checked?"Enabled":"Disabled" });
+            DTformPreenchido.Rows.Add(new object[] { 4, "SEN", "S4", "Status Sensor 4",     rdbOn_SEN4.Checked ? "Enabled" : "Disabled" });
             
 
             DTformPreenchido.TableName = "ParameterizationTable";

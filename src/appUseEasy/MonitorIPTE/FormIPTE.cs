@@ -723,8 +723,8 @@ namespace appUseEasy.MonitorIPTE
             if (cmbMODO.SelectedIndex == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", sMODODG);
             string sTIPO = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sTIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sTIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) sTIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) sTIPO = "D1";
             dt.Rows.Add(6,"TIPO","TIPO","Tipo de inicialização da corroa Potenciométrica",sTIPO);
             string sRASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
@@ -744,16 +744,16 @@ namespace appUseEasy.MonitorIPTE
             if (cmbBaudRate.SelectedIndex == 7) sVCS = "57600 bps";
             dt.Rows.Add(33,"VCS","VCS","Velocidade da Comunicação Serial",sVCS);
             dt.Rows.Add(55,"ERS","ERS","Endereço de Rede Serial.",nudERS.Value.ToString());
-            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             string sPARI = "";
             if (cmbParidade.SelectedIndex == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
             if (cmbParidade.SelectedIndex == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(34,"PARI","PARI","Paridade no protocolo de comunicação",sPARI);
             string sLORL="";
-            if (Convert.ToBoolean(rdbNormal_REL1.Checked))
+            if (rdbNormal_REL1.Checked)
                 sLORL = ClassLanguages.RetornaMensagem("Normal");
-            if (Convert.ToBoolean(rdbInversa_REL1.Checked))
+            if (rdbInversa_REL1.Checked)
                 sLORL = ClassLanguages.RetornaMensagem("Inversa");
             dt.Rows.Add(6,"LORL","LORL","Lógica dos Relés", sLORL);
             dt.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text); // Lembrete de senha
@@ -779,8 +779,8 @@ namespace appUseEasy.MonitorIPTE
             if (cmbMODO.SelectedIndex == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", sMODODG);
             string sTIPO = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sTIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sTIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) sTIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) sTIPO = "D1";
             dt.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", sTIPO);
             string sRASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
@@ -800,16 +800,16 @@ namespace appUseEasy.MonitorIPTE
             if (cmbBaudRate.SelectedIndex == 7) sVCS = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", sVCS);
             dt.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
-            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             string sPARI = "";
             if (cmbParidade.SelectedIndex == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
             if (cmbParidade.SelectedIndex == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(34, "PARI", "PARI", "Paridade no protocolo de comunicação", sPARI);
             string sLORL = "";
-            if (Convert.ToBoolean(rdbNormal_REL1.Checked))
+            if (rdbNormal_REL1.Checked)
                 sLORL = ClassLanguages.RetornaMensagem("Normal");
-            if (Convert.ToBoolean(rdbInversa_REL1.Checked))
+            if (rdbInversa_REL1.Checked)
                 sLORL = ClassLanguages.RetornaMensagem("Inversa");
             dt.Rows.Add(6, "LORL", "LORL", "Lógica dos Relés", sLORL);
             dt.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text); // Lembrete de senha
@@ -835,8 +835,8 @@ namespace appUseEasy.MonitorIPTE
             if (cmbMODO.SelectedIndex == 1) sMODODG = ClassLanguages.RetornaMensagem("Alfanumerico");
             dt.Rows.Add(33, "MODO", "MODO", "TAP display mode", sMODODG);
             string sTIPO = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sTIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sTIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) sTIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) sTIPO = "D1";
             dt.Rows.Add(6, "TIPO", "TIPO", "Startup type of Potentiometric crown", sTIPO);
             string sRASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = ClassLanguages.RetornaMensagem("Saida0a1mA");
@@ -856,16 +856,16 @@ namespace appUseEasy.MonitorIPTE
             if (cmbBaudRate.SelectedIndex == 7) sVCS = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Communication speed Serial", sVCS);
             dt.Rows.Add(55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
-            dt.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             string sPARI = "";
             if (cmbParidade.SelectedIndex == 0) sPARI = ClassLanguages.RetornaMensagem("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) sPARI = ClassLanguages.RetornaMensagem("Par");
             if (cmbParidade.SelectedIndex == 2) sPARI = ClassLanguages.RetornaMensagem("Impar");
             dt.Rows.Add(34, "PARI", "PARI", "Parity in the communication protocol", sPARI);
             string sLORL = "";
-            if (Convert.ToBoolean(rdbNormal_REL1.Checked))
+            if (rdbNormal_REL1.Checked)
                 sLORL = ClassLanguages.RetornaMensagem("Normal");
-            if (Convert.ToBoolean(rdbInversa_REL1.Checked))
+            if (rdbInversa_REL1.Checked)
                 sLORL = ClassLanguages.RetornaMensagem("Inversa");
             dt.Rows.Add(6, "LORL", "LORL", "Relays logic", sLORL);
             dt.Rows.Add(91, "PASS", "PASS", "Password reminder", txtPassword.Text); // Lembrete de senha

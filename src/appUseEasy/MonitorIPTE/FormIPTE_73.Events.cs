@@ -41,9 +41,9 @@ namespace appUseEasy.MonitorIPTE
                     sTemp = mTR("Corrente");
                 defDataTable.Rows.Add(iID++, "SEn", "SEn", mTR("TipoDeLeituraDeSensor"), sTemp.ToString());
                 defDataTable.Rows.Add(iID++, "CPAr", "CPAr", mTR("PassoResistivoCoroaPotenciometrica"), nudCPAR.Value.ToString());
-                if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) //Rádio Potenciometro 1 Inicial
+                if (rdbTipoLeituraPInicial.Checked) //Rádio Potenciometro 1 Inicial
                     sTemp = mTR("PosicaoInicial");
-                if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) //Rádio Potenciometro 1 Resistivo
+                if (rdbTipoLeituraPResistivo.Checked) //Rádio Potenciometro 1 Resistivo
                     sTemp = mTR("PassoResistivo");
                 defDataTable.Rows.Add(iID++, "PrIM", "PrIM", mTR("TipoLeituraInicial"), sTemp);
                 if (cmbMODO.SelectedIndex == 0)
@@ -76,7 +76,7 @@ namespace appUseEasy.MonitorIPTE
 
             defDataTable.Rows.Add(iID++, "OF7C", "OF7C", mTR("OffsetDeSaidaDeCorrente"), nudOF7COUT.Value.ToString() + " mA");
 
-            defDataTable.Rows.Add(iID++, "PrOt", "PrOt", mTR("ProtocoloComunicacao"), Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            defDataTable.Rows.Add(iID++, "PrOt", "PrOt", mTR("ProtocoloComunicacao"), rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             defDataTable.Rows.Add(iID++, "ErS", "ErS", mTR("EnderecoRedeSerial"), nudERS.Value.ToString());
 

@@ -41,8 +41,8 @@ namespace appUseEasy.MonitorIPTE
             string TIPO = "";
             // If neither radio button is checked, TIPO stays empty. If the second one is checked,
             // its "D1" is written last and wins.
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) TIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) TIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", TIPO);
             string RASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
@@ -66,7 +66,7 @@ namespace appUseEasy.MonitorIPTE
             dataTable.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial.", nudERS.Value.ToString());
             // Any state other than DNP checked is reported as MODBUS, including neither radio
             // button being checked.
-            dataTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             string PARI = "";
             if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
@@ -113,8 +113,8 @@ namespace appUseEasy.MonitorIPTE
             dataTable.Rows.Add(4, "MODO", "MODO", "Modo de indicação do TAP", Valor);
             // Unlike the top-page listings, this one shows readable Portuguese text instead of the
             // D0/D1 codes.
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) Valor = "Posição Inicial";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) Valor = "Passo Resistivo";
+            if (rdbTipoLeituraPInicial.Checked) Valor = "Posição Inicial";
+            if (rdbTipoLeituraPResistivo.Checked) Valor = "Passo Resistivo";
             dataTable.Rows.Add(5, "TIPO", "TIPO", "Tipo de leitura inicial", Valor);
             // Five command modes map to indices 0 to 4. An index of 5 or more keeps the TIPO text.
             if (cmbSetupRegulationMode.SelectedIndex == 0) Valor = mTR("Local");
@@ -155,7 +155,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbRASAValorSaida.SelectedIndex == 3) Valor = mTR("Saida0a20mA");
             if (cmbRASAValorSaida.SelectedIndex == 4) Valor = mTR("Saida4a20mA");
             dataTable.Rows.Add(16, "RASA", "RASA", "Tipo de Saídas analógicas", Valor);
-            dataTable.Rows.Add(17, "PrO", "PrO", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(17, "PrO", "PrO", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             dataTable.Rows.Add(18, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             // In this listing index 1 maps to 2400 bps and index 6 to 57600 bps, one step off from
             // the top-page listings. An index of 7 matches no branch and keeps the RASA text.
@@ -207,8 +207,8 @@ namespace appUseEasy.MonitorIPTE
             if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
             dataTable.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", MODO);
             string TIPO = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) TIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) TIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", TIPO);
             string RASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
@@ -230,7 +230,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", VCS);
             dataTable.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
-            dataTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             string PARI = "";
             if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
@@ -268,8 +268,8 @@ namespace appUseEasy.MonitorIPTE
             if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
             dataTable.Rows.Add(33, "MODO", "MODO", "TAP display mode", MODO);
             string TIPO = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) TIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) TIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Startup type of Potentiometric crown", TIPO);
             string RASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
@@ -289,7 +289,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(33, "VCS", "VCS", "Communication speed Serial", VCS);
             dataTable.Rows.Add(55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
-            dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             string PARI = "";
             if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
@@ -327,8 +327,8 @@ namespace appUseEasy.MonitorIPTE
             if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
             dataTable.Rows.Add(33, "MODO", "MODO", "TAP display mode", MODO);
             string TIPO = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) TIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) TIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) TIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) TIPO = "D1";
             dataTable.Rows.Add(6, "TIPO", "TIPO", "Startup type of Potentiometric crown", TIPO);
             string RASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
@@ -348,7 +348,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
             dataTable.Rows.Add(33, "VCS", "VCS", "Communication speed Serial", VCS);
             dataTable.Rows.Add(55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
-            dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             string PARI = "";
             if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
@@ -391,8 +391,8 @@ namespace appUseEasy.MonitorIPTE
                 dataTable.Rows.Add(3, "PSr", "PSr", mTR("PassoResistivoCoroaPotenciometrica"), nudCPAR.Value.ToString());
                 // Valor is set only inside this block. If neither radio button is checked, the tLI
                 // row gets an empty string.
-                if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) Valor = mTR("PosicaoInicial");
-                if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) Valor = mTR("PassoResistivo");
+                if (rdbTipoLeituraPInicial.Checked) Valor = mTR("PosicaoInicial");
+                if (rdbTipoLeituraPResistivo.Checked) Valor = mTR("PassoResistivo");
                 dataTable.Rows.Add(5, "tLI", "tLI", mTR("TipoLeituraInicial"), Valor);
             }
             // All six relay logics are computed, but only the fault relay, Valores[2] with ID 12,
@@ -412,7 +412,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbRASAValorSaida.SelectedIndex == 3) RASA = mTR("Saida0a20mA");
             if (cmbRASAValorSaida.SelectedIndex == 4) RASA = mTR("Saida4a20mA");
             dataTable.Rows.Add(16, "rAS", "rAS", mTR("SaidasAnalogicas"), RASA);
-            dataTable.Rows.Add(17, "PrO", "PrO", mTR("ProtocoloComunicacao"), Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(17, "PrO", "PrO", mTR("ProtocoloComunicacao"), rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             dataTable.Rows.Add(18, "ERS", "ERS", mTR("EnderecoRedeSerial"), nudERS.Value.ToString());
             string VCS = "";
             // As in the top-page listings, index 0 is automatic and 1 to 7 give 1200 to 57600 bps.

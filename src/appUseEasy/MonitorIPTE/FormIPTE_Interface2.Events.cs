@@ -39,8 +39,8 @@ namespace appUseEasy.MonitorIPTE
 
             string _sTIPO = "";
             // When neither radio button is checked, TIPO stays empty.
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) _sTIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) _sTIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) _sTIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) _sTIPO = "D1";
             Table.Rows.Add(new object[] { 6, "TIPO", "TIPO", "Startup type of Potentiometric crown", _sTIPO });
 
             string _sRASA = "";
@@ -65,7 +65,7 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 33, "VCS", "VCS", "Communication speed Serial", _sVCS });
 
             Table.Rows.Add(new object[] { 55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString() });
-            Table.Rows.Add(new object[] { 90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
+            Table.Rows.Add(new object[] { 90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
 
             string _sPARI = "";
             if (cmbParidade.SelectedIndex == 0) _sPARI = mTR("Nenhuma");
@@ -101,8 +101,8 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 33, "MODO", "MODO", "TAP display mode", _sMODO });
 
             string _sTIPO = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) _sTIPO = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) _sTIPO = "D1";
+            if (rdbTipoLeituraPInicial.Checked) _sTIPO = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) _sTIPO = "D1";
             Table.Rows.Add(new object[] { 6, "TIPO", "TIPO", "Startup type of Potentiometric crown", _sTIPO });
 
             string _sRASA = "";
@@ -125,7 +125,7 @@ namespace appUseEasy.MonitorIPTE
             Table.Rows.Add(new object[] { 33, "VCS", "VCS", "Communication speed Serial", _sVCS });
 
             Table.Rows.Add(new object[] { 55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString() });
-            Table.Rows.Add(new object[] { 90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
+            Table.Rows.Add(new object[] { 90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
 
             string _sPARI = "";
             if (cmbParidade.SelectedIndex == 0) _sPARI = mTR("Nenhuma");
@@ -161,9 +161,9 @@ namespace appUseEasy.MonitorIPTE
             {
                 Table.Rows.Add(new object[] { 3, "PSr", "PSr", mTR("PassoResistivoCoroaPotenciometrica"), nudCPAR.Value.ToString() });
 
-                if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked))
+                if (rdbTipoLeituraPInicial.Checked)
                     _sTipoLeitura = mTR("PosicaoInicial");
-                if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked))
+                if (rdbTipoLeituraPResistivo.Checked)
                     _sTipoLeitura = mTR("PassoResistivo");
 
                 Table.Rows.Add(new object[] { 5, "tLI", "tLI", mTR("TipoLeituraInicial"), _sTipoLeitura });
@@ -190,7 +190,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbRASAValorSaida.SelectedIndex == 4) _sRASA = mTR("Saida4a20mA");
             Table.Rows.Add(new object[] { 16, "rAS", "rAS", mTR("SaidasAnalogicas"), _sRASA });
 
-            Table.Rows.Add(new object[] { 17, "PrO", "PrO", mTR("ProtocoloComunicacao"), Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
+            Table.Rows.Add(new object[] { 17, "PrO", "PrO", mTR("ProtocoloComunicacao"), rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
             Table.Rows.Add(new object[] { 18, "ERS", "ERS", mTR("EnderecoRedeSerial"), nudERS.Value.ToString() });
 
             string _sVCS = "";

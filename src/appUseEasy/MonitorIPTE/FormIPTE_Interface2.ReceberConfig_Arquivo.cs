@@ -474,8 +474,8 @@ namespace appUseEasy.MonitorIPTE
             string sValorControle = "";
             // TIPO is shown as the codes D0 or D1 here, while the code-72 table shows descriptive
             // text instead.
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sValorControle = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sValorControle = "D1";
+            if (rdbTipoLeituraPInicial.Checked) sValorControle = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) sValorControle = "D1";
             dt.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", sValorControle);
 
             sValor = "";
@@ -496,7 +496,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbVCS.SelectedIndex == 6) sValor = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", sValor);
             dt.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial.", nudERS.Value.ToString());
-            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", (rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
 
             sValor = "";
             if (cmbParidade.SelectedIndex == 0) sValor = mTR("Nenhuma");
@@ -536,8 +536,8 @@ namespace appUseEasy.MonitorIPTE
             if (cmbMODO.SelectedIndex == 1) sValor = mTR("Alfanumerico");
             dt.Rows.Add(4, "MODO", "MODO", "Modo de indicação do TAP", sValor);
 
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sValor = "Posição Inicial";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sValor = "Passo Resistivo";
+            if (rdbTipoLeituraPInicial.Checked) sValor = "Posição Inicial";
+            if (rdbTipoLeituraPResistivo.Checked) sValor = "Passo Resistivo";
             dt.Rows.Add(5, "TIPO", "TIPO", "Tipo de leitura inicial", sValor);
 
             if (cmbSetupRegulationMode.SelectedIndex == 0) sValor = mTR("Local");
@@ -576,7 +576,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbRASAValorSaida.SelectedIndex == 4) sValor = mTR("Saida4a20mA");
             dt.Rows.Add(16, "RASA", "RASA", "Tipo de Saídas analógicas", sValor);
 
-            dt.Rows.Add(17, "PrO", "PrO", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(17, "PrO", "PrO", "Protocolo de comunicação", (rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             dt.Rows.Add(18, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
 
             if (cmbVCS.SelectedIndex == 0) sValor = mTR("Automatico");
@@ -624,8 +624,8 @@ namespace appUseEasy.MonitorIPTE
             dt.Rows.Add(33, "MODO", "MODO", "Modo de indicação do TAP", sValor);
 
             string sValorControle = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sValorControle = "D0";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sValorControle = "D1";
+            if (rdbTipoLeituraPInicial.Checked) sValorControle = "D0";
+            if (rdbTipoLeituraPResistivo.Checked) sValorControle = "D1";
             dt.Rows.Add(6, "TIPO", "TIPO", "Tipo de inicialização da corroa Potenciométrica", sValorControle);
 
             sValor = "";
@@ -647,7 +647,7 @@ namespace appUseEasy.MonitorIPTE
             if (cmbVCS.SelectedIndex == 7) sValor = "57600 bps";
             dt.Rows.Add(33, "VCS", "VCS", "Velocidade da Comunicação Serial", sValor);
             dt.Rows.Add(55, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
-            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", (rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
 
             sValor = "";
             if (cmbParidade.SelectedIndex == 0) sValor = mTR("Nenhuma");

@@ -40,8 +40,8 @@ namespace appUseEasy.MonitorIPTP
             _DT.Rows.Add(new object[] { 3, "CPO", "Final", "   Range of final position indication", nudMCPOFinal.Value.ToString() });
             _DT.Rows.Add(new object[] { 4, "PSr", "", "   Resistance step of the Potentiometric Crown", nudCPAR.Value.ToString() + "Ω" });
             sTemp = "";
-            if (Convert.ToBoolean(rdbTipoLeituraPInicial.Checked)) sTemp = "Initial Position";
-            if (Convert.ToBoolean(rdbTipoLeituraPResistivo.Checked)) sTemp = "Resistive Step";
+            if (rdbTipoLeituraPInicial.Checked) sTemp = "Initial Position";
+            if (rdbTipoLeituraPResistivo.Checked) sTemp = "Resistive Step";
             _DT.Rows.Add(new object[] { 5, "tLI", "", "   Initial Reading Type", sTemp });
      
             //Commutator Command Mode - tOC Par 6
@@ -56,14 +56,14 @@ namespace appUseEasy.MonitorIPTP
      
             //Successive Commands - tCS Par 7
             sTemp = "";
-            if (Convert.ToBoolean(rdbErrorSuccessiveOperationBlock.Checked)) sTemp = "Blocks";
-            if (Convert.ToBoolean(rdbErrorSuccessiveOperationReturnBlock.Checked)) sTemp = "Returns and blocks";
+            if (rdbErrorSuccessiveOperationBlock.Checked) sTemp = "Blocks";
+            if (rdbErrorSuccessiveOperationReturnBlock.Checked) sTemp = "Returns and blocks";
             _DT.Rows.Add(new object[] { 7, "tCS", "", "   Successive command in the commutator", sTemp });
 
             //Commutator Lock - bLC Par 8
             sTemp = "";
-            if (Convert.ToBoolean(rdbCommutionBlockOn.Checked)) sTemp = "Able";
-            if (Convert.ToBoolean(rdbCommutionBlockOff.Checked)) sTemp = "Disabled";
+            if (rdbCommutionBlockOn.Checked) sTemp = "Able";
+            if (rdbCommutionBlockOff.Checked) sTemp = "Disabled";
             _DT.Rows.Add(new object[] { 8, "bLC", "", "   Commutator block", sTemp });
   
             //Commutator Operation Time - tCO Par 9
@@ -74,20 +74,20 @@ namespace appUseEasy.MonitorIPTP
                    
             _DT.Rows.Add(new object[] { 22, "LOr", "", "   Relay logic", "" });
             sTemp = "";
-            if (Convert.ToBoolean(rdbLogicRelaySubir_N.Checked)) sTemp = "Normal";
-            if (Convert.ToBoolean(rdbLogicRelaySubir_I.Checked)) sTemp = "Inverse";
+            if (rdbLogicRelaySubir_N.Checked) sTemp = "Normal";
+            if (rdbLogicRelaySubir_I.Checked) sTemp = "Inverse";
             _DT.Rows.Add(new object[] { 23, "LOr", "SOb", "      TAP raise", sTemp });
             sTemp = "";
-            if (Convert.ToBoolean(rdbLogicRelayDescer_N.Checked)) sTemp = "Normal";
-            if (Convert.ToBoolean(rdbLogicRelayDescer_I.Checked)) sTemp = "Inverse";
+            if (rdbLogicRelayDescer_N.Checked) sTemp = "Normal";
+            if (rdbLogicRelayDescer_I.Checked) sTemp = "Inverse";
             _DT.Rows.Add(new object[] { 24, "LOr", "dEC", "      TAP lower", sTemp });
             sTemp = "";
-            if (Convert.ToBoolean(rdbLogicRelayBloqueio_N.Checked)) sTemp = "Normal";
-            if (Convert.ToBoolean(rdbLogicRelayBloqueio_I.Checked)) sTemp = "Inverse";
+            if (rdbLogicRelayBloqueio_N.Checked) sTemp = "Normal";
+            if (rdbLogicRelayBloqueio_I.Checked) sTemp = "Inverse";
             _DT.Rows.Add(new object[] { 25, "LOr", "bLO", "      Commutator block", sTemp });
             sTemp = "";
-            if (Convert.ToBoolean(rdbLogicRelayFalha_N.Checked)) sTemp = "Normal";
-            if (Convert.ToBoolean(rdbLogicRelayFalha_I.Checked)) sTemp = "Inverse";
+            if (rdbLogicRelayFalha_N.Checked) sTemp = "Normal";
+            if (rdbLogicRelayFalha_I.Checked) sTemp = "Inverse";
             _DT.Rows.Add(new object[] { 26, "LOr", "FAL", "      Failure", sTemp });
                    
             //Relay Command Type - tCr - Par 15
@@ -191,7 +191,7 @@ namespace appUseEasy.MonitorIPTP
             
             //Communications - Com - Par 43-49
             //================================
-            _DT.Rows.Add(new object[] { 92, "PrO", "", "   Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
+            _DT.Rows.Add(new object[] { 92, "PrO", "", "   Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
             
             // A serial address of 0 means the address is switched off.
             _DT.Rows.Add(new object[] { 93, "ErS", "", "   Serial Network Address", (int)nudERS.Value == 0 ? "Off" : nudERS.Value.ToString()});
@@ -215,8 +215,8 @@ namespace appUseEasy.MonitorIPTP
             //Parameterization password
             //=========================
             sTemp = "";
-            if (Convert.ToBoolean(rdbPCAPOn.Checked)) sTemp = "Able";
-            if (Convert.ToBoolean(rdbPCAPOff.Checked)) sTemp = "Disabled";
+            if (rdbPCAPOn.Checked) sTemp = "Able";
+            if (rdbPCAPOff.Checked) sTemp = "Disabled";
             _DT.Rows.Add(new object[] { 96, "Ptr", "", "   Protect Against Alteration of Parameters", sTemp });
  
             //Alteração da senha - PAS - Par 49

@@ -42,8 +42,8 @@ namespace appUseEasy.MonitorIPTP
 				value = "";
 				// When neither radio button is checked, the cell stays empty. When both are
 				// checked, the second test wins, because it runs last.
-				if (System.Convert.ToBoolean(this.rdbDI_SUB_On.Checked))  value = this.mTR("Habilitado");
-				if (System.Convert.ToBoolean(this.rdbDI_SUB_Off.Checked)) value = this.mTR("Desabilitado");
+				if (this.rdbDI_SUB_On.Checked)  value = this.mTR("Habilitado");
+				if (this.rdbDI_SUB_Off.Checked) value = this.mTR("Desabilitado");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -54,8 +54,8 @@ namespace appUseEasy.MonitorIPTP
 				});
 
 				value = "";
-				if (System.Convert.ToBoolean(this.rdbDI_DES_On.Checked))  value = this.mTR("Habilitado");
-				if (System.Convert.ToBoolean(this.rdbDI_DES_Off.Checked)) value = this.mTR("Desabilitado");
+				if (this.rdbDI_DES_On.Checked)  value = this.mTR("Habilitado");
+				if (this.rdbDI_DES_Off.Checked) value = this.mTR("Desabilitado");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -66,8 +66,8 @@ namespace appUseEasy.MonitorIPTP
 				});
 
 				value = "";
-				if (System.Convert.ToBoolean(this.rdbDI_IBA_On.Checked))  value = this.mTR("Habilitado");
-				if (System.Convert.ToBoolean(this.rdbDI_IBA_Off.Checked)) value = this.mTR("Desabilitado");
+				if (this.rdbDI_IBA_On.Checked)  value = this.mTR("Habilitado");
+				if (this.rdbDI_IBA_Off.Checked) value = this.mTR("Desabilitado");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -78,8 +78,8 @@ namespace appUseEasy.MonitorIPTP
 				});
 
 				value = "";
-				if (System.Convert.ToBoolean(this.rdbDI_MES_On.Checked))  value = this.mTR("Habilitado");
-				if (System.Convert.ToBoolean(this.rdbDI_MES_Off.Checked)) value = this.mTR("Desabilitado");
+				if (this.rdbDI_MES_On.Checked)  value = this.mTR("Habilitado");
+				if (this.rdbDI_MES_Off.Checked) value = this.mTR("Desabilitado");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -90,8 +90,8 @@ namespace appUseEasy.MonitorIPTP
 				});
 
 				value = "";
-				if (System.Convert.ToBoolean(this.rdbDI_SEG_On.Checked))  value = this.mTR("Habilitado");
-				if (System.Convert.ToBoolean(this.rdbDI_SEG_Off.Checked)) value = this.mTR("Desabilitado");
+				if (this.rdbDI_SEG_On.Checked)  value = this.mTR("Habilitado");
+				if (this.rdbDI_SEG_Off.Checked) value = this.mTR("Desabilitado");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -102,8 +102,8 @@ namespace appUseEasy.MonitorIPTP
 				});
 
 				value = "";
-				if (System.Convert.ToBoolean(this.rdbDI_IFA_On.Checked))  value = this.mTR("Habilitado");
-				if (System.Convert.ToBoolean(this.rdbDI_IFA_Off.Checked)) value = this.mTR("Desabilitado");
+				if (this.rdbDI_IFA_On.Checked)  value = this.mTR("Habilitado");
+				if (this.rdbDI_IFA_Off.Checked) value = this.mTR("Desabilitado");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -114,8 +114,8 @@ namespace appUseEasy.MonitorIPTP
 				});
 
 				value = "";
-				if (System.Convert.ToBoolean(this.rdbDI_MAN_On.Checked))  value = this.mTR("Habilitado");
-				if (System.Convert.ToBoolean(this.rdbDI_MAN_Off.Checked)) value = this.mTR("Desabilitado");
+				if (this.rdbDI_MAN_On.Checked)  value = this.mTR("Habilitado");
+				if (this.rdbDI_MAN_Off.Checked) value = this.mTR("Desabilitado");
 				dataTable.Rows.Add(new object[]
 				{
 					id++,
@@ -158,8 +158,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbTipoLeituraPInicial.Checked))    value = this.mTR("PosicaoInicial");
-			if (System.Convert.ToBoolean(this.rdbTipoLeituraPResistivo.Checked))  value = this.mTR("PassoResistivo");
+			if (this.rdbTipoLeituraPInicial.Checked)    value = this.mTR("PosicaoInicial");
+			if (this.rdbTipoLeituraPResistivo.Checked)  value = this.mTR("PassoResistivo");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -191,8 +191,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbErrorSuccessiveOperationBlock.Checked))        value = this.mTR("Bloqueia");
-			if (System.Convert.ToBoolean(this.rdbErrorSuccessiveOperationReturnBlock.Checked))  value = this.mTR("RetornaBloqueia");
+			if (this.rdbErrorSuccessiveOperationBlock.Checked)        value = this.mTR("Bloqueia");
+			if (this.rdbErrorSuccessiveOperationReturnBlock.Checked)  value = this.mTR("RetornaBloqueia");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -203,8 +203,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbCommutionBlockOn.Checked))  value = this.mTR("Habilitado");
-			if (System.Convert.ToBoolean(this.rdbCommutionBlockOff.Checked)) value = this.mTR("Desabilitado");
+			if (this.rdbCommutionBlockOn.Checked)  value = this.mTR("Habilitado");
+			if (this.rdbCommutionBlockOff.Checked) value = this.mTR("Desabilitado");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -235,8 +235,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbLogicRelaySubir_N.Checked)) value = this.mTR("Normal");
-			if (System.Convert.ToBoolean(this.rdbLogicRelaySubir_I.Checked)) value = this.mTR("Inversa");
+			if (this.rdbLogicRelaySubir_N.Checked) value = this.mTR("Normal");
+			if (this.rdbLogicRelaySubir_I.Checked) value = this.mTR("Inversa");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -247,8 +247,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbLogicRelayDescer_N.Checked)) value = this.mTR("Normal");
-			if (System.Convert.ToBoolean(this.rdbLogicRelayDescer_I.Checked)) value = this.mTR("Inversa");
+			if (this.rdbLogicRelayDescer_N.Checked) value = this.mTR("Normal");
+			if (this.rdbLogicRelayDescer_I.Checked) value = this.mTR("Inversa");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -259,8 +259,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbLogicRelayBloqueio_N.Checked)) value = this.mTR("Normal");
-			if (System.Convert.ToBoolean(this.rdbLogicRelayBloqueio_I.Checked)) value = this.mTR("Inversa");
+			if (this.rdbLogicRelayBloqueio_N.Checked) value = this.mTR("Normal");
+			if (this.rdbLogicRelayBloqueio_I.Checked) value = this.mTR("Inversa");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -271,8 +271,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbLogicRelayFalha_N.Checked)) value = this.mTR("Normal");
-			if (System.Convert.ToBoolean(this.rdbLogicRelayFalha_I.Checked)) value = this.mTR("Inversa");
+			if (this.rdbLogicRelayFalha_N.Checked) value = this.mTR("Normal");
+			if (this.rdbLogicRelayFalha_I.Checked) value = this.mTR("Inversa");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -567,7 +567,7 @@ namespace appUseEasy.MonitorIPTP
 				"PrO",
 				"",
 				"   " + this.mTR("ProtocoloComunicacao"),
-				System.Convert.ToBoolean(this.rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"
+				this.rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS"
 			});
 			
 			// Address 0 is reported as "Desligado", with no unit.
@@ -613,8 +613,8 @@ namespace appUseEasy.MonitorIPTP
 			});
 			
 			value = "";
-			if (System.Convert.ToBoolean(this.rdbPCAPOn.Checked))  value = this.mTR("Habilitado");
-			if (System.Convert.ToBoolean(this.rdbPCAPOff.Checked)) value = this.mTR("Desabilitado");
+			if (this.rdbPCAPOn.Checked)  value = this.mTR("Habilitado");
+			if (this.rdbPCAPOff.Checked) value = this.mTR("Desabilitado");
 			dataTable.Rows.Add(new object[]
 			{
 				id++,
@@ -687,8 +687,8 @@ namespace appUseEasy.MonitorIPTP
 			string value = "";
 			// This report uses the codes D0 and D1 instead of translated text. With neither option
 			// checked, the value is empty.
-			if (System.Convert.ToBoolean(this.rdbTipoLeituraPInicial.Checked))   value = "D0";
-			if (System.Convert.ToBoolean(this.rdbTipoLeituraPResistivo.Checked)) value = "D1";
+			if (this.rdbTipoLeituraPInicial.Checked)   value = "D0";
+			if (this.rdbTipoLeituraPResistivo.Checked) value = "D1";
 			dataTable.Rows.Add(new object[]
 			{
 				6,
@@ -751,7 +751,7 @@ namespace appUseEasy.MonitorIPTP
 				"PROT",
 				"PROT",
 				"Protocolo de comunicação",
-				System.Convert.ToBoolean(this.rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"
+				this.rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS"
 			});
 			
 			string value4 = "";

@@ -879,10 +879,10 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 8, "TRD", "---", "Tempo de Retardo para Desligamento", nudTRD.Value.ToString() });
 
             string s = "";
-            if (Convert.ToBoolean(rdbD0.Checked)) { s = "D0"; }
-            if (Convert.ToBoolean(rdbD1.Checked)) { s = "D1"; }
-            if (Convert.ToBoolean(rdbD2.Checked)) { s = "D2"; }
-            if (Convert.ToBoolean(rdbD3.Checked)) { s = "D3"; }
+            if (rdbD0.Checked) { s = "D0"; }
+            if (rdbD1.Checked) { s = "D1"; }
+            if (rdbD2.Checked) { s = "D2"; }
+            if (rdbD3.Checked) { s = "D3"; }
             dt.Rows.Add(new object[] { 9, "DESL", "---", "Opção de Desligamento", s });
 
             s = "";
@@ -907,7 +907,7 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 11, "VCS", "---", "Velocidade da Comunicação Serial", s });
 
             dt.Rows.Add(new object[] { 12, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString() });
-            dt.Rows.Add(new object[] { 13, "PROT", "---", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS" });
+            dt.Rows.Add(new object[] { 13, "PROT", "---", "Protocolo de comunicação", (rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
 
             s = "";
             if (cmbParidade.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
@@ -918,16 +918,16 @@ namespace appUseEasy.MonitorMNO
             // Each relay starts with the off text and switches to the on text only when its On
             // button is checked.
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL1On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL1On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL1", "REL1 - Alarme de nível alto", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL2On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL2", "REL2 - Alarme de nível baixo", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL3On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL3", "REL3 - Desligamento de nível alto", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL4On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL4", "REL4 - Falha", s });
 
             // The password is printed exactly as it stands in txtPassword.
@@ -966,10 +966,10 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 8, "TRD", "---", "Tempo para o desligamento", nudTRD.Value.ToString() });
 
             string s = "";
-            if (Convert.ToBoolean(rdbD0.Checked)) { s = "D0"; }
-            if (Convert.ToBoolean(rdbD1.Checked)) { s = "D1"; }
-            if (Convert.ToBoolean(rdbD2.Checked)) { s = "D2"; }
-            if (Convert.ToBoolean(rdbD3.Checked)) { s = "D3"; }
+            if (rdbD0.Checked) { s = "D0"; }
+            if (rdbD1.Checked) { s = "D1"; }
+            if (rdbD2.Checked) { s = "D2"; }
+            if (rdbD3.Checked) { s = "D3"; }
             dt.Rows.Add(new object[] { 9, "DESL", "---", "Habilitar ou Desabilitar a função de desligamento", s });
 
             s = "";
@@ -991,7 +991,7 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 11, "VCS", "---", "Velocidade da Comunicação Serial", s });
 
             dt.Rows.Add(new object[] { 12, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString() });
-            dt.Rows.Add(new object[] { 13, "PROT", "---", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS" });
+            dt.Rows.Add(new object[] { 13, "PROT", "---", "Protocolo de comunicação", (rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
 
             s = "";
             if (cmbParidade.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
@@ -1000,16 +1000,16 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 14, "PARI", "---", "Paridade no protocolo de comunicação", s });
 
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL1On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL1On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL1", "REL1 - Alarme de nível alto", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL2On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL2", "REL2 - Alarme de nível baixo", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL3On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL3", "REL3 - Desligamento de nível alto", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL4On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL4", "REL4 - Falha", s });
 
             dt.Rows.Add(new object[] { 16, "PASS", "---", "Lembrete de senha", txtPassword.Text });
@@ -1046,10 +1046,10 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 8, "TRD", "---", "Time Delay for trip", nudTRD.Value.ToString() });
 
             string s = "";
-            if (Convert.ToBoolean(rdbD0.Checked)) { s = "D0"; }
-            if (Convert.ToBoolean(rdbD1.Checked)) { s = "D1"; }
-            if (Convert.ToBoolean(rdbD2.Checked)) { s = "D2"; }
-            if (Convert.ToBoolean(rdbD3.Checked)) { s = "D3"; }
+            if (rdbD0.Checked) { s = "D0"; }
+            if (rdbD1.Checked) { s = "D1"; }
+            if (rdbD2.Checked) { s = "D2"; }
+            if (rdbD3.Checked) { s = "D3"; }
             dt.Rows.Add(new object[] { 9, "DESL", "---", "Trip option", s });
 
             s = "";
@@ -1071,7 +1071,7 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 11, "VCS", "---", "Communication Speed Serial", s });
 
             dt.Rows.Add(new object[] { 12, "ERS", "---", "Serial Network Address", nudERS.Value.ToString() });
-            dt.Rows.Add(new object[] { 13, "PROT", "---", "Communication Protocol", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS" });
+            dt.Rows.Add(new object[] { 13, "PROT", "---", "Communication Protocol", (rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
 
             s = "";
             if (cmbParidade.SelectedIndex == 0) { s = ClassLanguages.RetornaMensagem("Nenhuma"); }
@@ -1080,16 +1080,16 @@ namespace appUseEasy.MonitorMNO
             dt.Rows.Add(new object[] { 14, "PARI", "---", "Parity in the communication protocol", s });
 
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL1On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL1On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL1", "REL1 - High level alarm", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL2On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL2", "REL2 - Low level alarm", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL3On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL3", "REL3 - High Level trip", s });
             s = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked)) { s = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL4On.Checked) { s = ClassLanguages.RetornaMensagem("Acionado"); }
             dt.Rows.Add(new object[] { 15, "LORL", "REL4", "REL4 - Failure", s });
 
             dt.Rows.Add(new object[] { 16, "PASS", "---", "Password reminder", txtPassword.Text });

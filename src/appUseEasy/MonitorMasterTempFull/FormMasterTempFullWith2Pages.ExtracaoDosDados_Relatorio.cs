@@ -393,8 +393,8 @@ namespace appUseEasy.MonitorMasterTempFull
             string sP46OPCAO2 = "   ";
             string sP46OPCAO3 = "   ";
 
-            if (Convert.ToBoolean(this.rdbLeitura2PontosMedia.Checked)) sP46OPCAO1 = " X ";
-            if (Convert.ToBoolean(this.rdbLeitura2PontosIndependente.Checked)) sP46OPCAO3 = " X ";
+            if (this.rdbLeitura2PontosMedia.Checked) sP46OPCAO1 = " X ";
+            if (this.rdbLeitura2PontosIndependente.Checked) sP46OPCAO3 = " X ";
 
 
             dtReport.Columns.Add("P46OPCAO1", typeof(String)); dtReport.Rows[0]["P46OPCAO1"] = sP46OPCAO1;
@@ -406,11 +406,11 @@ namespace appUseEasy.MonitorMasterTempFull
             dtReport.Columns.Add("P48", typeof(String)); dtReport.Rows[0]["P48"] = "0";
 
             // "on"/"off" only reflect the On radio buttons; any other state prints "off".
-            string saidaOption1 = Convert.ToBoolean(this.rdbOn_Sensor1.Checked) ? "on" : "off";
-            string saidaOption2 = Convert.ToBoolean(this.rdbOn_Sensor2.Checked) ? "on" : "off";
-            string saidaOption3 = Convert.ToBoolean(this.rdbOn_Enrolamento1.Checked) ? "on" : "off";
-            string saidaOption4 = Convert.ToBoolean(this.rdbOn_Enrolamento2.Checked) ? "on" : "off";
-            string saidaOption5 = Convert.ToBoolean(this.rdbOn_Enrolamento3.Checked) ? "on" : "off";
+            string saidaOption1 = this.rdbOn_Sensor1.Checked ? "on" : "off";
+            string saidaOption2 = this.rdbOn_Sensor2.Checked ? "on" : "off";
+            string saidaOption3 = this.rdbOn_Enrolamento1.Checked ? "on" : "off";
+            string saidaOption4 = this.rdbOn_Enrolamento2.Checked ? "on" : "off";
+            string saidaOption5 = this.rdbOn_Enrolamento3.Checked ? "on" : "off";
 
             dtReport.Columns.Add("P49OPCAO1", typeof(String)); dtReport.Rows[0]["P49OPCAO1"] = saidaOption1;
             dtReport.Columns.Add("P49OPCAO2", typeof(String)); dtReport.Rows[0]["P49OPCAO2"] = saidaOption2;

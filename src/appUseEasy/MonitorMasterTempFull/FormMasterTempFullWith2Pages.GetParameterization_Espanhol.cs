@@ -30,19 +30,19 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Only the "On" radio button is read. If it is not checked, the sensor is reported as
             // "Desligado", whatever state the matching "Off" button is in.
-            dtDetails.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtDetails.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtDetails.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtDetails.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtDetails.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtDetails.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtDetails.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtDetails.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtDetails.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtDetails.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             // Empty unless one of the two reading-mode radio buttons below is checked. The codes
             // "BKP" and "INDP" are written as they stand and are not translated.
             string sCSPT = "";
             // When both radio buttons read as checked, the independent check runs second and wins,
             // so the value is "INDP". When neither is checked, the row is added with an empty
             // string.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) sCSPT = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) sCSPT = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) sCSPT = "BKP";
+            if (rdbLeitura2PontosIndependente.Checked) sCSPT = "INDP";
             dtDetails.Rows.Add(6, "CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100 CSPT", sCSPT);
             // decimal.ToString() uses the current culture. For example, 1.5 is written as "1,5"
             // under a culture that uses a decimal comma. Readers of this table must parse it the
@@ -109,15 +109,15 @@ namespace appUseEasy.MonitorMasterTempFull
             dtDetails.Rows.Add(44, "RANG", "IOT5 MAX", "Temperatura máxima da saída de corrente do Enrolamento 3", nudRANGEFinalE3.Value.ToString());
             // A checked "On" button for the relay means manual reset. Any other state is reported
             // as automatic.
-            dtDetails.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtDetails.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtDetails.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
             string sDSPT = "";
             // The labels follow the item order of cmbModoDisplay. Index 0 is "Scan", 1 to 5 map to
             // "Sensor 1" to "Sensor 5", and 6 is "HOT". Any other index, including -1, gives an
@@ -188,16 +188,16 @@ namespace appUseEasy.MonitorMasterTempFull
             dtDetails.Rows.Add(76, "RAUX1", "TEMP", "Temperatura de acionamento relé auxiliar 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // "Habilitada" and "Desabilitado" are separate message keys. The text that is shown
             // depends on what ClassLanguages returns for each key.
-            dtDetails.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dtDetails.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dtDetails.Rows.Add(78, "RAUX1", "HIST", "Histerese do relé auxiliar 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             dtDetails.Rows.Add(79, "RAUX2", "SENSOR", "Status do relé auxiliar 2", cmbParametrosSensoresReleAux2.Text);
             dtDetails.Rows.Add(80, "RAUX2", "TEMP", "Temperatura de acionamento relé auxiliar 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
-            dtDetails.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dtDetails.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dtDetails.Rows.Add(82, "RAUX2", "HIST", "Histerese do relé auxiliar 2", nudTemperaturaHistereseReleAux2.Value.ToString());
             // The exercise schedule rows are reported even when exercises are disabled. Their
             // values are taken as the controls currently hold them.
-            dtDetails.Rows.Add(83, "EXER", "EXER", "Exercícios de Ventilação", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dtDetails.Rows.Add(83, "EXER", "EXER", "Exercícios de Ventilação", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dtDetails.Rows.Add(84, "EXER", "TIPO", "Tipo de Exercícios de Ventilação", cmbFrequenciaExercicios.Text);
             dtDetails.Rows.Add(85, "EXER", "DSEM", "Dia da Semana do Exercícios de Ventilação", cmbDiaDaSemana.Text);
             dtDetails.Rows.Add(86, "EXER", "HI", "Hora Inicial do Exercícios de Ventilação", nudExerciciosInicialHora.Value.ToString());
@@ -206,7 +206,7 @@ namespace appUseEasy.MonitorMasterTempFull
             dtDetails.Rows.Add(89, "EXER", "MF", "Minuto Final do Exercícios de Ventilação", nudExerciciosFinalMinutos.Value.ToString());
             // Only the DNP radio button is tested. Any other state, including none checked, is
             // reported as "MODBUS".
-            dtDetails.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dtDetails.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             dtDetails.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha. Somente leitura", txtPassword.Text);
             dtDetails.Rows.Add(92, "LOG", "LOG", "Tempo de Log de dados", nudGravacaoLogs.Value.ToString());
 

@@ -30,19 +30,19 @@ namespace appUseEasy.MonitorMasterTempFull
             dataTable.Columns.Add("Descricao", typeof(string));
             dataTable.Columns.Add("Valor", typeof(string));
 
-            dataTable.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", (System.Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
-            dataTable.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", (System.Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
-            dataTable.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", (System.Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
-            dataTable.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", (System.Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
-            dataTable.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", (System.Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
+            dataTable.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", (rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
+            dataTable.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", (rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
+            dataTable.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", (rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
+            dataTable.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", (rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
+            dataTable.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", (rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")));
             // Stays empty when neither scan-mode radio is checked, and the CSPT row then carries
             // an empty value. If both were checked, the later test wins and the value is "INDP".
             string text = "";
-            if (System.Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
             {
                 text = "BKP";
             }
-            if (System.Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
             {
                 text = "INDP";
             }
@@ -127,15 +127,15 @@ namespace appUseEasy.MonitorMasterTempFull
             dataTable.Rows.Add(44, "RANG", "IOT5 MAX", "Maximum temperature of winding 3 current output", nudRANGEFinalE3.Value.ToString());
             // A checked "On" radio is written as Manual and an unchecked one as Automatico. The
             // relays are numbered from 3 (rdbOn_Rele3 through rdbOn_Rele11), not from 1.
-            dataTable.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", (System.Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(46, "LRA", "DEOL", "Return oil trip", (System.Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", (System.Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", (System.Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", (System.Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", (System.Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", (System.Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", (System.Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
-            dataTable.Rows.Add(53, "LRA", "FAIL", "Fault relay return", (System.Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", (rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(46, "LRA", "DEOL", "Return oil trip", (rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", (rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", (rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", (rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", (rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", (rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", (rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
+            dataTable.Rows.Add(53, "LRA", "FAIL", "Fault relay return", (rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")));
             // Index 0 gives "Scan", indexes 1 to 5 give "Sensor 1" to "Sensor 5", and index 6
             // gives "HOT". Any other index leaves the DSPT value empty.
             string text4 = "";
@@ -223,19 +223,19 @@ namespace appUseEasy.MonitorMasterTempFull
             dataTable.Rows.Add(76, "RAUX1", "TEMP", "Relay activation temperature auxiliary 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // Only the "On" delay checkbox decides this row: checked is written as Habilitada and
             // unchecked as Desabilitado. The "Off" delay checkbox is not written to the table.
-            dataTable.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", (System.Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")));
+            dataTable.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", (ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")));
             dataTable.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             dataTable.Rows.Add(79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text);
             dataTable.Rows.Add(80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
-            dataTable.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", (System.Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")));
+            dataTable.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", (ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")));
             dataTable.Rows.Add(82, "RAUX2", "HIST", "Relay hysteresis auxiliary 2", nudTemperaturaHistereseReleAux2.Value.ToString());
 
 
 
             // When exercises are off, the off handler sets both combos to -1, so the TIPO and DSEM
             // rows below come out as empty text.
-            dataTable.Rows.Add(83, "EXER", "EXER", "Ventilation exercises", (System.Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")));
+            dataTable.Rows.Add(83, "EXER", "EXER", "Ventilation exercises", (rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")));
             dataTable.Rows.Add(84, "EXER", "TIPO", "Ventilation exercises type", cmbFrequenciaExercicios.Text);
             dataTable.Rows.Add(85, "EXER", "DSEM", "Day Week ventilation exercises", cmbDiaDaSemana.Text);
             // The HI and MI rows hold the start hour and start minute, and HF and MF hold the end
@@ -246,7 +246,7 @@ namespace appUseEasy.MonitorMasterTempFull
             dataTable.Rows.Add(89, "EXER", "MF", "Minute end of Ventilation exercises", nudExerciciosFinalMinutos.Value.ToString());
             // This row is written as DNP3.0 only when the DNP radio is checked. Otherwise it is
             // always written as MODBUS.
-            dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", System.Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             // The password text is placed in the table unchanged.
             dataTable.Rows.Add(91, "PASS", "PASS", "Password reminder", txtPassword.Text);
             dataTable.Rows.Add(92, "LOG", "LOG", "Data Log time", nudGravacaoLogs.Value.ToString());

@@ -28,18 +28,18 @@ namespace appUseEasy.MonitorMasterTempFull
             // Descriptions are fixed Portuguese text, but on/off values go through
             // ClassLanguages.RetornaMensagem. A table built under another language therefore mixes
             // Portuguese descriptions with values in that language.
-            parameterizationTable.Rows.Add(1,"SEN","SEN1","Status do Sensor 1 ou do Ambiente",Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            parameterizationTable.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            parameterizationTable.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            parameterizationTable.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            parameterizationTable.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            parameterizationTable.Rows.Add(1,"SEN","SEN1","Status do Sensor 1 ou do Ambiente",rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            parameterizationTable.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            parameterizationTable.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            parameterizationTable.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            parameterizationTable.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             // If neither reading-mode radio is checked, this row's value stays an empty string.
             // The second test is not an else, so if both were checked, "INDP" would win.
             String temp = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 temp = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 temp = "INDP";
 
             parameterizationTable.Rows.Add(6, "CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100 CSPT", temp);
@@ -121,15 +121,15 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Rows 45 to 53 read rdbOn_Rele3 through rdbOn_Rele11 in sequence. Checked means
             // "Manual". Anything else, including no radio checked, reports "Automatico".
-            parameterizationTable.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            parameterizationTable.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            parameterizationTable.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             temp = "";
             // Index 0 is "Scan", 1 to 5 are "Sensor 1" to "Sensor 5", and 6 is "HOT". Any other
@@ -212,15 +212,15 @@ namespace appUseEasy.MonitorMasterTempFull
             parameterizationTable.Rows.Add(76, "RAUX1", "TEMP", "Temperatura de acionamento relé auxiliar 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // The enabled and disabled texts are looked up under two different message keys,
             // "Habilitada" and "Desabilitado". Changing either key changes only its own case.
-            parameterizationTable.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            parameterizationTable.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             parameterizationTable.Rows.Add(78, "RAUX1", "HIST", "Histerese do relé auxiliar 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             parameterizationTable.Rows.Add(79, "RAUX2", "SENSOR", "Status do relé auxiliar 2", cmbParametrosSensoresReleAux2.Text);
             parameterizationTable.Rows.Add(80, "RAUX2", "TEMP", "Temperatura de acionamento relé auxiliar 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
-            parameterizationTable.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            parameterizationTable.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             parameterizationTable.Rows.Add(82, "RAUX2", "HIST", "Histerese do relé auxiliar 2", nudTemperaturaHistereseReleAux2.Value.ToString());
 
-            parameterizationTable.Rows.Add(83, "EXER", "EXER", "Exercícios de Ventilação", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            parameterizationTable.Rows.Add(83, "EXER", "EXER", "Exercícios de Ventilação", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
             parameterizationTable.Rows.Add(84, "EXER", "TIPO", "Tipo de Exercícios de Ventilação", cmbFrequenciaExercicios.Text);
             parameterizationTable.Rows.Add(85, "EXER", "DSEM", "Dia da Semana do Exercícios de Ventilação", cmbDiaDaSemana.Text);
             // Sub-codes and descriptions are paired by position in these four rows. Keep each code
@@ -232,7 +232,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Checked DNP reports "DNP3.0". Everything else, including no protocol radio checked,
             // reports "MODBUS".
-            parameterizationTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            parameterizationTable.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             // The password box text is copied as typed into the table, so any export of this table
             // contains it.
             parameterizationTable.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha. Somente leitura", txtPassword.Text);

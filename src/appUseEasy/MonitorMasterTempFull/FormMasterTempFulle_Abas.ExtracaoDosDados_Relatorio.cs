@@ -463,11 +463,11 @@ namespace appUseEasy.MonitorMasterTempFull
 			string sOpcao1 = "   ";
 			string sOpcao2 = "   ";
 			string sOpcao3 = "   ";
-			if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+			if (rdbLeitura2PontosMedia.Checked)
 			{
 				sOpcao1 = " X ";
 			}
-			if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+			if (rdbLeitura2PontosIndependente.Checked)
 			{
 				sOpcao3 = " X ";
 			}
@@ -485,11 +485,11 @@ namespace appUseEasy.MonitorMasterTempFull
 			dt.Rows[0]["P48"] = "0";
 			// Each channel is reported as "on" when its on radio button is checked, otherwise
 			// "off".
-			string sON_Sensor1 = ((!Convert.ToBoolean(rdbOn_Sensor1.Checked)) ? "off" : "on");
-			string sON_Sensor2 = ((!Convert.ToBoolean(rdbOn_Sensor2.Checked)) ? "off" : "on");
-			string sON_Enrolamento1 = ((!Convert.ToBoolean(rdbOn_Enrolamento1.Checked)) ? "off" : "on");
-			string sON_Enrolamento2 = ((!Convert.ToBoolean(rdbOn_Enrolamento2.Checked)) ? "off" : "on");
-			string sON_Enrolamento3 = ((!Convert.ToBoolean(rdbOn_Enrolamento3.Checked)) ? "off" : "on");
+			string sON_Sensor1 = ((!rdbOn_Sensor1.Checked) ? "off" : "on");
+			string sON_Sensor2 = ((!rdbOn_Sensor2.Checked) ? "off" : "on");
+			string sON_Enrolamento1 = ((!rdbOn_Enrolamento1.Checked) ? "off" : "on");
+			string sON_Enrolamento2 = ((!rdbOn_Enrolamento2.Checked) ? "off" : "on");
+			string sON_Enrolamento3 = ((!rdbOn_Enrolamento3.Checked) ? "off" : "on");
 			dt.Columns.Add("P49OPCAO1", typeof(string));
 			dt.Rows[0]["P49OPCAO1"] = sON_Sensor1;
 			dt.Columns.Add("P49OPCAO2", typeof(string));

@@ -38,23 +38,23 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Sensor 1 (Ambiente) status: Enabled/Disabled
             parameterization.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente",
-                Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+                rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             // Sensor 2 (Oil) status: Enabled/Disabled
             parameterization.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo",
-                Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+                rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             // Winding 1 sensor status: Enabled/Disabled
             parameterization.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1",
-                Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+                rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             // Winding 2 sensor status: Enabled/Disabled
             parameterization.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2",
-                Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+                rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             // Winding 3 sensor status: Enabled/Disabled
             parameterization.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3",
-                Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+                rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             #endregion
 
@@ -65,8 +65,8 @@ namespace appUseEasy.MonitorMasterTempFull
             // The two checks are independent and the second one runs last. If both radio buttons
             // were checked, INDP would win. If neither is checked, the value stays an empty
             // string.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) strStatusNow = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) strStatusNow = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) strStatusNow = "BKP";
+            if (rdbLeitura2PontosIndependente.Checked) strStatusNow = "INDP";
             // Unlike the sensor on/off rows, BKP and INDP are written as fixed codes and are not
             // passed through ClassLanguages.
             parameterization.Rows.Add(6, "CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100 CSPT",
@@ -255,39 +255,39 @@ namespace appUseEasy.MonitorMasterTempFull
             #region Contact State Status
             // ALOL	Return of the alarm relay (Relay 3) of the Oil (Sensor "Sensor: 2")
             parameterization.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo",
-                Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // DEOL	Return of the shunt relay (Relay 4) of the Oil (Sensor "Sensor: 2")
             parameterization.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo",
-                Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // AEN1	Return of the alarm relay (Relay 5) of Winding 1 (Sensor "Sensor: 3")
             parameterization.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1",
-                Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // DEN1	Return of the shunt relay (Relay 6) of Winding 1 (Sensor "Sensor: 3")
             parameterization.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1",
-                Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // AEN2	Return of the alarm relay (Relay 7) of Winding 2 (Sensor "Sensor: 4")
             parameterization.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2",
-                Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // DEN2	Return of the shunt relay (Relay 8) of Winding 2 (Sensor "Sensor: 4")
             parameterization.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2",
-                Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // AEN3	Return of the alarm relay (Relay 9) of Winding 3 (Sensor "Sensor: 5")
             parameterization.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3",
-                Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // DEN3	Return of the shunt relay (Relay 10) of Winding 3 (Sensor "Sensor: 5")
             parameterization.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3",
-                Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // Retorno do relé de FAIL (Relay 11)
             parameterization.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha",
-                Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+                rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
             #endregion
 
             #region Display Parameter
@@ -424,7 +424,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Tempo de retardo do relé aux OnOff
             parameterization.Rows.Add(77, "RAUX1",
-              "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+              "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
 
             // Histerese do relé
             parameterization.Rows.Add(78, "RAUX1",
@@ -440,7 +440,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Tempo de retardo do relé aux OnOff
             parameterization.Rows.Add(81, "RAUX2",
-              "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+              "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
 
             // Histerese do relé
             parameterization.Rows.Add(82, "RAUX2",
@@ -453,7 +453,7 @@ namespace appUseEasy.MonitorMasterTempFull
             // The exercise block writes the schedule fields even when exercises are disabled.
             // Readers should check this EXER row before they use HI through MF.
             parameterization.Rows.Add(83, "EXER",
-            "EXER", "Exercícios de Ventilação", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            "EXER", "Exercícios de Ventilação", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
 
             // Tipo (frequência) dos exercícios de ventilação
             parameterization.Rows.Add(84, "EXER",
@@ -485,7 +485,7 @@ namespace appUseEasy.MonitorMasterTempFull
             // Only the DNP radio button is checked. Any state where it is not checked, including
             // both buttons being unchecked, is written as MODBUS.
             parameterization.Rows.Add(90, "PROT",
-                 "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+                 "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             #endregion
 
             #region Lembrete de senha do equipamento

@@ -22,17 +22,17 @@ namespace appUseEasy.MonitorMasterTempFull
 
             // Rows follow a fixed ID order from 1 to 93; Parametro and Subparametro together name
             // each setting, and every Valor is stored as display text, not as a typed value.
-            dt.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dt.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dt.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dt.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dt.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dt.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dt.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dt.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dt.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dt.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             // Modo stays empty when neither scan-mode radio is checked; if both were checked, the
             // independent mode would win because it is tested last.
             string Modo = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) Modo = "BKP";                
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) Modo = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) Modo = "BKP";                
+            if (rdbLeitura2PontosIndependente.Checked) Modo = "INDP";
             dt.Rows.Add(6, "CSPT", "CSPT", "Sensor Scan mode PT-100", Modo);
             dt.Rows.Add(7, "MDTE", "MDTE", "Temperature differential - MDTE", nudMDTE.Value.ToString());
             dt.Rows.Add(8, "ATA", "SEN2", "Oil temperature alarm", nudATAOleo.Value.ToString());
@@ -93,15 +93,15 @@ namespace appUseEasy.MonitorMasterTempFull
             dt.Rows.Add(44, "RANG", "IOT5 MAX", "Maximum temperature of winding 3 current output", nudRANGEFinalE3.Value.ToString());
             // Values marked with ClassLanguages come out in the current UI language, while these
             // and the mA strings are constant, so readers of Valor must accept both kinds of text.
-            dt.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(46, "LRA", "DEOL", "Return oil trip", Convert.ToBoolean(rdbOn_Rele4.Checked)  ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dt.Rows.Add(53, "LRA", "FAIL", "Fault relay return", Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(46, "LRA", "DEOL", "Return oil trip", rdbOn_Rele4.Checked  ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dt.Rows.Add(53, "LRA", "FAIL", "Fault relay return", rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             string ModoDisplay;
             ModoDisplay = "";
@@ -167,20 +167,20 @@ namespace appUseEasy.MonitorMasterTempFull
             dt.Rows.Add(76, "RAUX1", "TEMP", "Relay activation temperature auxiliary 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // The "Habilitada" key differs from "Habilitado" used elsewhere, so the text comes
             // from a separate message entry.
-            dt.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dt.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dt.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
             dt.Rows.Add(79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text);
             dt.Rows.Add(80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
-            dt.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dt.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dt.Rows.Add(82, "RAUX2", "HIST", "Relay hysteresis auxiliary 2", nudTemperaturaHistereseReleAux2.Value.ToString());
-            dt.Rows.Add(83, "EXER", "EXER", "Ventilation exercises", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dt.Rows.Add(83, "EXER", "EXER", "Ventilation exercises", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dt.Rows.Add(84, "EXER", "TIPO", "Ventilation exercises type", cmbFrequenciaExercicios.Text);
             dt.Rows.Add(85, "EXER", "DSEM", "Day Week ventilation exercises", cmbDiaDaSemana.Text);
             dt.Rows.Add(86, "EXER", "HI", "Initial hour of ventilation exercises", nudExerciciosInicialHora.Value.ToString());
             dt.Rows.Add(87, "EXER", "MI", "Initial minute of ventilation exercises", nudExerciciosInicialMinutos.Value.ToString());
             dt.Rows.Add(88, "EXER", "HF", "Hour end of ventilation exercises", nudExerciciosFinalHora.Value.ToString());
             dt.Rows.Add(89, "EXER", "MF", "Minute end of Ventilation exercises", nudExerciciosFinalMinutos.Value.ToString());
-            dt.Rows.Add(90, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             // The password text is copied verbatim into the table, so anything that exports or
             // shows this table exposes it.
             dt.Rows.Add(91, "PASS", "PASS", "Password reminder", txtPassword.Text);

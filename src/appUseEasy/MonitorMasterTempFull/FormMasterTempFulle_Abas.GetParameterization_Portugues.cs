@@ -30,19 +30,19 @@ namespace appUseEasy.MonitorMasterTempFull
             // Rows.Add takes its values in column order: ID, Parametro, Subparametro, Descricao,
             // Valor. Adding or reordering a column means updating every call below. On/off states
             // are stored as text from ClassLanguages, so the value depends on the active language.
-            dtbFormParameterization.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtbFormParameterization.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtbFormParameterization.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtbFormParameterization.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dtbFormParameterization.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtbFormParameterization.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtbFormParameterization.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtbFormParameterization.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtbFormParameterization.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dtbFormParameterization.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             // Starts empty and stays empty when neither reading-mode radio button is checked. The
             // two ifs are not exclusive, so if both were ever checked, INDP would win because it
             // is assigned last.
             string csptBox = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 csptBox = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 csptBox = "INDP";
             dtbFormParameterization.Rows.Add(6, "CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100 CSPT", csptBox);
             // NumericUpDown values are decimals. ToString uses the current culture, so 2.5 is
@@ -120,15 +120,15 @@ namespace appUseEasy.MonitorMasterTempFull
             // anything else means automatic. An unchecked pair therefore still reports automatic,
             // never empty. Relays 3 to 11 map in order to oil alarm, oil trip, winding alarms and
             // trips, and failure.
-            dtbFormParameterization.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dtbFormParameterization.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dtbFormParameterization.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
             // Index 0 is scan, 1 to 5 show "Sensor 1" to "Sensor 5" literally, and 6 is HOT. These
             // labels are fixed text, not localized. Any other index, including -1, gives an empty
@@ -207,13 +207,13 @@ namespace appUseEasy.MonitorMasterTempFull
             dtbFormParameterization.Rows.Add(76, "RAUX1", "TEMP", "Temperatura de acionamento relé auxiliar 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // The delay row reports only whether the delay is enabled, not a time value. Its two
             // words come from different message keys ("Habilitada" and "Desabilitado").
-            dtbFormParameterization.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dtbFormParameterization.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dtbFormParameterization.Rows.Add(78, "RAUX1", "HIST", "Histerese do relé auxiliar 1", nudTemperaturaHistereseReleAux1.Value.ToString());
             dtbFormParameterization.Rows.Add(79, "RAUX2", "SENSOR", "Status do relé auxiliar 2", cmbParametrosSensoresReleAux2.Text);
             dtbFormParameterization.Rows.Add(80, "RAUX2", "TEMP", "Temperatura de acionamento relé auxiliar 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
-            dtbFormParameterization.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dtbFormParameterization.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dtbFormParameterization.Rows.Add(82, "RAUX2", "HIST", "Histerese do relé auxiliar 2", nudTemperaturaHistereseReleAux2.Value.ToString());
-            dtbFormParameterization.Rows.Add(83, "EXER", "EXER", "Exercícios de Ventilação", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dtbFormParameterization.Rows.Add(83, "EXER", "EXER", "Exercícios de Ventilação", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dtbFormParameterization.Rows.Add(84, "EXER", "TIPO", "Tipo de Exercícios de Ventilação", cmbFrequenciaExercicios.Text);
             dtbFormParameterization.Rows.Add(85, "EXER", "DSEM", "Dia da Semana do Exercícios de Ventilação", cmbDiaDaSemana.Text);
             // Rows 86 to 89 go in the order start hour, start minute, end hour, end minute,
@@ -224,7 +224,7 @@ namespace appUseEasy.MonitorMasterTempFull
             dtbFormParameterization.Rows.Add(89, "EXER", "MF", "Minuto Final do Exercícios de Ventilação", nudExerciciosFinalMinutos.Value.ToString());
             // The protocol row has only two states. Anything other than the DNP radio button being
             // checked is reported as MODBUS.
-            dtbFormParameterization.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dtbFormParameterization.Rows.Add(90, "PROT", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             // The text box content is copied into the table as is. Every consumer of this table,
             // including exports, receives it.
             dtbFormParameterization.Rows.Add(91, "PASS", "PASS", "Lembrete de Senha. Somente leitura", txtPassword.Text);

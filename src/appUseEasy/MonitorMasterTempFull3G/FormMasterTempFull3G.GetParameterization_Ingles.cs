@@ -27,17 +27,17 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtParam.Columns.Add("Valor", typeof(String));
 
             // Any state other than checked, including no choice at all, is reported as off.
-            dtParam.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dtParam.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dtParam.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dtParam.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dtParam.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dtParam.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", rdbOn_Sensor1.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dtParam.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", rdbOn_Sensor2.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dtParam.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", rdbOn_Enrolamento1.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dtParam.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", rdbOn_Enrolamento2.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dtParam.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", rdbOn_Enrolamento3.Checked ? mTR("Ligado") : mTR("Desligado"));
 
             // If neither radio button is checked, the scan mode is reported as an empty string.
             // The second check runs last, so it would win if both were somehow set.
             string sLeitura2Pontos = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) sLeitura2Pontos = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) sLeitura2Pontos = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) sLeitura2Pontos = "BKP";
+            if (rdbLeitura2PontosIndependente.Checked) sLeitura2Pontos = "INDP";
 
             dtParam.Rows.Add(6, "CSPT", "CSPT", "Sensor Scan mode PT-100", sLeitura2Pontos);
             dtParam.Rows.Add(7, "DeltaT", "DeltaT", "Temperature differential - DeltaT", nudDeltaT1.Value.ToString());
@@ -99,15 +99,15 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtParam.Rows.Add(44, "RANG", "IOT5 MAX", "Maximum temperature of winding 3 current output", nudRANGEMaxS5.Value.ToString());
             // Each return mode reads only the Manual button. Anything not checked as Manual is
             // reported as automatic.
-            dtParam.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", Convert.ToBoolean(rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(46, "LRA", "DEOL", "Return oil trip", Convert.ToBoolean(rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", Convert.ToBoolean(rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", Convert.ToBoolean(rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", Convert.ToBoolean(rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", Convert.ToBoolean(rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", Convert.ToBoolean(rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", Convert.ToBoolean(rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dtParam.Rows.Add(53, "LRA", "FAIL", "Fault relay return", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", rdbMAN_Rele03.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(46, "LRA", "DEOL", "Return oil trip", rdbMAN_Rele04.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", rdbMAN_Rele05.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", rdbMAN_Rele06.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", rdbMAN_Rele07.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", rdbMAN_Rele08.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", rdbMAN_Rele09.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", rdbMAN_Rele10.Checked ? mTR("Manual") : mTR("Automatico"));
+            dtParam.Rows.Add(53, "LRA", "FAIL", "Fault relay return", rdbMAN_Rele11.Checked ? mTR("Manual") : mTR("Automatico"));
 
             string strModo = "";
             if (cmbModoDisplay.SelectedIndex == 0) strModo = "Scan";
@@ -182,7 +182,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dtParam.Rows.Add(76, "RAUX1", "TEMP", "Relay activation temperature auxiliary 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // Checked and unchecked map to different translation keys, Habilitada and
             // Desabilitado, so the two texts may differ in gender form.
-            dtParam.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
+            dtParam.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", ckbTempoRetardoOnReleAux1.Checked ? mTR("Habilitada") : mTR("Desabilitado"));
             dtParam.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             string str1;
@@ -195,9 +195,9 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // With a normal list-style combo both show the same entry.
             dtParam.Rows.Add(79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text);
             dtParam.Rows.Add(80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", str1);
-            dtParam.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
+            dtParam.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", ckbTempoRetardoOnReleAux2.Checked ? mTR("Habilitada") : mTR("Desabilitado"));
             dtParam.Rows.Add(82, "RAUX2", "HIST", "Relay hysteresis auxiliary 2", nudTemperaturaHistereseReleAux2.Value.ToString());
-            dtParam.Rows.Add(83, "EXER", "EXER", "Refrigeration exercises", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
+            dtParam.Rows.Add(83, "EXER", "EXER", "Refrigeration exercises", rdbOn_Exercicios.Checked ? mTR("Habilitado") : mTR("Desabilitado"));
 
             // These rows have the same gate as the hourmeter rows. When the gate is off, IDs 84 to
             // 89 are held only by the serial rows below.
@@ -226,7 +226,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // twice, first for the exercise rows and again for these serial rows. Any lookup or
             // sort by ID must allow duplicates.
             dtParam.Rows.Add(84, "RS485 Output", "VCS", "Serial Communication Speed", strVCS);
-            dtParam.Rows.Add(85, "RS485 Output", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dtParam.Rows.Add(85, "RS485 Output", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             dtParam.Rows.Add(86, "RS485 Output", "ERS", "Serial network address", nudERS.Value.ToString());
 
             string strParidade = "";

@@ -41,12 +41,12 @@ namespace appUseEasy.MonitorMasterTempFull3G
             string arg = "";
             // When neither radio button is checked, the CSPT value stays empty. If both were
             // checked, "Independent" would win because it is checked last.
-            bool flag = Convert.ToBoolean(this.rdbLeitura2PontosMedia.Checked);
+            bool flag = this.rdbLeitura2PontosMedia.Checked;
             if (flag)
             {
                 arg = "Backup";
             }
-            bool flag2 = Convert.ToBoolean(this.rdbLeitura2PontosIndependente.Checked);
+            bool flag2 = this.rdbLeitura2PontosIndependente.Checked;
             if (flag2)
             {
                 arg = "Independent";
@@ -66,7 +66,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Sensors Setup",
                 "SEN1",
                 "Sensor 1",
-                Convert.ToBoolean(this.rdbOn_Sensor1.Checked) ? this.mTR("Ligado") : this.mTR("Desligado"),
+                this.rdbOn_Sensor1.Checked ? this.mTR("Ligado") : this.mTR("Desligado"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -75,7 +75,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Sensors Setup",
                 "SEN2",
                 "Sensor 2",
-                Convert.ToBoolean(this.rdbOn_Sensor2.Checked) ? this.mTR("Ligado") : this.mTR("Desligado"),
+                this.rdbOn_Sensor2.Checked ? this.mTR("Ligado") : this.mTR("Desligado"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -84,7 +84,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Sensors Setup",
                 "ENR1",
                 "Winding 1",
-                Convert.ToBoolean(this.rdbOn_Enrolamento1.Checked) ? this.mTR("Ligado") : this.mTR("Desligado"),
+                this.rdbOn_Enrolamento1.Checked ? this.mTR("Ligado") : this.mTR("Desligado"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -93,7 +93,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Sensors Setup",
                 "ENR2",
                 "Winding 2",
-                Convert.ToBoolean(this.rdbOn_Enrolamento2.Checked) ? this.mTR("Ligado") : this.mTR("Desligado"),
+                this.rdbOn_Enrolamento2.Checked ? this.mTR("Ligado") : this.mTR("Desligado"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -102,7 +102,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Sensors Setup",
                 "ENR3",
                 "Winding 3",
-                Convert.ToBoolean(this.rdbOn_Enrolamento3.Checked) ? this.mTR("Ligado") : this.mTR("Desligado"),
+                this.rdbOn_Enrolamento3.Checked ? this.mTR("Ligado") : this.mTR("Desligado"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -111,7 +111,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "RS485 output",
                 "---",
                 "Protocol",
-                Convert.ToBoolean(this.rdbProtocoloDNP.Checked) ? "DNP3 Level 2" : "MODBUS",
+                this.rdbProtocoloDNP.Checked ? "DNP3 Level 2" : "MODBUS",
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -703,7 +703,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Refrigeration exercise",
                 "EXER",
                 "-----",
-                Convert.ToBoolean(this.rdbOn_Exercicios.Checked) ? this.mTR("Habilitado") : this.mTR("Desabilitado"),
+                this.rdbOn_Exercicios.Checked ? this.mTR("Habilitado") : this.mTR("Desabilitado"),
                 ""
             });
             bool flag27 = this.iFuncoesEspeciais == 1;
@@ -772,7 +772,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Auxiliary relay 1",
                 "TRD",
                 "Delay for Relay Actuation",
-                Convert.ToBoolean(this.ckbTempoRetardoOnReleAux1.Checked) ? this.mTR("Habilitada") : this.mTR("Desabilitado"),
+                this.ckbTempoRetardoOnReleAux1.Checked ? this.mTR("Habilitada") : this.mTR("Desabilitado"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -812,7 +812,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Auxiliary relay 2",
                 "TRD",
                 "Delay for Relay Actuation",
-                Convert.ToBoolean(this.ckbTempoRetardoOnReleAux2.Checked) ? this.mTR("Habilitada") : this.mTR("Desabilitado"),
+                this.ckbTempoRetardoOnReleAux2.Checked ? this.mTR("Habilitada") : this.mTR("Desabilitado"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -830,7 +830,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "ALOL",
                 "Oil Temperature - Alarm (Relay 3)",
-                Convert.ToBoolean(this.rdbMAN_Rele03.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele03.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -839,7 +839,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "DEOL",
                 "Oil Temperature - Trip (Relay 4)",
-                Convert.ToBoolean(this.rdbMAN_Rele04.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele04.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -848,7 +848,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "AEN1",
                 "Winding 1 temperature - Alarm (Relay 5)",
-                Convert.ToBoolean(this.rdbMAN_Rele05.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele05.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -857,7 +857,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "DEN1",
                 "Winding 1 temperature - Trip (Relay 6)",
-                Convert.ToBoolean(this.rdbMAN_Rele06.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele06.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -866,7 +866,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "AEN2",
                 "Winding 2 temperature - Alarm (Relay 7)",
-                Convert.ToBoolean(this.rdbMAN_Rele07.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele07.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -875,7 +875,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "DEN2",
                 "Winding 2 temperature - Trip (Relay 8)",
-                Convert.ToBoolean(this.rdbMAN_Rele08.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele08.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -884,7 +884,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "AEN3",
                 "Winding 1 temperature - Alarm (Relay 9)",
-                Convert.ToBoolean(this.rdbMAN_Rele09.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele09.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -893,7 +893,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "DEN3",
                 "Winding 3 temperature - Trip (Relay 10)",
-                Convert.ToBoolean(this.rdbMAN_Rele10.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele10.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             dataTable.Rows.Add(new object[]
@@ -902,7 +902,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
                 "Actuation Return",
                 "FAIL",
                 "Failure relay (Relay 11)",
-                Convert.ToBoolean(this.rdbMAN_Rele11.Checked) ? this.mTR("Manual") : this.mTR("Automatico"),
+                this.rdbMAN_Rele11.Checked ? this.mTR("Manual") : this.mTR("Automatico"),
                 ""
             });
             // The forced-cooling rows are filled only for the four combinations of index 0 or 1 in

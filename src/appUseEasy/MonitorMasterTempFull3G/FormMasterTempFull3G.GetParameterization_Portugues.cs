@@ -25,17 +25,17 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
             // Each sensor row reads only the "On" radio button. Any state other than checked,
             // including an unchecked group, is shown as the off label.
-            ParameterizationTable.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", (Convert.ToBoolean(rdbOn_Sensor1.Checked)) ? mTR("Ligado") : mTR("Desligado"));
-            ParameterizationTable.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", (Convert.ToBoolean(rdbOn_Sensor2.Checked)) ? mTR("Ligado") : mTR("Desligado"));
-            ParameterizationTable.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", (Convert.ToBoolean(rdbOn_Enrolamento1.Checked)) ? mTR("Ligado") : mTR("Desligado"));
-            ParameterizationTable.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", (Convert.ToBoolean(rdbOn_Enrolamento2.Checked)) ? mTR("Ligado") : mTR("Desligado"));
-            ParameterizationTable.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", (Convert.ToBoolean(rdbOn_Enrolamento3.Checked)) ? mTR("Ligado") : mTR("Desligado"));
+            ParameterizationTable.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", (rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            ParameterizationTable.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", (rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            ParameterizationTable.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", (rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            ParameterizationTable.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", (rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            ParameterizationTable.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", (rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"));
 
             // Starts empty, so if neither radio button is checked the CSPT row shows an empty
             // value. The INDP test runs second, so it would win if both were checked.
             String dbCSPT = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) dbCSPT = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) dbCSPT = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) dbCSPT = "BKP";
+            if (rdbLeitura2PontosIndependente.Checked) dbCSPT = "INDP";
 
             ParameterizationTable.Rows.Add(6, "CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100 CSPT", dbCSPT);
 
@@ -106,15 +106,15 @@ namespace appUseEasy.MonitorMasterTempFull3G
             ParameterizationTable.Rows.Add(44, "RANG", "IOT5 MAX", "Temperatura máxima da saída de corrente do Enrolamento 3", nudRANGEMaxS5.Value.ToString());
             // Each reset-mode row checks only the "MAN" radio button of its relay. Every other
             // state is reported as automatic.
-            ParameterizationTable.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", (Convert.ToBoolean(rdbMAN_Rele03.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", (Convert.ToBoolean(rdbMAN_Rele04.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", (Convert.ToBoolean(rdbMAN_Rele05.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", (Convert.ToBoolean(rdbMAN_Rele06.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", (Convert.ToBoolean(rdbMAN_Rele07.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", (Convert.ToBoolean(rdbMAN_Rele08.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", (Convert.ToBoolean(rdbMAN_Rele09.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", (Convert.ToBoolean(rdbMAN_Rele10.Checked)) ? mTR("Manual") : mTR("Automatico"));
-            ParameterizationTable.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", (Convert.ToBoolean(rdbMAN_Rele11.Checked)) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", (rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", (rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", (rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", (rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", (rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", (rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", (rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", (rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"));
+            ParameterizationTable.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", (rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"));
 
             // Index 0 is scan mode, 1 to 5 pick a single sensor and 6 is HOT. An index outside 0
             // to 6 leaves the value empty.
@@ -191,7 +191,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             ParameterizationTable.Rows.Add(77, "RAUX1", "Delta T", "Diferencial de Temperatura no relé auxiliar 1", nudDeltaT1.Value.ToString());
             // The delay row reads the "On" check box, while the hysteresis row below appears only
             // when the separate "Off" check box is checked.
-            ParameterizationTable.Rows.Add(78, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", (Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked)) ? mTR("Habilitada") : mTR("Desabilitado"));
+            ParameterizationTable.Rows.Add(78, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", (ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
             // When this box is unchecked, ID 79 is skipped and RAUX1 has four rows instead of
             // five.
             if (ckbTempoRetardoOffReleAux1.Checked)
@@ -202,14 +202,14 @@ namespace appUseEasy.MonitorMasterTempFull3G
             ParameterizationTable.Rows.Add(80, "RAUX2", "SENSOR", "Status do relé auxiliar 2", cmbParametrosSensoresReleAux2.Text);
             ParameterizationTable.Rows.Add(81, "RAUX2", "TEMP", "Temperatura de acionamento relé auxiliar 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
             ParameterizationTable.Rows.Add(82, "RAUX2", "Delta T", "Diferencial de Temperatura no relé auxiliar 2", nudDeltaT2.Value.ToString());
-            ParameterizationTable.Rows.Add(83, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", (Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked)) ? mTR("Habilitada") : mTR("Desabilitado"));
+            ParameterizationTable.Rows.Add(83, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", (ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
             // Same rule as relay 1: ID 84 is present only when this box is checked.
             if (ckbTempoRetardoOffReleAux2.Checked)
             {
                 ParameterizationTable.Rows.Add(84, "RAUX2", "HIST", "Histerese do relé auxiliar 2", nudTemperaturaHistereseReleAux2.Value.ToString());
             }
 
-            ParameterizationTable.Rows.Add(85, "EXER", "EXER", "Exercícios de refrigeração", (Convert.ToBoolean(rdbOn_Exercicios.Checked)) ? mTR("Habilitado") : mTR("Desabilitado"));
+            ParameterizationTable.Rows.Add(85, "EXER", "EXER", "Exercícios de refrigeração", (rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
             // The exercise schedule rows, IDs 86 to 91, depend on the same iFuncoesEspeciais flag
             // as the hour meters. The EXER enable row above is always added.
             if (iFuncoesEspeciais == 1)
@@ -236,7 +236,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // special-function rows before them are left out.
             ParameterizationTable.Rows.Add(100, "Saída RS485", "VCS", "Velocidade da Comunicação Serial", dbVCS);
             // Any state other than the DNP3 radio button being checked is reported as MODBUS.
-            ParameterizationTable.Rows.Add(101, "Saída RS485", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked)) ? "DNP3.0" : "MODBUS");
+            ParameterizationTable.Rows.Add(101, "Saída RS485", "PROT", "Protocolo de comunicação", (rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
             ParameterizationTable.Rows.Add(102, "Saída RS485", "ERS", "Endereço de rede serial", nudERS.Value.ToString());
 
             // Only indices 0 to 2 are mapped. Any other selection leaves the parity row empty.

@@ -42,18 +42,18 @@ namespace appUseEasy.MonitorMasterTempFull3G
             auxRed = "";
             // If neither two-point reading option is checked, the reading type is left empty. If
             // both were somehow checked, the later test wins and the row shows "Independente".
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) auxRed = "Backup";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) auxRed = "Independente";
+            if (rdbLeitura2PontosMedia.Checked) auxRed = "Backup";
+            if (rdbLeitura2PontosIndependente.Checked) auxRed = "Independente";
 
             myParameterizationTableLCD.Rows.Add(1, "Tipo de leitura dos sensores PT100", "CSPT", "-----", auxRed, "");
             // Most on/off and choice labels go through mTR, while protocol names, baud rates and
             // current ranges are fixed literals shown the same in every language.
-            myParameterizationTableLCD.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            myParameterizationTableLCD.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            myParameterizationTableLCD.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            myParameterizationTableLCD.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            myParameterizationTableLCD.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            myParameterizationTableLCD.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3 Nível 2" : "MODBUS", "");
+            myParameterizationTableLCD.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", rdbOn_Sensor1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            myParameterizationTableLCD.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", rdbOn_Sensor2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            myParameterizationTableLCD.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", rdbOn_Enrolamento1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            myParameterizationTableLCD.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", rdbOn_Enrolamento2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            myParameterizationTableLCD.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", rdbOn_Enrolamento3.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            myParameterizationTableLCD.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", rdbProtocoloDNP.Checked ? "DNP3 Nível 2" : "MODBUS", "");
             myParameterizationTableLCD.Rows.Add(8, "Saída RS485", "ERS", "Endereço", nudERS.Value.ToString(), "");
 
             auxRed = "";
@@ -179,7 +179,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             if (cmbIAG.SelectedIndex == 2) auxRed = mTR("GruposSimultaneos");
 
             myParameterizationTableLCD.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", auxRed, "");
-            myParameterizationTableLCD.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
+            myParameterizationTableLCD.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", rdbOn_Exercicios.Checked ? mTR("Habilitado") : mTR("Desabilitado"), "");
             if (iFuncoesEspeciais == 1)
             {
                 myParameterizationTableLCD.Rows.Add(59, "Exercício de refrigeração", "TIPO", "Frequência do exercício da refrigeração", cmbFrequenciaExercicios.Text, "");
@@ -194,7 +194,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             myParameterizationTableLCD.Rows.Add(64, "Relé Auxiliar 1", "TEMP", "Temperatura de acionamento", nudTemperaturaAcionamentoReleAux1.Value.ToString(), aux2);
             // The "Habilitada" and "Desabilitado" labels differ in grammatical gender, so the two
             // states go through different translation keys.
-            myParameterizationTableLCD.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            myParameterizationTableLCD.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux1.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             myParameterizationTableLCD.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", nudTemperaturaHistereseReleAux1.Value.ToString(), aux2);
 
             string auxDeltaT;
@@ -205,21 +205,21 @@ namespace appUseEasy.MonitorMasterTempFull3G
             if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") auxDeltaT = nudDeltaT1.Value.ToString(); else auxDeltaT = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             myParameterizationTableLCD.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
             myParameterizationTableLCD.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", auxDeltaT, aux2);
-            myParameterizationTableLCD.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            myParameterizationTableLCD.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux2.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             myParameterizationTableLCD.Rows.Add(70, "Relé Auxiliar 2", "HIST", "Histerese", nudTemperaturaHistereseReleAux2.Value.ToString(), aux2);
 
             // A checked manual option means the relay returns only by manual reset; if it is
             // unchecked, the report shows automatic. Relays 03 to 11 map in order to oil alarm,
             // oil trip, the alarm and trip of windings 1 to 3, and then failure.
-            myParameterizationTableLCD.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", Convert.ToBoolean(rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", Convert.ToBoolean(rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", Convert.ToBoolean(rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", Convert.ToBoolean(rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", Convert.ToBoolean(rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", Convert.ToBoolean(rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            myParameterizationTableLCD.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", rdbMAN_Rele03.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", rdbMAN_Rele04.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", rdbMAN_Rele05.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", rdbMAN_Rele06.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", rdbMAN_Rele07.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", rdbMAN_Rele08.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", rdbMAN_Rele09.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", rdbMAN_Rele10.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            myParameterizationTableLCD.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", rdbMAN_Rele11.Checked ? mTR("Manual") : mTR("Automatico"), "");
 
             string auxRefrigeracaoForcadaGrupo1 = "", auxRefrigeracaoForcadaGrupo2 = "";
             // Only indexes 0 (automatic) and 1 (on) are mapped. If either group's combo has any

@@ -41,19 +41,19 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // If neither reading-mode radio button is checked, the CSPT value stays empty. If both
             // somehow report checked, the later test wins and "Independente" is shown.
             string text = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 text = "Backup";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 text = "Independente";
             // Unlike the sensor rows below, this value is not passed through mTR, so it appears
             // untranslated in every language.
             dataTable.Rows.Add(1, "Tipo de leitura dos sensores PT100", "CSPT", "-----", text, "");
-            dataTable.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3 Nível 2" : "MODBUS", "");
+            dataTable.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", rdbOn_Sensor1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", rdbOn_Sensor2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", rdbOn_Enrolamento1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", rdbOn_Enrolamento2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", rdbOn_Enrolamento3.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", rdbProtocoloDNP.Checked ? "DNP3 Nível 2" : "MODBUS", "");
             dataTable.Rows.Add(8, "Saída RS485", "ERS", "Endereço", nudERS.Value.ToString(), "");
             // The speed is mapped by list position, not by item text. Reordering cmbVCS items
             // changes what is printed, and an index outside 0 to 6 (including -1 when nothing is
@@ -201,7 +201,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             if (cmbIAG.SelectedIndex == 2)
                 text4 = mTR("GruposSimultaneos");
             dataTable.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", text4, "");
-            dataTable.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
+            dataTable.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", rdbOn_Exercicios.Checked ? mTR("Habilitado") : mTR("Desabilitado"), "");
 
             // Exercise schedule details are shown only with special functions. The on/off row
             // above is always present.
@@ -221,7 +221,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // The enabled text uses the key "Habilitada", while the disabled text and other rows
             // use "Habilitado"/"Desabilitado". The printed wording depends on what mTR returns for
             // each key.
-            dataTable.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dataTable.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux1.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dataTable.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", nudTemperaturaHistereseReleAux1.Value.ToString(), strEscala);
 
             // When relay 2 is set to the "DeltaT" function, its trigger value comes from the
@@ -238,21 +238,21 @@ namespace appUseEasy.MonitorMasterTempFull3G
             // The unit stays the temperature scale even for DeltaT, which is a temperature
             // difference.
             dataTable.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", text5, strEscala);
-            dataTable.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dataTable.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux2.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dataTable.Rows.Add(70, "Relé Auxiliar 2", "HIST", "Histerese", nudTemperaturaHistereseReleAux2.Value.ToString(), strEscala);
 
             // Relay numbers 03 to 11 map, in order, to oil alarm, oil trip, then alarm and trip
             // for each winding, and finally the fail relay. A checked MAN button prints "Manual";
             // anything else prints "Automatico".
-            dataTable.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", Convert.ToBoolean(rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", Convert.ToBoolean(rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", Convert.ToBoolean(rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", Convert.ToBoolean(rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", Convert.ToBoolean(rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", Convert.ToBoolean(rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", rdbMAN_Rele03.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", rdbMAN_Rele04.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", rdbMAN_Rele05.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", rdbMAN_Rele06.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", rdbMAN_Rele07.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", rdbMAN_Rele08.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", rdbMAN_Rele09.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", rdbMAN_Rele10.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", rdbMAN_Rele11.Checked ? mTR("Manual") : mTR("Automatico"), "");
 
             // Each group is forced on at index 1 and automatic at index 0. The four combinations
             // are spelled out pairwise, so if either combo is at any other index both values stay

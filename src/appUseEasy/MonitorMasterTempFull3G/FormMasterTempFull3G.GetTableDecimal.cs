@@ -514,11 +514,11 @@ namespace appUseEasy.MonitorMasterTempFull3G
             string value6 = "   ";
             string value7 = "   ";
             string value8 = "   ";
-            if (Convert.ToBoolean(this.rdbLeitura2PontosMedia.Checked))
+            if (this.rdbLeitura2PontosMedia.Checked)
             {
                 value6 = " X ";
             }
-            if (Convert.ToBoolean(this.rdbLeitura2PontosIndependente.Checked))
+            if (this.rdbLeitura2PontosIndependente.Checked)
             {
                 value8 = " X ";
             }
@@ -536,11 +536,11 @@ namespace appUseEasy.MonitorMasterTempFull3G
             dataTable.Rows[0]["P48"] = "0";
             // Each flag is derived from the "On" radio button of its pair alone. Anything other
             // than checked prints "off".
-            string value9 = Convert.ToBoolean(this.rdbOn_Sensor1.Checked) ? "on" : "off";
-            string value10 = Convert.ToBoolean(this.rdbOn_Sensor2.Checked) ? "on" : "off";
-            string value11 = Convert.ToBoolean(this.rdbOn_Enrolamento1.Checked) ? "on" : "off";
-            string value12 = Convert.ToBoolean(this.rdbOn_Enrolamento2.Checked) ? "on" : "off";
-            string value13 = Convert.ToBoolean(this.rdbOn_Enrolamento3.Checked) ? "on" : "off";
+            string value9 = this.rdbOn_Sensor1.Checked ? "on" : "off";
+            string value10 = this.rdbOn_Sensor2.Checked ? "on" : "off";
+            string value11 = this.rdbOn_Enrolamento1.Checked ? "on" : "off";
+            string value12 = this.rdbOn_Enrolamento2.Checked ? "on" : "off";
+            string value13 = this.rdbOn_Enrolamento3.Checked ? "on" : "off";
             // Columns P49OPCAO1 to P49OPCAO5 follow a fixed order: sensor 1, sensor 2, then
             // windings 1 to 3.
             dataTable.Columns.Add("P49OPCAO1", typeof(string));

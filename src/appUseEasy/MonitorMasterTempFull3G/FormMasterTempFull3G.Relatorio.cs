@@ -300,7 +300,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
 
             // Only the DNP radio is tested. Any other state prints MODBUS, and DNP prints the
             // translated "level" label followed by 2.
-            pDataTable.Rows.Add(224, "", "", "   " + mTR("ProtocoloComunicacao"), "" + (Convert.ToBoolean(rdbProtocoloDNP.Checked) == false ? "MODBUS" : mTR("DNP3Nivel") + " 2") + "", "");
+            pDataTable.Rows.Add(224, "", "", "   " + mTR("ProtocoloComunicacao"), "" + (rdbProtocoloDNP.Checked == false ? "MODBUS" : mTR("DNP3Nivel") + " 2") + "", "");
             pDataTable.Rows.Add(225, "", "", "   " + mTR("EnderecoRedeSerial"), "" + nudERS.Value + "", "");
 
             // Index 0 prints the translated "automatic". Indexes 1 to 6 map to 2400 through 57600
@@ -334,7 +334,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             pDataTable.Rows.Add(227, "", "", "   " + mTR("ParidadeProtocoloComunicacao"), "" + sAuxP + "", "");
 
             // Only the "on" radio is tested. Any other state prints Desabilitado.
-            pDataTable.Rows.Add(228, "", "", "   " + mTR("ProtecaoContraAlteracaoParametros"), "" + (Convert.ToBoolean(rdbPCAPOn.Checked) == false ? mTR("Desabilitado") : mTR("Habilitado")) + "", "");
+            pDataTable.Rows.Add(228, "", "", "   " + mTR("ProtecaoContraAlteracaoParametros"), "" + (rdbPCAPOn.Checked == false ? mTR("Desabilitado") : mTR("Habilitado")) + "", "");
             pDataTable.Rows.Add(229, "", "", "   " + mTR("LembreteSenha"), "" + txtPassword.Text + "", "");
 
             pDataTable.Rows.Add(230, "", "", "", "", "");

@@ -39,11 +39,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             // Sensor on/off is taken from the "On" radio button only. When it is unchecked the row
             // reads as off, whatever the state of the paired "Off" button.
-            dataTable.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
 
             #endregion
 
@@ -53,8 +53,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // were checked, the later test wins and the value is INDP.
             string OpcaoSensor100 = "";
 
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) OpcaoSensor100 = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) OpcaoSensor100 = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) OpcaoSensor100 = "BKP";
+            if (rdbLeitura2PontosIndependente.Checked) OpcaoSensor100 = "INDP";
 
             dataTable.Rows.Add(6, "CSPT", "CSPT", "Sensor Scan mode PT-100", OpcaoSensor100);
            
@@ -181,19 +181,19 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             // Relays 3 to 11 map in order to ALOL, DEOL, AEN1, DEN1, AEN2, DEN2, AEN3, DEN3 and
             // FAIL. A checked "On" radio means manual reset, otherwise automatic.
-            dataTable.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(46, "LRA", "DEOL", "Return oil trip", Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(46, "LRA", "DEOL", "Return oil trip", rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
-            dataTable.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
-            dataTable.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
-            dataTable.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
 
-            dataTable.Rows.Add(53, "LRA", "FAIL", "Fault relay return", Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(53, "LRA", "FAIL", "Fault relay return", rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
             
             #endregion
 
@@ -314,7 +314,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             dataTable.Rows.Add(75, "RAUX1", "SENSOR", "Relay status auxiliary 1", cmbParametrosSensoresReleAux1.Text);
             dataTable.Rows.Add(76, "RAUX1", "TEMP", "Relay activation temperature auxiliary 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
-            dataTable.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dataTable.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dataTable.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
             
             #endregion
@@ -335,7 +335,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             dataTable.Rows.Add(79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text);
             dataTable.Rows.Add(80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", ReleAux2TemperaturaAcionamento);
-            dataTable.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dataTable.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dataTable.Rows.Add(82, "RAUX2", "HIST", "Relay hysteresis auxiliary 2", nudTemperaturaHistereseReleAux2.Value.ToString());
 
             #endregion
@@ -346,7 +346,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             // The enable state always prints. The schedule details below print only with the
             // special-functions flag.
-            dataTable.Rows.Add(83, "EXER", "EXER", "Refrigeration exercises", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dataTable.Rows.Add(83, "EXER", "EXER", "Refrigeration exercises", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
 
             if (iFuncoesEspeciais == 1)
             {
@@ -378,7 +378,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dataTable.Rows.Add(84, "RS485 Output", "VCS", "Serial Communication Speed", VCS);
             // The protocol is DNP3.0 only when the DNP radio is checked; every other state prints
             // MODBUS.
-            dataTable.Rows.Add(85, "RS485 Output", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(85, "RS485 Output", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             // This repeats the serial address already printed in the ERS row, read from the same
             // nudERS control, so both rows always show the same value.
             dataTable.Rows.Add(86, "RS485 Output", "ERS", "Serial network address", nudERS.Value.ToString());

@@ -28,16 +28,16 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Stays empty when neither two-point readout radio is checked, so the CSPT row then
             // shows a blank value.
             string cspt = "";
-            if (Convert.ToBoolean(this.rdbLeitura2PontosMedia.Checked)) cspt = "Backup";
-            if (Convert.ToBoolean(this.rdbLeitura2PontosIndependente.Checked)) cspt = "Independent";
+            if (this.rdbLeitura2PontosMedia.Checked) cspt = "Backup";
+            if (this.rdbLeitura2PontosIndependente.Checked) cspt = "Independent";
             //Adicionando parâmetros.
             dtParametrizacao.Rows.Add(1, "Readout management for PT100", "CSPT", "-----", cspt, "");
-            dtParametrizacao.Rows.Add(2, "Sensors Setup", "SEN1", "Sensor 1", Convert.ToBoolean(this.rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dtParametrizacao.Rows.Add(3, "Sensors Setup", "SEN2", "Sensor 2", Convert.ToBoolean(this.rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dtParametrizacao.Rows.Add(4, "Sensors Setup", "ENR1", "Winding 1", Convert.ToBoolean(this.rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dtParametrizacao.Rows.Add(5, "Sensors Setup", "ENR2", "Winding 2", Convert.ToBoolean(this.rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dtParametrizacao.Rows.Add(6, "Sensors Setup", "ENR3", "Winding 3", Convert.ToBoolean(this.rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dtParametrizacao.Rows.Add(7, "RS485 output", "---", "Protocol", Convert.ToBoolean(this.rdbProtocoloDNP.Checked) ? "DNP3 Level 2" : "MODBUS", "");
+            dtParametrizacao.Rows.Add(2, "Sensors Setup", "SEN1", "Sensor 1", this.rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dtParametrizacao.Rows.Add(3, "Sensors Setup", "SEN2", "Sensor 2", this.rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dtParametrizacao.Rows.Add(4, "Sensors Setup", "ENR1", "Winding 1", this.rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dtParametrizacao.Rows.Add(5, "Sensors Setup", "ENR2", "Winding 2", this.rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dtParametrizacao.Rows.Add(6, "Sensors Setup", "ENR3", "Winding 3", this.rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dtParametrizacao.Rows.Add(7, "RS485 output", "---", "Protocol", this.rdbProtocoloDNP.Checked ? "DNP3 Level 2" : "MODBUS", "");
             dtParametrizacao.Rows.Add(8, "RS485 output", "---", "Address", this.nudERS.Value.ToString(), "");
             // Each combo index maps to one baud-rate label in order, index 0 being the localized
             // automatic text. A SelectedIndex of -1 or above 6 matches nothing and the row shows
@@ -150,7 +150,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             if (this.cmbIAG.SelectedIndex == 1) especial = ClassLanguages.RetornaMensagem("Habilitado");
             if (this.cmbIAG.SelectedIndex == 2) especial = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dtParametrizacao.Rows.Add(57, "Inversion of refrigeration groups", "IAG", "-----", especial, "");
-            dtParametrizacao.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", Convert.ToBoolean(this.rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dtParametrizacao.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", this.rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             if (this.iFuncoesEspeciais == 1)
             {
                 dtParametrizacao.Rows.Add(59, "Refrigeration exercise", "TIPO", "Exercise frequency", this.cmbFrequenciaExercicios.Text, "");
@@ -164,7 +164,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             }
             dtParametrizacao.Rows.Add(63, "Auxiliary relay 1", "SENSOR", "Function", this.cmbParametrosSensoresReleAux1.Text, "");
             dtParametrizacao.Rows.Add(64, "Auxiliary relay 1", "TEMP", "Temperature Actuation", this.nudTemperaturaAcionamentoReleAux1.Value.ToString(), escalaUnidade);
-            dtParametrizacao.Rows.Add(65, "Auxiliary relay 1", "TRD", "Delay for Relay Actuation", Convert.ToBoolean(this.ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dtParametrizacao.Rows.Add(65, "Auxiliary relay 1", "TRD", "Delay for Relay Actuation", this.ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             dtParametrizacao.Rows.Add(66, "Auxiliary relay 1", "HIST", "Hysteresis", this.nudTemperaturaHistereseReleAux1.Value.ToString(), escalaUnidade);
             // When relay 2 is set to MDTE its actuation value comes from nudMDTE, a temperature
             // difference, in place of the relay 2 temperature control. The same unit suffix is
@@ -176,19 +176,19 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             else tatd = this.nudTemperaturaAcionamentoReleAux2.Value.ToString();
             dtParametrizacao.Rows.Add(67, "Auxiliary relay 2", "SENSOR", "Function", this.cmbParametrosSensoresReleAux2.Text == "MDTE" ? "Temperature Difference" : this.cmbParametrosSensoresReleAux2.Text, "");
             dtParametrizacao.Rows.Add(68, "Auxiliary relay 2", "TEMP", "Temperature Actuation", tatd, escalaUnidade);
-            dtParametrizacao.Rows.Add(69, "Auxiliary relay 2", "TRD", "Delay for Relay Actuation", Convert.ToBoolean(this.ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dtParametrizacao.Rows.Add(69, "Auxiliary relay 2", "TRD", "Delay for Relay Actuation", this.ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             dtParametrizacao.Rows.Add(70, "Auxiliary relay 2", "HIST", "Hysteresis", this.nudTemperaturaHistereseReleAux2.Value.ToString(), escalaUnidade);
             // Checked "On" for a relay means manual return, otherwise automatic. Relays 3 to 11
             // map one-to-one to the rows 71 to 79.
-            dtParametrizacao.Rows.Add(71, "Actuation Return", "ALOL", "Oil Temperature - Alarm (Relay 3)", Convert.ToBoolean(this.rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(72, "Actuation Return", "DEOL", "Oil Temperature - Trip (Relay 4)", Convert.ToBoolean(this.rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(73, "Actuation Return", "AEN1", "Winding 1 temperature - Alarm (Relay 5)", Convert.ToBoolean(this.rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(74, "Actuation Return", "DEN1", "Winding 1 temperature - Trip (Relay 6)", Convert.ToBoolean(this.rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(75, "Actuation Return", "AEN2", "Winding 2 temperature - Alarm (Relay 7)", Convert.ToBoolean(this.rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(76, "Actuation Return", "DEN2", "Winding 2 temperature - Trip (Relay 8)", Convert.ToBoolean(this.rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(77, "Actuation Return", "AEN3", "Winding 3 temperature - Alarm (Relay 9)", Convert.ToBoolean(this.rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(78, "Actuation Return", "DEN3", "Winding 3 temperature - Trip (Relay 10)", Convert.ToBoolean(this.rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dtParametrizacao.Rows.Add(79, "Actuation Return", "FAIL", "Failure relay (Relay 11)", Convert.ToBoolean(this.rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(71, "Actuation Return", "ALOL", "Oil Temperature - Alarm (Relay 3)", this.rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(72, "Actuation Return", "DEOL", "Oil Temperature - Trip (Relay 4)", this.rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(73, "Actuation Return", "AEN1", "Winding 1 temperature - Alarm (Relay 5)", this.rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(74, "Actuation Return", "DEN1", "Winding 1 temperature - Trip (Relay 6)", this.rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(75, "Actuation Return", "AEN2", "Winding 2 temperature - Alarm (Relay 7)", this.rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(76, "Actuation Return", "DEN2", "Winding 2 temperature - Trip (Relay 8)", this.rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(77, "Actuation Return", "AEN3", "Winding 3 temperature - Alarm (Relay 9)", this.rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(78, "Actuation Return", "DEN3", "Winding 3 temperature - Trip (Relay 10)", this.rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dtParametrizacao.Rows.Add(79, "Actuation Return", "FAIL", "Failure relay (Relay 11)", this.rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             // Only the four combinations of index 0 and 1 are handled. Any other index on either
             // combo, including -1, leaves both groups empty, even when the other combo is valid.
             string grupoUM = "";

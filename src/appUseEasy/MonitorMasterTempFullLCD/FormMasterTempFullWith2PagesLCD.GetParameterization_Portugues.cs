@@ -22,17 +22,17 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dataTable.Columns.Add("Subparametro", typeof(string));
             dataTable.Columns.Add("Descricao", typeof(string));
             dataTable.Columns.Add("Valor", typeof(string));
-            dataTable.Rows.Add(1,"SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(2,"SEN", "SEN2", "Status do Sensor 2 ou do Óleo", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(3,"SEN", "ENR1", "Status do Sensor do Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(4,"SEN", "ENR2", "Status do Sensor do Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
-            dataTable.Rows.Add(5,"SEN", "ENR3", "Status do Sensor do Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(1,"SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(2,"SEN", "SEN2", "Status do Sensor 2 ou do Óleo", rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(3,"SEN", "ENR1", "Status do Sensor do Enrolamento 1", rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(4,"SEN", "ENR2", "Status do Sensor do Enrolamento 2", rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
+            dataTable.Rows.Add(5,"SEN", "ENR3", "Status do Sensor do Enrolamento 3", rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"));
             // If neither the average nor the independent reading option is checked, the CSPT row
             // keeps an empty value. If both were checked, the later test wins and "INDP" is shown.
             string str1 = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 str1 = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 str1 = "INDP";
             dataTable.Rows.Add(6,"CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100 CSPT", str1);
             dataTable.Rows.Add(7,"MDTE", "MDTE", "Diferencial de temperatura - MDTE", nudMDTE.Value.ToString());
@@ -98,15 +98,15 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dataTable.Rows.Add(44,"RANG", "IOT5 MAX", "Temperatura máxima da saída de corrente do Enrolamento 3", nudRANGEFinalE3.Value.ToString());
             // For each return-mode row, the relay radio being checked means manual reset;
             // otherwise the row shows automatic.
-            dataTable.Rows.Add(45,"LRA", "ALOL", "Retorno do alarme do óleo", Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(46,"LRA", "DEOL", "Retorno do desligamento do óleo", Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(47,"LRA", "AEN1", "Retorno do alarme do enrolamento 1", Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(48,"LRA", "DEN1", "Retorno do desligamento do enrolamento 1", Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(49,"LRA", "AEN2", "Retorno do alarme do Enrolamento 2", Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(50,"LRA", "DEN2", "Retorno do desligamento do enrolamento 2", Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(51,"LRA", "AEN3", "Retorno do alarme do Enrolamento 3", Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(52,"LRA", "DEN3", "Retorno do desligamento do enrolamento 3", Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
-            dataTable.Rows.Add(53,"LRA", "FAIL", "Retorno do relé de falha", Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(45,"LRA", "ALOL", "Retorno do alarme do óleo", rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(46,"LRA", "DEOL", "Retorno do desligamento do óleo", rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(47,"LRA", "AEN1", "Retorno do alarme do enrolamento 1", rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(48,"LRA", "DEN1", "Retorno do desligamento do enrolamento 1", rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(49,"LRA", "AEN2", "Retorno do alarme do Enrolamento 2", rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(50,"LRA", "DEN2", "Retorno do desligamento do enrolamento 2", rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(51,"LRA", "AEN3", "Retorno do alarme do Enrolamento 3", rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(52,"LRA", "DEN3", "Retorno do desligamento do enrolamento 3", rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
+            dataTable.Rows.Add(53,"LRA", "FAIL", "Retorno do relé de falha", rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"));
             string str4 = "";
             // Index 0 shows "Scan", indexes 1 to 5 show "Sensor 1" to "Sensor 5", and index 6
             // shows "HOT". The combo's item order must match this mapping or the row will show the
@@ -182,7 +182,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             dataTable.Rows.Add(76, "RAUX1", "TEMP", "Temperatura de acionamento relé auxiliar 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // Checked shows the "Habilitada" message key, while unchecked shows "Desabilitado";
             // the two keys differ in grammatical gender.
-            dataTable.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dataTable.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dataTable.Rows.Add(78, "RAUX1", "HIST", "Histerese do relé auxiliar 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             string strDiferencialTemperaturaOUTemperaturaAcionamento = string.Empty;
@@ -197,9 +197,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
 
             dataTable.Rows.Add(79, "RAUX2", "SENSOR", "Status do relé auxiliar 2", cmbParametrosSensoresReleAux2.Text);
             dataTable.Rows.Add(80, "RAUX2", "TEMP", "Temperatura de acionamento relé auxiliar 2", strDiferencialTemperaturaOUTemperaturaAcionamento);
-            dataTable.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dataTable.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"));
             dataTable.Rows.Add(82, "RAUX2", "HIST", "Histerese do relé auxiliar 2", nudTemperaturaHistereseReleAux2.Value.ToString());
-            dataTable.Rows.Add(83, "EXER", "EXER", "Exercícios de refrigeração", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
+            dataTable.Rows.Add(83, "EXER", "EXER", "Exercícios de refrigeração", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"));
             if (iFuncoesEspeciais == 1) {
                 dataTable.Rows.Add(84, "EXER", "TIPO", "Tipo de Exercícios de refrigeração", cmbFrequenciaExercicios.Text);
                 dataTable.Rows.Add(85, "EXER", "DSEM", "Dia da Semana do Exercícios de refrigeração", cmbDiaDaSemana.Text);
@@ -230,7 +230,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // Anything that looks rows up by ID rather than by parameter and sub-parameter will
             // find two rows or none.
             dataTable.Rows.Add(84,"Saída RS485", "VCS", "Velocidade da Comunicação Serial", str7);
-            dataTable.Rows.Add(85,"Saída RS485", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(85,"Saída RS485", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             dataTable.Rows.Add(86,"Saída RS485", "ERS", "Endereço de rede serial", nudERS.Value.ToString());
             string str8 = "";
             if (cmbParidade.SelectedIndex == 0)

@@ -25,15 +25,15 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             //  REPORT OF PARAMETERS
             //
             string cTipoLeituraPT100 = "";
-            if (System.Convert.ToBoolean(this.rdbLeitura2PontosMedia.Checked) == true) { cTipoLeituraPT100 = "Backup"; };
-            if (System.Convert.ToBoolean(this.rdbLeitura2PontosIndependente.Checked) == true) { cTipoLeituraPT100 = "Independente"; };
+            if (this.rdbLeitura2PontosMedia.Checked == true) { cTipoLeituraPT100 = "Backup"; };
+            if (this.rdbLeitura2PontosIndependente.Checked == true) { cTipoLeituraPT100 = "Independente"; };
             dt.Rows.Add(1, "Tipo de leitura dos sensores PT100", "CSPT", "-----", cTipoLeituraPT100, "");
-            dt.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", System.Convert.ToBoolean(this.rdbOn_Sensor1.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", System.Convert.ToBoolean(this.rdbOn_Sensor2.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", System.Convert.ToBoolean(this.rdbOn_Enrolamento1.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", System.Convert.ToBoolean(this.rdbOn_Enrolamento2.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", System.Convert.ToBoolean(this.rdbOn_Enrolamento3.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", System.Convert.ToBoolean(this.rdbProtocoloDNP.Checked) == true ? "DNP3 Nível 2" : "MODBUS", "");
+            dt.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", this.rdbOn_Sensor1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", this.rdbOn_Sensor2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", this.rdbOn_Enrolamento1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", this.rdbOn_Enrolamento2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", this.rdbOn_Enrolamento3.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", this.rdbProtocoloDNP.Checked == true ? "DNP3 Nível 2" : "MODBUS", "");
             dt.Rows.Add(8, "Saída RS485", "ERS", "Endereço", this.nudERS.Value.ToString(), "");
             string cVCS = "";
             if (cmbVCS.SelectedIndex == 0) cVCS = ClassLanguages.RetornaMensagem("Automatico");
@@ -122,7 +122,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             if (this.cmbIAG.SelectedIndex == 1) cIAG = ClassLanguages.RetornaMensagem("Habilitado");
             if (this.cmbIAG.SelectedIndex == 2) cIAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dt.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", cIAG, "");
-            dt.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", System.Convert.ToBoolean(this.rdbOn_Exercicios.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dt.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", this.rdbOn_Exercicios.Checked == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             if (iFuncoesEspeciais == 1)
             {
                 dt.Rows.Add(59, "Exercício de refrigeração", "TIPO", "Frequência do exercício da refrigeração", this.cmbFrequenciaExercicios.Text, "");
@@ -132,24 +132,24 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             }
             dt.Rows.Add(63, "Relé Auxiliar 1", "SENSOR", "Função", this.cmbParametrosSensoresReleAux1.Text, "");
             dt.Rows.Add(64, "Relé Auxiliar 1", "TEMP", "Temperatura de acionamento", nudTemperaturaAcionamentoReleAux1.Value.ToString(), SCALE_PARAMETRIZATION);
-            dt.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", System.Convert.ToBoolean(this.ckbTempoRetardoOnReleAux1.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dt.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", this.ckbTempoRetardoOnReleAux1.Checked == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             dt.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", this.nudTemperaturaHistereseReleAux1.Value.ToString(), SCALE_PARAMETRIZATION);
             string TEMP;
             if ((string)cmbParametrosSensoresReleAux2.SelectedItem == "MDTE") TEMP = nudMDTE.Value.ToString();
             else TEMP = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             dt.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", this.cmbParametrosSensoresReleAux2.Text, "");
             dt.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", TEMP, SCALE_PARAMETRIZATION);
-            dt.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", System.Convert.ToBoolean(this.ckbTempoRetardoOnReleAux2.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dt.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", this.ckbTempoRetardoOnReleAux2.Checked == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             dt.Rows.Add(70, "Relé Auxiliar 2", "HIST", "Histerese", this.nudTemperaturaHistereseReleAux2.Value.ToString(), SCALE_PARAMETRIZATION);
-            dt.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", System.Convert.ToBoolean(this.rdbOn_Rele3.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", System.Convert.ToBoolean(this.rdbOn_Rele4.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", System.Convert.ToBoolean(this.rdbOn_Rele5.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", System.Convert.ToBoolean(this.rdbOn_Rele6.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", System.Convert.ToBoolean(this.rdbOn_Rele7.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", System.Convert.ToBoolean(this.rdbOn_Rele8.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", System.Convert.ToBoolean(this.rdbOn_Rele9.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", System.Convert.ToBoolean(this.rdbOn_Rele10.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", System.Convert.ToBoolean(this.rdbOn_Rele11.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", this.rdbOn_Rele3.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", this.rdbOn_Rele4.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", this.rdbOn_Rele5.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", this.rdbOn_Rele6.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", this.rdbOn_Rele7.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", this.rdbOn_Rele8.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", this.rdbOn_Rele9.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", this.rdbOn_Rele10.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", this.rdbOn_Rele11.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             string GRUPO1 = "";
             string GRUPO2 = "";
             if ((this.cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) && (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0))

@@ -403,9 +403,9 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             string sLeitura2PontosMedia = "   ";
             string sLeitura2PontosMaximo = "   ";
             string sLeitura2PontosIndependente = "   ";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 sLeitura2PontosMedia = " X ";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 sLeitura2PontosIndependente = " X ";
             myTable.Columns.Add("P46OPCAO1", typeof(string));
             myTable.Rows[0]["P46OPCAO1"] = sLeitura2PontosMedia;
@@ -419,11 +419,11 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             myTable.Columns.Add("P48", typeof(string));
             myTable.Rows[0]["P48"] = "0";
             //IEC ON/OFF OPÇÕES UTILIZADAS:
-            string OnOff_Sensor1 = (Convert.ToBoolean(rdbOn_Sensor1.Checked) ? "on" : "off");
-            string OnOff_Sensor2 = (Convert.ToBoolean(rdbOn_Sensor2.Checked) ? "on" : "off");
-            string OnOff_Enrolamento1 = Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? "on" : "off";
-            string OnOff_Enrolamento2 = Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? "on" : "off";
-            string OnOff_Enrolamento3 = Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? "on" : "off";
+            string OnOff_Sensor1 = (rdbOn_Sensor1.Checked ? "on" : "off");
+            string OnOff_Sensor2 = (rdbOn_Sensor2.Checked ? "on" : "off");
+            string OnOff_Enrolamento1 = rdbOn_Enrolamento1.Checked ? "on" : "off";
+            string OnOff_Enrolamento2 = rdbOn_Enrolamento2.Checked ? "on" : "off";
+            string OnOff_Enrolamento3 = rdbOn_Enrolamento3.Checked ? "on" : "off";
             myTable.Columns.Add("P49OPCAO1", typeof(string));
             myTable.Rows[0]["P49OPCAO1"] = OnOff_Sensor1;
             myTable.Columns.Add("P49OPCAO2", typeof(string));

@@ -31,20 +31,20 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             _Retorno.Columns.Add("Valor", typeof(string));
 
             //Aba DEP (Entrada Digitais)
-            _Retorno.Rows.Add(new object[] { 1, "SEN", "SEN1", "Status Sensor 1 or the Environment", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
-            _Retorno.Rows.Add(new object[] { 2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
-            _Retorno.Rows.Add(new object[] { 3, "SEN", "ENR1", "Status of Winding 1 Sensor", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
-            _Retorno.Rows.Add(new object[] { 4, "SEN", "ENR2", "Status of Winding 2 Sensor", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
-            _Retorno.Rows.Add(new object[] { 5, "SEN", "ENR3", "Status of Winding 3 Sensor", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
+            _Retorno.Rows.Add(new object[] { 1, "SEN", "SEN1", "Status Sensor 1 or the Environment", rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
+            _Retorno.Rows.Add(new object[] { 2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
+            _Retorno.Rows.Add(new object[] { 3, "SEN", "ENR1", "Status of Winding 1 Sensor", rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
+            _Retorno.Rows.Add(new object[] { 4, "SEN", "ENR2", "Status of Winding 2 Sensor", rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
+            _Retorno.Rows.Add(new object[] { 5, "SEN", "ENR3", "Status of Winding 3 Sensor", rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado") });
 
             //Aba DRSPT (Entradas Sensores)
             string sValor_Um = "";
             // With neither scan-mode button checked, the value stays an empty string. The second
             // check runs after the first, so if both were checked it would decide the result,
             // giving INDP.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 sValor_Um = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 sValor_Um = "INDP";
             _Retorno.Rows.Add(new object[] { 6, "CSPT", "CSPT", "Sensor Scan mode PT-100", sValor_Um });
             // decimal.ToString uses the current culture, so a value of 2.5 may appear as "2,5" on
@@ -123,15 +123,15 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             _Retorno.Rows.Add(new object[] { 44, "RANG", "IOT5 MAX", "Maximum temperature of winding 3 current output", nudRANGEFinalE3.Value.ToString() });
             // For each relay, a checked On button is reported as manual return and an unchecked
             // one as automatic.
-            _Retorno.Rows.Add(new object[] { 45, "LRA", "ALOL", "Return oil alarm", Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 46, "LRA", "DEOL", "Return oil trip", Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 47, "LRA", "AEN1", "Winding alarm 1 return", Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 48, "LRA", "DEN1", "Return winding 1 trip", Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 49, "LRA", "AEN2", "Winding alarm 2 return", Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 50, "LRA", "DEN2", "Return winding 2 trip", Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 51, "LRA", "AEN3", "Winding alarm 3 return", Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 52, "LRA", "DEN3", "Return winding 3 trip", Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
-            _Retorno.Rows.Add(new object[] { 53, "LRA", "FAIL", "Fault relay return", Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 45, "LRA", "ALOL", "Return oil alarm", rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 46, "LRA", "DEOL", "Return oil trip", rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 47, "LRA", "AEN1", "Winding alarm 1 return", rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 48, "LRA", "DEN1", "Return winding 1 trip", rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 49, "LRA", "AEN2", "Winding alarm 2 return", rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 50, "LRA", "DEN2", "Return winding 2 trip", rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 51, "LRA", "AEN3", "Winding alarm 3 return", rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 52, "LRA", "DEN3", "Return winding 3 trip", rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
+            _Retorno.Rows.Add(new object[] { 53, "LRA", "FAIL", "Fault relay return", rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico") });
             //Calculo do display no modo show 
             string sDisplySetup = "";
             // Indexes 0 to 6 map to Scan, Sensors 1 to 5 and HOT in the combo's item order. Any
@@ -210,7 +210,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             _Retorno.Rows.Add(new object[] { 75, "RAUX1", "SENSOR", "Relay status auxiliary 1", cmbParametrosSensoresReleAux1.Text });
             _Retorno.Rows.Add(new object[] { 76, "RAUX1", "TEMP", "Relay activation temperature auxiliary 1", nudTemperaturaAcionamentoReleAux1.Value.ToString() });
             // The delay rows show only whether the delay is enabled, not its duration.
-            _Retorno.Rows.Add(new object[] { 77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado") });
+            _Retorno.Rows.Add(new object[] { 77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado") });
             _Retorno.Rows.Add(new object[] { 78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString() });
             string sValorReleAux2 = "";
             // When the auxiliary relay 2 source is MDTE, the TEMP row shows the MDTE differential
@@ -221,10 +221,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 sValorReleAux2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             _Retorno.Rows.Add(new object[] { 79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text });
             _Retorno.Rows.Add(new object[] { 80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", sValorReleAux2 });
-            _Retorno.Rows.Add(new object[] { 81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado") });
+            _Retorno.Rows.Add(new object[] { 81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado") });
             _Retorno.Rows.Add(new object[] { 82, "RAUX2", "HIST", "Relay hysteresis auxiliary 2", nudTemperaturaHistereseReleAux2.Value.ToString() });
             //Inicio Acionamento dos Grupos de Resfriadores        
-            _Retorno.Rows.Add(new object[] { 83, "EXER", "EXER", "Refrigeration exercises", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado") });
+            _Retorno.Rows.Add(new object[] { 83, "EXER", "EXER", "Refrigeration exercises", rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado") });
             // The exercise schedule rows, like the hourmeters, are added only when
             // iFuncoesEspeciais is 1. The general on/off row above is always present.
             if (iFuncoesEspeciais == 1)
@@ -259,7 +259,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             _Retorno.Rows.Add(new object[] { 84, "RS485 Output", "VCS", "Serial Communication Speed", sSerialcomSpeed });
             // The protocol is DNP3.0 only when the DNP button is checked. Every other state,
             // including neither button checked, is reported as MODBUS.
-            _Retorno.Rows.Add(new object[] { 85, "RS485 Output", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
+            _Retorno.Rows.Add(new object[] { 85, "RS485 Output", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
             _Retorno.Rows.Add(new object[] { 86, "RS485 Output", "ERS", "Serial network address", nudERS.Value.ToString() });
             string sParityM = "";
             // Indexes 0 to 2 map to none, even and odd parity. Any other index leaves the parity

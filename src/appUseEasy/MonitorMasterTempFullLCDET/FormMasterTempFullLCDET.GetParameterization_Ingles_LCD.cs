@@ -42,18 +42,18 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // GERENCIAMENTO DE LEITURA PT100
             string strMOLRefTipo = "";
             // If neither option is checked, the row prints an empty value.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked) == true) strMOLRefTipo = "Backup";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked) == true) strMOLRefTipo = "Independent";
+            if (rdbLeitura2PontosMedia.Checked == true) strMOLRefTipo = "Backup";
+            if (rdbLeitura2PontosIndependente.Checked == true) strMOLRefTipo = "Independent";
             dt.Rows.Add(1, "Readout management for PT100", "CSPT", "-----", strMOLRefTipo, "");
 
             // Sensores
-            dt.Rows.Add(2, "Sensors Setup", "SEN1", "Sensor 1", Convert.ToBoolean(rdbOn_Sensor1.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(3, "Sensors Setup", "SEN2", "Sensor 2", Convert.ToBoolean(rdbOn_Sensor2.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(4, "Sensors Setup", "ENR1", "Winding 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(5, "Sensors Setup", "ENR2", "Winding 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            dt.Rows.Add(6, "Sensors Setup", "ENR3", "Winding 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(2, "Sensors Setup", "SEN1", "Sensor 1", rdbOn_Sensor1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(3, "Sensors Setup", "SEN2", "Sensor 2", rdbOn_Sensor2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(4, "Sensors Setup", "ENR1", "Winding 1", rdbOn_Enrolamento1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(5, "Sensors Setup", "ENR2", "Winding 2", rdbOn_Enrolamento2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            dt.Rows.Add(6, "Sensors Setup", "ENR3", "Winding 3", rdbOn_Enrolamento3.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
 
-            dt.Rows.Add(7, "RS485 output", "---", "Protocol", (Convert.ToBoolean(rdbProtocoloDNP.Checked) == true) ? "DNP3 Level 2" : "MODBUS", "");
+            dt.Rows.Add(7, "RS485 output", "---", "Protocol", (rdbProtocoloDNP.Checked == true) ? "DNP3 Level 2" : "MODBUS", "");
             dt.Rows.Add(8, "RS485 output", "---", "Address", nudERS.Value.ToString(), "");
             string strBaudrate = "";
             // With no selection (index -1) or an index above 6, the baud rate prints as an empty
@@ -164,7 +164,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             if (cmbIAG.SelectedIndex == 2) strInversaoAutomaticas = ClassLanguages.RetornaMensagem("GruposSimultaneos");
             dt.Rows.Add(57, "Inversion of refrigeration groups", "IAG", "-----", strInversaoAutomaticas, "");
 
-            dt.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dt.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", rdbOn_Exercicios.Checked == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             if (iFuncoesEspeciais == 1)
             {
                 dt.Rows.Add(59, "Refrigeration exercise", "TIPO", "Exercise frequency", cmbFrequenciaExercicios.Text, "");
@@ -180,7 +180,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // RELE AUXILIAR - RELE 1
             dt.Rows.Add(63, "Auxiliary relay 1", "SENSOR", "Function", cmbParametrosSensoresReleAux1.Text, "");
             dt.Rows.Add(64, "Auxiliary relay 1", "TEMP", "Temperature Actuation", nudTemperaturaAcionamentoReleAux1.Value.ToString(), unidadeMedidaDE);
-            dt.Rows.Add(65, "Auxiliary relay 1", "TRD", "Delay for Relay Actuation", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dt.Rows.Add(65, "Auxiliary relay 1", "TRD", "Delay for Relay Actuation", ckbTempoRetardoOnReleAux1.Checked == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             dt.Rows.Add(66, "Auxiliary relay 1", "HIST", "Hysteresis", nudTemperaturaHistereseReleAux1.Value.ToString(), unidadeMedidaDE);
 
             // RELE AUXILIAR - RELE 2
@@ -193,19 +193,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // list text.
             dt.Rows.Add(67, "Auxiliary relay 2", "SENSOR", "Function", cmbParametrosSensoresReleAux2.Text == "MDTE" ? "Temperature Difference" : cmbParametrosSensoresReleAux2.Text, "");
             dt.Rows.Add(68, "Auxiliary relay 2", "TEMP", "Temperature Actuation", strtemperaturaAcionarReleAux2, unidadeMedidaDE);
-            dt.Rows.Add(69, "Auxiliary relay 2", "TRD", "Delay for Relay Actuation", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            dt.Rows.Add(69, "Auxiliary relay 2", "TRD", "Delay for Relay Actuation", ckbTempoRetardoOnReleAux2.Checked == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             dt.Rows.Add(70, "Auxiliary relay 2", "HIST", "Hysteresis", nudTemperaturaHistereseReleAux2.Value.ToString(), unidadeMedidaDE);
 
             // RETORNO DO ACIONAMENTO
-            dt.Rows.Add(71, "Actuation Return", "ALOL", "Oil Temperature - Alarm (Relay 3)", Convert.ToBoolean(rdbOn_Rele3.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(72, "Actuation Return", "DEOL", "Oil Temperature - Trip (Relay 4)", Convert.ToBoolean(rdbOn_Rele4.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(73, "Actuation Return", "AEN1", "Winding 1 temperature - Alarm (Relay 5)", Convert.ToBoolean(rdbOn_Rele5.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(74, "Actuation Return", "DEN1", "Winding 1 temperature - Trip (Relay 6)", Convert.ToBoolean(rdbOn_Rele6.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(75, "Actuation Return", "AEN2", "Winding 2 temperature - Alarm (Relay 7)", Convert.ToBoolean(rdbOn_Rele7.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(76, "Actuation Return", "DEN2", "Winding 2 temperature - Trip (Relay 8)", Convert.ToBoolean(rdbOn_Rele8.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(77, "Actuation Return", "AEN3", "Winding 3 temperature - Alarm (Relay 9)", Convert.ToBoolean(rdbOn_Rele9.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(78, "Actuation Return", "DEN3", "Winding 3 temperature - Trip (Relay 10)", Convert.ToBoolean(rdbOn_Rele10.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            dt.Rows.Add(79, "Actuation Return", "FAIL", "Failure relay (Relay 11)", Convert.ToBoolean(rdbOn_Rele11.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(71, "Actuation Return", "ALOL", "Oil Temperature - Alarm (Relay 3)", rdbOn_Rele3.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(72, "Actuation Return", "DEOL", "Oil Temperature - Trip (Relay 4)", rdbOn_Rele4.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(73, "Actuation Return", "AEN1", "Winding 1 temperature - Alarm (Relay 5)", rdbOn_Rele5.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(74, "Actuation Return", "DEN1", "Winding 1 temperature - Trip (Relay 6)", rdbOn_Rele6.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(75, "Actuation Return", "AEN2", "Winding 2 temperature - Alarm (Relay 7)", rdbOn_Rele7.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(76, "Actuation Return", "DEN2", "Winding 2 temperature - Trip (Relay 8)", rdbOn_Rele8.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(77, "Actuation Return", "AEN3", "Winding 3 temperature - Alarm (Relay 9)", rdbOn_Rele9.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(78, "Actuation Return", "DEN3", "Winding 3 temperature - Trip (Relay 10)", rdbOn_Rele10.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            dt.Rows.Add(79, "Actuation Return", "FAIL", "Failure relay (Relay 11)", rdbOn_Rele11.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
 
             string strGrupoF1 = "";
             string strGrupoF2 = "";

@@ -34,7 +34,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "SEN",
                 "SEN1",
                 "Status do Sensor 1 ou do Ambiente",
-                Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
+                rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
             );
             // Se marcado seta para ligado
             parameterizationTable.Rows.Add(
@@ -42,7 +42,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "SEN",
                 "SEN2",
                 "Status do Sensor 2 ou do Óleo",
-                Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
+                rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
             );
             // Se marcado seta para ligado
             parameterizationTable.Rows.Add(
@@ -50,7 +50,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "SEN",
                 "ENR1",
                 "Status do Sensor do Enrolamento 1",
-                Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
+                rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
             );
             // Se marcado seta para ligado
             parameterizationTable.Rows.Add(
@@ -58,7 +58,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "SEN",
                 "ENR2",
                 "Status do Sensor do Enrolamento 2",
-                Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
+                rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
             );
             // Se marcado seta para ligado
             parameterizationTable.Rows.Add(
@@ -66,15 +66,15 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "SEN",
                 "ENR3",
                 "Status do Sensor do Enrolamento 3",
-                Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
+                rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado")
             );
 
             // Stays empty if neither two-point reading option is checked, and the CSPT row then
             // reports an empty value. If both were checked, the later assignment wins and the
             // value is INDP.
             string TempCSPT = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) TempCSPT = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) TempCSPT = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) TempCSPT = "BKP";
+            if (rdbLeitura2PontosIndependente.Checked) TempCSPT = "INDP";
             parameterizationTable.Rows.Add(
                 6,
                 "CSPT",
@@ -406,7 +406,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "ALOL",
                 "Retorno do alarme do óleo",
-                Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do desligamento do óleo
             parameterizationTable.Rows.Add(
@@ -414,7 +414,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "DEOL",
                 "Retorno do desligamento do óleo",
-                Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do alarme do enrolamento 1
             parameterizationTable.Rows.Add(
@@ -422,7 +422,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "AEN1",
                 "Retorno do alarme do enrolamento 1",
-                Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do desligamento do enrolamento 1
             parameterizationTable.Rows.Add(
@@ -430,7 +430,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "DEN1",
                 "Retorno do desligamento do enrolamento 1",
-                Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do alarme do Enrolamento 2
             parameterizationTable.Rows.Add(
@@ -438,7 +438,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "AEN2",
                 "Retorno do alarme do Enrolamento 2",
-                Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do desligamento do enrolamento 2
             parameterizationTable.Rows.Add(
@@ -446,7 +446,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "DEN2",
                 "Retorno do desligamento do enrolamento 2",
-                Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do alarme do Enrolamento 3
             parameterizationTable.Rows.Add(
@@ -454,7 +454,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "AEN3",
                 "Retorno do alarme do Enrolamento 3",
-                Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do desligamento do enrolamento 3
             parameterizationTable.Rows.Add(
@@ -462,7 +462,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "DEN3",
                 "Retorno do desligamento do enrolamento 3",
-                Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
             // Retorno do relé de falha
             parameterizationTable.Rows.Add(
@@ -470,7 +470,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "LRA",
                 "FAIL",
                 "Retorno do relé de falha",
-                Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
+                rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico")
             );
 
             // Index 0 is scan mode, 1 to 5 pick one of the five sensors and 6 is HOT. An unmatched
@@ -688,7 +688,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "RAUX1",
                 "TRD",
                 "Tempo de Retardo para acionamento do relé auxiliar 1",
-                Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")
+                ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")
             );
             // Hysteresis for auxiliary relay 1.
             parameterizationTable.Rows.Add(
@@ -730,7 +730,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "RAUX2",
                 "TRD",
                 "Tempo de Retardo para acionamento do relé auxiliar 2",
-                Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")
+                ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado")
             );
             // Hysteresis for auxiliary relay 2.
             parameterizationTable.Rows.Add(
@@ -748,7 +748,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "EXER",
                 "EXER",
                 "Exercícios de refrigeração",
-                Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")
+                rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado")
             );
 
 
@@ -834,7 +834,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 "Saída RS485",
                 "PROT",
                 "Protocolo de comunicação",
-                Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"
+                rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS"
             );
             //Endereço de rede serial
             parameterizationTable.Rows.Add(

@@ -38,19 +38,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // If neither reading-mode radio button is checked, the CSPT row gets an empty value.
             // The Backup text corresponds to the averaged two-point reading option.
             string TipoLeitura = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked) == true) TipoLeitura = "Backup";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked) == true) TipoLeitura = "Independente";
+            if (rdbLeitura2PontosMedia.Checked == true) TipoLeitura = "Backup";
+            if (rdbLeitura2PontosIndependente.Checked == true) TipoLeitura = "Independente";
 
             DataTableGeral.Rows.Add(1, "Tipo de leitura dos sensores PT100", "CSPT", "-----", TipoLeitura, "");
             // On/off and enabled/disabled texts go through ClassLanguages.RetornaMensagem, so they
             // come out in the active language. The protocol, baud rate and current-scale texts are
             // fixed literals.
-            DataTableGeral.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", Convert.ToBoolean(rdbOn_Sensor1.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            DataTableGeral.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", Convert.ToBoolean(rdbOn_Sensor2.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            DataTableGeral.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            DataTableGeral.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            DataTableGeral.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
-            DataTableGeral.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", Convert.ToBoolean(rdbProtocoloDNP.Checked) == true ? "DNP3 Nível 2" : "MODBUS", "");
+            DataTableGeral.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", rdbOn_Sensor1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            DataTableGeral.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", rdbOn_Sensor2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            DataTableGeral.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", rdbOn_Enrolamento1.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            DataTableGeral.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", rdbOn_Enrolamento2.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            DataTableGeral.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", rdbOn_Enrolamento3.Checked == true ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+            DataTableGeral.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", rdbProtocoloDNP.Checked == true ? "DNP3 Nível 2" : "MODBUS", "");
             DataTableGeral.Rows.Add(8, "Saída RS485", "ERS", "Endereço", nudERS.Value.ToString(), "");
 
             // The index-to-text mapping must follow the item order of cmbVCS: index 0 is
@@ -175,7 +175,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             if (cmbIAG.SelectedIndex == 2) IAG = ClassLanguages.RetornaMensagem("GruposSimultaneos");
 
             DataTableGeral.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", IAG, "");
-            DataTableGeral.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            DataTableGeral.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", rdbOn_Exercicios.Checked == true ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             if (iFuncoesEspeciais == 1)
             {
                 DataTableGeral.Rows.Add(59, "Exercício de refrigeração", "TIPO", "Frequência do exercício da refrigeração", cmbFrequenciaExercicios.Text, "");
@@ -190,7 +190,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // come out in whatever language the items were loaded in.
             DataTableGeral.Rows.Add(63, "Relé Auxiliar 1", "SENSOR", "Função", cmbParametrosSensoresReleAux1.Text, "");
             DataTableGeral.Rows.Add(64, "Relé Auxiliar 1", "TEMP", "Temperatura de acionamento", nudTemperaturaAcionamentoReleAux1.Value.ToString(), UnidadeC);
-            DataTableGeral.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            DataTableGeral.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux1.Checked == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             DataTableGeral.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", nudTemperaturaHistereseReleAux1.Value.ToString(), UnidadeC);
 
             string temperatura;
@@ -203,19 +203,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             DataTableGeral.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
             DataTableGeral.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", temperatura, UnidadeC);
-            DataTableGeral.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            DataTableGeral.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux2.Checked == true ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             DataTableGeral.Rows.Add(70, "Relé Auxiliar 2", "HIST", "Histerese", nudTemperaturaHistereseReleAux2.Value.ToString(), UnidadeC);
             // For each latch row, a checked "On" radio button shows Manual reset; otherwise it
             // shows Automatico.
-            DataTableGeral.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", Convert.ToBoolean(rdbOn_Rele3.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", Convert.ToBoolean(rdbOn_Rele4.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", Convert.ToBoolean(rdbOn_Rele5.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", Convert.ToBoolean(rdbOn_Rele6.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", Convert.ToBoolean(rdbOn_Rele7.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", Convert.ToBoolean(rdbOn_Rele8.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", Convert.ToBoolean(rdbOn_Rele9.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", Convert.ToBoolean(rdbOn_Rele10.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
-            DataTableGeral.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", Convert.ToBoolean(rdbOn_Rele11.Checked) == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", rdbOn_Rele3.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", rdbOn_Rele4.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", rdbOn_Rele5.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", rdbOn_Rele6.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", rdbOn_Rele7.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", rdbOn_Rele8.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", rdbOn_Rele9.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", rdbOn_Rele10.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+            DataTableGeral.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", rdbOn_Rele11.Checked == true ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
 
             string RealGp1 = "";
             string RealGp2 = "";

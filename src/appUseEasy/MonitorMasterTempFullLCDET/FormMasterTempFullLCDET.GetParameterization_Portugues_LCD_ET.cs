@@ -48,9 +48,9 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // If neither reading-mode radio button is checked, the value stays empty instead of
             // defaulting to one mode.
             string strleituraSENS = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 strleituraSENS = "Backup";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 strleituraSENS = "Independente";
 
             tableParameterization.Rows.Add(1, "Tipo de leitura dos sensores PT100", "CSPT", "-----",
@@ -59,20 +59,20 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
             // The on/off labels come from ClassLanguages by key, while the row texts themselves
             // are fixed Portuguese literals.
             tableParameterization.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1",
-                Convert.ToBoolean(rdbOn_Sensor1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+                rdbOn_Sensor1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
             tableParameterization.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2",
-                Convert.ToBoolean(rdbOn_Sensor2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+                rdbOn_Sensor2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
             tableParameterization.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1",
-                Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+                rdbOn_Enrolamento1.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
             tableParameterization.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2",
-                Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+                rdbOn_Enrolamento2.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
             tableParameterization.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3",
-                Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
+                rdbOn_Enrolamento3.Checked ? ClassLanguages.RetornaMensagem("Ligado") : ClassLanguages.RetornaMensagem("Desligado"), "");
 
             // Only two states are shown: DNP3 when rdbProtocoloDNP is checked, and MODBUS in every
             // other case.
             tableParameterization.Rows.Add(7, "Saída RS485", "PROT", "Protocolo",
-                Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3 Nível 2" : "MODBUS", "");
+                rdbProtocoloDNP.Checked ? "DNP3 Nível 2" : "MODBUS", "");
             tableParameterization.Rows.Add(8, "Saída RS485", "ERS", "Endereço",
                 nudERS.Value.ToString(), "");
 
@@ -279,7 +279,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                 strInversaoGrupos, "");
 
             tableParameterization.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----",
-                Convert.ToBoolean(rdbOn_Exercicios.Checked) ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+                rdbOn_Exercicios.Checked ? ClassLanguages.RetornaMensagem("Habilitado") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
 
             if (iFuncoesEspeciais == 1)
             {
@@ -299,7 +299,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // The enabled branch uses the key "Habilitada", while the disabled branch uses
             // "Desabilitado". The two keys are different lookups in ClassLanguages.
-            tableParameterization.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            tableParameterization.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux1.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             tableParameterization.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", nudTemperaturaHistereseReleAux1.Value.ToString(), strMedidaTemperatura);
 
 
@@ -314,29 +314,29 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             tableParameterization.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", strTempReleAux2, strMedidaTemperatura);
 
-            tableParameterization.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
+            tableParameterization.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux2.Checked ? ClassLanguages.RetornaMensagem("Habilitada") : ClassLanguages.RetornaMensagem("Desabilitado"), "");
             tableParameterization.Rows.Add(70, "Relé Auxiliar 2", "HIST", "Histerese", nudTemperaturaHistereseReleAux2.Value.ToString(), strMedidaTemperatura);
 
             // These rows map rdbOn_Rele3 to rdbOn_Rele11 in order onto the return modes of the
             // nine outputs. A checked button means manual return, and unchecked means automatic.
             tableParameterization.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo",
-                Convert.ToBoolean(rdbOn_Rele3.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele3.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo",
-                Convert.ToBoolean(rdbOn_Rele4.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele4.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1",
-                Convert.ToBoolean(rdbOn_Rele5.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele5.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1",
-                Convert.ToBoolean(rdbOn_Rele6.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele6.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2",
-                Convert.ToBoolean(rdbOn_Rele7.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele7.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2",
-                Convert.ToBoolean(rdbOn_Rele8.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele8.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3",
-                Convert.ToBoolean(rdbOn_Rele9.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele9.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3",
-                Convert.ToBoolean(rdbOn_Rele10.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele10.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
             tableParameterization.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha",
-                Convert.ToBoolean(rdbOn_Rele11.Checked) ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
+                rdbOn_Rele11.Checked ? ClassLanguages.RetornaMensagem("Manual") : ClassLanguages.RetornaMensagem("Automatico"), "");
 
             // Each forced-cooling combo is only checked against indices 0 and 1. If either one
             // holds any other index, no branch matches and both groups are left empty, including

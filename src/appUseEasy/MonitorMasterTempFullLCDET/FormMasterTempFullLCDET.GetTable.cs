@@ -234,10 +234,10 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // If both radio buttons were somehow checked, both the first and third options would
             // be marked. Radio buttons in one group normally allow only one.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 sOPCAOLeitura2Pontos1 = " X ";
 
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 sOPCAOLeitura2Pontos3 = " X ";
 
             dtExcel.Columns.Add("P46OPCAO1", typeof(System.String));
@@ -262,19 +262,19 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
             // Each sensor and winding flag defaults to "off" and is switched on independently from
             // its own radio button.
-            if (Convert.ToBoolean(rdbOn_Sensor1.Checked))
+            if (rdbOn_Sensor1.Checked)
                 sOPCAOOn_PassoAFPasso1 = "on";
 
-            if (Convert.ToBoolean(rdbOn_Sensor2.Checked))
+            if (rdbOn_Sensor2.Checked)
                 sOPCAOOn_PassoAFPasso2 = "on";
 
-            if (Convert.ToBoolean(rdbOn_Enrolamento1.Checked))
+            if (rdbOn_Enrolamento1.Checked)
                 sOPCAOOn_PassoAFPasso3 = "on";
 
-            if (Convert.ToBoolean(rdbOn_Enrolamento2.Checked))
+            if (rdbOn_Enrolamento2.Checked)
                 sOPCAOOn_PassoAFPasso4 = "on";
 
-            if (Convert.ToBoolean(rdbOn_Enrolamento3.Checked))
+            if (rdbOn_Enrolamento3.Checked)
                 sOPCAOOn_PassoAFPasso5 = "on";
 
             dtExcel.Columns.Add("P49OPCAO1", typeof(System.String));

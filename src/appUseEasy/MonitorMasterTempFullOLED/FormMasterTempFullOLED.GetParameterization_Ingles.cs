@@ -26,17 +26,17 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dt.Columns.Add("Descricao", typeof(string));
             dt.Columns.Add("Valor", typeof(string));
 
-            dt.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dt.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dt.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dt.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            dt.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            dt.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", rdbOn_Sensor1.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dt.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", rdbOn_Sensor2.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dt.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", rdbOn_Enrolamento1.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dt.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", rdbOn_Enrolamento2.Checked ? mTR("Ligado") : mTR("Desligado"));
+            dt.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", rdbOn_Enrolamento3.Checked ? mTR("Ligado") : mTR("Desligado"));
 
             // Stays empty when neither radio button is checked. If both were checked, the later
             // assignment would win and "INDP" would be shown.
             var modoLeitura = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) modoLeitura = "BKP";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) modoLeitura = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) modoLeitura = "BKP";
+            if (rdbLeitura2PontosIndependente.Checked) modoLeitura = "INDP";
             dt.Rows.Add(6, "CSPT", "CSPT", "Sensor Scan mode PT-100", modoLeitura);
 
             // Only nudDeltaT1 is used here, and the RAUX2 row reads the same control when DeltaT
@@ -107,15 +107,15 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // Relays 03 to 11 map in order to the return-mode rows. A relay that is not set to
             // manual is reported as automatic, including when neither radio button is checked.
-            dt.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", Convert.ToBoolean(rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(46, "LRA", "DEOL", "Return oil trip", Convert.ToBoolean(rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", Convert.ToBoolean(rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", Convert.ToBoolean(rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", Convert.ToBoolean(rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", Convert.ToBoolean(rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", Convert.ToBoolean(rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", Convert.ToBoolean(rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"));
-            dt.Rows.Add(53, "LRA", "FAIL", "Fault relay return", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", rdbMAN_Rele03.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(46, "LRA", "DEOL", "Return oil trip", rdbMAN_Rele04.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", rdbMAN_Rele05.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", rdbMAN_Rele06.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", rdbMAN_Rele07.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", rdbMAN_Rele08.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", rdbMAN_Rele09.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", rdbMAN_Rele10.Checked ? mTR("Manual") : mTR("Automatico"));
+            dt.Rows.Add(53, "LRA", "FAIL", "Fault relay return", rdbMAN_Rele11.Checked ? mTR("Manual") : mTR("Automatico"));
 
             // Sensor numbering runs 1 to 5 for indices 1 to 5, index 0 is "Scan" and index 6 is
             // "HOT". Any other index leaves the cell empty.
@@ -193,7 +193,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dt.Rows.Add(76, "RAUX1", "TEMP", "Relay activation temperature auxiliary 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // The enabled case uses the feminine form "Habilitada", unlike the other on/off rows,
             // so this row relies on its own translation key.
-            dt.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
+            dt.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", ckbTempoRetardoOnReleAux1.Checked ? mTR("Habilitada") : mTR("Desabilitado"));
             dt.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             string parametroSensor2 = "";
@@ -204,10 +204,10 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             if (Convert.ToString(cmbParametrosSensoresReleAux2.SelectedItem) == "DeltaT") parametroSensor2 = nudDeltaT1.Value.ToString(); else parametroSensor2 = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             dt.Rows.Add(79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text);
             dt.Rows.Add(80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", parametroSensor2);
-            dt.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
+            dt.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", ckbTempoRetardoOnReleAux2.Checked ? mTR("Habilitada") : mTR("Desabilitado"));
             dt.Rows.Add(82, "RAUX2", "HIST", "Relay hysteresis auxiliary 2", nudTemperaturaHistereseReleAux2.Value.ToString());
 
-            dt.Rows.Add(83, "EXER", "EXER", "Refrigeration exercises", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
+            dt.Rows.Add(83, "EXER", "EXER", "Refrigeration exercises", rdbOn_Exercicios.Checked ? mTR("Habilitado") : mTR("Desabilitado"));
             // The exercise schedule rows use IDs 84 to 89, the same IDs as the RS485 rows added
             // next, which are written unconditionally.
             if (iFuncoesEspeciais == 1)
@@ -234,7 +234,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // Any state other than the DNP radio button being checked is reported as MODBUS,
             // including when neither radio is checked.
-            dt.Rows.Add(85, "RS485 Output", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(85, "RS485 Output", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             dt.Rows.Add(86, "RS485 Output", "ERS", "Serial network address", nudERS.Value.ToString());
 

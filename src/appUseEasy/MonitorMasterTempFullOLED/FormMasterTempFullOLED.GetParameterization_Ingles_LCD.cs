@@ -48,22 +48,22 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // The two radio buttons are exclusive. If neither is checked, the cell is left empty
             // instead of guessing a mode.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked) == true)
+            if (rdbLeitura2PontosMedia.Checked == true)
                 sMultiplePointsReadMode = "Backup";
-            else if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked) == true)
+            else if (rdbLeitura2PontosIndependente.Checked == true)
                 sMultiplePointsReadMode = "Independent";
             else
                 sMultiplePointsReadMode = "";
 
             dtParametrizacao.Rows.Add(1, "Readout management for PT100", "CSPT", "-----", sMultiplePointsReadMode, "");
 
-            dtParametrizacao.Rows.Add(2, "Sensors Setup", "SEN1", "Sensor 1", Convert.ToBoolean(rdbOn_Sensor1.Checked) == true ? mTR("Ligado") : mTR("Desligado"), "");
-            dtParametrizacao.Rows.Add(3, "Sensors Setup", "SEN2", "Sensor 2", Convert.ToBoolean(rdbOn_Sensor2.Checked) == true ? mTR("Ligado") : mTR("Desligado"), "");
-            dtParametrizacao.Rows.Add(4, "Sensors Setup", "ENR1", "Winding 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) == true ? mTR("Ligado") : mTR("Desligado"), "");
-            dtParametrizacao.Rows.Add(5, "Sensors Setup", "ENR2", "Winding 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) == true ? mTR("Ligado") : mTR("Desligado"), "");
-            dtParametrizacao.Rows.Add(6, "Sensors Setup", "ENR3", "Winding 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) == true ? mTR("Ligado") : mTR("Desligado"), "");
+            dtParametrizacao.Rows.Add(2, "Sensors Setup", "SEN1", "Sensor 1", rdbOn_Sensor1.Checked == true ? mTR("Ligado") : mTR("Desligado"), "");
+            dtParametrizacao.Rows.Add(3, "Sensors Setup", "SEN2", "Sensor 2", rdbOn_Sensor2.Checked == true ? mTR("Ligado") : mTR("Desligado"), "");
+            dtParametrizacao.Rows.Add(4, "Sensors Setup", "ENR1", "Winding 1", rdbOn_Enrolamento1.Checked == true ? mTR("Ligado") : mTR("Desligado"), "");
+            dtParametrizacao.Rows.Add(5, "Sensors Setup", "ENR2", "Winding 2", rdbOn_Enrolamento2.Checked == true ? mTR("Ligado") : mTR("Desligado"), "");
+            dtParametrizacao.Rows.Add(6, "Sensors Setup", "ENR3", "Winding 3", rdbOn_Enrolamento3.Checked == true ? mTR("Ligado") : mTR("Desligado"), "");
 
-            dtParametrizacao.Rows.Add(7, "RS485 output", "---", "Protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) == true ? "DNP3 Level 2" : "MODBUS", "");
+            dtParametrizacao.Rows.Add(7, "RS485 output", "---", "Protocol", rdbProtocoloDNP.Checked == true ? "DNP3 Level 2" : "MODBUS", "");
             dtParametrizacao.Rows.Add(8, "RS485 output", "---", "Address", nudERS.Value.ToString(), "");
 
             string sBaudrate;
@@ -212,7 +212,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 sIAG = "";
 
             dtParametrizacao.Rows.Add(57, "Inversion of refrigeration groups", "IAG", "-----", sIAG, "");
-            dtParametrizacao.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) == true ? mTR("Habilitado") : mTR("Desabilitado"), "");
+            dtParametrizacao.Rows.Add(58, "Refrigeration exercise", "EXER", "-----", rdbOn_Exercicios.Checked == true ? mTR("Habilitado") : mTR("Desabilitado"), "");
 
             if (iFuncoesEspeciais == 1)
             {
@@ -226,7 +226,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             dtParametrizacao.Rows.Add(63, "Auxiliary relay 1", "SENSOR", "Function", cmbParametrosSensoresReleAux1.Text, "");
             dtParametrizacao.Rows.Add(64, "Auxiliary relay 1", "TEMP", "Temperature Actuation", nudTemperaturaAcionamentoReleAux1.Value.ToString(), sTempSymbol);
-            dtParametrizacao.Rows.Add(65, "Auxiliary relay 1", "TRD", "Delay for Relay Actuation", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) == true ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dtParametrizacao.Rows.Add(65, "Auxiliary relay 1", "TRD", "Delay for Relay Actuation", ckbTempoRetardoOnReleAux1.Checked == true ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dtParametrizacao.Rows.Add(66, "Auxiliary relay 1", "HIST", "Hysteresis", nudTemperaturaHistereseReleAux1.Value.ToString(), sTempSymbol);
 
             string sAuxiliaryRelay2Value;
@@ -241,18 +241,18 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // The internal key "DeltaT" is shown as a readable English label.
             dtParametrizacao.Rows.Add(67, "Auxiliary relay 2", "SENSOR", "Function", cmbParametrosSensoresReleAux2.Text == "DeltaT" ? "Temperature Difference" : cmbParametrosSensoresReleAux2.Text, "");
             dtParametrizacao.Rows.Add(68, "Auxiliary relay 2", "TEMP", "Temperature Actuation", sAuxiliaryRelay2Value, sTempSymbol);
-            dtParametrizacao.Rows.Add(69, "Auxiliary relay 2", "TRD", "Delay for Relay Actuation", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) == true ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dtParametrizacao.Rows.Add(69, "Auxiliary relay 2", "TRD", "Delay for Relay Actuation", ckbTempoRetardoOnReleAux2.Checked == true ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dtParametrizacao.Rows.Add(70, "Auxiliary relay 2", "HIST", "Hysteresis", nudTemperaturaHistereseReleAux2.Value.ToString(), sTempSymbol);
 
-            dtParametrizacao.Rows.Add(71, "Actuation Return", "ALOL", "Oil Temperature - Alarm (Relay 3)", Convert.ToBoolean(rdbMAN_Rele03.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(72, "Actuation Return", "DEOL", "Oil Temperature - Trip (Relay 4)", Convert.ToBoolean(rdbMAN_Rele04.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(73, "Actuation Return", "AEN1", "Winding 1 temperature - Alarm (Relay 5)", Convert.ToBoolean(rdbMAN_Rele05.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(74, "Actuation Return", "DEN1", "Winding 1 temperature - Trip (Relay 6)", Convert.ToBoolean(rdbMAN_Rele06.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(75, "Actuation Return", "AEN2", "Winding 2 temperature - Alarm (Relay 7)", Convert.ToBoolean(rdbMAN_Rele07.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(76, "Actuation Return", "DEN2", "Winding 2 temperature - Trip (Relay 8)", Convert.ToBoolean(rdbMAN_Rele08.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(77, "Actuation Return", "AEN3", "Winding 3 temperature - Alarm (Relay 9)", Convert.ToBoolean(rdbMAN_Rele09.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(78, "Actuation Return", "DEN3", "Winding 3 temperature - Trip (Relay 10)", Convert.ToBoolean(rdbMAN_Rele10.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
-            dtParametrizacao.Rows.Add(79, "Actuation Return", "FAIL", "Failure relay (Relay 11)", Convert.ToBoolean(rdbMAN_Rele11.Checked) == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(71, "Actuation Return", "ALOL", "Oil Temperature - Alarm (Relay 3)", rdbMAN_Rele03.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(72, "Actuation Return", "DEOL", "Oil Temperature - Trip (Relay 4)", rdbMAN_Rele04.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(73, "Actuation Return", "AEN1", "Winding 1 temperature - Alarm (Relay 5)", rdbMAN_Rele05.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(74, "Actuation Return", "DEN1", "Winding 1 temperature - Trip (Relay 6)", rdbMAN_Rele06.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(75, "Actuation Return", "AEN2", "Winding 2 temperature - Alarm (Relay 7)", rdbMAN_Rele07.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(76, "Actuation Return", "DEN2", "Winding 2 temperature - Trip (Relay 8)", rdbMAN_Rele08.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(77, "Actuation Return", "AEN3", "Winding 3 temperature - Alarm (Relay 9)", rdbMAN_Rele09.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(78, "Actuation Return", "DEN3", "Winding 3 temperature - Trip (Relay 10)", rdbMAN_Rele10.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
+            dtParametrizacao.Rows.Add(79, "Actuation Return", "FAIL", "Failure relay (Relay 11)", rdbMAN_Rele11.Checked == true ? mTR("Manual") : mTR("Automatico"), "");
 
             string sGroup1;
             string sGroup2;
@@ -347,7 +347,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // DeltaT is offered only for relay 2 and only when both sensors are on, because it
             // needs two readings.
-            if (Convert.ToBoolean(rdbOn_Sensor1.Checked) && Convert.ToBoolean(rdbOn_Sensor2.Checked))
+            if (rdbOn_Sensor1.Checked && rdbOn_Sensor2.Checked)
                 cmbParametrosSensoresReleAux2.Items.Add("DeltaT");
 
             iChoose = 0;
@@ -385,7 +385,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                     cmbParametrosSensoresReleAux2.Items.Add(dr["Description"]);
             }
 
-            if (Convert.ToBoolean(rdbOn_Sensor1.Checked) && Convert.ToBoolean(rdbOn_Sensor2.Checked))
+            if (rdbOn_Sensor1.Checked && rdbOn_Sensor2.Checked)
                 cmbParametrosSensoresReleAux2.Items.Add("DeltaT");
         }
 

@@ -444,7 +444,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // Anything other than DNP checked prints MODBUS. ToBoolean on a bool returns it
             // unchanged.
-            table.Rows.Add(new object[] { 224, "", "", "   " + mTR("ProtocoloComunicacao"), System.Convert.ToBoolean(rdbProtocoloDNP.Checked) == false ? "MODBUS" : mTR("DNP3Nivel") + " 2" , "" });
+            table.Rows.Add(new object[] { 224, "", "", "   " + mTR("ProtocoloComunicacao"), rdbProtocoloDNP.Checked == false ? "MODBUS" : mTR("DNP3Nivel") + " 2" , "" });
             // The serial address is printed as its raw number.
             table.Rows.Add(new object[] { 225, "", "", "   " + mTR("EnderecoRedeSerial"), nudERS.Value.ToString(), "" });
 
@@ -473,7 +473,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             table.Rows.Add(new object[] { 227, "", "", "   " + mTR("ParidadeProtocoloComunicacao") , strParidade, "" });
 
             // Shows Habilitado only when protection is on. Otherwise it shows Desabilitado.
-            table.Rows.Add(new object[] { 228, "", "", "   " + mTR("ProtecaoContraAlteracaoParametros"), System.Convert.ToBoolean(rdbPCAPOn.Checked) == false ? mTR("Desabilitado") : mTR("Habilitado") , "" });
+            table.Rows.Add(new object[] { 228, "", "", "   " + mTR("ProtecaoContraAlteracaoParametros"), rdbPCAPOn.Checked == false ? mTR("Desabilitado") : mTR("Habilitado") , "" });
             table.Rows.Add(new object[] { 229, "", "", "   " + mTR("LembreteSenha"), txtPassword.Text, "" });
 
             // 230 : EMPTY ROW

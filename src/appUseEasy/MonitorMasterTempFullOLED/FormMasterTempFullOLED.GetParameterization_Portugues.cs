@@ -26,19 +26,19 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             mTable.Columns.Add("Descricao", typeof(string));
             mTable.Columns.Add("Valor", typeof(string));
 
-            mTable.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            mTable.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            mTable.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            mTable.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"));
-            mTable.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"));
+            mTable.Rows.Add(1, "SEN", "SEN1", "Status do Sensor 1 ou do Ambiente", rdbOn_Sensor1.Checked ? mTR("Ligado") : mTR("Desligado"));
+            mTable.Rows.Add(2, "SEN", "SEN2", "Status do Sensor 2 ou do Óleo", rdbOn_Sensor2.Checked ? mTR("Ligado") : mTR("Desligado"));
+            mTable.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", rdbOn_Enrolamento1.Checked ? mTR("Ligado") : mTR("Desligado"));
+            mTable.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", rdbOn_Enrolamento2.Checked ? mTR("Ligado") : mTR("Desligado"));
+            mTable.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", rdbOn_Enrolamento3.Checked ? mTR("Ligado") : mTR("Desligado"));
             // When neither reading-mode radio button is checked, the row is written with an empty
             // value and is not skipped.
             string sValue = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 sValue = "BKP";
             // Two independent ifs: if both buttons were ever checked together, the independent
             // mode would win because it is tested last.
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 sValue = "INDP";
             mTable.Rows.Add(6, "CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100 CSPT", sValue);
             // The two Delta T rows share ID 7 with each other and ID 7 is not repeated elsewhere,
@@ -122,15 +122,15 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             mTable.Rows.Add(44, "RANG", "IOT5 MAX", "Temperatura máxima da saída de corrente do Enrolamento 3", nudRANGEMaxS5.Value.ToString());
             // Each relay row reports Manual only when its MAN radio button is checked. Any other
             // state, including neither button checked, reports Automatico.
-            mTable.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", Convert.ToBoolean(rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", Convert.ToBoolean(rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", Convert.ToBoolean(rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", Convert.ToBoolean(rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", Convert.ToBoolean(rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", Convert.ToBoolean(rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"));
-            mTable.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(45, "LRA", "ALOL", "Retorno do alarme do óleo", rdbMAN_Rele03.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(46, "LRA", "DEOL", "Retorno do desligamento do óleo", rdbMAN_Rele04.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(47, "LRA", "AEN1", "Retorno do alarme do enrolamento 1", rdbMAN_Rele05.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(48, "LRA", "DEN1", "Retorno do desligamento do enrolamento 1", rdbMAN_Rele06.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(49, "LRA", "AEN2", "Retorno do alarme do Enrolamento 2", rdbMAN_Rele07.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(50, "LRA", "DEN2", "Retorno do desligamento do enrolamento 2", rdbMAN_Rele08.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(51, "LRA", "AEN3", "Retorno do alarme do Enrolamento 3", rdbMAN_Rele09.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(52, "LRA", "DEN3", "Retorno do desligamento do enrolamento 3", rdbMAN_Rele10.Checked ? mTR("Manual") : mTR("Automatico"));
+            mTable.Rows.Add(53, "LRA", "FAIL", "Retorno do relé de falha", rdbMAN_Rele11.Checked ? mTR("Manual") : mTR("Automatico"));
 
             // The display mode has indices 0 to 6. Any other index leaves the value empty.
             string sModoDeOperacao = "";
@@ -215,7 +215,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // The auxiliary relay Delta T rows read nudDeltaT1 and nudDeltaT2, the same controls
             // as rows 7. The two rows therefore always match.
             mTable.Rows.Add(77, "RAUX1", "Delta T", "Diferencial de Temperatura no relé auxiliar 1", nudDeltaT1.Value.ToString());
-            mTable.Rows.Add(78, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
+            mTable.Rows.Add(78, "RAUX1", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 1", ckbTempoRetardoOnReleAux1.Checked ? mTR("Habilitada") : mTR("Desabilitado"));
             // The hysteresis row depends on the delay-off checkbox. When that box is clear, ID 79
             // is absent, so the row count changes with the settings.
             if (ckbTempoRetardoOffReleAux1.Checked)
@@ -224,11 +224,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             mTable.Rows.Add(80, "RAUX2", "SENSOR", "Status do relé auxiliar 2", cmbParametrosSensoresReleAux2.Text);
             mTable.Rows.Add(81, "RAUX2", "TEMP", "Temperatura de acionamento relé auxiliar 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
             mTable.Rows.Add(82, "RAUX2", "Delta T", "Diferencial de Temperatura no relé auxiliar 2", nudDeltaT2.Value.ToString());
-            mTable.Rows.Add(83, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"));
+            mTable.Rows.Add(83, "RAUX2", "TRD", "Tempo de Retardo para acionamento do relé auxiliar 2", ckbTempoRetardoOnReleAux2.Checked ? mTR("Habilitada") : mTR("Desabilitado"));
             if (ckbTempoRetardoOffReleAux2.Checked)
                 mTable.Rows.Add(84, "RAUX2", "HIST", "Histerese do relé auxiliar 2", nudTemperaturaHistereseReleAux2.Value.ToString());
 
-            mTable.Rows.Add(85, "EXER", "EXER", "Exercícios de refrigeração", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
+            mTable.Rows.Add(85, "EXER", "EXER", "Exercícios de refrigeração", rdbOn_Exercicios.Checked ? mTR("Habilitado") : mTR("Desabilitado"));
             if (iFuncoesEspeciais == 1)
             {
                 mTable.Rows.Add(86, "EXER", "TIPO", "Tipo de Exercícios de refrigeração", cmbFrequenciaExercicios.Text);
@@ -262,7 +262,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // The protocol is DNP3.0 only when its radio button is checked. Every other state
             // reports MODBUS.
-            mTable.Rows.Add(101, "Saída RS485", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            mTable.Rows.Add(101, "Saída RS485", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             mTable.Rows.Add(102, "Saída RS485", "ERS", "Endereço de rede serial", nudERS.Value.ToString());
 

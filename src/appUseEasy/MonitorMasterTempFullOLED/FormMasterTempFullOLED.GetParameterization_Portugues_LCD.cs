@@ -42,16 +42,16 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // If neither reading-mode radio button is checked, the row is written with an empty
             // value instead of failing.
             String sModoLeitura = "";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) sModoLeitura = "Backup";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) sModoLeitura = "Independente";
+            if (rdbLeitura2PontosMedia.Checked) sModoLeitura = "Backup";
+            if (rdbLeitura2PontosIndependente.Checked) sModoLeitura = "Independente";
             dataTable.Rows.Add(1, "Tipo de leitura dos sensores PT100", "CSPT", "-----", sModoLeitura, "");
-            dataTable.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dataTable.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", rdbOn_Sensor1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", rdbOn_Sensor2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", rdbOn_Enrolamento1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", rdbOn_Enrolamento2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dataTable.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", rdbOn_Enrolamento3.Checked ? mTR("Ligado") : mTR("Desligado"), "");
 
-            dataTable.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3 Nível 2" : "MODBUS", "");
+            dataTable.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", rdbProtocoloDNP.Checked ? "DNP3 Nível 2" : "MODBUS", "");
             dataTable.Rows.Add(8, "Saída RS485", "ERS", "Endereço", nudERS.Value.ToString(), "");
             String sVelocidade = "";
             // The selected index maps to a baud rate by its position in the combo box list, so
@@ -172,7 +172,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             if (cmbIAG.SelectedIndex == 1) sIAG = mTR("Habilitado");
             if (cmbIAG.SelectedIndex == 2) sIAG = mTR("GruposSimultaneos");
             dataTable.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", sIAG, "");
-            dataTable.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
+            dataTable.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", rdbOn_Exercicios.Checked ? mTR("Habilitado") : mTR("Desabilitado"), "");
 
             if (iFuncoesEspeciais == 1)
             {
@@ -188,7 +188,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             dataTable.Rows.Add(64, "Relé Auxiliar 1", "TEMP", "Temperatura de acionamento", nudTemperaturaAcionamentoReleAux1.Value.ToString(), sUnidadeTemperatura);
             // The auxiliary relay delay is printed as an enabled or disabled state from the check
             // box, not as a duration.
-            dataTable.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dataTable.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux1.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dataTable.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", nudTemperaturaHistereseReleAux1.Value.ToString(), sUnidadeTemperatura);
 
             string strTemperaturaOn;
@@ -200,21 +200,21 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             else strTemperaturaOn = nudTemperaturaAcionamentoReleAux2.Value.ToString();
             dataTable.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
             dataTable.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", strTemperaturaOn, sUnidadeTemperatura);
-            dataTable.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dataTable.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux2.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dataTable.Rows.Add(70, "Relé Auxiliar 2", "HIST", "Histerese", nudTemperaturaHistereseReleAux2.Value.ToString(), sUnidadeTemperatura);
 
             // Each reset mode maps to a fixed relay: 03 to 10 follow the oil, then windings 1 to 3
             // alarm and trip pairs, and 11 is the fail relay. When the manual radio button is not
             // checked, the row reads automatic.
-            dataTable.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", Convert.ToBoolean(rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", Convert.ToBoolean(rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", Convert.ToBoolean(rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", Convert.ToBoolean(rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", Convert.ToBoolean(rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", Convert.ToBoolean(rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dataTable.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", rdbMAN_Rele03.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", rdbMAN_Rele04.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", rdbMAN_Rele05.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", rdbMAN_Rele06.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", rdbMAN_Rele07.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", rdbMAN_Rele08.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", rdbMAN_Rele09.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", rdbMAN_Rele10.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dataTable.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", rdbMAN_Rele11.Checked ? mTR("Manual") : mTR("Automatico"), "");
 
             string strFan = "";
             string strPump = "";

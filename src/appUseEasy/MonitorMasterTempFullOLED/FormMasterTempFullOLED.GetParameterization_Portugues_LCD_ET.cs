@@ -45,15 +45,15 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             // If neither radio button is checked, the value stays empty. If both were checked, the
             // independent mode would win because it is tested last.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) aux = "Backup";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) aux = "Independente";
+            if (rdbLeitura2PontosMedia.Checked) aux = "Backup";
+            if (rdbLeitura2PontosIndependente.Checked) aux = "Independente";
             dt.Rows.Add(1, "Tipo de leitura dos sensores PT100", "CSPT", "-----", aux, "");
-            dt.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", Convert.ToBoolean(rdbOn_Sensor1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dt.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", Convert.ToBoolean(rdbOn_Sensor2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dt.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dt.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dt.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? mTR("Ligado") : mTR("Desligado"), "");
-            dt.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3 Nível 2" : "MODBUS", "");
+            dt.Rows.Add(2, "Entrada dos sensores", "SEN1", "Sensor 1", rdbOn_Sensor1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dt.Rows.Add(3, "Entrada dos sensores", "SEN2", "Sensor 2", rdbOn_Sensor2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dt.Rows.Add(4, "Entrada dos sensores", "ENR1", "Enrolamento 1", rdbOn_Enrolamento1.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dt.Rows.Add(5, "Entrada dos sensores", "ENR2", "Enrolamento 2", rdbOn_Enrolamento2.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dt.Rows.Add(6, "Entrada dos sensores", "ENR3", "Enrolamento 3", rdbOn_Enrolamento3.Checked ? mTR("Ligado") : mTR("Desligado"), "");
+            dt.Rows.Add(7, "Saída RS485", "PROT", "Protocolo", rdbProtocoloDNP.Checked ? "DNP3 Nível 2" : "MODBUS", "");
             // WIN101023B
             dt.Rows.Add(8, "Saída RS485", "ERS", "Endereço", nudERS.Value.ToString(), "");
 
@@ -174,7 +174,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             if (cmbIAG.SelectedIndex == 2) aux3 = mTR("GruposSimultaneos");
             dt.Rows.Add(57, "Inversão dos grupos de refrigeração", "IAG", "-----", aux3, "");
 
-            dt.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", Convert.ToBoolean(rdbOn_Exercicios.Checked) ? mTR("Habilitado") : mTR("Desabilitado"), "");
+            dt.Rows.Add(58, "Exercício de refrigeração", "EXER", "-----", rdbOn_Exercicios.Checked ? mTR("Habilitado") : mTR("Desabilitado"), "");
 
             if (iFuncoesEspeciais == 1)
             {
@@ -191,7 +191,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             // exactly as displayed.
             dt.Rows.Add(63, "Relé Auxiliar 1", "SENSOR", "Função", cmbParametrosSensoresReleAux1.Text, "");
             dt.Rows.Add(64, "Relé Auxiliar 1", "TEMP", "Temperatura de acionamento", nudTemperaturaAcionamentoReleAux1.Value.ToString(), uni);
-            dt.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dt.Rows.Add(65, "Relé Auxiliar 1", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux1.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dt.Rows.Add(66, "Relé Auxiliar 1", "HIST", "Histerese", nudTemperaturaHistereseReleAux1.Value.ToString(), uni);
 
             // With no SelectedItem in cmbParametrosSensoresReleAux2 the TEMP row shows the
@@ -205,21 +205,21 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
             dt.Rows.Add(67, "Relé Auxiliar 2", "SENSOR", "Função", cmbParametrosSensoresReleAux2.Text, "");
             dt.Rows.Add(68, "Relé Auxiliar 2", "TEMP", "Temperatura de acionamento", aux4, uni);
-            dt.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? mTR("Habilitada") : mTR("Desabilitado"), "");
+            dt.Rows.Add(69, "Relé Auxiliar 2", "TRD", "Tempo de Retardo", ckbTempoRetardoOnReleAux2.Checked ? mTR("Habilitada") : mTR("Desabilitado"), "");
             dt.Rows.Add(70, "Relé Auxiliar 2", "HIST", "Histerese", nudTemperaturaHistereseReleAux2.Value.ToString(), uni);
 
             // For each relay, a checked MAN radio button means manual reset and otherwise
             // automatic. The mapping runs from relay 03 to alarm oil through relay 11 to the fail
             // relay, and must stay in step with the form's relay numbering.
-            dt.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", Convert.ToBoolean(rdbMAN_Rele03.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", Convert.ToBoolean(rdbMAN_Rele04.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele05.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", Convert.ToBoolean(rdbMAN_Rele06.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", Convert.ToBoolean(rdbMAN_Rele07.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", Convert.ToBoolean(rdbMAN_Rele08.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", Convert.ToBoolean(rdbMAN_Rele09.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", Convert.ToBoolean(rdbMAN_Rele10.Checked) ? mTR("Manual") : mTR("Automatico"), "");
-            dt.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", Convert.ToBoolean(rdbMAN_Rele11.Checked) ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(71, "Retorno dos acionamentos", "ALOL", "Alarme do óleo", rdbMAN_Rele03.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(72, "Retorno dos acionamentos", "DEOL", "Desligamento do óleo", rdbMAN_Rele04.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(73, "Retorno dos acionamentos", "AEN1", "Alarme do enrolamento 1", rdbMAN_Rele05.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(74, "Retorno dos acionamentos", "DEN1", "Desligamento do enrolamento 1", rdbMAN_Rele06.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(75, "Retorno dos acionamentos", "AEN2", "Alarme do Enrolamento 2", rdbMAN_Rele07.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(76, "Retorno dos acionamentos", "DEN2", "Desligamento do enrolamento 2", rdbMAN_Rele08.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(77, "Retorno dos acionamentos", "AEN3", "Alarme do Enrolamento 3", rdbMAN_Rele09.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(78, "Retorno dos acionamentos", "DEN3", "Desligamento do enrolamento 3", rdbMAN_Rele10.Checked ? mTR("Manual") : mTR("Automatico"), "");
+            dt.Rows.Add(79, "Retorno dos acionamentos", "FAIL", "Relé de falha", rdbMAN_Rele11.Checked ? mTR("Manual") : mTR("Automatico"), "");
 
             string grupo1;
             string grupo2;

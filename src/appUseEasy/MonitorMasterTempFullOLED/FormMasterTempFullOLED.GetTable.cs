@@ -285,10 +285,10 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             string S2P3 = "   ";
             // The two radio buttons each set their own slot (P46OPCAO1 or P46OPCAO3). If neither
             // is checked, all three options print blank.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked))
+            if (rdbLeitura2PontosMedia.Checked)
                 S2P1 = " X ";
 
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked))
+            if (rdbLeitura2PontosIndependente.Checked)
                 S2P3 = " X ";
             bitTable.Columns.Add("P46OPCAO1", typeof(string));
             bitTable.Rows[0]["P46OPCAO1"] = S2P1;
@@ -305,11 +305,11 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             string S4Opc1 = "", S4Opc2 = "", S4Opc3 = "", S4Opc4 = "", S4Opc5 = "";
             // Each sensor and winding column prints "on" when its On radio button is checked and
             // "off" otherwise.
-            S4Opc1 = Convert.ToBoolean(rdbOn_Sensor1.Checked) ? "on" : "off";
-            S4Opc2 = Convert.ToBoolean(rdbOn_Sensor2.Checked) ? "on" : "off";
-            S4Opc3 = Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? "on" : "off";
-            S4Opc4 = Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? "on" : "off";
-            S4Opc5 = Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? "on" : "off";
+            S4Opc1 = rdbOn_Sensor1.Checked ? "on" : "off";
+            S4Opc2 = rdbOn_Sensor2.Checked ? "on" : "off";
+            S4Opc3 = rdbOn_Enrolamento1.Checked ? "on" : "off";
+            S4Opc4 = rdbOn_Enrolamento2.Checked ? "on" : "off";
+            S4Opc5 = rdbOn_Enrolamento3.Checked ? "on" : "off";
             bitTable.Columns.Add("P49OPCAO1", typeof(string));
             bitTable.Rows[0]["P49OPCAO1"] = S4Opc1;
             bitTable.Columns.Add("P49OPCAO2", typeof(string));

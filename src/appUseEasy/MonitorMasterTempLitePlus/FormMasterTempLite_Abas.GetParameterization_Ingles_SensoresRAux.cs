@@ -30,21 +30,21 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             dt.Columns.Add("Valor", typeof(string));
 
             //Parâmetros Sensores On/Off
-            dt.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", Convert.ToBoolean(rdbOn_Sensor1.Checked) == true ? "Enabled" : "Disabled");
-            dt.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", Convert.ToBoolean(rdbOn_Sensor2.Checked) == true ? "Enabled" : "Disabled");
-            dt.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", Convert.ToBoolean(rdbOn_Enrolamento1.Checked) == true ? "Enabled" : "Disabled");
-            dt.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", Convert.ToBoolean(rdbOn_Enrolamento2.Checked) == true ? "Enabled" : "Disabled");
-            dt.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", Convert.ToBoolean(rdbOn_Enrolamento3.Checked) == true ? "Enabled" : "Disabled");
+            dt.Rows.Add(1, "SEN", "SEN1", "Status Sensor 1 or the Environment", rdbOn_Sensor1.Checked == true ? "Enabled" : "Disabled");
+            dt.Rows.Add(2, "SEN", "SEN2", "Status Sensor 2 or Oil Sersor", rdbOn_Sensor2.Checked == true ? "Enabled" : "Disabled");
+            dt.Rows.Add(3, "SEN", "ENR1", "Status of Winding 1 Sensor", rdbOn_Enrolamento1.Checked == true ? "Enabled" : "Disabled");
+            dt.Rows.Add(4, "SEN", "ENR2", "Status of Winding 2 Sensor", rdbOn_Enrolamento2.Checked == true ? "Enabled" : "Disabled");
+            dt.Rows.Add(5, "SEN", "ENR3", "Status of Winding 3 Sensor", rdbOn_Enrolamento3.Checked == true ? "Enabled" : "Disabled");
 
             //Scan Mode Leitura PT-100
             string szCSPT = "";
             // If no scan-mode button is checked, the value stays empty. If more than one were
             // checked, the last test would win.
-            if(Convert.ToBoolean(rdbLeitura2PontosMedia.Checked) == true)
+            if(rdbLeitura2PontosMedia.Checked == true)
                 szCSPT = "1XPT";
-            if (Convert.ToBoolean(rdbLeitura2PontosDiferencial.Checked) == true)
+            if (rdbLeitura2PontosDiferencial.Checked == true)
                 szCSPT = "2XPT";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked) == true)
+            if (rdbLeitura2PontosIndependente.Checked == true)
                 szCSPT = "INDP";
 
             dt.Rows.Add(6, "CSPT", "CSPT", "Sensor Scan mode PT-100", szCSPT);
@@ -130,15 +130,15 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             dt.Rows.Add(44, "RANG", "IOT5 MAX", "Maximum temperature of winding 3 current output", nudRANGEFinalE3.Value.ToString());
 
             //Retorno
-            dt.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", Convert.ToBoolean(rdbOn_Rele3.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(46, "LRA", "DEOL", "Return oil trip", Convert.ToBoolean(rdbOn_Rele4.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", Convert.ToBoolean(rdbOn_Rele5.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", Convert.ToBoolean(rdbOn_Rele6.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", Convert.ToBoolean(rdbOn_Rele7.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", Convert.ToBoolean(rdbOn_Rele8.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", Convert.ToBoolean(rdbOn_Rele9.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", Convert.ToBoolean(rdbOn_Rele10.Checked) == true ? "Manual" : "Automatic");
-            dt.Rows.Add(53, "LRA", "FAIL", "Fault relay return", Convert.ToBoolean(rdbOn_Rele11.Checked) == true ? "Manual" : "Automatic");
+            dt.Rows.Add(45, "LRA", "ALOL", "Return oil alarm", rdbOn_Rele3.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(46, "LRA", "DEOL", "Return oil trip", rdbOn_Rele4.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(47, "LRA", "AEN1", "Winding alarm 1 return", rdbOn_Rele5.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(48, "LRA", "DEN1", "Return winding 1 trip", rdbOn_Rele6.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(49, "LRA", "AEN2", "Winding alarm 2 return", rdbOn_Rele7.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(50, "LRA", "DEN2", "Return winding 2 trip", rdbOn_Rele8.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(51, "LRA", "AEN3", "Winding alarm 3 return", rdbOn_Rele9.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(52, "LRA", "DEN3", "Return winding 3 trip", rdbOn_Rele10.Checked == true ? "Manual" : "Automatic");
+            dt.Rows.Add(53, "LRA", "FAIL", "Fault relay return", rdbOn_Rele11.Checked == true ? "Manual" : "Automatic");
 
             //Display Show Mode
             string szDSPT = "";
@@ -234,12 +234,12 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             dt.Rows.Add(75, "RAUX1", "SENSOR", "Relay status auxiliary 1", cmbParametrosSensoresReleAux1.Text);
             dt.Rows.Add(76, "RAUX1", "TEMP", "Relay activation temperature auxiliary 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
             // Only the "on delay" box is read. The "off delay" box has no row of its own.
-            dt.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) == true ? "Enabled" : "Disabled");
+            dt.Rows.Add(77, "RAUX1", "TRD", "Time delay for activation of auxiliary relay 1", ckbTempoRetardoOnReleAux1.Checked == true ? "Enabled" : "Disabled");
             dt.Rows.Add(78, "RAUX1", "HIST", "Relay hysteresis auxiliary 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             dt.Rows.Add(79, "RAUX2", "SENSOR", "Relay status auxiliary 2", cmbParametrosSensoresReleAux2.Text);
             dt.Rows.Add(80, "RAUX2", "TEMP", "Relay activation temperature auxiliary 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
-            dt.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) == true ? "Enabled" : "Disabled");
+            dt.Rows.Add(81, "RAUX2", "TRD", "Time delay for activation of auxiliary relay 2", ckbTempoRetardoOnReleAux2.Checked == true ? "Enabled" : "Disabled");
             dt.Rows.Add(82, "RAUX2", "HIST", "Relay hysteresis auxiliary 2", nudTemperaturaHistereseReleAux2.Value.ToString());
 
             //Data e Hora do Firmware
@@ -255,7 +255,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             dt.Rows.Add(90, "EXER", "MF", "Minute end of Ventilation exercises", "NA");
 
             //Protocolo de Comunicação
-            dt.Rows.Add(91, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) == true ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(91, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked == true ? "DNP3.0" : "MODBUS");
 
             //Password
             dt.Rows.Add(92, "PASS", "PASS", "Password reminder", txtPassword.Text);

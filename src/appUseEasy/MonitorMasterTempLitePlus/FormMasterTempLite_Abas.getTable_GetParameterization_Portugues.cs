@@ -157,9 +157,9 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             string OP1 = "   ";
             string OP2 = "   ";
             string OP3 = "   ";
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) OP1 = " X ";
-            if (Convert.ToBoolean(rdbLeitura2PontosDiferencial.Checked)) OP2 = " X ";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) OP3 = " X ";
+            if (rdbLeitura2PontosMedia.Checked) OP1 = " X ";
+            if (rdbLeitura2PontosDiferencial.Checked) OP2 = " X ";
+            if (rdbLeitura2PontosIndependente.Checked) OP3 = " X ";
             p.Columns.Add("P46OPCAO1");
             p.Rows[0]["P46OPCAO1"] = OP1;
             p.Columns.Add("P46OPCAO2");
@@ -174,11 +174,11 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             p.Rows[0]["P48"] = "0";
             // "on" when that sensor's On button is checked, otherwise "off". The parameter list
             // shows the same five states as Habilitado/Desabilitado.
-            string P491 = Convert.ToBoolean(rdbOn_Sensor1.Checked) ? "on" : "off";
-            string P492 = Convert.ToBoolean(rdbOn_Sensor2.Checked) ? "on" : "off";
-            string P493 = Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? "on" : "off";
-            string P494 = Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? "on" : "off";
-            string P495 = Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? "on" : "off";
+            string P491 = rdbOn_Sensor1.Checked ? "on" : "off";
+            string P492 = rdbOn_Sensor2.Checked ? "on" : "off";
+            string P493 = rdbOn_Enrolamento1.Checked ? "on" : "off";
+            string P494 = rdbOn_Enrolamento2.Checked ? "on" : "off";
+            string P495 = rdbOn_Enrolamento3.Checked ? "on" : "off";
             p.Columns.Add("P49OPCAO1");
             p.Rows[0]["P49OPCAO1"] = P491;
             p.Columns.Add("P49OPCAO2");
@@ -208,18 +208,18 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             t.Columns.Add("Valor");
 
             // SEN
-            t.Rows.Add(1, "SEN", "SEN1", "Status do Sensor do Ambiente", (Convert.ToBoolean(rdbOn_Sensor1.Checked) ? "Habilitado" : "Desabilitado"));
-            t.Rows.Add(2, "SEN", "SEN2", "Status do Sensor do Óleo", (Convert.ToBoolean(rdbOn_Sensor2.Checked) ? "Habilitado" : "Desabilitado"));
-            t.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", (Convert.ToBoolean(rdbOn_Enrolamento1.Checked) ? "Habilitado" : "Desabilitado"));
-            t.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", (Convert.ToBoolean(rdbOn_Enrolamento2.Checked) ? "Habilitado" : "Desabilitado"));
-            t.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", (Convert.ToBoolean(rdbOn_Enrolamento3.Checked) ? "Habilitado" : "Desabilitado"));
+            t.Rows.Add(1, "SEN", "SEN1", "Status do Sensor do Ambiente", (rdbOn_Sensor1.Checked ? "Habilitado" : "Desabilitado"));
+            t.Rows.Add(2, "SEN", "SEN2", "Status do Sensor do Óleo", (rdbOn_Sensor2.Checked ? "Habilitado" : "Desabilitado"));
+            t.Rows.Add(3, "SEN", "ENR1", "Status do Sensor do Enrolamento 1", (rdbOn_Enrolamento1.Checked ? "Habilitado" : "Desabilitado"));
+            t.Rows.Add(4, "SEN", "ENR2", "Status do Sensor do Enrolamento 2", (rdbOn_Enrolamento2.Checked ? "Habilitado" : "Desabilitado"));
+            t.Rows.Add(5, "SEN", "ENR3", "Status do Sensor do Enrolamento 3", (rdbOn_Enrolamento3.Checked ? "Habilitado" : "Desabilitado"));
 
             string CSPT = "";
             // If more than one of these is checked, the last test wins, so INDP beats 2XPT, which
             // beats 1XPT. If none is checked, the value is empty.
-            if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) CSPT = "1XPT";
-            if (Convert.ToBoolean(rdbLeitura2PontosDiferencial.Checked)) CSPT = "2XPT";
-            if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) CSPT = "INDP";
+            if (rdbLeitura2PontosMedia.Checked) CSPT = "1XPT";
+            if (rdbLeitura2PontosDiferencial.Checked) CSPT = "2XPT";
+            if (rdbLeitura2PontosIndependente.Checked) CSPT = "INDP";
             t.Rows.Add(6, "CSPT", "CSPT", "Modo de Leitura dos sensores PT-100", CSPT);
 
             t.Rows.Add(7, "MDTE", "MDTE", "Diferencial de Temperatura do SEN1 e SEN2 - MDTE", nudMDTE.Value.ToString());
@@ -293,15 +293,15 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             t.Rows.Add(44, "RANG", "IOT5 MAX", "Temperatura máxima para Saída de Corrente do Enrolamento 3", nudRANGEFinalE3.Value.ToString());
 
             // LRA – Lógica de retorno de alarmes
-            t.Rows.Add(45, "LRA", "ALOL", "Lógica de Retorno do Alarme do Óleo", (Convert.ToBoolean(rdbOn_Rele3.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(46, "LRA", "DEOL", "Lógica de Retorno de Desligamento do Óleo", (Convert.ToBoolean(rdbOn_Rele4.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(47, "LRA", "AEN1", "Lógica de Retorno do Alarme do Enrolamento 1", (Convert.ToBoolean(rdbOn_Rele5.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(48, "LRA", "DEN1", "Lógica de Retorno de Desligamento do Enrolamento 1", (Convert.ToBoolean(rdbOn_Rele6.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(49, "LRA", "AEN2", "Lógica de Retorno do Alarme do Enrolamento 2", (Convert.ToBoolean(rdbOn_Rele7.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(50, "LRA", "DEN2", "Lógica de Retorno de Desligamento do Enrolamento 2", (Convert.ToBoolean(rdbOn_Rele8.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(51, "LRA", "AEN3", "Lógica de Retorno do Alarme do Enrolamento 3", (Convert.ToBoolean(rdbOn_Rele9.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(52, "LRA", "DEN3", "Lógica de Retorno de Desligamento do Enrolamento 3", (Convert.ToBoolean(rdbOn_Rele10.Checked) ? "Manual" : "Automático"));
-            t.Rows.Add(53, "LRA", "FAIL", "Lógica de Retorno de Alarma de Falha", (Convert.ToBoolean(rdbOn_Rele11.Checked) ? "Manual" : "Automático"));
+            t.Rows.Add(45, "LRA", "ALOL", "Lógica de Retorno do Alarme do Óleo", (rdbOn_Rele3.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(46, "LRA", "DEOL", "Lógica de Retorno de Desligamento do Óleo", (rdbOn_Rele4.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(47, "LRA", "AEN1", "Lógica de Retorno do Alarme do Enrolamento 1", (rdbOn_Rele5.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(48, "LRA", "DEN1", "Lógica de Retorno de Desligamento do Enrolamento 1", (rdbOn_Rele6.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(49, "LRA", "AEN2", "Lógica de Retorno do Alarme do Enrolamento 2", (rdbOn_Rele7.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(50, "LRA", "DEN2", "Lógica de Retorno de Desligamento do Enrolamento 2", (rdbOn_Rele8.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(51, "LRA", "AEN3", "Lógica de Retorno do Alarme do Enrolamento 3", (rdbOn_Rele9.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(52, "LRA", "DEN3", "Lógica de Retorno de Desligamento do Enrolamento 3", (rdbOn_Rele10.Checked ? "Manual" : "Automático"));
+            t.Rows.Add(53, "LRA", "FAIL", "Lógica de Retorno de Alarma de Falha", (rdbOn_Rele11.Checked ? "Manual" : "Automático"));
 
             // DSPT
             string display = "";
@@ -357,13 +357,13 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             // RELÉ 1
             t.Rows.Add(75, "RAUX1", "SENSOR", "Sensor que irá atuar o Relé Auxiliar 1", cmbParametrosSensoresReleAux1.Text);
             t.Rows.Add(76, "RAUX1", "TEMP", "Temperatura de Acionamento do Relé Auxiliar 1", nudTemperaturaAcionamentoReleAux1.Value.ToString());
-            t.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo do Relé Auxiliar 1", (Convert.ToBoolean(ckbTempoRetardoOnReleAux1.Checked) ? "Habilitado" : "Desabilitado"));
+            t.Rows.Add(77, "RAUX1", "TRD", "Tempo de Retardo do Relé Auxiliar 1", (ckbTempoRetardoOnReleAux1.Checked ? "Habilitado" : "Desabilitado"));
             t.Rows.Add(78, "RAUX1", "HIST", "Temperatura de Histerese do Relé Auxiliar 1", nudTemperaturaHistereseReleAux1.Value.ToString());
 
             // RELÉ 2
             t.Rows.Add(79, "RAUX2", "SENSOR", "Sensor que irá atuar o Relé Auxiliar 2", cmbParametrosSensoresReleAux2.Text);
             t.Rows.Add(80, "RAUX2", "TEMP", "Temperatura de Acionamento do Relé Auxiliar 2", nudTemperaturaAcionamentoReleAux2.Value.ToString());
-            t.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo do Relé Auxiliar 2", (Convert.ToBoolean(ckbTempoRetardoOnReleAux2.Checked) ? "Habilitado" : "Desabilitado"));
+            t.Rows.Add(81, "RAUX2", "TRD", "Tempo de Retardo do Relé Auxiliar 2", (ckbTempoRetardoOnReleAux2.Checked ? "Habilitado" : "Desabilitado"));
             t.Rows.Add(82, "RAUX2", "HIST", "Temperatura de Histerese do Relé Auxiliar 2", nudTemperaturaHistereseReleAux2.Value.ToString());
 
             // Observações finais
@@ -376,7 +376,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             t.Rows.Add(89, "EXER", "HF", "Hora Final do Exercício", "NA");
             t.Rows.Add(90, "EXER", "MF", "Minuto Final do Exercício", "NA");
             // Any state other than the DNP button being checked is reported as MODBUS.
-            t.Rows.Add(91, "PROT", "PROT", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"));
+            t.Rows.Add(91, "PROT", "PROT", "Protocolo de comunicação", (rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS"));
 
             // Password
             t.Rows.Add(92, "PASS", "PASS", "Lembrete da Senha", txtPassword.Text);

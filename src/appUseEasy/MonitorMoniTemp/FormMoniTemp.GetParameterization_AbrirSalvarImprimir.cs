@@ -119,11 +119,11 @@ namespace appUseEasy.MonitorMoniTemp
             // languages. Match rows by Parametro and Subparametro instead.
             tableParameterization.Rows.Add(19, "DSPT", "---", "Modo de apresentação do Display", dSPTText);
             tableParameterization.Rows.Add(20, "SEN", "SEN1", "Situações dos sensores 1",
-                Convert.ToBoolean(rdbOnSEN1.Checked) ? "Habilitado" : "Desabilitado");
+                rdbOnSEN1.Checked ? "Habilitado" : "Desabilitado");
             tableParameterization.Rows.Add(21, "SEN", "SEN2", "Situações dos sensores 2",
-                Convert.ToBoolean(rdbOnSEN2.Checked) ? "Habilitado" : "Desabilitado");
+                rdbOnSEN2.Checked ? "Habilitado" : "Desabilitado");
             tableParameterization.Rows.Add(22, "SEN", "SEN3", "Situações dos sensores 3",
-                Convert.ToBoolean(rdbOnSEN3.Checked) ? "Habilitado" : "Desabilitado");
+                rdbOnSEN3.Checked ? "Habilitado" : "Desabilitado");
 
             var PARI = "";
             if (cmbVCS.SelectedIndex == 0)
@@ -154,13 +154,13 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(25, "PROT", "---", "Protocolo de comunicação", PROT);
             tableParameterization.Rows.Add(26, "ERS", "---", "Endereço de Rede Serial", nudERS.Value.ToString());
             tableParameterization.Rows.Add(27, "LORL", "REL1", "Relé de Refrigeração",
-                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL1Normal.Checked ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(28, "LORL", "REL2", "Relé de Alarme",
-                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL2Normal.Checked ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(29, "LORL", "REL3", "Relé de Desligamento",
-                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL3Normal.Checked ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(30, "LORL", "REL4", "Relé de Falha",
-                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL4Normal.Checked ? "Normal" : "Inversa");
             // The password text goes into the report exactly as typed, so anyone who receives the
             // table can read it.
             tableParameterization.Rows.Add(31, "PASS", "---", "Lembrete de senha", txtPassword.Text);
@@ -238,11 +238,11 @@ namespace appUseEasy.MonitorMoniTemp
                 dSPTText = "Display shows the sensor with High Temperature (HOT)";
             tableParameterization.Rows.Add(18, "DSPT", "---", "Display show mode", dSPTText);
             tableParameterization.Rows.Add(19, "SEN", "SEN1", "Situations sensor 1",
-                Convert.ToBoolean(rdbOnSEN1.Checked) ? "Enabled" : "Disabled");
+                rdbOnSEN1.Checked ? "Enabled" : "Disabled");
             tableParameterization.Rows.Add(20, "SEN", "SEN2", "Situations sensor 2",
-                Convert.ToBoolean(rdbOnSEN2.Checked) ? "Enabled" : "Disabled");
+                rdbOnSEN2.Checked ? "Enabled" : "Disabled");
             tableParameterization.Rows.Add(21, "SEN", "SEN3", "Situations sensor 3",
-                Convert.ToBoolean(rdbOnSEN3.Checked) ? "Enabled" : "Disabled");
+                rdbOnSEN3.Checked ? "Enabled" : "Disabled");
 
             string EXER;
             EXER = rdbOnEXER.Checked ? "On" : "Off";
@@ -278,13 +278,13 @@ namespace appUseEasy.MonitorMoniTemp
             tableParameterization.Rows.Add(25, "PROT", "---", "Communication protocol", PROT);
             tableParameterization.Rows.Add(26, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
             tableParameterization.Rows.Add(27, "LORL", "REL1", "Relay refrigeration",
-                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Normal" : "Inverse");
+                rdbREL1Normal.Checked ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(28, "LORL", "REL2", "Relay alarm",
-                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Normal" : "Inverse");
+                rdbREL2Normal.Checked ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(29, "LORL", "REL3", "Relay trip",
-                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Normal" : "Inverse");
+                rdbREL3Normal.Checked ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(30, "LORL", "REL4", "Relay failure",
-                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Normal" : "Inverse");
+                rdbREL4Normal.Checked ? "Normal" : "Inverse");
             tableParameterization.Rows.Add(31, "PASS", "---", "Password reminder", txtPassword.Text);
             tableParameterization.TableName = "ParameterizationTable";
 
@@ -362,11 +362,11 @@ namespace appUseEasy.MonitorMoniTemp
                 dSPTText = "Display mostra o sensor com a temperatura mais Alta (HOT)";
             tableParameterization.Rows.Add(18, "DSPT", "---", "Modo de apresentação do Display", dSPTText);
             tableParameterization.Rows.Add(19, "SEN", "SEN1", "Situações dos sensores 1",
-                Convert.ToBoolean(rdbOnSEN1.Checked) ? "Habilitado" : "Desabilitado");
+                rdbOnSEN1.Checked ? "Habilitado" : "Desabilitado");
             tableParameterization.Rows.Add(20, "SEN", "SEN2", "Situações dos sensores 2",
-                Convert.ToBoolean(rdbOnSEN2.Checked) ? "Habilitado" : "Desabilitado");
+                rdbOnSEN2.Checked ? "Habilitado" : "Desabilitado");
             tableParameterization.Rows.Add(21, "SEN", "SEN3", "Situações dos sensores 3",
-                Convert.ToBoolean(rdbOnSEN3.Checked) ? "Habilitado" : "Desabilitado");
+                rdbOnSEN3.Checked ? "Habilitado" : "Desabilitado");
 
             string EXER;
             EXER = rdbOnEXER.Checked ? "Ligado" : "Desligado";
@@ -403,13 +403,13 @@ namespace appUseEasy.MonitorMoniTemp
             // This row's Subparametro is "ERS", while the other two tables use "---" for this row.
             tableParameterization.Rows.Add(26, "ERS", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             tableParameterization.Rows.Add(27, "LORL", "REL1", "Relé de Refrigeração",
-                Convert.ToBoolean(rdbREL1Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL1Normal.Checked ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(28, "LORL", "REL2", "Relé de Alarme",
-                Convert.ToBoolean(rdbREL2Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL2Normal.Checked ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(29, "LORL", "REL3", "Relé de Desligamento",
-                Convert.ToBoolean(rdbREL3Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL3Normal.Checked ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(30, "LORL", "REL4", "Relé de Falha",
-                Convert.ToBoolean(rdbREL4Normal.Checked) ? "Normal" : "Inversa");
+                rdbREL4Normal.Checked ? "Normal" : "Inversa");
             tableParameterization.Rows.Add(31, "PASS", "---", "Tempo de Retardo para o Desligamento em minutos",
                 txtPassword.Text);
 

@@ -164,11 +164,11 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Columns.Add("Descricao", typeof(string));
             dt.Columns.Add("Valor", typeof(string));
 
-            dt.Rows.Add(1, "SEN", "SEN1", "Situação do Sensor 1", Convert.ToBoolean(this.rdbOnSEN1.Checked) ? "Habilitado" : "Desabilitado");
-            dt.Rows.Add(2, "SEN", "OLEO", "Situação do Sensor 2", Convert.ToBoolean(this.rdbOnSEN2.Checked) ? "Habilitado" : "Desabilitado");
-            dt.Rows.Add(3, "SEN", "ENRO", "Situação do Enrolamento", Convert.ToBoolean(this.rdbOnENR.Checked) ? "Habilitado" : "Desabilitado");
+            dt.Rows.Add(1, "SEN", "SEN1", "Situação do Sensor 1", this.rdbOnSEN1.Checked ? "Habilitado" : "Desabilitado");
+            dt.Rows.Add(2, "SEN", "OLEO", "Situação do Sensor 2", this.rdbOnSEN2.Checked ? "Habilitado" : "Desabilitado");
+            dt.Rows.Add(3, "SEN", "ENRO", "Situação do Enrolamento", this.rdbOnENR.Checked ? "Habilitado" : "Desabilitado");
 
-            dt.Rows.Add(4, "CSPT", "---", "Modo de Leitura dos sensores PT-100", Convert.ToBoolean(this.rdbLeitura2PontosMedia.Checked) ? "Backup" : "Independente");
+            dt.Rows.Add(4, "CSPT", "---", "Modo de Leitura dos sensores PT-100", this.rdbLeitura2PontosMedia.Checked ? "Backup" : "Independente");
             dt.Rows.Add(5, "MDTE", "---", "Diferencial de Temperatura do SEN1 e SEN2", this.nudMDTE.Value.ToString());
 
             dt.Rows.Add(6, "ATA", "OLEO", "Temperatura de Alarme do Óleo", this.nudATASenOleo.Value.ToString());
@@ -212,11 +212,11 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(23, "RANG", "IOT3 MIN", "Temperatura mínima de saída da Corrente do Enrolamento", this.nudRANGInicialEnr.Value.ToString());
             dt.Rows.Add(24, "RANG", "IOT3 MAX", "Temperatura máxima de saída da Corrente do Enrolamento", this.nudRANGFinalEnr.Value.ToString());
 
-            dt.Rows.Add(25, "LRA", "ALOL", "Retenção do Réle de Alarme Temperatura do Óleo", Convert.ToBoolean(this.rdbOn_ALOL.Checked) ? "Ligado" : "Desligado");
-            dt.Rows.Add(26, "LRA", "ALEN", "Retenção do Réle de Alarme Temperatura do Enrolamento", Convert.ToBoolean(this.rdbOn_ALEN.Checked) ? "Ligado" : "Desligado");
-            dt.Rows.Add(27, "LRA", "DEOL", "Retenção do Réle de Desligamento Temperatura do Óleo", Convert.ToBoolean(this.rdbOn_DEOL.Checked) ? "Ligado" : "Desligado");
-            dt.Rows.Add(28, "LRA", "DEEN", "Retenção do Réle de Desligamento Temperatura do Enrolamento", Convert.ToBoolean(this.rdbOn_DEEN.Checked) ? "Ligado" : "Desligado");
-            dt.Rows.Add(29, "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", Convert.ToBoolean(this.rdbOn_FAIL.Checked) ? "Ligado" : "Desligado");
+            dt.Rows.Add(25, "LRA", "ALOL", "Retenção do Réle de Alarme Temperatura do Óleo", this.rdbOn_ALOL.Checked ? "Ligado" : "Desligado");
+            dt.Rows.Add(26, "LRA", "ALEN", "Retenção do Réle de Alarme Temperatura do Enrolamento", this.rdbOn_ALEN.Checked ? "Ligado" : "Desligado");
+            dt.Rows.Add(27, "LRA", "DEOL", "Retenção do Réle de Desligamento Temperatura do Óleo", this.rdbOn_DEOL.Checked ? "Ligado" : "Desligado");
+            dt.Rows.Add(28, "LRA", "DEEN", "Retenção do Réle de Desligamento Temperatura do Enrolamento", this.rdbOn_DEEN.Checked ? "Ligado" : "Desligado");
+            dt.Rows.Add(29, "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", this.rdbOn_FAIL.Checked ? "Ligado" : "Desligado");
 
             string sTemp3 = "";
             if (this.cmbModoDisplay.SelectedIndex == 0) sTemp3 = "SCAN";
@@ -238,7 +238,7 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(38, "RLC", "---", "Relação de corrente nominal do TC", this.nudCorrenteTC.Value.ToString());
 
             // The protocol text follows rdbPROT_MDB, while the saved file stores rdbPROT_DNP.
-            dt.Rows.Add(39, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(this.rdbPROT_MDB.Checked) ? "Modbus" : "DNP");
+            dt.Rows.Add(39, "PROT", "---", "Protocolo de comunicação", this.rdbPROT_MDB.Checked ? "Modbus" : "DNP");
             // The password text is printed in the report as a reminder.
             dt.Rows.Add(40, "PASS", "---", "Lembrete de Senha", this.txtPassword.Text);
 
@@ -261,7 +261,7 @@ namespace appUseEasy.MonitorMoniTempPlus
             if (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) txtCude = "Ligado";
 
             dt.Rows.Add(43, "RESF", "GRP2", "Situação da ventilação Forçada do Grupo 2", txtCude);
-            dt.Rows.Add(44, "EXER", "---", "Exercícios de ventilação", Convert.ToBoolean(this.rdbOnEXC.Checked) ? "Ligado" : "Desligado");
+            dt.Rows.Add(44, "EXER", "---", "Exercícios de ventilação", this.rdbOnEXC.Checked ? "Ligado" : "Desligado");
 
             dt.TableName = "ParameterizationTable";
             return dt;
@@ -281,11 +281,11 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Columns.Add("Descricao", typeof(string));
             dt.Columns.Add("Valor", typeof(string));
 
-            dt.Rows.Add(1, "SEN", "SEN1", "Status of Sensor 1", Convert.ToBoolean(this.rdbOnSEN1.Checked) ? "Enabled" : "Disabled");
-            dt.Rows.Add(2, "SEN", "OLEO", "Status of Sensor 2", Convert.ToBoolean(this.rdbOnSEN2.Checked) ? "Enabled" : "Disabled");
-            dt.Rows.Add(3, "SEN", "ENRO", "Status of Winding Sensor", Convert.ToBoolean(this.rdbOnENR.Checked) ? "Enabled" : "Disabled");
+            dt.Rows.Add(1, "SEN", "SEN1", "Status of Sensor 1", this.rdbOnSEN1.Checked ? "Enabled" : "Disabled");
+            dt.Rows.Add(2, "SEN", "OLEO", "Status of Sensor 2", this.rdbOnSEN2.Checked ? "Enabled" : "Disabled");
+            dt.Rows.Add(3, "SEN", "ENRO", "Status of Winding Sensor", this.rdbOnENR.Checked ? "Enabled" : "Disabled");
 
-            dt.Rows.Add(4, "CSPT", "---", "Sensor Scan mode PT-100", Convert.ToBoolean(this.rdbLeitura2PontosMedia.Checked) ? "Backup" : "Independent");
+            dt.Rows.Add(4, "CSPT", "---", "Sensor Scan mode PT-100", this.rdbLeitura2PontosMedia.Checked ? "Backup" : "Independent");
             dt.Rows.Add(5, "MDTE", "---", "Temperature differential - MDTE", this.nudMDTE.Value.ToString());
 
             dt.Rows.Add(6, "ATA", "OLEO", "Oil temperature alarm", this.nudATASenOleo.Value.ToString());
@@ -328,11 +328,11 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(23, "RANG", "IOT3 MIN", "Minimum temperature of winding sensor current output", this.nudRANGInicialEnr.Value.ToString());
             dt.Rows.Add(24, "RANG", "IOT3 MAX", "Maximum temperature of winding sensor current output", this.nudRANGFinalEnr.Value.ToString());
 
-            dt.Rows.Add(25, "LRA", "ALOL", "Alarms Oil Temperature", Convert.ToBoolean(this.rdbOn_ALOL.Checked) ? "On" : "Off");
-            dt.Rows.Add(26, "LRA", "ALEN", "Alarms Winding Temperature", Convert.ToBoolean(this.rdbOn_ALEN.Checked) ? "On" : "Off");
-            dt.Rows.Add(27, "LRA", "DEOL", "Oil Temperature Trip", Convert.ToBoolean(this.rdbOn_DEOL.Checked) ? "On" : "Off");
-            dt.Rows.Add(28, "LRA", "DEEN", "Winding Temperature Trip", Convert.ToBoolean(this.rdbOn_DEEN.Checked) ? "On" : "Off");
-            dt.Rows.Add(29, "LRA", "FAIL", "Indication of Failure", Convert.ToBoolean(this.rdbOn_FAIL.Checked) ? "On" : "Off");
+            dt.Rows.Add(25, "LRA", "ALOL", "Alarms Oil Temperature", this.rdbOn_ALOL.Checked ? "On" : "Off");
+            dt.Rows.Add(26, "LRA", "ALEN", "Alarms Winding Temperature", this.rdbOn_ALEN.Checked ? "On" : "Off");
+            dt.Rows.Add(27, "LRA", "DEOL", "Oil Temperature Trip", this.rdbOn_DEOL.Checked ? "On" : "Off");
+            dt.Rows.Add(28, "LRA", "DEEN", "Winding Temperature Trip", this.rdbOn_DEEN.Checked ? "On" : "Off");
+            dt.Rows.Add(29, "LRA", "FAIL", "Indication of Failure", this.rdbOn_FAIL.Checked ? "On" : "Off");
 
             string sTemp3 = "";
             if (this.cmbModoDisplay.SelectedIndex == 0) sTemp3 = "SCAN";
@@ -353,7 +353,7 @@ namespace appUseEasy.MonitorMoniTempPlus
             dt.Rows.Add(37, "COR", "---", "Nominal current winding", this.nudCorrenteEnr.Value.ToString());
             dt.Rows.Add(38, "RLC", "---", "TC current transformation ratio", this.nudCorrenteTC.Value.ToString());
 
-            dt.Rows.Add(39, "PROT", "---", "Communication protocol", Convert.ToBoolean(this.rdbPROT_MDB.Checked) ? "Modbus" : "DNP");
+            dt.Rows.Add(39, "PROT", "---", "Communication protocol", this.rdbPROT_MDB.Checked ? "Modbus" : "DNP");
             dt.Rows.Add(40, "PASS", "---", "Password reminder", this.txtPassword.Text);
 
             string txtCude = "";
@@ -388,7 +388,7 @@ namespace appUseEasy.MonitorMoniTempPlus
             if (this.cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) txtCude = "On";
 
             dt.Rows.Add(44, "RESF", "GRP2", "Forced ventilation sets in Group 2", txtCude);
-            dt.Rows.Add(45, "EXER", "---", "Ventilation exercises", Convert.ToBoolean(this.rdbOnEXC.Checked) ? "On" : "Off");
+            dt.Rows.Add(45, "EXER", "---", "Ventilation exercises", this.rdbOnEXC.Checked ? "On" : "Off");
 
             dt.TableName = "ParameterizationTable";
             return dt;

@@ -167,9 +167,9 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dataTable.Columns.Add("Valor", typeof(string));
 
             // On/off radio buttons are shown as "Habilitado" or "Desabilitado".
-            dataTable.Rows.Add(1, "SEN", "SN1", "Situação do Sensor 1", Convert.ToBoolean(rdbOnOLEO.Checked) ? "Habilitado" : "Desabilitado");
-            dataTable.Rows.Add(2, "SEN", "SN2", "Situação do Sensor 2", Convert.ToBoolean(rdbOnENR1.Checked) ? "Habilitado" : "Desabilitado");
-            dataTable.Rows.Add(3, "SEN", "ENR", "Situação do Enrolamento", Convert.ToBoolean(rdbOnENR2.Checked) ? "Habilitado" : "Desabilitado");
+            dataTable.Rows.Add(1, "SEN", "SN1", "Situação do Sensor 1", rdbOnOLEO.Checked ? "Habilitado" : "Desabilitado");
+            dataTable.Rows.Add(2, "SEN", "SN2", "Situação do Sensor 2", rdbOnENR1.Checked ? "Habilitado" : "Desabilitado");
+            dataTable.Rows.Add(3, "SEN", "ENR", "Situação do Enrolamento", rdbOnENR2.Checked ? "Habilitado" : "Desabilitado");
             dataTable.Rows.Add(6, "ATA", "OLEO", "Temperatura de Alarme do Óleo", nudATAOLEO.Value.ToString());
             dataTable.Rows.Add(7, "ATA", "ENRO", "Temperatura de Alarme do Enrolamento", nudATAENR1.Value.ToString());
             dataTable.Rows.Add(8, "DTA", "OLEO", "Temperatura de desligamento do Óleo", nudDTAOLEO.Value.ToString());
@@ -204,11 +204,11 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dataTable.Rows.Add(23, "RANG", "IOT3 MIN", "Temperatura mínima de saída da Corrente do Enrolamento", nudRANGMinENR2.Value.ToString());
             dataTable.Rows.Add(24, "RANG", "IOT3 MAX", "Temperatura máxima de saída da Corrente do Enrolamento", nudRANGMaxENR2.Value.ToString());
             // The relay latch options are shown as "Ligado" or "Desligado".
-            dataTable.Rows.Add(25, "LRA", "ALOL", "Retenção do Réle de Alarme Temperatura do Óleo", Convert.ToBoolean(rdbOn_ALOL.Checked) ? "Ligado" : "Desligado");
-            dataTable.Rows.Add(26, "LRA", "ALEN", "Retenção do Réle de Alarme Temperatura do Enrolamento", Convert.ToBoolean(rdbOn_ALEN.Checked) ? "Ligado" : "Desligado");
-            dataTable.Rows.Add(27, "LRA", "DEOL", "Retenção do Réle de Desligamento Temperatura do Óleo", Convert.ToBoolean(rdbOn_DEOL.Checked) ? "Ligado" : "Desligado");
-            dataTable.Rows.Add(28, "LRA", "DEEN", "Retenção do Réle de Desligamento Temperatura do Enrolamento", Convert.ToBoolean(rdbOn_DEEN.Checked) ? "Ligado" : "Desligado");
-            dataTable.Rows.Add(29, "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", Convert.ToBoolean(rdbOn_FAIL.Checked) ? "Ligado" : "Desligado");
+            dataTable.Rows.Add(25, "LRA", "ALOL", "Retenção do Réle de Alarme Temperatura do Óleo", rdbOn_ALOL.Checked ? "Ligado" : "Desligado");
+            dataTable.Rows.Add(26, "LRA", "ALEN", "Retenção do Réle de Alarme Temperatura do Enrolamento", rdbOn_ALEN.Checked ? "Ligado" : "Desligado");
+            dataTable.Rows.Add(27, "LRA", "DEOL", "Retenção do Réle de Desligamento Temperatura do Óleo", rdbOn_DEOL.Checked ? "Ligado" : "Desligado");
+            dataTable.Rows.Add(28, "LRA", "DEEN", "Retenção do Réle de Desligamento Temperatura do Enrolamento", rdbOn_DEEN.Checked ? "Ligado" : "Desligado");
+            dataTable.Rows.Add(29, "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", rdbOn_FAIL.Checked ? "Ligado" : "Desligado");
             string teste2 = "";
             // The order of these texts must match the items in cmbModoDisplay, because index 0 is
             // "SCAN" and so on.
@@ -226,7 +226,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dataTable.Rows.Add(36, "2M", "2M", "Expoente de Enrolamento", nud2M.Value.ToString());
             dataTable.Rows.Add(37, "COR", "COR", "Corrente Nominal do Enrolamento", nudCorrenteENR1.Value.ToString());
             dataTable.Rows.Add(38, "RLC", "RLC", "Relação de corrente nominal do TC", nudCorrenteRLC1.Value.ToString());
-            dataTable.Rows.Add(39, "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbPROT_MDB.Checked) ? "Modbus" : "DNP");
+            dataTable.Rows.Add(39, "PROT", "PROT", "Protocolo de comunicação", rdbPROT_MDB.Checked ? "Modbus" : "DNP");
             // The password is printed exactly as typed. The save method may substitute "0000" for
             // it.
             dataTable.Rows.Add(40, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text);
@@ -243,7 +243,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) teste4 = "Automático";
             if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) teste4 = "Ligado";
             dataTable.Rows.Add(43, "RESF", "GRP2", "Situação da refrigeração Forçada do Grupo 2", teste4);
-            dataTable.Rows.Add(44, "EXC", "EXC", "Exercícios de refrigeração", Convert.ToBoolean(rdbOnEXER.Checked) ? "Ligado" : "Desligado");
+            dataTable.Rows.Add(44, "EXC", "EXC", "Exercícios de refrigeração", rdbOnEXER.Checked ? "Ligado" : "Desligado");
 
             // The table name lets the printing or report code find this table by name.
             dataTable.TableName = "ParameterizationTable";

@@ -263,9 +263,9 @@ namespace appUseEasy.MonitorMoniTempPlus2
             myTable.Columns.Add("Descricao", System.Type.GetType("System.String"));
             myTable.Columns.Add("Valor", System.Type.GetType("System.String"));
 
-            myTable.Rows.Add(new object[] { Convert.ToInt16("1"), "SEN", "OLEO", "Situação do Sensor do Óleo", Convert.ToBoolean(rdbOnOLEO.Checked) ? "Habilitado" : "Desabilitado" });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("2"), "SEN", "ENR1", "Situação do Enrolamento 1", Convert.ToBoolean(rdbOnENR1.Checked) ? "Habilitado" : "Desabilitado" });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("3"), "SEN", "ENR2", "Situação do Enrolamento 2", Convert.ToBoolean(rdbOnENR2.Checked) ? "Habilitado" : "Desabilitado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("1"), "SEN", "OLEO", "Situação do Sensor do Óleo", rdbOnOLEO.Checked ? "Habilitado" : "Desabilitado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("2"), "SEN", "ENR1", "Situação do Enrolamento 1", rdbOnENR1.Checked ? "Habilitado" : "Desabilitado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("3"), "SEN", "ENR2", "Situação do Enrolamento 2", rdbOnENR2.Checked ? "Habilitado" : "Desabilitado" });
             myTable.Rows.Add(new object[] { Convert.ToInt16("4"), "ATA", "OLEO", "Temperatura de Alarme do Óleo", nudATAOLEO.Value.ToString() });
             myTable.Rows.Add(new object[] { Convert.ToInt16("5"), "ATA", "ENR1", "Temperatura de Alarme do Enrolamento 1", nudATAENR1.Value.ToString() });
             myTable.Rows.Add(new object[] { Convert.ToInt16("6"), "ATA", "ENR2", "Temperatura de Alarme do Enrolamento 2", nudATAENR2.Value.ToString() });
@@ -302,11 +302,11 @@ namespace appUseEasy.MonitorMoniTempPlus2
             myTable.Rows.Add(new object[] { Convert.ToInt16("24"), "RANG", "IOT2 MAX", "Temperatura máxima de saída da Corrente do Sensor do Enrolamento 1", nudRANGFinENR1.Value.ToString() });
             myTable.Rows.Add(new object[] { Convert.ToInt16("25"), "RANG", "IOT3 MIN", "Temperatura mínima de saída da Corrente do Sensor do Enrolamento 2", nudRANGIniENR2.Value.ToString() });
             myTable.Rows.Add(new object[] { Convert.ToInt16("26"), "RANG", "IOT3 MAX", "Temperatura máxima de saída da Corrente do Sensor do Enrolamento 2", nudRANGFinENR2.Value.ToString() });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("27"), "LRA", "ALOL", "Retenção do Réle de Alarme Temperatura do Óleo", Convert.ToBoolean(rdbOn_ALOL.Checked) ? "Ligado" : "Desligado" });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("28"), "LRA", "ALEN", "Retenção do Réle de Alarme Temperatura dos Enrolamentos", Convert.ToBoolean(rdbOn_AEN1.Checked) ? "Ligado" : "Desligado" });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("29"), "LRA", "DEOL", "Retenção do Réle de Desligamento Temperatura do Óleo", Convert.ToBoolean(rdbOn_DEOL.Checked) ? "Ligado" : "Desligado" });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("30"), "LRA", "DEEN", "Retenção do Réle de Desligamento Temperatura dos Enrolamentos", Convert.ToBoolean(rdbOn_DENR.Checked) ? "Ligado" : "Desligado" });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("31"), "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", Convert.ToBoolean(rdbOn_FAIL.Checked) ? "Ligado" : "Desligado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("27"), "LRA", "ALOL", "Retenção do Réle de Alarme Temperatura do Óleo", rdbOn_ALOL.Checked ? "Ligado" : "Desligado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("28"), "LRA", "ALEN", "Retenção do Réle de Alarme Temperatura dos Enrolamentos", rdbOn_AEN1.Checked ? "Ligado" : "Desligado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("29"), "LRA", "DEOL", "Retenção do Réle de Desligamento Temperatura do Óleo", rdbOn_DEOL.Checked ? "Ligado" : "Desligado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("30"), "LRA", "DEEN", "Retenção do Réle de Desligamento Temperatura dos Enrolamentos", rdbOn_DENR.Checked ? "Ligado" : "Desligado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("31"), "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", rdbOn_FAIL.Checked ? "Ligado" : "Desligado" });
 
             string sDSP = "";
             if (cmbModoDisplay.SelectedIndex == 0) sDSP = "SCAN";
@@ -328,7 +328,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             myTable.Rows.Add(new object[] { Convert.ToInt16("42"), "COR", "COR2", "Corrente Nominal do Enrolamento 2", nudCorrenteENR2.Value.ToString() });
             myTable.Rows.Add(new object[] { Convert.ToInt16("43"), "RLC", "RLC1", "Relação de corrente nominal do TC1", nudCorrenteRLC1.Value.ToString() });
             myTable.Rows.Add(new object[] { Convert.ToInt16("44"), "RLC", "RLC2", "Relação de corrente nominal do TC2", nudCorrenteRLC2.Value.ToString() });
-            myTable.Rows.Add(new object[] { Convert.ToInt16("45"), "PROT", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbPROT_MDB.Checked) ? "Modbus" : "DNP" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("45"), "PROT", "PROT", "Protocolo de comunicação", rdbPROT_MDB.Checked ? "Modbus" : "DNP" });
             myTable.Rows.Add(new object[] { Convert.ToInt16("46"), "PASS", "PASS", "Lembrete de Senha", txtPassword.Text });
 
             string sPARI = "";
@@ -358,7 +358,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) sRESFG2 = "Ligado";
             myTable.Rows.Add(new object[] { Convert.ToInt16("50"), "RESF", "GRP2", "Situação da ventilação Forçada do Grupo 2", sRESFG2 });
 
-            myTable.Rows.Add(new object[] { Convert.ToInt16("51"), "EXER", "EXER", "Exercícios de ventilação", Convert.ToBoolean(rdbOnEXER.Checked) ? "Ligado" : "Desligado" });
+            myTable.Rows.Add(new object[] { Convert.ToInt16("51"), "EXER", "EXER", "Exercícios de ventilação", rdbOnEXER.Checked ? "Ligado" : "Desligado" });
 
             myTable.TableName = "ParameterizationTable";
 

@@ -32,9 +32,9 @@ namespace appUseEasy.MonitorMoniTempPlus2
 
             // Radio buttons are shown as Enabled/Disabled or On/Off, depending only on whether the
             // "on" button is checked.
-            dtParIng.Rows.Add(1, "SEN", "OLEO", "Status of Oil Sensor", Convert.ToBoolean(rdbOnOLEO.Checked) == true ? "Enabled" : "Disabled");
-            dtParIng.Rows.Add(2, "SEN", "ENR1", "Status of Winding 1 Sensor", Convert.ToBoolean(rdbOnENR1.Checked) == true ? "Enabled" : "Disabled");
-            dtParIng.Rows.Add(3, "SEN", "ENR2", "Status of Winding 2 Sensor", Convert.ToBoolean(rdbOnENR2.Checked) == true ? "Enabled" : "Disabled");
+            dtParIng.Rows.Add(1, "SEN", "OLEO", "Status of Oil Sensor", rdbOnOLEO.Checked == true ? "Enabled" : "Disabled");
+            dtParIng.Rows.Add(2, "SEN", "ENR1", "Status of Winding 1 Sensor", rdbOnENR1.Checked == true ? "Enabled" : "Disabled");
+            dtParIng.Rows.Add(3, "SEN", "ENR2", "Status of Winding 2 Sensor", rdbOnENR2.Checked == true ? "Enabled" : "Disabled");
 
             dtParIng.Rows.Add(4, "ATA", "OLEO", "Oil temperature alarm", nudATAOLEO.Value.ToString());
             dtParIng.Rows.Add(5, "ATA", "ENR1", "Winding 1 temperature alarm", nudATAENR1.Value.ToString());
@@ -91,14 +91,14 @@ namespace appUseEasy.MonitorMoniTempPlus2
 
             // These rows are not added in ID order, and two of them share ID 28. Any code that
             // sorts or looks up rows by ID will see that.
-            dtParIng.Rows.Add(27, "LRA", "ALOL", "Alarms Oil Temperature", Convert.ToBoolean(rdbOn_ALOL.Checked) == true ? "On" : "Off");
-            dtParIng.Rows.Add(29, "LRA", "DEOL", "Oil Temperature Trip", Convert.ToBoolean(rdbOn_DEOL.Checked) == true ? "On" : "Off");
+            dtParIng.Rows.Add(27, "LRA", "ALOL", "Alarms Oil Temperature", rdbOn_ALOL.Checked == true ? "On" : "Off");
+            dtParIng.Rows.Add(29, "LRA", "DEOL", "Oil Temperature Trip", rdbOn_DEOL.Checked == true ? "On" : "Off");
 
-            dtParIng.Rows.Add(28, "LRA", "AEN1", "Alarms Winding 1 Temperature", Convert.ToBoolean(rdbOn_AEN1.Checked) == true ? "On" : "Off");
-            dtParIng.Rows.Add(28, "LRA", "AEN2", "Alarms Winding 2 Temperature", Convert.ToBoolean(rdbOn_AEN2.Checked) == true ? "On" : "Off");
-            dtParIng.Rows.Add(30, "LRA", "DENR", "Winding Temperature Trip", Convert.ToBoolean(rdbOn_DENR.Checked) == true ? "On" : "Off");
+            dtParIng.Rows.Add(28, "LRA", "AEN1", "Alarms Winding 1 Temperature", rdbOn_AEN1.Checked == true ? "On" : "Off");
+            dtParIng.Rows.Add(28, "LRA", "AEN2", "Alarms Winding 2 Temperature", rdbOn_AEN2.Checked == true ? "On" : "Off");
+            dtParIng.Rows.Add(30, "LRA", "DENR", "Winding Temperature Trip", rdbOn_DENR.Checked == true ? "On" : "Off");
 
-            dtParIng.Rows.Add(31, "LRA", "FAIL", "Indication of Failure", Convert.ToBoolean(rdbOn_FAIL.Checked) == true ? "On" : "Off");
+            dtParIng.Rows.Add(31, "LRA", "FAIL", "Indication of Failure", rdbOn_FAIL.Checked == true ? "On" : "Off");
 
             string sDspt = "";
             if (cmbModoDisplay.SelectedIndex == 0)
@@ -134,7 +134,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dtParIng.Rows.Add(43, "RLC", "RLC1", "TC1 current transformation ratio", nudCorrenteRLC1.Value.ToString());
             dtParIng.Rows.Add(44, "RLC", "RLC2", "TC2 current transformation ratio", nudCorrenteRLC2.Value.ToString());
 
-            dtParIng.Rows.Add(45, "PROT", "PROT", "Communication protocol", Convert.ToBoolean(rdbPROT_MDB.Checked) == true ? "Modbus" : "DNP");
+            dtParIng.Rows.Add(45, "PROT", "PROT", "Communication protocol", rdbPROT_MDB.Checked == true ? "Modbus" : "DNP");
 
             // The report shows the password box text in plain form.
             dtParIng.Rows.Add(46, "PASS", "PASS", "Password reminder", txtPassword.Text);
@@ -183,7 +183,7 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dtParIng.Rows.Add(50, "RESF", "GRP2", "Forced ventilation sets in Group 2", sGrupo1); //mostra o texto
 
 
-            dtParIng.Rows.Add(51, "EXER", "EXER", "Ventilation exercises", Convert.ToBoolean(rdbOnEXER.Checked) == true ? "On" : "Off");
+            dtParIng.Rows.Add(51, "EXER", "EXER", "Ventilation exercises", rdbOnEXER.Checked == true ? "On" : "Off");
 
 
             dtParIng.TableName = "ParameterizationTable";

@@ -71,8 +71,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             if ((iEquipmentModel == 0) || (iEquipmentModel == 1))
             {
                 string sLeituraSensorPT100 = "";
-                if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked) == true) sLeituraSensorPT100 = "BKP";
-                if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked) == true) sLeituraSensorPT100 = "INDP";
+                if (rdbLeitura2PontosMedia.Checked == true) sLeituraSensorPT100 = "BKP";
+                if (rdbLeitura2PontosIndependente.Checked == true) sLeituraSensorPT100 = "INDP";
 
                 dtTable.Rows.Add(new Object[] { 10, "CSPT", "CSPT", "Reading Type of PT-100 Sensors", sLeituraSensorPT100 });
                 dtTable.Rows.Add(new Object[] { 11, "MDTE", "MDTE", "Temperature Differential", nudMDTE.Value.ToString() });

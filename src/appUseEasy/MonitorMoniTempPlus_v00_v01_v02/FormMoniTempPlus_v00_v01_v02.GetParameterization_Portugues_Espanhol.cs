@@ -57,9 +57,9 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             int index001 = 1;
             // A status row is added only for a sensor that is on. The other sensor-specific groups
             // below follow the same rule, so a sensor that is off leaves no rows in the table.
-            if (rdbS1On.Checked) { dataTable.Rows.Add(index001++, "SEN", lstTags[0], "Status do " + lstTitles[0], Convert.ToBoolean(rdbS1On.Checked) ? mTR("Ligado") : mTR("Desligado")); }
-            if (rdbS2On.Checked) { dataTable.Rows.Add(index001++, "SEN", lstTags[1], "Status do " + lstTitles[1], Convert.ToBoolean(rdbS2On.Checked) ? mTR("Ligado") : mTR("Desligado")); }
-            if (rdbS3On.Checked) { dataTable.Rows.Add(index001++, "SEN", lstTags[2], "Status do " + lstTitles[2], Convert.ToBoolean(rdbS3On.Checked) ? mTR("Ligado") : mTR("Desligado")); }
+            if (rdbS1On.Checked) { dataTable.Rows.Add(index001++, "SEN", lstTags[0], "Status do " + lstTitles[0], rdbS1On.Checked ? mTR("Ligado") : mTR("Desligado")); }
+            if (rdbS2On.Checked) { dataTable.Rows.Add(index001++, "SEN", lstTags[1], "Status do " + lstTitles[1], rdbS2On.Checked ? mTR("Ligado") : mTR("Desligado")); }
+            if (rdbS3On.Checked) { dataTable.Rows.Add(index001++, "SEN", lstTags[2], "Status do " + lstTitles[2], rdbS3On.Checked ? mTR("Ligado") : mTR("Desligado")); }
 
             if (rdbS1On.Checked) { dataTable.Rows.Add(index001++, "OF7", lstTags[0], "Correção da leitura do " + lstTitles[0], nudCorrectionS1.Value.ToString() + "°C"); }
             if (rdbS2On.Checked) { dataTable.Rows.Add(index001++, "OF7", lstTags[1], "Correção da leitura do " + lstTitles[1], nudCorrectionS2.Value.ToString() + "°C"); }
@@ -71,8 +71,8 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
                 // If neither reading-type button is checked, CSPT stays empty. If both are
                 // checked, the later one, INDP, wins.
                 string CSPT = "";
-                if (Convert.ToBoolean(rdbLeitura2PontosMedia.Checked)) { CSPT = "BKP"; }
-                if (Convert.ToBoolean(rdbLeitura2PontosIndependente.Checked)) { CSPT = "INDP"; }
+                if (rdbLeitura2PontosMedia.Checked) { CSPT = "BKP"; }
+                if (rdbLeitura2PontosIndependente.Checked) { CSPT = "INDP"; }
 
                 dataTable.Rows.Add(index001++, "CSPT", "CSPT", "Tipo de Leitura dos sensores PT-100", CSPT);
                 dataTable.Rows.Add(index001++, "MDTE", "MDTE", "Diferencial de temperatura", nudMDTE.Value.ToString() + "°C");
@@ -170,33 +170,33 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             // radio button, giving six rows.
             if (iEquipmentModel == 0 || iEquipmentModel == 1)
             {
-                dataTable.Rows.Add(index001++, "LRA", "ALOL", "Alarme do sensor do óleo", Convert.ToBoolean(rdbR01On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "ALEN", "Alarme do enrolamento", Convert.ToBoolean(rdbR02On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "DEOL", "Desligamento do sensor do óleo", Convert.ToBoolean(rdbR03On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "DEEN", "Desligamento do enrolamento", Convert.ToBoolean(rdbR04On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "FAIL", "Acionamento da indicação de falha", Convert.ToBoolean(rdbR05On.Checked) ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "ALOL", "Alarme do sensor do óleo", rdbR01On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "ALEN", "Alarme do enrolamento", rdbR02On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "DEOL", "Desligamento do sensor do óleo", rdbR03On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "DEEN", "Desligamento do enrolamento", rdbR04On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "FAIL", "Acionamento da indicação de falha", rdbR05On.Checked ? mTR("Manual") : mTR("Automatico"));
             }
 
             if (iEquipmentModel == 2)
             {
-                dataTable.Rows.Add(index001++, "LRA", "ALOL", "Alarme do sensor do óleo", Convert.ToBoolean(rdbR01On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "AEN1", "Alarme do enrolamento 1", Convert.ToBoolean(rdbR02On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "DEOL", "Desligamento do sensor do óleo", Convert.ToBoolean(rdbR03On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "DEEN", "Desligamento do enrolamento", Convert.ToBoolean(rdbR04On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "FAIL", "Acionamento da indicação de falha", Convert.ToBoolean(rdbR05On.Checked) ? mTR("Manual") : mTR("Automatico"));
-                dataTable.Rows.Add(index001++, "LRA", "AEN2", "Alarme do enrolamento 2", Convert.ToBoolean(rdbR06On.Checked) ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "ALOL", "Alarme do sensor do óleo", rdbR01On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "AEN1", "Alarme do enrolamento 1", rdbR02On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "DEOL", "Desligamento do sensor do óleo", rdbR03On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "DEEN", "Desligamento do enrolamento", rdbR04On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "FAIL", "Acionamento da indicação de falha", rdbR05On.Checked ? mTR("Manual") : mTR("Automatico"));
+                dataTable.Rows.Add(index001++, "LRA", "AEN2", "Alarme do enrolamento 2", rdbR06On.Checked ? mTR("Manual") : mTR("Automatico"));
             }
 
             // All eight relay rows are always written. A checked "On" button reads as inverse
             // logic, and an unchecked one reads as normal.
-            dataTable.Rows.Add(index001++, "LOR", "REL1", "Relé do grupo 1 - Relé 1", Convert.ToBoolean(rdbA01On.Checked) ? mTR("Inversa") : mTR("Normal"));
-            dataTable.Rows.Add(index001++, "LOR", "REL2", "Relé do grupo 2 - Relé 2", Convert.ToBoolean(rdbA02On.Checked) ? mTR("Inversa") : mTR("Normal"));
-            dataTable.Rows.Add(index001++, "LOR", "REL3", "Relé de alarme do óleo - Relé 3", Convert.ToBoolean(rdbA03On.Checked) ? mTR("Inversa") : mTR("Normal"));
-            dataTable.Rows.Add(index001++, "LOR", "REL4", "Alarme do enrolamento - Relé 4", Convert.ToBoolean(rdbA04On.Checked) ? mTR("Inversa") : mTR("Normal"));
-            dataTable.Rows.Add(index001++, "LOR", "REL5", "Alarme do diferencial - Relé 5", Convert.ToBoolean(rdbA05On.Checked) ? mTR("Inversa") : mTR("Normal"));
-            dataTable.Rows.Add(index001++, "LOR", "REL6", "Alarme de falha - Relé 6", Convert.ToBoolean(rdbA06On.Checked) ? mTR("Inversa") : mTR("Normal"));
-            dataTable.Rows.Add(index001++, "LOR", "REL7", "Desligamento do óleo - Relé 7", Convert.ToBoolean(rdbA07On.Checked) ? mTR("Inversa") : mTR("Normal"));
-            dataTable.Rows.Add(index001++, "LOR", "REL8", "Desligamento do enrolamento - Relé 8", Convert.ToBoolean(rdbA08On.Checked) ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL1", "Relé do grupo 1 - Relé 1", rdbA01On.Checked ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL2", "Relé do grupo 2 - Relé 2", rdbA02On.Checked ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL3", "Relé de alarme do óleo - Relé 3", rdbA03On.Checked ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL4", "Alarme do enrolamento - Relé 4", rdbA04On.Checked ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL5", "Alarme do diferencial - Relé 5", rdbA05On.Checked ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL6", "Alarme de falha - Relé 6", rdbA06On.Checked ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL7", "Desligamento do óleo - Relé 7", rdbA07On.Checked ? mTR("Inversa") : mTR("Normal"));
+            dataTable.Rows.Add(index001++, "LOR", "REL8", "Desligamento do enrolamento - Relé 8", rdbA08On.Checked ? mTR("Inversa") : mTR("Normal"));
 
             // Display mode names are written as fixed text and are not passed through mTR.
             string DSPT = "";
@@ -271,7 +271,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             // the same control.
             dataTable.Rows.Add(index001++, "ERS", "ERS", "Endereço de rede Serial", nudERS.Value.ToString());
 
-            dataTable.Rows.Add(index001++, "EXER", "EXER", "Exercícios de refrigeração", Convert.ToBoolean(rdbOnEXER.Checked) ? mTR("Habilitado") : mTR("Desabilitado"));
+            dataTable.Rows.Add(index001++, "EXER", "EXER", "Exercícios de refrigeração", rdbOnEXER.Checked ? mTR("Habilitado") : mTR("Desabilitado"));
 
             // Index 0 means automatic baud rate detection. Indexes 1 to 6 map to fixed rates from
             // 2400 to 57600 bps.
@@ -287,7 +287,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
 
             // The protocol is DNP3.0 only when its radio button is checked. Anything else is
             // reported as MODBUS.
-            dataTable.Rows.Add(index001++, "Saída RS-485", "PROT", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(index001++, "Saída RS-485", "PROT", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             dataTable.Rows.Add(index001++, "Saída RS-485", "ERS", "Endereço de rede serial", nudERS.Value.ToString());
 

@@ -159,19 +159,19 @@ namespace appUseEasy.MonitorMoniUni
             // Defaults to the "off" text and switches only when the On button is checked. REL1 to
             // REL3 follow alarms 1 to 3, and REL4 is the fault relay.
             string text = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL1On.Checked)) { text = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL1On.Checked) { text = ClassLanguages.RetornaMensagem("Acionado"); }
             dataTable.Rows.Add(new object[] { 37, "LORL", "REL1", "Lógica dos Relés - Alarme 1", text });
 
             text = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked)) { text = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL2On.Checked) { text = ClassLanguages.RetornaMensagem("Acionado"); }
             dataTable.Rows.Add(new object[] { 38, "LORL", "REL2", "Lógica dos Relés - Alarme 2", text });
 
             text = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked)) { text = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL3On.Checked) { text = ClassLanguages.RetornaMensagem("Acionado"); }
             dataTable.Rows.Add(new object[] { 39, "LORL", "REL3", "Lógica dos Relés - Alarme 3", text });
 
             text = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked)) { text = ClassLanguages.RetornaMensagem("Acionado"); }
+            if (rdbREL4On.Checked) { text = ClassLanguages.RetornaMensagem("Acionado"); }
             dataTable.Rows.Add(new object[] { 40, "LORL", "REL4", "Lógica dos Relés - Falha", text });
 
             // Index 0 maps to Descida and index 1 to Subida. Any other index, including -1, gives
@@ -212,7 +212,7 @@ namespace appUseEasy.MonitorMoniUni
 
             dataTable.Rows.Add(new object[] { 42, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString() });
             // Two-way choice: DNP3.0 when its radio button is checked, otherwise MODBUS.
-            dataTable.Rows.Add(new object[] { 43, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
+            dataTable.Rows.Add(new object[] { 43, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
 
             string text4 = "";
             // Index 0 means no parity, 1 means even and 2 means odd. Any other index gives an

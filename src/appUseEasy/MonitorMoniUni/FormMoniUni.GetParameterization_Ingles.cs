@@ -236,25 +236,25 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(18, "HRA", "AL3 SEN3", "Hysteresis, trigger alarms and disengage", nudHRAAL3SEN3.Value.ToString());
             // The relay rows read the "On" radio button only. Any other state is reported as off.
             string value = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL1On.Checked))
+            if (rdbREL1On.Checked)
             {
                 value = ClassLanguages.RetornaMensagem("Ligado");
             }
             dataTable.Rows.Add(37, "LORL", "REL1", "Alarm 1", value);
             value = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked))
+            if (rdbREL2On.Checked)
             {
                 value = ClassLanguages.RetornaMensagem("Ligado");
             }
             dataTable.Rows.Add(38, "LORL", "REL2", "Alarm 2", value);
             value = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked))
+            if (rdbREL3On.Checked)
             {
                 value = ClassLanguages.RetornaMensagem("Ligado");
             }
             dataTable.Rows.Add(39, "LORL", "REL3", "Alarm 3", value);
             value = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked))
+            if (rdbREL4On.Checked)
             {
                 value = ClassLanguages.RetornaMensagem("Ligado");
             }
@@ -330,7 +330,7 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(41, "VCS", "---", "Communication Speed Serial", text);
             dataTable.Rows.Add(42, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
             // Only the DNP radio button is tested. Any other state is reported as MODBUS.
-            dataTable.Rows.Add(43, "PROT", "---", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(43, "PROT", "---", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             text = "";
             if (cmbParidade.SelectedIndex == 0)
             {

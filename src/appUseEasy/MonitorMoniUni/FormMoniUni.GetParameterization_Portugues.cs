@@ -177,19 +177,19 @@ namespace appUseEasy.MonitorMoniUni
 
             //Rele Ligador    
             string strValueRele = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL1On.Checked)) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL1On.Checked) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
             tab.Rows.Add(37, "LORL", "REL1", "Lógica dos Relés - Alarme 1", strValueRele);
 
             strValueRele = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked)) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL2On.Checked) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
             tab.Rows.Add(38, "LORL", "REL2", "Lógica dos Relés - Alarme 2", strValueRele);
 
             strValueRele = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked)) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL3On.Checked) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
             tab.Rows.Add(39, "LORL", "REL3", "Lógica dos Relés - Alarme 3", strValueRele);
 
             strValueRele = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked)) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL4On.Checked) strValueRele = ClassLanguages.RetornaMensagem("Ligado");
             // REL4 is tied to the fault condition rather than to an alarm number. Its description
             // says "Falha" where the other relays say "Alarme n".
             tab.Rows.Add(40, "LORL", "REL4", "Lógica dos Relés - Falha", strValueRele);
@@ -236,7 +236,7 @@ namespace appUseEasy.MonitorMoniUni
             tab.Rows.Add(42, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString());
 
             //Protocolo de comunicação
-            tab.Rows.Add(43, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            tab.Rows.Add(43, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             //Paridade no protocolo de comunicação
             strValue = "";

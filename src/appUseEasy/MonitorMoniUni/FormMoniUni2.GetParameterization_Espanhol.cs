@@ -198,16 +198,16 @@ namespace appUseEasy.MonitorMoniUni
             // The relay text starts as Desligado and switches to Acionado only when the "On" radio
             // button is checked. It is reset before each relay so one relay's state never carries
             // into the next row.
-            if (Convert.ToBoolean(rdbREL1On.Checked)) reles = ClassLanguages.RetornaMensagem("Acionado");
+            if (rdbREL1On.Checked) reles = ClassLanguages.RetornaMensagem("Acionado");
             dt.Rows.Add(37, "LORL", "REL1", "Lógica dos Relés - Alarme 1", reles);
             reles = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked)) reles = ClassLanguages.RetornaMensagem("Acionado");
+            if (rdbREL2On.Checked) reles = ClassLanguages.RetornaMensagem("Acionado");
             dt.Rows.Add(38, "LORL", "REL2", "Lógica dos Relés - Alarme 2", reles);
             reles = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked)) reles = ClassLanguages.RetornaMensagem("Acionado");
+            if (rdbREL3On.Checked) reles = ClassLanguages.RetornaMensagem("Acionado");
             dt.Rows.Add(39, "LORL", "REL3", "Lógica dos Relés - Alarme 3", reles);
             reles = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked)) reles = ClassLanguages.RetornaMensagem("Acionado");
+            if (rdbREL4On.Checked) reles = ClassLanguages.RetornaMensagem("Acionado");
             // The fourth relay is labelled for the fault condition, while the first three follow
             // alarms 1 to 3.
             dt.Rows.Add(40, "LORL", "REL4", "Lógica dos Relés - Falha", reles);
@@ -261,7 +261,7 @@ namespace appUseEasy.MonitorMoniUni
 
             //Tipo de protocolo
 
-            dt.Rows.Add(43, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(43, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
 
             //Paridade

@@ -260,19 +260,19 @@ namespace appUseEasy.MonitorMoniUni
             // checked. REL4 is labelled as the failure relay, and the others as alarms 1 to 3.
             string orl = ClassLanguages.RetornaMensagem("Desligado");
             // Checked is already a bool. Convert.ToBoolean returns it unchanged.
-            if (Convert.ToBoolean(rdbREL1On.Checked)) orl = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL1On.Checked) orl = ClassLanguages.RetornaMensagem("Ligado");
             dataTable.Rows.Add(37, "LORL", "REL1", "Alarm 1", orl);
 
             orl = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL2On.Checked)) orl = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL2On.Checked) orl = ClassLanguages.RetornaMensagem("Ligado");
             dataTable.Rows.Add(38, "LORL", "REL2", "Alarm 2", orl);
 
             orl = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL3On.Checked)) orl = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL3On.Checked) orl = ClassLanguages.RetornaMensagem("Ligado");
             dataTable.Rows.Add(39, "LORL", "REL3", "Alarm 3", orl);
 
             orl = ClassLanguages.RetornaMensagem("Desligado");
-            if (Convert.ToBoolean(rdbREL4On.Checked)) orl = ClassLanguages.RetornaMensagem("Ligado");
+            if (rdbREL4On.Checked) orl = ClassLanguages.RetornaMensagem("Ligado");
             dataTable.Rows.Add(40, "LORL", "REL4", "Failure", orl);
 
             #endregion
@@ -330,7 +330,7 @@ namespace appUseEasy.MonitorMoniUni
             dataTable.Rows.Add(42, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
 
             //PROT
-            dataTable.Rows.Add(43, "PROT", "---", "Communication protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(43, "PROT", "---", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             // PARI
             laa = "";

@@ -596,7 +596,7 @@ namespace appUseEasy.MonitorMoniUni
             Processed_Table.Rows.Add(42, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString());
 
             //PROT
-            Processed_Table.Rows.Add(43, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            Processed_Table.Rows.Add(43, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             //PARI
             Value = "";

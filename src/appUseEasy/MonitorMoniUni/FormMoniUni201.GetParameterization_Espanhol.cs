@@ -1182,7 +1182,7 @@ namespace appUseEasy.MonitorMoniUni
             // 41. PROT
             string x;
             // Anything other than the DNP radio button being checked is reported as MODBUS.
-            if (Convert.ToBoolean(rdbProtocoloDNP.Checked) == true)
+            if (rdbProtocoloDNP.Checked == true)
                 x = "DNP3.0";
             else
                 x = "MODBUS";

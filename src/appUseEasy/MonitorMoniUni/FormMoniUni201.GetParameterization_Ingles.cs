@@ -614,7 +614,7 @@ namespace appUseEasy.MonitorMoniUni
 
             // The protocol is decided by the DNP radio button alone. Whenever it is not checked,
             // the report shows MODBUS.
-            var valueContent = Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS";
+            var valueContent = rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS";
             tableParameterization.Rows.Add(150, "PROT", "---", "Communication Protocol", valueContent);
 
             // Parity is also mapped by index: 0 is none, 1 is even, 2 is odd, all taken from the

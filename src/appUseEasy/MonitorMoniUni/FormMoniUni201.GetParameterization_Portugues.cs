@@ -1078,7 +1078,7 @@ namespace appUseEasy.MonitorMoniUni
 
 
             // Protocolo de comunicação
-            value = Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS";
+            value = rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS";
             // Only the DNP radio is tested. Any state where it is unchecked, including no choice
             // at all, is reported as MODBUS.
             dataParameters.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", value);

@@ -511,7 +511,7 @@ namespace appUseEasy.MonitorMoniUni
 
             // Protocol is a two-way choice. Any state other than the DNP radio being checked is
             // reported as MODBUS.
-            table.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", (Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"));
+            table.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", (rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS"));
 
             // Parity is reset the same way, so any index other than 0, 1 or 2 leaves the value
             // empty. Indexes 0 to 2 map to the translated words for none, even and odd, in the

@@ -752,7 +752,7 @@ namespace appUseEasy.MonitorMoniUni
             TableData.Rows.Add(149, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
 
             //'PROT'
-            TableData.Rows.Add(150, "PROT", "---", "Communication Protocol", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            TableData.Rows.Add(150, "PROT", "---", "Communication Protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             //'PARI'
             String Parity = "";

@@ -500,7 +500,7 @@ namespace appUseEasy.MonitorMoniUni
             ltable.Rows.Add(149, "ERS", "---", "Endereço de Rede Serial", nudERS.Value.ToString());
 
             // ----- PROT
-            ltable.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            ltable.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             // ----- PARI Paridade
             string PI = "";

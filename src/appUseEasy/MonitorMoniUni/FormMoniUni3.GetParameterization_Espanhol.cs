@@ -524,7 +524,7 @@ namespace appUseEasy.MonitorMoniUni
 
 
             //Protocolo de comunicação
-            if (Convert.ToBoolean(rdbProtocoloDNP.Checked)) parameterization.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", "DNP3.0");
+            if (rdbProtocoloDNP.Checked) parameterization.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", "DNP3.0");
             else parameterization.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", "MODBUS");
 
 

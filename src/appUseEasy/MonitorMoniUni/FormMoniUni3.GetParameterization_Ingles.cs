@@ -1093,7 +1093,7 @@ namespace appUseEasy.MonitorMoniUni
 
             // The protocol is a two-way choice: "DNP3.0" when the DNP radio button is checked,
             // "MODBUS" in every other case.
-            oParameterization.Rows.Add(150, "PROT", "---", "Communication Protocol", (Convert.ToBoolean(rdbProtocoloDNP.Checked) == true ? "DNP3.0" : "MODBUS"));
+            oParameterization.Rows.Add(150, "PROT", "---", "Communication Protocol", (rdbProtocoloDNP.Checked == true ? "DNP3.0" : "MODBUS"));
 
 
             // Parity also maps by index: 0 for none, 1 for even, 2 for odd, each as a localized

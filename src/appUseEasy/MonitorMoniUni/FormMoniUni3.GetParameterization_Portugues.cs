@@ -444,7 +444,7 @@ namespace appUseEasy.MonitorMoniUni
             dt.Rows.Add(149, "ERS", "---", "Endereço de Rede Serial", nudERS.Value.ToString());
 
             //DNP_SERIAL
-            dt.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             //PARI
             string l_strValorPari = "";

@@ -448,7 +448,7 @@ namespace appUseEasy.MonitorMoniUni
             dt.Rows.Add(149, "ERS", "---", "Endereço de Rede Serial.", nudERS.Value.ToString());
             // The row reads DNP3.0 only when the DNP radio button is checked. Every other state,
             // including no protocol button checked, is reported as MODBUS.
-            dt.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             string Parida = "";
             // The parity combo position maps 0 to none, 1 to even and 2 to odd, each localized.

@@ -489,7 +489,7 @@ namespace appUseEasy.MonitorMoniUni
             dt.Rows.Add(149, "ERS", "---", "Serial Network Address", nudERS.Value.ToString());
             // Only the DNP radio is read. When it is unchecked, the report says MODBUS whatever
             // the other radio's state.
-            dt.Rows.Add(150, "PROT", "---", "Communication Protocol", (Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS"));
+            dt.Rows.Add(150, "PROT", "---", "Communication Protocol", (rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS"));
 
             string xx = "";
             // Parity is also keyed on position: 0, 1 and 2 map to the three localized words. Any

@@ -385,7 +385,7 @@ namespace appUseEasy.MonitorMoniUni
             data.Rows.Add(148, "VCS", "---", "Velocidade da Comunicação Serial", strValor);
             data.Rows.Add(149, "ERS", "---", "Endereço de Rede Serial",nudERS.Value.ToString());
             // Any state other than DNP checked is reported as MODBUS.
-            data.Rows.Add(150, "PROT", "---", "Protocolo de comunicação",System.Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            data.Rows.Add(150, "PROT", "---", "Protocolo de comunicação",rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
             // If the parity index is not 0, 1 or 2, strParidade stays empty and the row is still
             // added.
             string strParidade = "";

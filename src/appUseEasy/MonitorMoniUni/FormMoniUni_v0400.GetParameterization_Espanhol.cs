@@ -707,7 +707,7 @@ namespace appUseEasy.MonitorMoniUni
 
 
             //PROT ... Protocolo de comunicação
-            dtCollectAux.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+            dtCollectAux.Rows.Add(150, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
 
 

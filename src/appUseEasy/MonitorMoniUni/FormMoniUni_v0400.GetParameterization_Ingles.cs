@@ -790,7 +790,7 @@ namespace appUseEasy.MonitorMoniUni
 
             // Only the DNP radio button is read; any other state is reported as MODBUS.
             Parameterizacao.Rows.Add(150, "PROT", "---", "Communication Protocol",
-                Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS");
+                rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
 
             // Parity also depends on combo position: 0 is none, 1 is even and 2 is odd. An index
             // outside 0 to 2 leaves the value empty, and the row is still added.

@@ -459,7 +459,7 @@ namespace appUseEasy.MonitorMoniUni
             dt.Rows.Add(new object[] { 149, "ERS", "---", "Endereço de Rede Serial", nudERS.Value.ToString() });
 
             //37. PROT
-            dt.Rows.Add(new object[] { 150, "PROT", "---", "Protocolo de comunicação", System.Convert.ToBoolean(rdbProtocoloDNP.Checked) ? "DNP3.0" : "MODBUS" });
+            dt.Rows.Add(new object[] { 150, "PROT", "---", "Protocolo de comunicação", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
 
             //38. PARI
             string paridade = "";
