@@ -395,13 +395,13 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             if (sVersao == "1.2" || sVersao == "1.3")
             {
                 Save16Bits(TheValueWithoutComma(nudDTA_CARR_E1.Value.ToString(), nudDTA_CARR_E1.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E1.Value), nudDTA_CARR_E1.DecimalPlaces)));
+                dtValues.Rows.Add((factotum(nudDTA_CARR_E1.Value, nudDTA_CARR_E1.DecimalPlaces)));
 
                 Save16Bits(TheValueWithoutComma(nudDTA_CARR_E2.Value.ToString(), nudDTA_CARR_E2.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E2.Value), nudDTA_CARR_E2.DecimalPlaces)));
+                dtValues.Rows.Add((factotum(nudDTA_CARR_E2.Value, nudDTA_CARR_E2.DecimalPlaces)));
 
                 Save16Bits(TheValueWithoutComma(nudDTA_CARR_E3.Value.ToString(), nudDTA_CARR_E3.DecimalPlaces));
-                dtValues.Rows.Add((factotum(Convert.ToDecimal(nudDTA_CARR_E3.Value), nudDTA_CARR_E3.DecimalPlaces)));
+                dtValues.Rows.Add((factotum(nudDTA_CARR_E3.Value, nudDTA_CARR_E3.DecimalPlaces)));
 
                 // These two values are built through cm2's helpers instead of this form's own.
                 // DoValuesRow16 receives dtValues, the table the row is added to.

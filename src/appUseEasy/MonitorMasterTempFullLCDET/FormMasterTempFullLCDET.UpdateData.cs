@@ -672,42 +672,42 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
                     if (nudRANGEInicialSensor1.Value >= nudRANGEFinalSensor1.Value)
                     {
                         ErrorShow();
-                        if (updown.Name == "nudRANGEInicialSensor1" && nudRANGEInicialSensor1.Value != minimoEscala) nudRANGEInicialSensor1.Value = (System.Convert.ToDecimal(nudRANGEFinalSensor1.Value) - System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEInicialSensor1" && nudRANGEInicialSensor1.Value == minimoEscala) nudRANGEFinalSensor1.Value = (System.Convert.ToDecimal(nudRANGEFinalSensor1.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalSensor1" && nudRANGEFinalSensor1.Value != maximoEscala) nudRANGEFinalSensor1.Value = (System.Convert.ToDecimal(nudRANGEInicialSensor1.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalSensor1" && nudRANGEFinalSensor1.Value == maximoEscala) nudRANGEInicialSensor1.Value = (System.Convert.ToDecimal(nudRANGEInicialSensor1.Value) - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialSensor1" && nudRANGEInicialSensor1.Value != minimoEscala) nudRANGEInicialSensor1.Value = (nudRANGEFinalSensor1.Value - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialSensor1" && nudRANGEInicialSensor1.Value == minimoEscala) nudRANGEFinalSensor1.Value = (nudRANGEFinalSensor1.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalSensor1" && nudRANGEFinalSensor1.Value != maximoEscala) nudRANGEFinalSensor1.Value = (nudRANGEInicialSensor1.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalSensor1" && nudRANGEFinalSensor1.Value == maximoEscala) nudRANGEInicialSensor1.Value = (nudRANGEInicialSensor1.Value - System.Convert.ToDecimal(0.1));
                     }
                     if (nudRANGEInicialOleo.Value >= nudRANGEFinalOleo.Value)
                     {
                         ErrorShow();
-                        if (updown.Name == "nudRANGEInicialOleo" && nudRANGEInicialOleo.Value != minimoEscala) nudRANGEInicialOleo.Value = (System.Convert.ToDecimal(nudRANGEFinalOleo.Value) - System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEInicialOleo" && nudRANGEInicialOleo.Value == minimoEscala) nudRANGEFinalOleo.Value = (System.Convert.ToDecimal(nudRANGEFinalOleo.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalOleo" && nudRANGEFinalOleo.Value != maximoEscala) nudRANGEFinalOleo.Value = (System.Convert.ToDecimal(nudRANGEInicialOleo.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalOleo" && nudRANGEFinalOleo.Value == maximoEscala) nudRANGEInicialOleo.Value = (System.Convert.ToDecimal(nudRANGEInicialOleo.Value) - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialOleo" && nudRANGEInicialOleo.Value != minimoEscala) nudRANGEInicialOleo.Value = (nudRANGEFinalOleo.Value - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialOleo" && nudRANGEInicialOleo.Value == minimoEscala) nudRANGEFinalOleo.Value = (nudRANGEFinalOleo.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalOleo" && nudRANGEFinalOleo.Value != maximoEscala) nudRANGEFinalOleo.Value = (nudRANGEInicialOleo.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalOleo" && nudRANGEFinalOleo.Value == maximoEscala) nudRANGEInicialOleo.Value = (nudRANGEInicialOleo.Value - System.Convert.ToDecimal(0.1));
                     }
                     if (nudRANGEInicialE1.Value >= nudRANGEFinalE1.Value)
                     {
                         ErrorShow();
-                        if (updown.Name == "nudRANGEInicialE1" && nudRANGEInicialE1.Value != minimoEscala) nudRANGEInicialE1.Value = (System.Convert.ToDecimal(nudRANGEFinalE1.Value) - System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEInicialE1" && nudRANGEInicialE1.Value == minimoEscala) nudRANGEFinalE1.Value = (System.Convert.ToDecimal(nudRANGEFinalE1.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalE1" && nudRANGEFinalE1.Value != maximoEscala) nudRANGEFinalE1.Value = (System.Convert.ToDecimal(nudRANGEInicialE1.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalE1" && nudRANGEFinalE1.Value == maximoEscala) nudRANGEInicialE1.Value = (System.Convert.ToDecimal(nudRANGEInicialE1.Value) - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialE1" && nudRANGEInicialE1.Value != minimoEscala) nudRANGEInicialE1.Value = (nudRANGEFinalE1.Value - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialE1" && nudRANGEInicialE1.Value == minimoEscala) nudRANGEFinalE1.Value = (nudRANGEFinalE1.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalE1" && nudRANGEFinalE1.Value != maximoEscala) nudRANGEFinalE1.Value = (nudRANGEInicialE1.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalE1" && nudRANGEFinalE1.Value == maximoEscala) nudRANGEInicialE1.Value = (nudRANGEInicialE1.Value - System.Convert.ToDecimal(0.1));
                     }
                     if (nudRANGEInicialE2.Value >= nudRANGEFinalE2.Value)
                     {
                         ErrorShow();
-                        if (updown.Name == "nudRANGEInicialE2" && nudRANGEInicialE2.Value != minimoEscala) nudRANGEInicialE2.Value = (System.Convert.ToDecimal(nudRANGEFinalE2.Value) - System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEInicialE2" && nudRANGEInicialE2.Value == minimoEscala) nudRANGEFinalE2.Value = (System.Convert.ToDecimal(nudRANGEFinalE2.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalE2" && nudRANGEFinalE2.Value != maximoEscala) nudRANGEFinalE2.Value = (System.Convert.ToDecimal(nudRANGEInicialE2.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalE2" && nudRANGEFinalE2.Value == maximoEscala) nudRANGEInicialE2.Value = (System.Convert.ToDecimal(nudRANGEInicialE2.Value) - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialE2" && nudRANGEInicialE2.Value != minimoEscala) nudRANGEInicialE2.Value = (nudRANGEFinalE2.Value - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialE2" && nudRANGEInicialE2.Value == minimoEscala) nudRANGEFinalE2.Value = (nudRANGEFinalE2.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalE2" && nudRANGEFinalE2.Value != maximoEscala) nudRANGEFinalE2.Value = (nudRANGEInicialE2.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalE2" && nudRANGEFinalE2.Value == maximoEscala) nudRANGEInicialE2.Value = (nudRANGEInicialE2.Value - System.Convert.ToDecimal(0.1));
                     }
                     if (nudRANGEInicialE3.Value >= nudRANGEFinalE3.Value)
                     {
                         ErrorShow();
-                        if (updown.Name == "nudRANGEInicialE3" && nudRANGEInicialE3.Value != minimoEscala) nudRANGEInicialE3.Value = (System.Convert.ToDecimal(nudRANGEFinalE3.Value) - System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEInicialE3" && nudRANGEInicialE3.Value == minimoEscala) nudRANGEFinalE3.Value = (System.Convert.ToDecimal(nudRANGEFinalE3.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalE3" && nudRANGEFinalE3.Value != maximoEscala) nudRANGEFinalE3.Value = (System.Convert.ToDecimal(nudRANGEInicialE3.Value) + System.Convert.ToDecimal(0.1));
-                        if (updown.Name == "nudRANGEFinalE3" && nudRANGEFinalE3.Value == maximoEscala) nudRANGEInicialE3.Value = (System.Convert.ToDecimal(nudRANGEInicialE3.Value) - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialE3" && nudRANGEInicialE3.Value != minimoEscala) nudRANGEInicialE3.Value = (nudRANGEFinalE3.Value - System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEInicialE3" && nudRANGEInicialE3.Value == minimoEscala) nudRANGEFinalE3.Value = (nudRANGEFinalE3.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalE3" && nudRANGEFinalE3.Value != maximoEscala) nudRANGEFinalE3.Value = (nudRANGEInicialE3.Value + System.Convert.ToDecimal(0.1));
+                        if (updown.Name == "nudRANGEFinalE3" && nudRANGEFinalE3.Value == maximoEscala) nudRANGEInicialE3.Value = (nudRANGEInicialE3.Value - System.Convert.ToDecimal(0.1));
                     }
                 }
             }
