@@ -174,7 +174,7 @@ namespace appUseEasy.MonitorDVRFull
             // Relay 1 reports row 1 of its setup grid, while relay 2 reports row 0 of its own.
             // Both grids must hold that row, and column 2 must contain a boxed bool. A null or
             // non-bool value makes the cast throw.
-            dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 1 - " + dgvSetupRelay01.Rows[1].Cells[1].Value.ToString().ToString() + " (" + mTR("Fixo") + ")", (bool)dgvSetupRelay01.Rows[1].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 1 - " + dgvSetupRelay01.Rows[1].Cells[1].Value.ToString() + " (" + mTR("Fixo") + ")", (bool)dgvSetupRelay01.Rows[1].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 1 - " + mTR("Logica"), cmbLogicRelay01.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 1 - " + mTR("Tipo"), cmbTypeRelay01.SelectedItem.ToString());
             // A timer of 0 is shown as off. Any other value is shown in milliseconds, for example
@@ -182,7 +182,7 @@ namespace appUseEasy.MonitorDVRFull
             dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 1 - " + mTR("Tempo"), nudTimerRelay01.Value != 0 ? (nudTimerRelay01.Value.ToString() + " ms") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "", "");
             dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 2", mTR("FuncaoDe") + " " + cmbFunctionRelay02.SelectedItem.ToString());
-            dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 2 - " + dgvSetupRelay02.Rows[0].Cells[1].Value.ToString().ToString() + " (" + mTR("Fixo") + ")", (bool)dgvSetupRelay02.Rows[0].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+            dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 2 - " + dgvSetupRelay02.Rows[0].Cells[1].Value.ToString() + " (" + mTR("Fixo") + ")", (bool)dgvSetupRelay02.Rows[0].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
             dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 2 - " + mTR("Logica"), cmbLogicRelay02.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 2 - " + mTR("Tipo"), cmbTypeRelay02.SelectedItem.ToString());
             dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 2 - " + mTR("Tempo"), nudTimerRelay02.Value != 0 ? (nudTimerRelay02.Value.ToString() + " ms") : mTR("Desligado"));
@@ -196,7 +196,7 @@ namespace appUseEasy.MonitorDVRFull
                 // column 1 and a bool in column 2.
                 for (int i = 0; i < dgvSetupRelay03.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 3 - " + dgvSetupRelay03.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay03.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 3 - " + dgvSetupRelay03.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay03.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 3 - " + mTR("Logica"), cmbLogicRelay03.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 3 - " + mTR("Tipo"), cmbTypeRelay03.SelectedItem.ToString());
@@ -215,7 +215,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 4", mTR("FuncaoDe") + " " + cmbFunctionRelay04.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay04.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 4 - " + dgvSetupRelay04.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay04.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 4 - " + dgvSetupRelay04.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay04.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 4 - " + mTR("Logica"), cmbLogicRelay04.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 4 - " + mTR("Tipo"), cmbTypeRelay04.SelectedItem.ToString());
@@ -232,7 +232,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 5", mTR("FuncaoDe") + " " + cmbFunctionRelay05.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay05.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 5 - " + dgvSetupRelay05.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay05.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 5 - " + dgvSetupRelay05.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay05.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 5 - " + mTR("Logica"), cmbLogicRelay05.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 5 - " + mTR("Tipo"), cmbTypeRelay05.SelectedItem.ToString());
@@ -249,7 +249,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 6", mTR("FuncaoDe") + " " + cmbFunctionRelay06.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay06.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 6 - " + dgvSetupRelay06.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay06.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 6 - " + dgvSetupRelay06.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay06.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 6 - " + mTR("Logica"), cmbLogicRelay06.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 6 - " + mTR("Tipo"), cmbTypeRelay06.SelectedItem.ToString());
@@ -266,7 +266,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 7", mTR("FuncaoDe") + " " + cmbFunctionRelay07.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay07.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 7 - " + dgvSetupRelay07.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay07.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 7 - " + dgvSetupRelay07.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay07.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 7 - " + mTR("Logica"), cmbLogicRelay07.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 7 - " + mTR("Tipo"), cmbTypeRelay07.SelectedItem.ToString());
@@ -283,7 +283,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 8", mTR("FuncaoDe") + " " + cmbFunctionRelay08.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay08.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 8 - " + dgvSetupRelay08.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay08.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 8 - " + dgvSetupRelay08.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay08.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 8 - " + mTR("Logica"), cmbLogicRelay08.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 8 - " + mTR("Tipo"), cmbTypeRelay08.SelectedItem.ToString());
@@ -300,7 +300,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 9", mTR("FuncaoDe") + " " + cmbFunctionRelay09.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay09.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 9 - " + dgvSetupRelay09.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay09.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 9 - " + dgvSetupRelay09.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay09.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 9 - " + mTR("Logica"), cmbLogicRelay09.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 9 - " + mTR("Tipo"), cmbTypeRelay09.SelectedItem.ToString());
@@ -317,7 +317,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 10", mTR("FuncaoDe") + " " + cmbFunctionRelay10.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay10.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 10 - " + dgvSetupRelay10.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay10.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 10 - " + dgvSetupRelay10.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay10.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 10 - " + mTR("Logica"), cmbLogicRelay10.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 10 - " + mTR("Tipo"), cmbTypeRelay10.SelectedItem.ToString());
@@ -334,7 +334,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 11", mTR("FuncaoDe") + " " + cmbFunctionRelay11.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay11.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 11 - " + dgvSetupRelay11.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay11.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 11 - " + dgvSetupRelay11.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay11.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 11 - " + mTR("Logica"), cmbLogicRelay11.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 11 - " + mTR("Tipo"), cmbTypeRelay11.SelectedItem.ToString());
@@ -351,7 +351,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 12", mTR("FuncaoDe") + " " + cmbFunctionRelay12.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay12.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 12 - " + dgvSetupRelay12.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay12.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 12 - " + dgvSetupRelay12.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay12.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 12 - " + mTR("Logica"), cmbLogicRelay12.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 12 - " + mTR("Tipo"), cmbTypeRelay12.SelectedItem.ToString());
@@ -368,7 +368,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 13", mTR("FuncaoDe") + " " + cmbFunctionRelay13.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay13.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 13 - " + dgvSetupRelay13.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay13.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 13 - " + dgvSetupRelay13.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay13.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 13 - " + mTR("Logica"), cmbLogicRelay13.SelectedItem.ToString());
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 13 - " + mTR("Tipo"), cmbTypeRelay13.SelectedItem.ToString());
@@ -388,7 +388,7 @@ namespace appUseEasy.MonitorDVRFull
                 dataTable.Rows.Add(num++, "", "", "   " + mTR("AcionamentoRele") + " 14", mTR("FuncaoDe") + " " + cmbFunctionRelay14.SelectedItem.ToString());
                 for (int i = 0; i < dgvSetupRelay14.Rows.Count; i++)
                 {
-                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 14 - " + dgvSetupRelay14.Rows[i].Cells[1].Value.ToString().ToString(), (bool)dgvSetupRelay14.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
+                    dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 14 - " + dgvSetupRelay14.Rows[i].Cells[1].Value.ToString(), (bool)dgvSetupRelay14.Rows[i].Cells[2].Value ? mTR("Ligado") : mTR("Desligado"));
                 }
                 dataTable.Rows.Add(num++, "", "", "      " + mTR("AcionamentoRele") + " 14 - " + mTR("Logica"), cmbLogicRelay14.SelectedItem.ToString());
             }

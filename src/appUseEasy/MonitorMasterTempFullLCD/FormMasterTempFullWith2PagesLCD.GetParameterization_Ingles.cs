@@ -304,8 +304,8 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             // are printed only when the special-functions flag is exactly 1.
             if (iFuncoesEspeciais == 1)
             {
-                dataTable.Rows.Add(73, "RESF", "HOR1", "Hourmeter refrigeration of the Group 1", Convert.ToString(lblHorimetroG1.Text));
-                dataTable.Rows.Add(74, "RESF", "HOR2", "Hourmeter refrigeration of the Group 2", Convert.ToString(lblHorimetroG2.Text));
+                dataTable.Rows.Add(73, "RESF", "HOR1", "Hourmeter refrigeration of the Group 1", lblHorimetroG1.Text);
+                dataTable.Rows.Add(74, "RESF", "HOR2", "Hourmeter refrigeration of the Group 2", lblHorimetroG2.Text);
             }
 
             #region Parametros de configurações dos Reles Auxiliares

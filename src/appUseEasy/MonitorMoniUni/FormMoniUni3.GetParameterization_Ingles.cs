@@ -1111,7 +1111,7 @@ namespace appUseEasy.MonitorMoniUni
             oParameterization.Rows.Add(151, "PARI", "---", "Communication parity", strValPA);
 
             // The password row copies the text box contents exactly as typed into the table.
-            oParameterization.Rows.Add(152, "PASS", "---", "Password Reminder", txtPassword.Text.ToString());
+            oParameterization.Rows.Add(152, "PASS", "---", "Password Reminder", txtPassword.Text);
 
 
             // Protection uses the enabled/disabled messages instead of on/off, unlike the other
