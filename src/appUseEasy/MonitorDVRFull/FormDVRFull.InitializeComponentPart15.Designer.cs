@@ -548,10 +548,10 @@ namespace appUseEasy.MonitorDVRFull
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormDVRFull";
-            this.Load += new System.EventHandler(this.FormReguladorTensao_Load);
-            this.Shown += new System.EventHandler(this.FormReguladorTensao_Shown);
+            this.Load += new System.EventHandler(this.FormDVRFull_Load);
+            this.Shown += new System.EventHandler(this.FormDVRFull_Shown);
             this.MouseHover += new System.EventHandler(this.pnlSetupDisplay_MouseHover);
-            this.Resize += new System.EventHandler(this.FormReguladorTensao_Resize);
+            this.Resize += new System.EventHandler(this.FormDVRFull_Resize);
             this.pnlSetupDisplay.ResumeLayout(false);
             this.gpbDisplayOLED.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.nudStandby)).EndInit();

@@ -17,7 +17,7 @@ namespace appUseEasy.MonitorDVRFull
 {
     public partial class FormDVRFull : Form
     {
-        private void FormReguladorTensao_Load(object sender,
+        private void FormDVRFull_Load(object sender,
                                               EventArgs e)
         {
             // Keys are timestamps with milliseconds, so Load, Shown and the reading in the same
@@ -534,7 +534,7 @@ namespace appUseEasy.MonitorDVRFull
             doDataTableLost();
         }
 
-        private void FormReguladorTensao_Shown(object sender,
+        private void FormDVRFull_Shown(object sender,
                                                EventArgs e)
         {
             try

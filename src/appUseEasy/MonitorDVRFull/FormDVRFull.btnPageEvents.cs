@@ -375,7 +375,7 @@ namespace appUseEasy.MonitorDVRFull
         /// <summary>
         /// Writes the current form size into lblTest, the same label used for the button names.
         /// </summary>
-        private void FormReguladorTensao_Resize(object sender, EventArgs e)
+        private void FormDVRFull_Resize(object sender, EventArgs e)
         {
             lblTest.Text = this.Width.ToString() + " / " + this.Height.ToString();
         }

@@ -43,7 +43,7 @@ namespace appUseEasy.MonitorEP3
             this.Controls.Add(this.rvParameters);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Name = "FormReportParametrizacaoEP3_01";
-            this.Load += new System.EventHandler(this.FormReportParametrizacaoEP4_01_Load);
+            this.Load += new System.EventHandler(this.FormReportParametrizacaoEP3_01_Load);
             ((System.ComponentModel.ISupportInitialize)(this.classReportDataTableEP301BindingSource)).EndInit();
             this.ResumeLayout(false);
         }

@@ -73,7 +73,7 @@ namespace appUseEasy.MonitorEP3
             InitializeComponent();
         }
 
-        private void FormReportParametrizacaoEP4_01_Load(object sender, EventArgs e)
+        private void FormReportParametrizacaoEP3_01_Load(object sender, EventArgs e)
         {
             string sTitulo = "";
             string sParametros = "";

@@ -1943,8 +1943,8 @@ namespace appUseEasy.MonitorIPTE
             this.Controls.Add(this.myMenuStripLite);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormIPTE_73";
-            this.Load += new System.EventHandler(this.FormIPTE_Load);
-            this.Shown += new System.EventHandler(this.FormIPTE_Shown);
+            this.Load += new System.EventHandler(this.FormIPTE_73_Load);
+            this.Shown += new System.EventHandler(this.FormIPTE_73_Shown);
 
             this.gpbMODO.ResumeLayout(false);
             this.gpbMODO.PerformLayout();

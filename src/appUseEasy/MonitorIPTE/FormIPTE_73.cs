@@ -352,7 +352,7 @@ namespace appUseEasy.MonitorIPTE
     }
 
     // Load do formulário principal
-    private void FormIPTE_Load(object sender, EventArgs e)
+    private void FormIPTE_73_Load(object sender, EventArgs e)
     {
       MaximizeBox = false;
       MinimizeBox = false;
@@ -446,7 +446,7 @@ namespace appUseEasy.MonitorIPTE
       }
     }
     // Shown
-    private void FormIPTE_Shown(object sender, EventArgs e)
+    private void FormIPTE_73_Shown(object sender, EventArgs e)
     {
       // Exibe o painel identificação em primeiro lugar
       pnlID.BringToFront();

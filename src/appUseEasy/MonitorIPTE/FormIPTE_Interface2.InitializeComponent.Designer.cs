@@ -2062,8 +2062,8 @@ namespace appUseEasy.MonitorIPTE {
             this.Controls.Add(this.myMenuStripLite);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormIPTE_Interface2";
-            this.Load += new System.EventHandler(this.FormIPTE_Load);
-            this.Shown += new System.EventHandler(this.FormIPTE_Shown);
+            this.Load += new System.EventHandler(this.FormIPTE_Interface2_Load);
+            this.Shown += new System.EventHandler(this.FormIPTE_Interface2_Shown);
             this.gpbIAG.ResumeLayout(false);
             this.gpbIAG.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbxMODO)).EndInit();

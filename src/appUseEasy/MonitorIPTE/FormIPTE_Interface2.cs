@@ -387,7 +387,7 @@ namespace appUseEasy.MonitorIPTE
         #endregion
 
         #region EVENTOS
-        private void FormIPTE_Load(object sender, EventArgs e)
+        private void FormIPTE_Interface2_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
             MinimizeBox = false;
@@ -469,7 +469,7 @@ namespace appUseEasy.MonitorIPTE
 
             #endregion
         }
-        private void FormIPTE_Shown(object sender, EventArgs e)
+        private void FormIPTE_Interface2_Shown(object sender, EventArgs e)
         {
             pnlID.BringToFront();
 

@@ -503,8 +503,8 @@ namespace appUseEasy.MonitorMasterTempFull
             this.Controls.Add(this.tabControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "FormMasterTempFullWith2Pages";
-            this.Load += new System.EventHandler(this.FormMasterTempFulle_Abas_Load);
-            this.Shown += new System.EventHandler(this.FormMasterTempFulle_Abas_Shown);
+            this.Load += new System.EventHandler(this.FormMasterTempFullWith2Pages_Load);
+            this.Shown += new System.EventHandler(this.FormMasterTempFullWith2Pages_Shown);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();

@@ -128,7 +128,7 @@ namespace appUseEasy.MonitorMasterTempFull {
         #endregion
 
 
-        private void FormMasterTempFulle_Abas_Load(object sender, EventArgs e) {
+        private void FormMasterTempFullWith2Pages_Load(object sender, EventArgs e) {
 
             #region Cabeçalho com infos do equipamento
             // Only 12 is mapped to a name; any other value shows "...".
@@ -375,7 +375,7 @@ namespace appUseEasy.MonitorMasterTempFull {
         }
 
 
-        private void FormMasterTempFulle_Abas_Shown(object sender, EventArgs e) {
+        private void FormMasterTempFullWith2Pages_Shown(object sender, EventArgs e) {
             this.WindowState = FormWindowState.Normal;
 
             // In mode 1 the form reads the configuration as soon as it is shown.

@@ -55,7 +55,7 @@ namespace appUseEasy.MonitorMasterTempFull
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.rvParameters);
             this.Name = "FormReportParametrizacaoMasterTempFull_01";
-            this.Load += new System.EventHandler(this.FormReportParametrizacaoMasterTempLite01_Load);
+            this.Load += new System.EventHandler(this.FormReportParametrizacaoMasterTempFull_01_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ClassReportDataTable_Columns_MasterTempFull_01BindingSource)).EndInit();
             this.ResumeLayout(false);
 

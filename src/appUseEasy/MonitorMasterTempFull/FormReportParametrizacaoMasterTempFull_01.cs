@@ -36,7 +36,7 @@ namespace appUseEasy.MonitorMasterTempFull
         /// Builds the localized labels, binds the rows and renders the report once, when the form
         /// first loads.
         /// </summary>
-        private void FormReportParametrizacaoMasterTempLite01_Load(object sender, EventArgs e)
+        private void FormReportParametrizacaoMasterTempFull_01_Load(object sender, EventArgs e)
         {
             String Titulo = "";
             String Parametros = "";

@@ -261,7 +261,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
         private IContainer components = null;
         #endregion
 
-        private void FormMasterTempFullLCDET_Load(object sender, EventArgs e)
+        private void FormMasterTempFull3G_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -571,7 +571,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
             pnlOutputSetting.Size = new System.Drawing.Size(1056, 544);
         }
 
-        private void FormMasterTempFullOLED_Activated(object sender, EventArgs e)
+        private void FormMasterTempFull3G_Activated(object sender, EventArgs e)
         {
            
         }
@@ -580,7 +580,7 @@ namespace appUseEasy.MonitorMasterTempFull3G
         /// Online mode (iModoExecucao 1) reads from the device. Offline mode (0) loads the built-in
         /// defaults. After that, both modes prepare the display the same way.
         /// </summary>
-        private void FormMasterTempFullLCDET_Shown(object sender, EventArgs e)
+        private void FormMasterTempFull3G_Shown(object sender, EventArgs e)
         {
             dgvSetupDisplay.Visible = false;
             gpbVariableDisplay.Visible = false;

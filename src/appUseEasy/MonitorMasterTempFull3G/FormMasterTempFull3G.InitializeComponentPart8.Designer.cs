@@ -258,9 +258,9 @@ namespace appUseEasy.MonitorMasterTempFull3G
             this.Controls.Add((global::System.Windows.Forms.Control)this.pnlSetupStatus);
             this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormMasterTempFull3G";
-            this.Activated += new global::System.EventHandler(this.FormMasterTempFullOLED_Activated);
-            this.Load += new global::System.EventHandler(this.FormMasterTempFullLCDET_Load);
-            this.Shown += new global::System.EventHandler(this.FormMasterTempFullLCDET_Shown);
+            this.Activated += new global::System.EventHandler(this.FormMasterTempFull3G_Activated);
+            this.Load += new global::System.EventHandler(this.FormMasterTempFull3G_Load);
+            this.Shown += new global::System.EventHandler(this.FormMasterTempFull3G_Shown);
             this.MouseHover += new global::System.EventHandler(this.pnlSetupDisplay_MouseHover);
             this.myMenuStripLite.ResumeLayout(false);
             this.myMenuStripLite.PerformLayout();

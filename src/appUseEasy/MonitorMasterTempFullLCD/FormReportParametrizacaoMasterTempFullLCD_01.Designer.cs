@@ -45,7 +45,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.rvParameters);
             this.Name = "FormReportParametrizacaoMasterTempFullLCD_01";
-            this.Load += new System.EventHandler(this.FormReportParametrizacaoMasterTempLite01_Load);
+            this.Load += new System.EventHandler(this.FormReportParametrizacaoMasterTempFullLCD_01_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ClassReportDataTable_Columns_MasterTempFullLCD_01BindingSource)).EndInit();
             this.ResumeLayout(false);
 

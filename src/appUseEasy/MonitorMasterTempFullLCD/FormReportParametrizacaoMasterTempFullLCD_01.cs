@@ -35,7 +35,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             this.InitializeComponent();
         }
         //
-        private void FormReportParametrizacaoMasterTempLite01_Load(object sender, EventArgs e)
+        private void FormReportParametrizacaoMasterTempFullLCD_01_Load(object sender, EventArgs e)
         {
             // Only codes 1 and 3 replace the window caption, so code 2 and any other value keep
             // the designer's text. This runs before the row check, so the caption changes even

@@ -58,7 +58,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
             this.Controls.Add(this.rvRegistradores);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Name = "FormReportRegistradoresMasterTempFullLCD";
-            this.Load += new System.EventHandler(this.FormReportRegistradoresMasterTempFull_Load);
+            this.Load += new System.EventHandler(this.FormReportRegistradoresMasterTempFullLCD_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ClassReportRegistradoresBindingSource)).EndInit();
             this.ResumeLayout(false);
 

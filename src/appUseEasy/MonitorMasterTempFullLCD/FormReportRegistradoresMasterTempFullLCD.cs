@@ -34,7 +34,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
         public string SVersao { get => sVersao; set => sVersao = value; }
 
         //
-        private void FormReportRegistradoresMasterTempFull_Load(object sender, EventArgs e)
+        private void FormReportRegistradoresMasterTempFullLCD_Load(object sender, EventArgs e)
         {
             String rpTitulo = "";
             String rpSubTitulo = "";

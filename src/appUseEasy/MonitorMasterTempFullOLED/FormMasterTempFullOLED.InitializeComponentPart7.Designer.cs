@@ -1082,8 +1082,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormMasterTempFullOLED";
             this.Activated += new System.EventHandler(this.FormMasterTempFullOLED_Activated);
-            this.Load += new System.EventHandler(this.FormMasterTempFullLCDET_Load);
-            this.Shown += new System.EventHandler(this.FormMasterTempFullLCDET_Shown);
+            this.Load += new System.EventHandler(this.FormMasterTempFullOLED_Load);
+            this.Shown += new System.EventHandler(this.FormMasterTempFullOLED_Shown);
             this.MouseHover += new System.EventHandler(this.pnlSetupDisplay_MouseHover);
             this.myMenuStripLite.ResumeLayout(false);
             this.myMenuStripLite.PerformLayout();

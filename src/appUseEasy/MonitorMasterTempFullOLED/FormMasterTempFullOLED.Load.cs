@@ -327,7 +327,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 
         //*************************** [[ Load ]] ********************
 
-        private void FormMasterTempFullLCDET_Load(object sender, EventArgs e)
+        private void FormMasterTempFullOLED_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
             MinimizeBox = false;

@@ -9,7 +9,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
 {
     public partial class FormMasterTempFullOLED : Form
     {
-        private void FormMasterTempFullLCDET_Shown(object sender, EventArgs e)
+        private void FormMasterTempFullOLED_Shown(object sender, EventArgs e)
         {
             // These groups stay hidden while data loads; gpbVariableDisplay is shown again once
             // the screens are filled.

@@ -13,7 +13,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
         /// Control defaults are set here before any receive, so a device read in Shown overwrites
         /// them.
         /// </summary>
-        private void FormMasterTempFulle_Abas_Load(object sender, EventArgs e)
+        private void FormMasterTempLite_Abas_Load(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Normal;
             StartPosition = FormStartPosition.CenterScreen;
@@ -120,7 +120,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
         /// In mode 1 the settings are read automatically once the form is visible. The 200 ms sleep
         /// blocks the UI thread.
         /// </summary>
-        private void FormMasterTempFulle_Abas_Shown(object sender, EventArgs e)
+        private void FormMasterTempLite_Abas_Shown(object sender, EventArgs e)
         {
             if (iModoExecucao == 1)
                 btnReceberConfig_Click(null, null);

@@ -4142,8 +4142,8 @@ namespace appUseEasy.MonitorMasterTempLitePlus
             Controls.Add(tabControl1);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             Name = "FormMasterTempLite_Abas";
-            Load += new EventHandler(FormMasterTempFulle_Abas_Load);
-            Shown += new EventHandler(FormMasterTempFulle_Abas_Shown);
+            Load += new EventHandler(FormMasterTempLite_Abas_Load);
+            Shown += new EventHandler(FormMasterTempLite_Abas_Shown);
             tabControl1.ResumeLayout(false);
             tabPage1.ResumeLayout(false);
             tabPage1.PerformLayout();

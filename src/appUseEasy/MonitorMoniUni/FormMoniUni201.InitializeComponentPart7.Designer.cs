@@ -652,7 +652,7 @@ namespace appUseEasy.MonitorMoniUni
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormMoniUni201";
             this.Load += new System.EventHandler(this.FormMoniUni2_Load);
-            this.Shown += new System.EventHandler(this.FormMoniUni2_Shown);
+            this.Shown += new System.EventHandler(this.FormMoniUni201_Shown);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();

@@ -180,7 +180,7 @@ namespace appUseEasy.MonitorMoniUni
 
             doEnablingDisablingCurrentOutput();            
         }
-        private void FormMoniUni2_Shown(object sender, EventArgs e)
+        private void FormMoniUni201_Shown(object sender, EventArgs e)
         {
             // Mode 1 reads the setup from the device. The "RX:SERIAL" sender and
             // iGravacaoTransmissao = 2 tell the receive handler which source it is reading from.

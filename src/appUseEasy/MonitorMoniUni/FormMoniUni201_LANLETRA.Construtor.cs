@@ -134,7 +134,7 @@ namespace appUseEasy.MonitorMoniUni
         /// Runs once per form instance. The dictionaries below are filled with Add, so a second run
         /// on the same instance would throw on duplicate keys.
         /// </summary>
-        private void FormMoniUni2_Load(object sender, EventArgs e)
+        private void FormMoniUni201_LANLETRA_Load(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Normal;
             StartPosition = FormStartPosition.CenterScreen;
@@ -231,7 +231,7 @@ namespace appUseEasy.MonitorMoniUni
             doEnablingDisablingCurrentOutput();
         }
 
-        private void FormMoniUni2_Shown(object sender, EventArgs e)
+        private void FormMoniUni201_LANLETRA_Shown(object sender, EventArgs e)
         {
             // Process modeExecution
             if (iModoExecucao == 1) //dentro do software

@@ -657,8 +657,8 @@ namespace appUseEasy.MonitorMoniUni
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormMoniUni201_LANLETRA";
             this.Activated += new System.EventHandler(this.FormMoniUni201_LANLETRA_Activated);
-            this.Load += new System.EventHandler(this.FormMoniUni2_Load);
-            this.Shown += new System.EventHandler(this.FormMoniUni2_Shown);
+            this.Load += new System.EventHandler(this.FormMoniUni201_LANLETRA_Load);
+            this.Shown += new System.EventHandler(this.FormMoniUni201_LANLETRA_Shown);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();

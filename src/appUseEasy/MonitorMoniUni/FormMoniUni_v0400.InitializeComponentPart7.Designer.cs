@@ -826,8 +826,8 @@ namespace appUseEasy.MonitorMoniUni
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Name = "FormMoniUni_v0400";
             this.Activated += new System.EventHandler(this.FormMoniUni201_LANLETRA_Activated);
-            this.Load += new System.EventHandler(this.FormMoniUni2_Load);
-            this.Shown += new System.EventHandler(this.FormMoniUni2_Shown);
+            this.Load += new System.EventHandler(this.FormMoniUni_v0400_Load);
+            this.Shown += new System.EventHandler(this.FormMoniUni_v0400_Shown);
             this.pnlID.ResumeLayout(false);
             this.pnlSetupActivation.ResumeLayout(false);
             this.groupBox26.ResumeLayout(false);

@@ -230,9 +230,9 @@ namespace appUseEasy.MonitorMoniUni
         }
 
         //u Classe : FormMoniUni_v0400.cs
-        //u Método : FormMoniUni2_Load
+        //u Método : FormMoniUni_v0400_Load
         //u Histórico: 11/ago/2021 - criação do método
-        private void FormMoniUni2_Load(object sender, EventArgs e)
+        private void FormMoniUni_v0400_Load(object sender, EventArgs e)
         {
             WindowState = System.Windows.Forms.FormWindowState.Normal;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -386,9 +386,9 @@ namespace appUseEasy.MonitorMoniUni
         }
 
         //u Classe : FormMoniUni_v0400.cs
-        //u Método : FormMoniUni2_Shown
+        //u Método : FormMoniUni_v0400_Shown
         //u Histórico: 11/ago/2021 - criação do método
-        private void FormMoniUni2_Shown(object sender, EventArgs e)
+        private void FormMoniUni_v0400_Shown(object sender, EventArgs e)
         {
             if (iModoExecucao == 1)
             {
