@@ -183,20 +183,20 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dataTable.Rows.Add(16, "HDR", "HDR", "Histerese de desligamento da Resfrigeração", nudHDR.Value.ToString());
             // Each combo index maps to a display text. Any index without a matching case,
             // including -1, leaves the text empty.
-            string teste = "";
-            if (cmbIAG.SelectedIndex == 0) teste = "Desabilidata";
-            if (cmbIAG.SelectedIndex == 1) teste = "Habilitada";
-            if (cmbIAG.SelectedIndex == 2) teste = "2 grupos simultaneos";
-            dataTable.Rows.Add(17, "IAG", "IAG", "Inversão Automática do grupo de Ventilação", teste);
-            string teste1 = "";
+            string sIAG = "";
+            if (cmbIAG.SelectedIndex == 0) sIAG = "Desabilidata";
+            if (cmbIAG.SelectedIndex == 1) sIAG = "Habilitada";
+            if (cmbIAG.SelectedIndex == 2) sIAG = "2 grupos simultaneos";
+            dataTable.Rows.Add(17, "IAG", "IAG", "Inversão Automática do grupo de Ventilação", sIAG);
+            string sRASA = "";
             // The order of these texts must follow the item order of cmbRASAValorSaida, because
             // only the index is saved to the file.
-            if (cmbRASAValorSaida.SelectedIndex == 0) teste1 = "0 a 1mA";
-            if (cmbRASAValorSaida.SelectedIndex == 1) teste1 = "0 a 5mA";
-            if (cmbRASAValorSaida.SelectedIndex == 2) teste1 = "0 a 10mA";
-            if (cmbRASAValorSaida.SelectedIndex == 3) teste1 = "0 a 20mA";
-            if (cmbRASAValorSaida.SelectedIndex == 4) teste1 = "4 a 20mA";
-            dataTable.Rows.Add(18, "RASA", "RASA", "Saídas de corrente (Saídas analógicas)", teste1);
+            if (cmbRASAValorSaida.SelectedIndex == 0) sRASA = "0 a 1mA";
+            if (cmbRASAValorSaida.SelectedIndex == 1) sRASA = "0 a 5mA";
+            if (cmbRASAValorSaida.SelectedIndex == 2) sRASA = "0 a 10mA";
+            if (cmbRASAValorSaida.SelectedIndex == 3) sRASA = "0 a 20mA";
+            if (cmbRASAValorSaida.SelectedIndex == 4) sRASA = "4 a 20mA";
+            dataTable.Rows.Add(18, "RASA", "RASA", "Saídas de corrente (Saídas analógicas)", sRASA);
             dataTable.Rows.Add(19, "RANG", "IOT1 MIN", "Temperatura mínima de saída da Corrente do Sensor 1", nudRANGMinOLEO.Value.ToString());
             dataTable.Rows.Add(20, "RANG", "IOT1 MAX", "Temperatura máxima de saída da Corrente do Sensor 1", nudRANGMaxOLEO.Value.ToString());
             dataTable.Rows.Add(21, "RANG", "IOT2 MIN", "Temperatura mínima de saída da Corrente do Sensor do Óleo", nudRANGMinENR1.Value.ToString());
@@ -209,15 +209,15 @@ namespace appUseEasy.MonitorMoniTempPlus2
             dataTable.Rows.Add(27, "LRA", "DEOL", "Retenção do Réle de Desligamento Temperatura do Óleo", rdbOn_DEOL.Checked ? "Ligado" : "Desligado");
             dataTable.Rows.Add(28, "LRA", "DEEN", "Retenção do Réle de Desligamento Temperatura do Enrolamento", rdbOn_DEEN.Checked ? "Ligado" : "Desligado");
             dataTable.Rows.Add(29, "LRA", "FAIL", "Retenção do Réle de Acionamento da Indicação de Falha", rdbOn_FAIL.Checked ? "Ligado" : "Desligado");
-            string teste2 = "";
+            string sDSPT = "";
             // The order of these texts must match the items in cmbModoDisplay, because index 0 is
             // "SCAN" and so on.
-            if (cmbModoDisplay.SelectedIndex == 0) teste2 = "SCAN";
-            if (cmbModoDisplay.SelectedIndex == 1) teste2 = "SEN1";
-            if (cmbModoDisplay.SelectedIndex == 2) teste2 = "SEN2";
-            if (cmbModoDisplay.SelectedIndex == 3) teste2 = "ENRO";
-            if (cmbModoDisplay.SelectedIndex == 4) teste2 = "HOT";
-            dataTable.Rows.Add(30, "DSPT", "DSP", "Modo de apresentação do Display", teste2);
+            if (cmbModoDisplay.SelectedIndex == 0) sDSPT = "SCAN";
+            if (cmbModoDisplay.SelectedIndex == 1) sDSPT = "SEN1";
+            if (cmbModoDisplay.SelectedIndex == 2) sDSPT = "SEN2";
+            if (cmbModoDisplay.SelectedIndex == 3) sDSPT = "ENRO";
+            if (cmbModoDisplay.SelectedIndex == 4) sDSPT = "HOT";
+            dataTable.Rows.Add(30, "DSPT", "DSP", "Modo de apresentação do Display", sDSPT);
             dataTable.Rows.Add(31, "PROT", "ERS", "Endereço de Rede Serial", nudERS.Value.ToString());
             dataTable.Rows.Add(32, "GEO", "GEO", "Gradiente de Temperatura do Enrolamento", nudGradienteENR1.Value.ToString());
             dataTable.Rows.Add(33, "CTE", "CTE", "Constante de tempo da inércia térmica do Enrolamento", nudConstanteENR1.Value.ToString());
@@ -230,19 +230,19 @@ namespace appUseEasy.MonitorMoniTempPlus2
             // The password is printed exactly as typed. The save method may substitute "0000" for
             // it.
             dataTable.Rows.Add(40, "PASS", "PASS", "Lembrete de Senha", txtPassword.Text);
-            string teste3 = "";
-            if (cmbParidade.SelectedIndex == 0) teste3 = "Nenhuma";
-            if (cmbParidade.SelectedIndex == 1) teste3 = "Par";
-            if (cmbParidade.SelectedIndex == 2) teste3 = "Impar";
-            dataTable.Rows.Add(41, "PROT", "PARI", "Paridade", teste3);
-            string teste4 = "";
+            string sParidade = "";
+            if (cmbParidade.SelectedIndex == 0) sParidade = "Nenhuma";
+            if (cmbParidade.SelectedIndex == 1) sParidade = "Par";
+            if (cmbParidade.SelectedIndex == 2) sParidade = "Impar";
+            dataTable.Rows.Add(41, "PROT", "PARI", "Paridade", sParidade);
+            string sRefrigeracaoForcada = "";
             // Index 0 is "Automático" and index 1 is "Ligado", following the combo's item order.
-            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) teste4 = "Automático";
-            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) teste4 = "Ligado";
-            dataTable.Rows.Add(42, "RESF", "GRP1", "Situação da refrigeração Forçada do Grupo 1", teste4);
-            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) teste4 = "Automático";
-            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) teste4 = "Ligado";
-            dataTable.Rows.Add(43, "RESF", "GRP2", "Situação da refrigeração Forçada do Grupo 2", teste4);
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0) sRefrigeracaoForcada = "Automático";
+            if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 1) sRefrigeracaoForcada = "Ligado";
+            dataTable.Rows.Add(42, "RESF", "GRP1", "Situação da refrigeração Forçada do Grupo 1", sRefrigeracaoForcada);
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0) sRefrigeracaoForcada = "Automático";
+            if (cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 1) sRefrigeracaoForcada = "Ligado";
+            dataTable.Rows.Add(43, "RESF", "GRP2", "Situação da refrigeração Forçada do Grupo 2", sRefrigeracaoForcada);
             dataTable.Rows.Add(44, "EXC", "EXC", "Exercícios de refrigeração", rdbOnEXER.Checked ? "Ligado" : "Desligado");
 
             // The table name lets the printing or report code find this table by name.
