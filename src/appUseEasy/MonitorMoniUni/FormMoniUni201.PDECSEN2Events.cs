@@ -1,4 +1,3 @@
-// appUseEasy/MonitorMoniUni/FormMoniUni201.cs
 using System;
 using System.Windows.Forms;
 using System.Net.Sockets;
