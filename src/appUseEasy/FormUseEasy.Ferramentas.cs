@@ -19,7 +19,7 @@ namespace appUseEasy
             {
                 SP = f.SP,
                 ITimeOut = f.iTimeOut,
-                IModoExecucao = 1,
+                IModoExecucao = (int)ClassModuleConstant.ModoExecucao.Recebimento,
                 SWindowState = "Normal",
                 IEquipamento = f.iEquipamento,
                 INumeroSerie = f.iNumeroSerie,
@@ -36,7 +36,7 @@ namespace appUseEasy
             {
                 SP = f.SP,
                 ITimeOut = f.iTimeOut,
-                IModoExecucao = f.bConectado ? 1 : 0,
+                IModoExecucao = f.bConectado ? (int)ClassModuleConstant.ModoExecucao.Recebimento : (int)ClassModuleConstant.ModoExecucao.Rodar,
                 IEquipamento = f.iEquipamento,
                 INumeroSerie = f.iNumeroSerie,
                 DCalibragem = f.dCalibragem,
@@ -64,7 +64,7 @@ namespace appUseEasy
             {
                 SP = f.SP,
                 ITimeOut = f.iTimeOut,
-                IModoExecucao = f.bConectado ? 1 : 0
+                IModoExecucao = f.bConectado ? (int)ClassModuleConstant.ModoExecucao.Recebimento : (int)ClassModuleConstant.ModoExecucao.Rodar
             });
             // Relatório de parametrização do MasterTemp com a identificação do equipamento conectado;
             // sem equipamento não há o que imprimir e o relatório avisa.

@@ -247,7 +247,7 @@ namespace appUseEasy
         {
             Monitor m = cmbMonitor.SelectedItem as Monitor;
             if (m == null || !bConectado) return;
-            m.Cria(this, 1).Show();
+            m.Cria(this, (int)ClassModuleConstant.ModoExecucao.Recebimento).Show();
         }
 
         /// <summary>Lists the monitors of the equipment chosen for use without a device.</summary>
@@ -272,7 +272,7 @@ namespace appUseEasy
             sVersaoFirmware = sVersaoHardware = sVersaoSoftware = "1.00";
             dCalibragem = dFabricacao = DateTime.Today;
             iArrayOpcoes = new int[16];
-            m.Cria(this, 0).Show();
+            m.Cria(this, (int)ClassModuleConstant.ModoExecucao.Rodar).Show();
             if (bConectado) CopiaIdentidade(iNumberOfVariablesInGreetingTransmission);
         }
 
