@@ -511,7 +511,7 @@ namespace appUseEasy.ExtraApps
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Name = "FormGraphics2";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FormGraphics_Load);
+            this.Load += new System.EventHandler(this.FormGraphics2_Load);
             this.Resize += new System.EventHandler(this.FormGraphics2_Resize);
             this.myPanel.ResumeLayout(false);
             this.pnlMovel.ResumeLayout(false);

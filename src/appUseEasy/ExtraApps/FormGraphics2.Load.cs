@@ -62,7 +62,7 @@ namespace appUseEasy.ExtraApps
         /// Cria as tabelas dos logs e do gráfico, desabilita os comandos até haver dados e lista as
         /// pastas de equipamentos (GrphData\N*) que a sincronização criou.
         /// </summary>
-        private void FormGraphics_Load(object sender, EventArgs e)
+        private void FormGraphics2_Load(object sender, EventArgs e)
         {
             dtLog.Columns.Add("Endereco", typeof(int));
             dtLog.Columns.Add("ValorAnterior", typeof(decimal));

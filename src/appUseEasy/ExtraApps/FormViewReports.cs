@@ -38,7 +38,7 @@ namespace appUseEasy.ExtraApps
         /// Rendering starts when the form loads, so whatever report is set on rpvViewReports before
         /// Show is what gets drawn.
         /// </summary>
-        private void FormViewReport_Load(object sender, EventArgs e)
+        private void FormViewReports_Load(object sender, EventArgs e)
         {
             rpvViewReports.RefreshReport();
         }
@@ -76,7 +76,7 @@ namespace appUseEasy.ExtraApps
             this.Controls.Add(this.rpvViewReports);
             this.Name = "FormViewReports";
             this.Text = "Visualize Relatórios...";
-            this.Load += new EventHandler(this.FormViewReport_Load);
+            this.Load += new EventHandler(this.FormViewReports_Load);
             this.ResumeLayout(false);
         }
         #endregion

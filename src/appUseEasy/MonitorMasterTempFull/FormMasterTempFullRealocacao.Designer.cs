@@ -235,7 +235,7 @@ namespace appUseEasy.MonitorMasterTempFull
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "FormMasterTempFullRealocacao";
             this.Text = "Mapa de registradores do MasterTemp Lite";
-            this.Load += new System.EventHandler(this.FormMasterTempRealocationLite_Load);
+            this.Load += new System.EventHandler(this.FormMasterTempFullRealocacao_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);

@@ -69,7 +69,7 @@ namespace appUseEasy.MonitorMasterTempFull
             InitializeComponent();
         }
 
-        private void FormMasterTempRealocationLite_Load(object sender, EventArgs e)
+        private void FormMasterTempFullRealocacao_Load(object sender, EventArgs e)
         {
             cm.spSucess.Play();
 

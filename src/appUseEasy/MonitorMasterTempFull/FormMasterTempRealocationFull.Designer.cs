@@ -223,7 +223,7 @@ namespace appUseEasy.MonitorMasterTempFull
             this.Name = "FormMasterTempRealocationFull";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Mapa de registradores do MasterTemp Full";
-            this.Load += new System.EventHandler(this.FormMasterTempRealocationLite_Load);
+            this.Load += new System.EventHandler(this.FormMasterTempRealocationFull_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);

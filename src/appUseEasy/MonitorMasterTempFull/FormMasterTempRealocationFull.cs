@@ -59,7 +59,7 @@ namespace appUseEasy.MonitorMasterTempFull
             InitializeComponent();
         }
 
-        private void FormMasterTempRealocationLite_Load(object sender, EventArgs e)
+        private void FormMasterTempRealocationFull_Load(object sender, EventArgs e)
         {
             cm.spSucess.Play();
 

@@ -82,7 +82,7 @@ namespace appUseEasy.MonitorMasterTempLitePlus
         {
             InitializeComponent();
         }
-        private void FormMasterTempRealocationLite_Load(object sender, EventArgs e)
+        private void FormMasterTempRealocationFull_Load(object sender, EventArgs e)
         {
             cm.spSucess.Play();
 

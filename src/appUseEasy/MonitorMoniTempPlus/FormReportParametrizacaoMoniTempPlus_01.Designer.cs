@@ -43,7 +43,7 @@ namespace appUseEasy.MonitorMoniTempPlus
             this.Controls.Add(this.rvParameters);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Name = "FormReportParametrizacaoMoniTempPlus_01";
-            this.Load += new System.EventHandler(this.FormReportParametizacaoMoniTempPlus_01_Load);
+            this.Load += new System.EventHandler(this.FormReportParametrizacaoMoniTempPlus_01_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ClassReportDataTable_MoniTempPlus_01BindingSource)).EndInit();
             this.ResumeLayout(false);
         }

@@ -53,7 +53,7 @@ namespace appUseEasy.MonitorMoniTempPlus
         }
 
 
-        private void FormReportParametizacaoMoniTempPlus_01_Load(object sender, EventArgs e)
+        private void FormReportParametrizacaoMoniTempPlus_01_Load(object sender, EventArgs e)
         {
             String sTitulo = "";
             String sLabelParametro = "";

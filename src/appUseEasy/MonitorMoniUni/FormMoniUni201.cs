@@ -951,7 +951,7 @@ namespace appUseEasy.MonitorMoniUni
             return;
         }
 
-        private void MonitorMoniUni_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormMoniUni201_FormClosing(object sender, FormClosingEventArgs e)
         {
             // FormClosing re-enters this handler when the close path ends up closing the form
             // again. The first pass cancels the close, sets the marker and hands off to the close

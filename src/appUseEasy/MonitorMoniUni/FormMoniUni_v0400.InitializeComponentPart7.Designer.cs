@@ -825,7 +825,7 @@ namespace appUseEasy.MonitorMoniUni
             this.Controls.Add(this.myToolStripLite);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Name = "FormMoniUni_v0400";
-            this.Activated += new System.EventHandler(this.FormMoniUni201_LANLETRA_Activated);
+            this.Activated += new System.EventHandler(this.FormMoniUni_v0400_Activated);
             this.Load += new System.EventHandler(this.FormMoniUni_v0400_Load);
             this.Shown += new System.EventHandler(this.FormMoniUni_v0400_Shown);
             this.pnlID.ResumeLayout(false);

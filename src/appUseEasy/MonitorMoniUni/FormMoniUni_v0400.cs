@@ -500,7 +500,7 @@ namespace appUseEasy.MonitorMoniUni
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
-        private void FormMoniUni201_LANLETRA_Activated(object sender, EventArgs e){}
+        private void FormMoniUni_v0400_Activated(object sender, EventArgs e){}
 
         private string mTR(string sStr)
         {
