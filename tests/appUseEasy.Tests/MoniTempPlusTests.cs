@@ -337,6 +337,13 @@ namespace appUseEasy.Tests
                     Arquivo(sArquivo);
                     Clica(m, "miPRAbrirArquivo");
                     Assert.Equal(7, Nud(m, "nudTDR").Value);
+                    // A file whose TDR is above the box's maximum (20) is refused with the unreadable-file message.
+                    File.WriteAllLines(sArquivo, File.ReadAllLines(sArquivo).Select(l => l.StartsWith("10|") ? "10|21" : l));
+                    Ui.Messages.Clear();
+                    Arquivo(sArquivo);
+                    Clica(m, "miPRAbrirArquivo");
+                    Assert.StartsWith("Não pode ler o arquivo. Pode estar corrompido! \n\nMensagem de erro: \nSystem.ArgumentOutOfRangeException", Assert.Single(Ui.Messages));
+                    Assert.Equal(7, Nud(m, "nudTDR").Value);
                     string sRelatorio = null;
                     QuandoAbrir(x => x is appUseEasy.MonitorMoniTempPlus2.FormReportParametrizacaoMoniTempPlus2_01, r =>
                     {

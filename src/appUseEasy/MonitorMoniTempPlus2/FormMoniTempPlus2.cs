@@ -618,15 +618,6 @@ namespace appUseEasy.MonitorMoniTempPlus2
                                 dicDadosDecimalParaLer.Add(Convert.ToInt16(v[0]), v[1]);
                             }
                         }
-                    }
-                    catch (Exception ex)
-                    {
-                        // ex.ToString() includes the stack trace, so the message shows the exact
-                        // step that failed.
-                        String sMsg = "Não pode ler o arquivo. Pode estar corrompido! \n\nMensagem de erro: \n" + ex.ToString();
-                        MessageBox.Show(sMsg, "Atenção", MessageBoxButtons.OK);
-                        return;
-                    }
 
                     // leitura dos itens númericos dos parâmetros
                     nudATAOLEO.Value = Convert.ToDecimal(dicDadosDecimalParaLer[0]);
@@ -722,6 +713,15 @@ namespace appUseEasy.MonitorMoniTempPlus2
                     // The password is copied as stored in the file. A '|' inside it would be cut
                     // off at the split above, since only the second field is kept.
                     txtPassword.Text = dicDadosDecimalParaLer[43].ToString();
+                    }
+                    catch (Exception ex)
+                    {
+                        // ex.ToString() includes the stack trace, so the message shows the exact
+                        // step that failed.
+                        String sMsg = "Não pode ler o arquivo. Pode estar corrompido! \n\nMensagem de erro: \n" + ex.ToString();
+                        MessageBox.Show(sMsg, "Atenção", MessageBoxButtons.OK);
+                        return;
+                    }
                 }
 
             }
