@@ -346,6 +346,25 @@ namespace appUseEasy.Tests
             File.Delete(sArquivo);
         }
 
+        /// <summary>Offline MoniUni 2: a hysteresis typed several steps above the DIF- limit of its alarm falls one
+        /// step below the lower of DIF+ and DIF-, and to its minimum while both limits stand at 0.</summary>
+        [Fact]
+        public void MoniUni2AHysteresisTypedAboveItsLimitsFallsBelowBoth()
+        {
+            Ui.Run(() =>
+            {
+                Form m = MoniUni.Abre("MoniUni 2", "FormMoniUni2", 92);
+                Ui.Find<ComboBox>(m, "cmbLAASEN1").SelectedIndex = 2;
+                NumericUpDown nudHRA = Ui.Find<NumericUpDown>(m, "nudHRAAL1SEN1"), nudMais = Ui.Find<NumericUpDown>(m, "nudDIFPlusAL1SEN1"), nudMenos = Ui.Find<NumericUpDown>(m, "nudDIFLessAL1SEN1");
+                nudHRA.Value = 2;
+                Assert.Equal(0m, nudHRA.Value);
+                nudMais.Value = 10;
+                nudMenos.Value = 8;
+                nudHRA.Value = 12;
+                Assert.Equal(new[] { 7m, 10m, 8m }, new[] { nudHRA.Value, nudMais.Value, nudMenos.Value });
+            });
+        }
+
         [Fact]
         public void AWrongPasswordSendsNothing()
         {

@@ -134,10 +134,11 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL1SEN1.Value <= nudHRAAL1SEN1.Value ||
                 nudDIFLessAL1SEN1.Value <= nudHRAAL1SEN1.Value)
             {
-                // If the hysteresis was the entry just changed, it is lowered by one step at its
-                // own decimal places. The step comes from dicCasasDecimais, so a DecimalPlaces
-                // value missing from that dictionary throws.
-                if (sControle == "nudHRAAL1SEN1") nudHRAAL1SEN1.Value -= dicCasasDecimais[nudHRAAL1SEN1.DecimalPlaces];
+                // If the hysteresis was the entry just changed, it is set one step, at its own
+                // decimal places, below the lower of the two limits, but not below its Minimum.
+                // The step comes from dicCasasDecimais, so a DecimalPlaces value missing from
+                // that dictionary throws.
+                if (sControle == "nudHRAAL1SEN1") nudHRAAL1SEN1.Value = Math.Max(nudHRAAL1SEN1.Minimum, Math.Min(nudDIFPlusAL1SEN1.Value, nudDIFLessAL1SEN1.Value) - dicCasasDecimais[nudHRAAL1SEN1.DecimalPlaces]);
                 // If the limit was the entry just changed, it is set one step above the
                 // hysteresis. For example, with HRA at 5.0, a step of 0.1 and DIF+ typed as 4.8,
                 // DIF+ becomes 5.1.
@@ -150,7 +151,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL1SEN2.Value <= nudHRAAL1SEN2.Value ||
                 nudDIFLessAL1SEN2.Value <= nudHRAAL1SEN2.Value)
             {
-                if (sControle == "nudHRAAL1SEN2") nudHRAAL1SEN2.Value -= dicCasasDecimais[nudHRAAL1SEN2.DecimalPlaces];
+                if (sControle == "nudHRAAL1SEN2") nudHRAAL1SEN2.Value = Math.Max(nudHRAAL1SEN2.Minimum, Math.Min(nudDIFPlusAL1SEN2.Value, nudDIFLessAL1SEN2.Value) - dicCasasDecimais[nudHRAAL1SEN2.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL1SEN2" && nudDIFPlusAL1SEN2.Value <= nudHRAAL1SEN2.Value) nudDIFPlusAL1SEN2.Value = nudHRAAL1SEN2.Value + dicCasasDecimais[nudDIFPlusAL1SEN2.DecimalPlaces];
                 if (sControle == "nudDIFLessAL1SEN2" && nudDIFLessAL1SEN2.Value <= nudHRAAL1SEN2.Value) nudDIFLessAL1SEN2.Value = nudHRAAL1SEN2.Value + dicCasasDecimais[nudDIFLessAL1SEN2.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -158,7 +159,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL1SEN3.Value <= nudHRAAL1SEN3.Value ||
                 nudDIFLessAL1SEN3.Value <= nudHRAAL1SEN3.Value)
             {
-                if (sControle == "nudHRAAL1SEN3") nudHRAAL1SEN3.Value -= dicCasasDecimais[nudHRAAL1SEN3.DecimalPlaces];
+                if (sControle == "nudHRAAL1SEN3") nudHRAAL1SEN3.Value = Math.Max(nudHRAAL1SEN3.Minimum, Math.Min(nudDIFPlusAL1SEN3.Value, nudDIFLessAL1SEN3.Value) - dicCasasDecimais[nudHRAAL1SEN3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL1SEN3" && nudDIFPlusAL1SEN3.Value <= nudHRAAL1SEN3.Value) nudDIFPlusAL1SEN3.Value = nudHRAAL1SEN3.Value + dicCasasDecimais[nudDIFPlusAL1SEN3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL1SEN3" && nudDIFLessAL1SEN3.Value <= nudHRAAL1SEN3.Value) nudDIFLessAL1SEN3.Value = nudHRAAL1SEN3.Value + dicCasasDecimais[nudDIFLessAL1SEN3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -166,7 +167,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL11E2.Value <= nudHRAAL11E2.Value ||
                 nudDIFLessAL11E2.Value <= nudHRAAL11E2.Value)
             {
-                if (sControle == "nudHRAAL11E2") nudHRAAL11E2.Value -= dicCasasDecimais[nudHRAAL11E2.DecimalPlaces];
+                if (sControle == "nudHRAAL11E2") nudHRAAL11E2.Value = Math.Max(nudHRAAL11E2.Minimum, Math.Min(nudDIFPlusAL11E2.Value, nudDIFLessAL11E2.Value) - dicCasasDecimais[nudHRAAL11E2.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL11E2" && nudDIFPlusAL11E2.Value <= nudHRAAL11E2.Value) nudDIFPlusAL11E2.Value = nudHRAAL11E2.Value + dicCasasDecimais[nudDIFPlusAL11E2.DecimalPlaces];
                 if (sControle == "nudDIFLessAL11E2" && nudDIFLessAL11E2.Value <= nudHRAAL11E2.Value) nudDIFLessAL11E2.Value = nudHRAAL11E2.Value + dicCasasDecimais[nudDIFLessAL11E2.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -174,7 +175,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL11E3.Value <= nudHRAAL11E3.Value ||
                 nudDIFLessAL11E3.Value <= nudHRAAL11E3.Value)
             {
-                if (sControle == "nudHRAAL11E3") nudHRAAL11E3.Value -= dicCasasDecimais[nudHRAAL11E3.DecimalPlaces];
+                if (sControle == "nudHRAAL11E3") nudHRAAL11E3.Value = Math.Max(nudHRAAL11E3.Minimum, Math.Min(nudDIFPlusAL11E3.Value, nudDIFLessAL11E3.Value) - dicCasasDecimais[nudHRAAL11E3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL11E3" && nudDIFPlusAL11E3.Value <= nudHRAAL11E3.Value) nudDIFPlusAL11E3.Value = nudHRAAL11E3.Value + dicCasasDecimais[nudDIFPlusAL11E3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL11E3" && nudDIFLessAL11E3.Value <= nudHRAAL11E3.Value) nudDIFLessAL11E3.Value = nudHRAAL11E3.Value + dicCasasDecimais[nudDIFLessAL11E3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -182,7 +183,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL12E3.Value <= nudHRAAL12E3.Value ||
                 nudDIFLessAL12E3.Value <= nudHRAAL12E3.Value)
             {
-                if (sControle == "nudHRAAL12E3") nudHRAAL12E3.Value -= dicCasasDecimais[nudHRAAL12E3.DecimalPlaces];
+                if (sControle == "nudHRAAL12E3") nudHRAAL12E3.Value = Math.Max(nudHRAAL12E3.Minimum, Math.Min(nudDIFPlusAL12E3.Value, nudDIFLessAL12E3.Value) - dicCasasDecimais[nudHRAAL12E3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL12E3" && nudDIFPlusAL12E3.Value <= nudHRAAL12E3.Value) nudDIFPlusAL12E3.Value = nudHRAAL12E3.Value + dicCasasDecimais[nudDIFPlusAL12E3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL12E3" && nudDIFLessAL12E3.Value <= nudHRAAL12E3.Value) nudDIFLessAL12E3.Value = nudHRAAL12E3.Value + dicCasasDecimais[nudDIFLessAL12E3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -190,7 +191,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL2SEN1.Value <= nudHRAAL2SEN1.Value ||
                 nudDIFLessAL2SEN1.Value <= nudHRAAL2SEN1.Value)
             {
-                if (sControle == "nudHRAAL2SEN1") nudHRAAL2SEN1.Value -= dicCasasDecimais[nudHRAAL2SEN1.DecimalPlaces];
+                if (sControle == "nudHRAAL2SEN1") nudHRAAL2SEN1.Value = Math.Max(nudHRAAL2SEN1.Minimum, Math.Min(nudDIFPlusAL2SEN1.Value, nudDIFLessAL2SEN1.Value) - dicCasasDecimais[nudHRAAL2SEN1.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL2SEN1" && nudDIFPlusAL2SEN1.Value <= nudHRAAL2SEN1.Value) nudDIFPlusAL2SEN1.Value = nudHRAAL2SEN1.Value + dicCasasDecimais[nudDIFPlusAL2SEN1.DecimalPlaces];
                 if (sControle == "nudDIFLessAL2SEN1" && nudDIFLessAL2SEN1.Value <= nudHRAAL2SEN1.Value) nudDIFLessAL2SEN1.Value = nudHRAAL2SEN1.Value + dicCasasDecimais[nudDIFLessAL2SEN1.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -198,7 +199,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL2SEN2.Value <= nudHRAAL2SEN2.Value ||
                 nudDIFLessAL2SEN2.Value <= nudHRAAL2SEN2.Value)
             {
-                if (sControle == "nudHRAAL2SEN2") nudHRAAL2SEN2.Value -= dicCasasDecimais[nudHRAAL2SEN2.DecimalPlaces];
+                if (sControle == "nudHRAAL2SEN2") nudHRAAL2SEN2.Value = Math.Max(nudHRAAL2SEN2.Minimum, Math.Min(nudDIFPlusAL2SEN2.Value, nudDIFLessAL2SEN2.Value) - dicCasasDecimais[nudHRAAL2SEN2.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL2SEN2" && nudDIFPlusAL2SEN2.Value <= nudHRAAL2SEN2.Value) nudDIFPlusAL2SEN2.Value = nudHRAAL2SEN2.Value + dicCasasDecimais[nudDIFPlusAL2SEN2.DecimalPlaces];
                 if (sControle == "nudDIFLessAL2SEN2" && nudDIFLessAL2SEN2.Value <= nudHRAAL2SEN2.Value) nudDIFLessAL2SEN2.Value = nudHRAAL2SEN2.Value + dicCasasDecimais[nudDIFLessAL2SEN2.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -206,7 +207,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL2SEN3.Value <= nudHRAAL2SEN3.Value ||
                 nudDIFLessAL2SEN3.Value <= nudHRAAL2SEN3.Value)
             {
-                if (sControle == "nudHRAAL2SEN3") nudHRAAL2SEN3.Value -= dicCasasDecimais[nudHRAAL2SEN3.DecimalPlaces];
+                if (sControle == "nudHRAAL2SEN3") nudHRAAL2SEN3.Value = Math.Max(nudHRAAL2SEN3.Minimum, Math.Min(nudDIFPlusAL2SEN3.Value, nudDIFLessAL2SEN3.Value) - dicCasasDecimais[nudHRAAL2SEN3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL2SEN3" && nudDIFPlusAL2SEN3.Value <= nudHRAAL2SEN3.Value) nudDIFPlusAL2SEN3.Value = nudHRAAL2SEN3.Value + dicCasasDecimais[nudDIFPlusAL2SEN3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL2SEN3" && nudDIFLessAL2SEN3.Value <= nudHRAAL2SEN3.Value) nudDIFLessAL2SEN3.Value = nudHRAAL2SEN3.Value + dicCasasDecimais[nudDIFLessAL2SEN3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -214,7 +215,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL21E2.Value <= nudHRAAL21E2.Value ||
                 nudDIFLessAL21E2.Value <= nudHRAAL21E2.Value)
             {
-                if (sControle == "nudHRAAL21E2") nudHRAAL21E2.Value -= dicCasasDecimais[nudHRAAL21E2.DecimalPlaces];
+                if (sControle == "nudHRAAL21E2") nudHRAAL21E2.Value = Math.Max(nudHRAAL21E2.Minimum, Math.Min(nudDIFPlusAL21E2.Value, nudDIFLessAL21E2.Value) - dicCasasDecimais[nudHRAAL21E2.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL21E2" && nudDIFPlusAL21E2.Value <= nudHRAAL21E2.Value) nudDIFPlusAL21E2.Value = nudHRAAL21E2.Value + dicCasasDecimais[nudDIFPlusAL21E2.DecimalPlaces];
                 if (sControle == "nudDIFLessAL21E2" && nudDIFLessAL21E2.Value <= nudHRAAL21E2.Value) nudDIFLessAL21E2.Value = nudHRAAL21E2.Value + dicCasasDecimais[nudDIFLessAL21E2.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -222,7 +223,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL21E3.Value <= nudHRAAL21E3.Value ||
                 nudDIFLessAL21E3.Value <= nudHRAAL21E3.Value)
             {
-                if (sControle == "nudHRAAL21E3") nudHRAAL21E3.Value -= dicCasasDecimais[nudHRAAL21E3.DecimalPlaces];
+                if (sControle == "nudHRAAL21E3") nudHRAAL21E3.Value = Math.Max(nudHRAAL21E3.Minimum, Math.Min(nudDIFPlusAL21E3.Value, nudDIFLessAL21E3.Value) - dicCasasDecimais[nudHRAAL21E3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL21E3" && nudDIFPlusAL21E3.Value <= nudHRAAL21E3.Value) nudDIFPlusAL21E3.Value = nudHRAAL21E3.Value + dicCasasDecimais[nudDIFPlusAL21E3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL21E3" && nudDIFLessAL21E3.Value <= nudHRAAL21E3.Value) nudDIFLessAL21E3.Value = nudHRAAL21E3.Value + dicCasasDecimais[nudDIFLessAL21E3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -230,7 +231,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL22E3.Value <= nudHRAAL22E3.Value ||
                 nudDIFLessAL22E3.Value <= nudHRAAL22E3.Value)
             {
-                if (sControle == "nudHRAAL22E3") nudHRAAL22E3.Value -= dicCasasDecimais[nudHRAAL22E3.DecimalPlaces];
+                if (sControle == "nudHRAAL22E3") nudHRAAL22E3.Value = Math.Max(nudHRAAL22E3.Minimum, Math.Min(nudDIFPlusAL22E3.Value, nudDIFLessAL22E3.Value) - dicCasasDecimais[nudHRAAL22E3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL22E3" && nudDIFPlusAL22E3.Value <= nudHRAAL22E3.Value) nudDIFPlusAL22E3.Value = nudHRAAL22E3.Value + dicCasasDecimais[nudDIFPlusAL22E3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL22E3" && nudDIFLessAL22E3.Value <= nudHRAAL22E3.Value) nudDIFLessAL22E3.Value = nudHRAAL22E3.Value + dicCasasDecimais[nudDIFLessAL22E3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -238,7 +239,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL3SEN1.Value <= nudHRAAL3SEN1.Value ||
                 nudDIFLessAL3SEN1.Value <= nudHRAAL3SEN1.Value)
             {
-                if (sControle == "nudHRAAL3SEN1") nudHRAAL3SEN1.Value -= dicCasasDecimais[nudHRAAL3SEN1.DecimalPlaces];
+                if (sControle == "nudHRAAL3SEN1") nudHRAAL3SEN1.Value = Math.Max(nudHRAAL3SEN1.Minimum, Math.Min(nudDIFPlusAL3SEN1.Value, nudDIFLessAL3SEN1.Value) - dicCasasDecimais[nudHRAAL3SEN1.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL3SEN1" && nudDIFPlusAL3SEN1.Value <= nudHRAAL3SEN1.Value) nudDIFPlusAL3SEN1.Value = nudHRAAL3SEN1.Value + dicCasasDecimais[nudDIFPlusAL3SEN1.DecimalPlaces];
                 if (sControle == "nudDIFLessAL3SEN1" && nudDIFLessAL3SEN1.Value <= nudHRAAL3SEN1.Value) nudDIFLessAL3SEN1.Value = nudHRAAL3SEN1.Value + dicCasasDecimais[nudDIFLessAL3SEN1.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -246,7 +247,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL3SEN2.Value <= nudHRAAL3SEN2.Value ||
                 nudDIFLessAL3SEN2.Value <= nudHRAAL3SEN2.Value)
             {
-                if (sControle == "nudHRAAL3SEN2") nudHRAAL3SEN2.Value -= dicCasasDecimais[nudHRAAL3SEN2.DecimalPlaces];
+                if (sControle == "nudHRAAL3SEN2") nudHRAAL3SEN2.Value = Math.Max(nudHRAAL3SEN2.Minimum, Math.Min(nudDIFPlusAL3SEN2.Value, nudDIFLessAL3SEN2.Value) - dicCasasDecimais[nudHRAAL3SEN2.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL3SEN2" && nudDIFPlusAL3SEN2.Value <= nudHRAAL3SEN2.Value) nudDIFPlusAL3SEN2.Value = nudHRAAL3SEN2.Value + dicCasasDecimais[nudDIFPlusAL3SEN2.DecimalPlaces];
                 if (sControle == "nudDIFLessAL3SEN2" && nudDIFLessAL3SEN2.Value <= nudHRAAL3SEN2.Value) nudDIFLessAL3SEN2.Value = nudHRAAL3SEN2.Value + dicCasasDecimais[nudDIFLessAL3SEN2.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -254,7 +255,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL3SEN3.Value <= nudHRAAL3SEN3.Value ||
                 nudDIFLessAL3SEN3.Value <= nudHRAAL3SEN3.Value)
             {
-                if (sControle == "nudHRAAL3SEN3") nudHRAAL3SEN3.Value -= dicCasasDecimais[nudHRAAL3SEN3.DecimalPlaces];
+                if (sControle == "nudHRAAL3SEN3") nudHRAAL3SEN3.Value = Math.Max(nudHRAAL3SEN3.Minimum, Math.Min(nudDIFPlusAL3SEN3.Value, nudDIFLessAL3SEN3.Value) - dicCasasDecimais[nudHRAAL3SEN3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL3SEN3" && nudDIFPlusAL3SEN3.Value <= nudHRAAL3SEN3.Value) nudDIFPlusAL3SEN3.Value = nudHRAAL3SEN3.Value + dicCasasDecimais[nudDIFPlusAL3SEN3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL3SEN3" && nudDIFLessAL3SEN3.Value <= nudHRAAL3SEN3.Value) nudDIFLessAL3SEN3.Value = nudHRAAL3SEN3.Value + dicCasasDecimais[nudDIFLessAL3SEN3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -262,7 +263,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL31E2.Value <= nudHRAAL31E2.Value ||
                 nudDIFLessAL31E2.Value <= nudHRAAL31E2.Value)
             {
-                if (sControle == "nudHRAAL31E2") nudHRAAL31E2.Value -= dicCasasDecimais[nudHRAAL31E2.DecimalPlaces];
+                if (sControle == "nudHRAAL31E2") nudHRAAL31E2.Value = Math.Max(nudHRAAL31E2.Minimum, Math.Min(nudDIFPlusAL31E2.Value, nudDIFLessAL31E2.Value) - dicCasasDecimais[nudHRAAL31E2.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL31E2" && nudDIFPlusAL31E2.Value <= nudHRAAL31E2.Value) nudDIFPlusAL31E2.Value = nudHRAAL31E2.Value + dicCasasDecimais[nudDIFPlusAL31E2.DecimalPlaces];
                 if (sControle == "nudDIFLessAL31E2" && nudDIFLessAL31E2.Value <= nudHRAAL31E2.Value) nudDIFLessAL31E2.Value = nudHRAAL31E2.Value + dicCasasDecimais[nudDIFLessAL31E2.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -270,7 +271,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL31E3.Value <= nudHRAAL31E3.Value ||
                 nudDIFLessAL31E3.Value <= nudHRAAL31E3.Value)
             {
-                if (sControle == "nudHRAAL31E3") nudHRAAL31E3.Value -= dicCasasDecimais[nudHRAAL31E3.DecimalPlaces];
+                if (sControle == "nudHRAAL31E3") nudHRAAL31E3.Value = Math.Max(nudHRAAL31E3.Minimum, Math.Min(nudDIFPlusAL31E3.Value, nudDIFLessAL31E3.Value) - dicCasasDecimais[nudHRAAL31E3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL31E3" && nudDIFPlusAL31E3.Value <= nudHRAAL31E3.Value) nudDIFPlusAL31E3.Value = nudHRAAL31E3.Value + dicCasasDecimais[nudDIFPlusAL31E3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL31E3" && nudDIFLessAL31E3.Value <= nudHRAAL31E3.Value) nudDIFLessAL31E3.Value = nudHRAAL31E3.Value + dicCasasDecimais[nudDIFLessAL31E3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
@@ -278,7 +279,7 @@ namespace appUseEasy.MonitorMoniUni
             if (nudDIFPlusAL32E3.Value <= nudHRAAL32E3.Value ||
                 nudDIFLessAL32E3.Value <= nudHRAAL32E3.Value)
             {
-                if (sControle == "nudHRAAL32E3") nudHRAAL32E3.Value -= dicCasasDecimais[nudHRAAL32E3.DecimalPlaces];
+                if (sControle == "nudHRAAL32E3") nudHRAAL32E3.Value = Math.Max(nudHRAAL32E3.Minimum, Math.Min(nudDIFPlusAL32E3.Value, nudDIFLessAL32E3.Value) - dicCasasDecimais[nudHRAAL32E3.DecimalPlaces]);
                 if (sControle == "nudDIFPlusAL32E3" && nudDIFPlusAL32E3.Value <= nudHRAAL32E3.Value) nudDIFPlusAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudDIFPlusAL32E3.DecimalPlaces];
                 if (sControle == "nudDIFLessAL32E3" && nudDIFLessAL32E3.Value <= nudHRAAL32E3.Value) nudDIFLessAL32E3.Value = nudHRAAL32E3.Value + dicCasasDecimais[nudDIFLessAL32E3.DecimalPlaces];
                 System.Media.SystemSounds.Beep.Play();
