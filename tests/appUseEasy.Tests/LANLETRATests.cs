@@ -207,15 +207,18 @@ namespace appUseEasy.Tests
         public void LANLETRASavesAFileOpensItAndPrintsTheReport()
         {
             string sArquivo = Path.GetTempPath() + "LP-lan" + Guid.NewGuid().ToString("N") + ".MNU";
-            using (Device.Start("--firmware", "2.4", "--options", "1,1,1,3", "93"))
+            using (Device.Start("--firmware", "2.4", "--options", "1,1,1,3", "--calibration", "05/03/24", "93"))
                 Ui.Run(() =>
                 {
                     Form m = Abre();
                     NumericUpDown nud = Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1"), nudT = Ui.Find<NumericUpDown>(m, "nudTRAA_AL2");
                     nud.Value = 66.5m;
                     nudT.Value = 9;
+                    // Saved under a month-first culture, opened under day-first: the calibration date reads back the same.
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                     MoniUni.EscolheArquivo(sArquivo);
                     MoniUni.Clica(m, "miPRSalvarArquivo");
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
                     Assert.Equal(141, File.ReadAllLines(sArquivo).Length);
                     nud.Value = 0;
                     nudT.Value = 0;
@@ -226,6 +229,7 @@ namespace appUseEasy.Tests
                     string sRelatorio = MoniUni.Relatorio(m);
                     Assert.Contains("Subparametro=AL2; Descricao=Tempo de Retardo de Acionamento do Alarme 2; Valor=9", sRelatorio);
                     Assert.Contains("rpDadosVersao=2.04", sRelatorio);
+                    Assert.Equal("rpDadosCalibragem=05/03/2024", MoniUni.Linhas(sRelatorio).Single(l => l.StartsWith("rpDadosCalibragem=")));
                     MoniUni.Desligados(sRelatorio, "1E3", "2E3");
                     // A file with pair 1E2 and its alarm on, opened after the device's pairs off.
                     MoniUni.AbreArquivo(m, MoniUni.Palavras(1, 2468));

@@ -23,8 +23,8 @@ namespace appUseEasy.MonitorMoniUni
             // returning 0.
             if (Convert.ToInt16(listDadosDecimalParaLer[0]) == 93 && listDadosDecimalParaLer[1].Contains("/"))
             {
-                // The date is parsed with the current culture, and a midnight time is appended.
-                dCalibragem = Convert.ToDateTime(listDadosDecimalParaLer[1] + " 00:00:00");
+                // The date is read as the save writes it, dd/MM/yyyy whatever the culture, at midnight.
+                dCalibragem = DateTime.ParseExact(listDadosDecimalParaLer[1], "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 sVersaoFirmware = listDadosDecimalParaLer[2];
                 sVersaoHardware = listDadosDecimalParaLer[3];
                 iNumeroSerie = Convert.ToInt32(listDadosDecimalParaLer[4]);
@@ -204,9 +204,9 @@ namespace appUseEasy.MonitorMoniUni
                             opcoes += iArrayOpcoes[i].ToString();
 
                         fw.Write(iEquipamento.ToString() + "\r\n");
-                        // Uses the current culture's short date. Loading accepts the header only
-                        // when this line contains "/".
-                        fw.Write(dCalibragem.ToShortDateString() + "\r\n");
+                        // Written as dd/MM/yyyy whatever the culture, as loading reads it. Loading
+                        // accepts the header only when this line contains "/".
+                        fw.Write(dCalibragem.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "\r\n");
                         fw.Write(sVersaoFirmware + "\r\n");
                         fw.Write(sVersaoHardware + "\r\n");
                         fw.Write(iNumeroSerie.ToString() + "\r\n");
