@@ -465,6 +465,35 @@ namespace appUseEasy.Tests
                 finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); }
         }
 
+        /// <summary>A device set to Fahrenheit (word 84 = 1): the read shows °F and keeps that scale, and a send gives the device its °C values back.</summary>
+        [Fact]
+        public void ADeviceInFahrenheitIsReadInFahrenheitAndGetsItsValuesBack()
+        {
+            string sRegistros = Path.Combine(Path.GetTempPath(), "mtf-fahr-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/12.txt")).Select(l => !l.StartsWith("2=") ? l :
+                "2=" + string.Join(",", l.Substring(2).Split(',').Select((v, i) => i == 168 ? "1" : v))));
+            try
+            {
+                // A device each, as a send leaves the stand-in holding scale 0.
+                foreach (bool bAbas in new[] { true, false })
+                    using (Device d = Device.Start("--firmware", "1.2", "--registers", sRegistros, "12"))
+                        Ui.Run(() =>
+                        {
+                            new ClassModulo().saveRegistry("TemperatureScale", "0");
+                            Form m = bAbas ? (Form)Abre<FormMasterTempFulle_Abas>("MasterTemp Full") : Abre<FormMasterTempFullWith2Pages>("MasterTemp Full - 2 páginas");
+                            // 85.0 °C and 65.0 °C read as 185.0 °F and 149.0 °F.
+                            Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 185.0M, 30000), Nud(m, "nudATAOleo").Value + " " + string.Join(" | ", Ui.Messages));
+                            Assert.Equal(149.0M, Nud(m, "nudResfriadoresG1Oleo").Value);
+                            Assert.Equal("1", new ClassModulo().readRegistry("TemperatureScale"));
+                            Senha("1234");
+                            Clica(m, "btnEnviarConfig");
+                            Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
+                            Assert.Equal(new[] { 1850, 1650 }, Ui.Words(d.Log(), "RX cmd=1 ").Where((w, i) => i == 0 || i == 8));
+                        });
+            }
+            finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); File.Delete(sRegistros); }
+        }
+
         [Fact]
         public void TheOldEditorReadsSendsAndOpensTheRelocation()
         {

@@ -51,11 +51,9 @@ namespace appUseEasy.MonitorMasterTempFull
                         {
                             listDadosDecimalParaLer.Clear();
                             ExtracaoDosDados(bufferRead);
-                            // The scale read from slot 84 is overwritten with 0 on the next line.
-                            // The registry compare below therefore always works against scale 0,
-                            // and slot 84 is read again near the end.
+                            // The device's scale from slot 84 drives the registry, the display and
+                            // every conversion below.
                             iEscalaRX = Convert.ToInt32(listDadosDecimalParaLer[84]);
-                            iEscalaRX = 0;
 
                             // The registry is written only when the scale changes, so repeated
                             // reads at the same scale do not rewrite it.
@@ -480,8 +478,7 @@ namespace appUseEasy.MonitorMasterTempFull
                             lblHorimetroG1.Text = sHorD1 + (aux1 > 0 ? (aux1 > 1 ? " " + ClassLanguages.RetornaMensagem("dias") + ", " : " " + ClassLanguages.RetornaMensagem("dia") + ", ") : "") + sHorH1.ToString() + ":" + sHorM1.PadLeft(2, '0') + " hs";
                             lblHorimetroG2.Text = sHorD2 + (aux2 > 0 ? (aux2 > 1 ? " " + ClassLanguages.RetornaMensagem("dias") + ", " : " " + ClassLanguages.RetornaMensagem("dia") + ", ") : "") + sHorH2.ToString() + ":" + sHorM2.PadLeft(2, '0') + " hs";
                             nudERS.Value = Convert.ToInt32(listDadosDecimalParaLer[83]);
-                            // The real scale from slot 84 is stored only now, after every value
-                            // above has been converted with the earlier scale.
+                            // The same slot-84 scale the values above were converted with.
                             iEscalaCFK = Convert.ToInt32(listDadosDecimalParaLer[84]);
 
                             // Slots 85–90 are read only for version "1.2". Other versions leave

@@ -47,12 +47,9 @@ public partial class FormMasterTempFulle_Abas : Form
 					{
 						listDadosDecimalParaLer.Clear();
 						ExtracaoDosDados(bStr);
-						// The scale is read from slot 84, then forced to 0 before the comparison,
-						// so the registry and display are always driven by scale 0 here; slot 84
-						// is applied to iEscalaCFK only later, after every value has already been
-						// converted.
+						// The device's scale from slot 84 drives the registry, the display and every
+						// conversion below.
 						iEscalaRX = Convert.ToInt32(listDadosDecimalParaLer[84]);
-						iEscalaRX = 0;
 						if (iEscalaCFK != iEscalaRX)
 						{
 							cm.saveRegistry("TemperatureScale", iEscalaRX.ToString());
@@ -457,9 +454,7 @@ public partial class FormMasterTempFulle_Abas : Form
 						lblHorimetroG1.Text = sHorD1 + ((xsHorD1 > 0) ? ((xsHorD1 > 1) ? (" " + ClassLanguages.RetornaMensagem("dias") + ", ") : (" " + ClassLanguages.RetornaMensagem("dia") + ", ")) : "") + sHorH1 + ":" + sHorM1.PadLeft(2, '0') + " hs";
 						lblHorimetroG2.Text = sHorD2 + ((xsHorD2 > 0) ? ((xsHorD2 > 1) ? (" " + ClassLanguages.RetornaMensagem("dias") + ", ") : (" " + ClassLanguages.RetornaMensagem("dia") + ", ")) : "") + sHorH2 + ":" + sHorM2.PadLeft(2, '0') + " hs";
 						nudERS.Value = Convert.ToInt32(listDadosDecimalParaLer[83]);
-						// This reassignment comes after all conversions and the registry save, so
-						// it changes only what later code sees, not the values already shown in
-						// this pass.
+						// The same slot-84 scale the values above were converted with.
 						iEscalaCFK = Convert.ToInt32(listDadosDecimalParaLer[84]);
 						// Slots 85 to 90 are applied only for version "1.2"; for others those
 						// controls keep their earlier values.
