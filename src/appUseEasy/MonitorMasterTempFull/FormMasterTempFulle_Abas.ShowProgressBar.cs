@@ -275,7 +275,8 @@ namespace appUseEasy.MonitorMasterTempFull
                 cmbVisualizar.Items.Add("Falhas dos Sensores");
                 cmbVisualizar.SelectedIndex = 0;
 
-                if (File.Exists(sArchiveToday))
+                // The LE*.MTF files are parsed when this year's cache is missing; otherwise the cache is read.
+                if (!File.Exists(sFile + Path.DirectorySeparatorChar + "DataLEG" + DateTime.Now.ToShortDateString().Substring(8, 2) + ".csv"))
                 {
                     string[] sArray2M_Files = Directory.GetFiles(sFile, "LE*.MTF", SearchOption.AllDirectories);
                     if (ds.Tables["LogEscolhidoLE"].Rows.Count > 0)
@@ -333,13 +334,13 @@ namespace appUseEasy.MonitorMasterTempFull
                         }
                     }
                 }
-                // The table is emptied before the cache file is read, so rows gathered above never
-                // mix with cached rows.
-                if (this.ds.Tables["LogEscolhidoLE"].Rows.Count > 0)
-                    this.ds.Tables["LogEscolhidoLE"].Rows.Clear();
-
-                if (rdbLE.Checked == true)
+                else
                 {
+                    // The table is emptied before the cache file is read, so rows of an earlier load
+                    // never mix with cached rows.
+                    if (this.ds.Tables["LogEscolhidoLE"].Rows.Count > 0)
+                        this.ds.Tables["LogEscolhidoLE"].Rows.Clear();
+
                     try
                     {
                         sSubDir = "";
