@@ -399,8 +399,8 @@ namespace appUseEasy.MonitorMasterTempFull
             // linha 168
             if (cmbRefrigeracaoForcadaGrupo1.SelectedIndex == 0 && cmbRefrigeracaoForcadaGrupo2.SelectedIndex == 0)
             {
-                // Group 1 at index 0 sets the value 2 and group 2 at index 0 sets the value 1.
-                // Both at index 0 gives 3 and both at index 1 gives 0.
+                // Group 1 at index 0 sets the value 1 and group 2 at index 0 sets the value 2,
+                // as the read decodes them. Both at index 0 gives 3 and both at index 1 gives 0.
                 Save16Bits(TheValueWithoutComma("3", 0));
                 dtValues.Rows.Add(factotum(3, 0, 0));
             }
