@@ -465,7 +465,7 @@ namespace appUseEasy.Tests
                 finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); }
         }
 
-        /// <summary>A device set to Fahrenheit (word 84 = 1): the read shows °F and keeps that scale, and a send gives the device its °C values back.</summary>
+        /// <summary>A device set to Fahrenheit (word 84 = 1): the read shows °F and keeps that scale, the DTA by load stays a percentage, and a send gives the device its values back.</summary>
         [Fact]
         public void ADeviceInFahrenheitIsReadInFahrenheitAndGetsItsValuesBack()
         {
@@ -484,11 +484,13 @@ namespace appUseEasy.Tests
                             // 85.0 °C and 65.0 °C read as 185.0 °F and 149.0 °F.
                             Assert.True(Ui.PumpUntil(() => Nud(m, "nudATAOleo").Value == 185.0M, 30000), Nud(m, "nudATAOleo").Value + " " + string.Join(" | ", Ui.Messages));
                             Assert.Equal(149.0M, Nud(m, "nudResfriadoresG1Oleo").Value);
+                            // The DTA by load (word 85) is a percentage: 5,0 in any scale.
+                            Assert.Equal(5.0M, Nud(m, "nudDTA_CARR_E1").Value);
                             Assert.Equal("1", new ClassModulo().readRegistry("TemperatureScale"));
                             Senha("1234");
                             Clica(m, "btnEnviarConfig");
                             Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
-                            Assert.Equal(new[] { 1850, 1650 }, Ui.Words(d.Log(), "RX cmd=1 ").Where((w, i) => i == 0 || i == 8));
+                            Assert.Equal(new[] { 1850, 1650, 50 }, Ui.Words(d.Log(), "RX cmd=1 ").Where((w, i) => i == 0 || i == 8 || i == Array.IndexOf(Envio, 85)));
                         });
             }
             finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); File.Delete(sRegistros); }

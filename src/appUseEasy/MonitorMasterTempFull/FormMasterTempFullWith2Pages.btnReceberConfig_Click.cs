@@ -482,12 +482,13 @@ namespace appUseEasy.MonitorMasterTempFull
                             iEscalaCFK = Convert.ToInt32(listDadosDecimalParaLer[84]);
 
                             // Slots 85–90 are read only for version "1.2". Other versions leave
-                            // these controls untouched.
+                            // these controls untouched. The DTA-by-load values (85 to 87) are load
+                            // percentages, taken as the send writes them, with no scale conversion.
                             if(sVersao == "1.2")
                             {
-                                nudDTA_CARR_E1.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[85], 1));
-                                nudDTA_CARR_E2.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[86], 1));
-                                nudDTA_CARR_E3.Value = ConvertScalaCelsiusToFahrenheitOrKelvin(iEscalaCFK, Reverte_CasasDecimais(listDadosDecimalParaLer[87], 1));
+                                nudDTA_CARR_E1.Value = Reverte_CasasDecimais(listDadosDecimalParaLer[85], 1);
+                                nudDTA_CARR_E2.Value = Reverte_CasasDecimais(listDadosDecimalParaLer[86], 1);
+                                nudDTA_CARR_E3.Value = Reverte_CasasDecimais(listDadosDecimalParaLer[87], 1);
                                 cmbVCS.SelectedIndex = Convert.ToInt32(listDadosDecimalParaLer[88]);
                                 cmbParidade.SelectedIndex = Convert.ToInt16(listDadosDecimalParaLer[89]);
                                 
