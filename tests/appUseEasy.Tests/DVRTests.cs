@@ -252,6 +252,26 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void StatusRunPrintsAFirmwareWordWithoutAZero()
+        {
+            // Word 1 of status packet 104 is the firmware: 101 prints "1.1", and 12 (no '0' to split on) prints "12.", as 5 ("05") prints "5.".
+            string sRegistros = Path.Combine(Path.GetTempPath(), "dvr-status-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(sRegistros, File.ReadAllLines(Path.Combine(Device.Root, "stubs/device/registers/101.txt"))
+                .Select(l => !l.StartsWith("104 =") ? l : "104 = " + string.Join(",", l.Substring(6).Split(',').Select((v, i) => i == 2 ? "12" : v))));
+            using (Device.Start("--registers", sRegistros, "--options", OPCOES, "101"))
+                Ui.Run(() =>
+                {
+                    var m = Abre();
+                    Assert.True(Ui.PumpUntil(() => Nud(m, "nudERS").Value == 7, 30000), string.Join(" | ", Ui.Messages));
+                    Ui.Find<Button>(m, "btnStatusRun").PerformClick();
+                    TextBox txt = Ui.Find<TextBox>(m, "txtResult");
+                    Assert.True(Ui.PumpUntil(() => txt.Text.Contains("Relé 14"), 30000), txt.Text + string.Join(" | ", Ui.Messages));
+                    Assert.Equal("Versão do firmware .....................................: 12.", txt.Lines.First(l => l.StartsWith("Versão do firmware")));
+                });
+            File.Delete(sRegistros);
+        }
+
+        [Fact]
         public void SendingInBankTopologyKeepsTheParallelismFlags()
         {
             // Bank topology (byte 76 of read 21) with units 1 and 3 of the bank in parallel (byte 14 of read 22).

@@ -255,12 +255,11 @@ namespace appUseEasy.MonitorDVR
                         // the digit '0'. The part after the first zero is printed before the dot
                         // and the part before it after the dot. For example, 201 becomes "201",
                         // which splits into ["2","1"] and prints "1.2". Likewise 5 becomes "05",
-                        // which splits into ["","5"] and prints "5.". The value must contain at
-                        // least one '0', because otherwise sDados has a single element and
-                        // sDados[1] throws. A value outside the short range makes Convert.ToInt16
-                        // throw.
+                        // which splits into ["","5"] and prints "5.". A value with no '0' gets a
+                        // leading one before the split, so 12 prints "12." as 5 does. A value
+                        // outside the short range makes Convert.ToInt16 throw.
                         strData = Convert.ToInt16(listDataToRead01[1]).ToString("D2");
-                        string[] sDados = strData.Split('0');
+                        string[] sDados = (strData.Contains("0") ? strData : "0" + strData).Split('0');
                         txtResult.Text += "Versão do firmware .....................................: " + sDados[1] + "." + sDados[0] + System.Environment.NewLine;
                         txtResult.Text += System.Environment.NewLine;
                         txtResult.Text += "STATUS DO SENSOR E RELÉS ========== ========== ========== ========== ========== ========== ========== ==========" + System.Environment.NewLine;
@@ -302,7 +301,7 @@ namespace appUseEasy.MonitorDVR
                         // Same firmware split as in the pt-BR branch. It reuses the sDados
                         // variable declared in that case, since both cases share one switch scope.
                         strData = Convert.ToInt16(listDataToRead01[1]).ToString("D2");
-                        sDados = strData.Split('0');
+                        sDados = (strData.Contains("0") ? strData : "0" + strData).Split('0');
                         txtResult.Text += "Firmware version .......................................: " + sDados[1] + "." + sDados[0] + System.Environment.NewLine;
                         txtResult.Text += System.Environment.NewLine;
                         txtResult.Text += "SENSOR STATUS AND RELAYS == ========== ========== ========== ========== ========== ========== ==========" + System.Environment.NewLine;
