@@ -603,7 +603,9 @@ namespace appUseEasy.MonitorMoniTempPlus2
                         {
                             // Cleared first so keys from an earlier file cannot mix with this one.
                             // If the read then fails, the method returns before any control is
-                            // touched, so the form keeps its previous values.
+                            // touched. A missing index or a value outside a control's range
+                            // further down gives the same message, and the controls set before
+                            // it keep the file's values.
                             dicDadosDecimalParaLer.Clear();
                             String line;
                             while ((line = sr.ReadLine()) != null)
