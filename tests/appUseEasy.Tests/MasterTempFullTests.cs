@@ -458,6 +458,26 @@ namespace appUseEasy.Tests
                             // (the tabbed form's is checked in ASentValueIsStoredAndReadBack).
                             int[] iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
                             if (!bAbas) Assert.Equal(new[] { 1, 1 }, new[] { iEnviado[Array.IndexOf(Envio, 70)], iEnviado[Array.IndexOf(Envio, 71)] });
+                            // A window opened without a device is put in K meanwhile; this one, still in °F, goes to °C from °F.
+                            FormUseEasy f2 = new FormUseEasy();
+                            f2.Show();
+                            f2.cmbEquipamento.SelectedItem = 12;
+                            f2.btnAbrirSemEquipamento.PerformClick();
+                            Form m2 = null;
+                            Assert.True(Ui.PumpUntil(() => (m2 = Application.OpenForms.OfType<FormMasterTempFulle_Abas>().FirstOrDefault(x => x != m)) != null, 30000));
+                            foreach (var p in new[] { Tuple.Create(m2, "rdbKelvin"), Tuple.Create(m, "rdbCelsius") })
+                            {
+                                QuandoAbrir(x => x is FormTemperatureScale, e =>
+                                {
+                                    Ui.Find<RadioButton>(e, p.Item2).Checked = true;
+                                    Ui.Find<Button>(e, "btnOK").PerformClick();
+                                });
+                                Clica(p.Item1, "miEscalaDeTemperaturaMasterTempFull");
+                            }
+                            Assert.Equal(85.0M, Nud(m, "nudATAOleo").Value);
+                            Assert.Equal(200.0M, Nud(m, "nudRANGEFinalSensor1").Value);
+                            m2.Close();
+                            f2.Close();
                             m.Close();
                         }
                     });

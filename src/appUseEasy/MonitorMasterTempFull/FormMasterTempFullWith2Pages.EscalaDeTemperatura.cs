@@ -134,7 +134,7 @@ namespace appUseEasy.MonitorMasterTempFull
             //Instancia o formulário
             FormTemperatureScale form = new FormTemperatureScale();
             //Pega a referência da Escala atual
-            form.IEscalaCFK = Convert.ToInt16(cm.readRegistry("TemperatureScale"));
+            form.IEscalaCFK = iEscalaCFK;
             //Exibe o formulário
             form.ShowDialog();
 

@@ -488,7 +488,7 @@ namespace appUseEasy.MonitorMasterTempFull
         private void miEscalaDeTemperaturaMasterTempFull_Click(object sender, EventArgs e)
         {
             FormTemperatureScale fts = new FormTemperatureScale();
-            fts.IEscalaCFK = Convert.ToInt16(cm.readRegistry("TemperatureScale"));
+            fts.IEscalaCFK = iEscalaCFK;
             fts.ShowDialog();
             if (fts.DialogResult == DialogResult.OK)
             {
