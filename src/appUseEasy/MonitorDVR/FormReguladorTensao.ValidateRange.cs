@@ -166,7 +166,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMinima1.Value >= nudRangeSaidaMaxima1.Value)
                     nudRangeSaidaMaxima1.UpButton();
                 if (cmbSaida1.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                    while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                         nudRangeSaidaMaxima1.DownButton();
             }
             if (numeric.Name == "nudRangeSaidaMaxima1")
@@ -174,7 +174,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMaxima1.Value <= nudRangeSaidaMinima1.Value)
                     nudRangeSaidaMinima1.DownButton();
                 if (cmbSaida1.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                    while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                         nudRangeSaidaMinima1.UpButton();
             }
 
@@ -183,7 +183,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMinima2.Value >= nudRangeSaidaMaxima2.Value)
                     nudRangeSaidaMaxima2.UpButton();
                 if (cmbSaida2.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                    while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                         nudRangeSaidaMaxima2.DownButton();
             }
             if (numeric.Name == "nudRangeSaidaMaxima2")
@@ -191,7 +191,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMaxima2.Value <= nudRangeSaidaMinima2.Value)
                     nudRangeSaidaMinima2.DownButton();
                 if (cmbSaida2.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                    while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                         nudRangeSaidaMinima2.UpButton();
             }
 
@@ -200,7 +200,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMinima3.Value >= nudRangeSaidaMaxima3.Value)
                     nudRangeSaidaMaxima3.UpButton();
                 if (cmbSaida3.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                    while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                         nudRangeSaidaMaxima3.DownButton();
             }
             if (numeric.Name == "nudRangeSaidaMaxima3")
@@ -208,7 +208,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMaxima3.Value <= nudRangeSaidaMinima3.Value)
                     nudRangeSaidaMinima3.DownButton();
                 if (cmbSaida3.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                    while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                         nudRangeSaidaMinima3.UpButton();
             }
 
@@ -217,7 +217,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMinima4.Value >= nudRangeSaidaMaxima4.Value)
                     nudRangeSaidaMaxima4.UpButton();
                 if (cmbSaida4.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                    while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                         nudRangeSaidaMaxima4.DownButton();
             }
             if (numeric.Name == "nudRangeSaidaMaxima4")
@@ -225,7 +225,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMaxima4.Value <= nudRangeSaidaMinima4.Value)
                     nudRangeSaidaMinima4.DownButton();
                 if (cmbSaida4.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                    while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                         nudRangeSaidaMinima4.UpButton();
             }
 
@@ -234,7 +234,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMinima5.Value >= nudRangeSaidaMaxima5.Value)
                     nudRangeSaidaMaxima5.UpButton();
                 if (cmbSaida5.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                    while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                         nudRangeSaidaMaxima5.DownButton();
             }
             if (numeric.Name == "nudRangeSaidaMaxima5")
@@ -242,7 +242,7 @@ namespace appUseEasy.MonitorDVR
                 if (nudRangeSaidaMaxima5.Value <= nudRangeSaidaMinima5.Value)
                     nudRangeSaidaMinima5.DownButton();
                 if (cmbSaida5.SelectedIndex == 1)
-                    if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                    while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                         nudRangeSaidaMinima5.UpButton();
             }
         }
@@ -273,14 +273,15 @@ namespace appUseEasy.MonitorDVR
                         dtCurrent.Rows[cmbSaida1.SelectedIndex][6] = nudRangeSaidaMaxima1.Value;
                     }
                     dtCurrent.Rows[cmbSaida1.SelectedIndex][9] = nudRangeSaidaMinima1.Value;
-                    // In mode 1 the span between max and min may not exceed 51, so the partner
-                    // moves one step. For example, with an Increment of 1, min 0 and max 52 give a
-                    // span of 52, and max becomes 51. Only one step is taken, so this holds only
-                    // when an edit moves the value by a single Increment. The value after this
-                    // step is not written back to the table here.
+                    // In mode 1 the span between max and min may not exceed 51, so the maximum
+                    // steps down until it fits, and the table is updated to match. For example,
+                    // with an Increment of 1, min 0 and max 60 give a span of 60, and max becomes 51.
                     if (cmbSaida1.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                             nudRangeSaidaMaxima1.DownButton();
+                        dtCurrent.Rows[cmbSaida1.SelectedIndex][6] = nudRangeSaidaMaxima1.Value;
+                    }
                     break;
                 case "nudRangeSaidaMaxima1":
                     // This mirrors the minimum case. A maximum at or below the minimum pulls the
@@ -309,8 +310,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida2.SelectedIndex][9] = nudRangeSaidaMinima2.Value;
                     if (cmbSaida2.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                             nudRangeSaidaMaxima2.DownButton();
+                        dtCurrent.Rows[cmbSaida2.SelectedIndex][6] = nudRangeSaidaMaxima2.Value;
+                    }
                     break;
                 case "nudRangeSaidaMaxima2":
                     if (nudRangeSaidaMaxima2.Value <= nudRangeSaidaMinima2.Value)
@@ -335,8 +339,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida3.SelectedIndex][9] = nudRangeSaidaMinima3.Value;
                     if (cmbSaida3.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                             nudRangeSaidaMaxima3.DownButton();
+                        dtCurrent.Rows[cmbSaida3.SelectedIndex][6] = nudRangeSaidaMaxima3.Value;
+                    }
                     break;
                 case "nudRangeSaidaMaxima3":
                     if (nudRangeSaidaMaxima3.Value <= nudRangeSaidaMinima3.Value)
@@ -361,8 +368,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida4.SelectedIndex][9] = nudRangeSaidaMinima4.Value;
                     if (cmbSaida4.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                             nudRangeSaidaMaxima4.DownButton();
+                        dtCurrent.Rows[cmbSaida4.SelectedIndex][6] = nudRangeSaidaMaxima4.Value;
+                    }
                     break;
                 case "nudRangeSaidaMaxima4":
                     if (nudRangeSaidaMaxima4.Value <= nudRangeSaidaMinima4.Value)
@@ -387,8 +397,11 @@ namespace appUseEasy.MonitorDVR
                     }
                     dtCurrent.Rows[cmbSaida5.SelectedIndex][9] = nudRangeSaidaMinima5.Value;
                     if (cmbSaida5.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                             nudRangeSaidaMaxima5.DownButton();
+                        dtCurrent.Rows[cmbSaida5.SelectedIndex][6] = nudRangeSaidaMaxima5.Value;
+                    }
                     break;
                 case "nudRangeSaidaMaxima5":
                     if (nudRangeSaidaMaxima5.Value <= nudRangeSaidaMinima5.Value)

@@ -280,12 +280,15 @@ namespace appUseEasy.MonitorDVRFull
                     // doDisplaysCurrentValues reads the minimum back as "valueMin" and the maximum
                     // as "valueMax".
                     dtCurrent.Rows[cmbSaida1.SelectedIndex][9] = nudRangeSaidaMinima1.Value;
-                    // Option 1 of the output selector allows a span of at most 51. One DownButton
-                    // moves the maximum by a single Increment. For example, with an Increment of
-                    // 1, min 0 and max 60 become min 0 and max 59.
+                    // Option 1 of the output selector allows a span of at most 51. The maximum
+                    // steps down one Increment at a time until it fits, and is stored. For
+                    // example, with an Increment of 1, min 0 and max 60 become min 0 and max 51.
                     if (cmbSaida1.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                             nudRangeSaidaMaxima1.DownButton();
+                        dtCurrent.Rows[cmbSaida1.SelectedIndex][6] = nudRangeSaidaMaxima1.Value;
+                    }
                     break;
                 case "nudRangeSaidaMaxima1":
                     if (nudRangeSaidaMaxima1.Value <= nudRangeSaidaMinima1.Value)
@@ -297,11 +300,14 @@ namespace appUseEasy.MonitorDVRFull
                         dtCurrent.Rows[cmbSaida1.SelectedIndex][9] = nudRangeSaidaMinima1.Value;
                     }
                     dtCurrent.Rows[cmbSaida1.SelectedIndex][6] = nudRangeSaidaMaxima1.Value;
-                    // For option 1 the span limit is enforced by raising the minimum one step,
-                    // leaving the maximum the user just chose untouched.
+                    // For option 1 the span limit is enforced by raising the minimum until it
+                    // fits, and storing it, leaving the maximum the user just chose untouched.
                     if (cmbSaida1.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                             nudRangeSaidaMinima1.UpButton();
+                        dtCurrent.Rows[cmbSaida1.SelectedIndex][9] = nudRangeSaidaMinima1.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMinima2":
@@ -312,8 +318,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida2.SelectedIndex][9] = nudRangeSaidaMinima2.Value;
                     if (cmbSaida2.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                             nudRangeSaidaMaxima2.DownButton();
+                        dtCurrent.Rows[cmbSaida2.SelectedIndex][6] = nudRangeSaidaMaxima2.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMaxima2":
@@ -324,8 +333,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida2.SelectedIndex][6] = nudRangeSaidaMaxima2.Value;
                     if (cmbSaida2.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                             nudRangeSaidaMinima2.UpButton();
+                        dtCurrent.Rows[cmbSaida2.SelectedIndex][9] = nudRangeSaidaMinima2.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMinima3":
@@ -336,8 +348,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida3.SelectedIndex][9] = nudRangeSaidaMinima3.Value;
                     if (cmbSaida3.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                             nudRangeSaidaMaxima3.DownButton();
+                        dtCurrent.Rows[cmbSaida3.SelectedIndex][6] = nudRangeSaidaMaxima3.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMaxima3":
@@ -348,8 +363,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida3.SelectedIndex][6] = nudRangeSaidaMaxima3.Value;
                     if (cmbSaida3.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                             nudRangeSaidaMinima3.UpButton();
+                        dtCurrent.Rows[cmbSaida3.SelectedIndex][9] = nudRangeSaidaMinima3.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMinima4":
@@ -360,8 +378,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida4.SelectedIndex][9] = nudRangeSaidaMinima4.Value;
                     if (cmbSaida4.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                             nudRangeSaidaMaxima4.DownButton();
+                        dtCurrent.Rows[cmbSaida4.SelectedIndex][6] = nudRangeSaidaMaxima4.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMaxima4":
@@ -372,8 +393,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida4.SelectedIndex][6] = nudRangeSaidaMaxima4.Value;
                     if (cmbSaida4.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                             nudRangeSaidaMinima4.UpButton();
+                        dtCurrent.Rows[cmbSaida4.SelectedIndex][9] = nudRangeSaidaMinima4.Value;
+                    }
                     break;
                 case "nudRangeSaidaMinima5":
                     if (nudRangeSaidaMinima5.Value >= nudRangeSaidaMaxima5.Value)
@@ -383,8 +407,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida5.SelectedIndex][9] = nudRangeSaidaMinima5.Value;
                     if (cmbSaida5.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                             nudRangeSaidaMaxima5.DownButton();
+                        dtCurrent.Rows[cmbSaida5.SelectedIndex][6] = nudRangeSaidaMaxima5.Value;
+                    }
                     break;
 
                 case "nudRangeSaidaMaxima5":
@@ -395,8 +422,11 @@ namespace appUseEasy.MonitorDVRFull
                     }
                     dtCurrent.Rows[cmbSaida5.SelectedIndex][6] = nudRangeSaidaMaxima5.Value;
                     if (cmbSaida5.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                    {
+                        while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                             nudRangeSaidaMinima5.UpButton();
+                        dtCurrent.Rows[cmbSaida5.SelectedIndex][9] = nudRangeSaidaMinima5.Value;
+                    }
                     break;
             }
             }
@@ -422,14 +452,14 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMinima1.Value >= nudRangeSaidaMaxima1.Value)
                         nudRangeSaidaMaxima1.UpButton();
                     if (cmbSaida1.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                        while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                             nudRangeSaidaMaxima1.DownButton();
                     break;
                 case "nudRangeSaidaMaxima1":
                     if (nudRangeSaidaMaxima1.Value <= nudRangeSaidaMinima1.Value)
                         nudRangeSaidaMinima1.DownButton();
                     if (cmbSaida1.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
+                        while (nudRangeSaidaMaxima1.Value - nudRangeSaidaMinima1.Value > 51)
                             nudRangeSaidaMinima1.UpButton();
                     break;
 
@@ -437,7 +467,7 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMinima2.Value >= nudRangeSaidaMaxima2.Value)
                         nudRangeSaidaMaxima2.UpButton();
                     if (cmbSaida2.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                        while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                             nudRangeSaidaMaxima2.DownButton();
                     break;
 
@@ -445,7 +475,7 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMaxima2.Value <= nudRangeSaidaMinima2.Value)
                         nudRangeSaidaMinima2.DownButton();
                     if (cmbSaida2.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
+                        while (nudRangeSaidaMaxima2.Value - nudRangeSaidaMinima2.Value > 51)
                             nudRangeSaidaMinima2.UpButton();
                     break;
 
@@ -453,7 +483,7 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMinima3.Value >= nudRangeSaidaMaxima3.Value)
                         nudRangeSaidaMaxima3.UpButton();
                     if (cmbSaida3.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                        while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                             nudRangeSaidaMaxima3.DownButton();
                     break;
 
@@ -461,7 +491,7 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMaxima3.Value <= nudRangeSaidaMinima3.Value)
                         nudRangeSaidaMinima3.DownButton();
                     if (cmbSaida3.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
+                        while (nudRangeSaidaMaxima3.Value - nudRangeSaidaMinima3.Value > 51)
                             nudRangeSaidaMinima3.UpButton();
                     break;
 
@@ -469,7 +499,7 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMinima4.Value >= nudRangeSaidaMaxima4.Value)
                         nudRangeSaidaMaxima4.UpButton();
                     if (cmbSaida4.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                        while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                             nudRangeSaidaMaxima4.DownButton();
                     break;
 
@@ -477,14 +507,14 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMaxima4.Value <= nudRangeSaidaMinima4.Value)
                         nudRangeSaidaMinima4.DownButton();
                     if (cmbSaida4.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
+                        while (nudRangeSaidaMaxima4.Value - nudRangeSaidaMinima4.Value > 51)
                             nudRangeSaidaMinima4.UpButton();
                     break;
                 case "nudRangeSaidaMinima5":
                     if (nudRangeSaidaMinima5.Value >= nudRangeSaidaMaxima5.Value)
                         nudRangeSaidaMaxima5.UpButton();
                     if (cmbSaida5.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                        while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                             nudRangeSaidaMaxima5.DownButton();
                     break;
 
@@ -492,7 +522,7 @@ namespace appUseEasy.MonitorDVRFull
                     if (nudRangeSaidaMaxima5.Value <= nudRangeSaidaMinima5.Value)
                         nudRangeSaidaMinima5.DownButton();
                     if (cmbSaida5.SelectedIndex == 1)
-                        if (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
+                        while (nudRangeSaidaMaxima5.Value - nudRangeSaidaMinima5.Value > 51)
                             nudRangeSaidaMinima5.UpButton();
                     break;
             }
