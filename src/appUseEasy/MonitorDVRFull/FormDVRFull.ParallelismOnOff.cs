@@ -492,9 +492,9 @@ namespace appUseEasy.MonitorDVRFull
                                         int firstCompare = (bool)dr["selected"] ? 1 : 0;
                                         int lastCompare = Convert.ToInt16(sMachineBankStatus.Substring(31 - iMachineID, 1));
 
-                                        // Unlike the machine branch, a mismatch with the stored
-                                        // status only ever clears "selected" and never sets it.
-                                        if (firstCompare != lastCompare) dr["selected"] = false;
+                                        // As in the machine branch, a mismatch with the stored
+                                        // status sets "selected" to the stored bit.
+                                        if (firstCompare != lastCompare) dr["selected"] = lastCompare == 1;
 
                                     }
                                 }
