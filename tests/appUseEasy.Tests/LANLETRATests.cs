@@ -25,7 +25,7 @@ namespace appUseEasy.Tests
         [Fact]
         public void V0400ReceivesTheDevice()
         {
-            using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
+            using (Device dev = Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() =>
                 {
                     Form m = Abre("MoniUni 2 (v04.00)", "FormMoniUni_v0400");
@@ -35,6 +35,10 @@ namespace appUseEasy.Tests
                     // A file with pair 1E2 and its alarm on, opened after the device's pairs off.
                     MoniUni.AbreArquivo(m, MoniUni.Palavras(1, 2468));
                     Assert.True(Ui.Find<RadioButton>(m, "rdbOnAL11E2").Checked);
+                    // The device pulled: Receber gives up and leaves the values shown.
+                    dev.Dispose();
+                    MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(81.3m, Ui.Find<NumericUpDown>(m, "nudSPAAL1SEN1").Value);
                 });
         }
 
@@ -181,7 +185,7 @@ namespace appUseEasy.Tests
         [Fact]
         public void LANLETRAReceivesSendsAndReadsBack()
         {
-            using (Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
+            using (Device dev = Device.Start("--password", "4321", "--firmware", "2.4", "--options", "1,1,1,3", "93"))
                 Ui.Run(() =>
                 {
                     Form m = Abre();
@@ -200,6 +204,10 @@ namespace appUseEasy.Tests
                     MoniUni.Clica(m, "btnReceberConfig");
                     Assert.Equal(70, nud.Value);
                     Assert.Equal(9, nudT.Value);
+                    // The device pulled: Receber gives up and leaves the values read.
+                    dev.Dispose();
+                    MoniUni.Clica(m, "btnReceberConfig");
+                    Assert.Equal(70, nud.Value);
                 });
         }
 

@@ -493,9 +493,9 @@ namespace appUseEasy.MonitorMoniUni
                 bVerifyPack[0] = false;
                 bVerifyPack[1] = false;
 
-                // There is no retry limit. The loop exits only after a valid command 4 reply with
-                // data, so a device that never answers blocks the UI thread.
-                while (true)
+                // The loop exits once a valid command 4 reply with data arrives, or after six
+                // requests in all without it; iIDSerial is then still 0.
+                for (int i = 0; i < 6; i++)
                 {
 
                     // A request goes out on sp and the reply is read 200 ms later. Anything still

@@ -454,9 +454,9 @@ namespace appUseEasy.MonitorMoniUni
                 bVerifyPack[0] = false;
                 //significa que o 2ªpack foi recebido - FIN
                 bVerifyPack[1] = false;
-                // This loop exits only after a valid command 4 packet with data arrives. If the
-                // device stops answering, the loop never returns.
-                while (true)
+                // The loop exits once a valid command 4 packet with data arrives, or after six
+                // requests in all without it; iOKResp is then still 0.
+                for (int k = 0; k < 6; k++)
                 {
                     cm2.DetectaIDProduto(sp, 500, j, 1);
                     System.Threading.Thread.Sleep(200);
