@@ -405,8 +405,8 @@ namespace appUseEasy.MonitorMoniUni
                             {
                                 bAlreadyIdentified = true;
                                 makeIdentificationPanel();
-                                break;
                             }
+                            break;
                         }
                     }
                     Cursor.Current = Cursors.Default;

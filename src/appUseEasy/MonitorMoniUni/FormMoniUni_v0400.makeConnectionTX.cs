@@ -369,8 +369,8 @@ namespace appUseEasy.MonitorMoniUni
                             {
                                 bAlreadyIdentified = true;
                                 makeIdentificationPanel();
-                                break;
                             }
+                            break;
                         }
                     }
                     System.Windows.Forms.Cursor.Current = Cursors.Default;
