@@ -514,9 +514,8 @@ namespace appUseEasy.MonitorMasterTempFullOLED
         private void miTemperatureScales_Click(Object sender, EventArgs e)
         {
             FormTemperatureScale fTS_Temp = new FormTemperatureScale();
-            // The dialog starts from the scale saved in the registry, not from iEscalaCFK. The
-            // registry value must be a number that fits in a short.
-            fTS_Temp.IEscalaCFK = Convert.ToInt16(cm.readRegistry("TemperatureScale"));
+            // The dialog starts from the scale the form's values are in.
+            fTS_Temp.IEscalaCFK = iEscalaCFK;
             fTS_Temp.ShowDialog();
             if (fTS_Temp.DialogResult == DialogResult.OK)
             {
@@ -568,8 +567,6 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                 }
                 isValidateRun = true;
                 // The new scale is saved to the registry only after all the fields are converted.
-                // That way the next time the dialog opens it starts from the scale the fields are
-                // actually in.
                 cm.saveRegistry("TemperatureScale", iEscalaCFK.ToString());
             }
         }
