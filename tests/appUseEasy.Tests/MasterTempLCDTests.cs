@@ -130,6 +130,19 @@ namespace appUseEasy.Tests
                         Assert.Contains(Msg("TransmissaoSucesso"), Ui.Messages);
                         int[] iLido = Ui.Words(d.Log(), "TX cmd=2 ");
                         Assert.Equal(Envio.Select(w => iLido[w]), Ui.Words(d.Log(), "RX cmd=1 "));
+                        // A window opened without a device is put in K meanwhile; this one, still in °F, goes to °C from °F.
+                        FormUseEasy f2 = Ui.MainWindow(false);
+                        f2.cmbEquipamento.SelectedItem = 14;
+                        Ui.WhenShown("FormSpecification", s => Ui.Find<Button>(s, "btnOK").PerformClick());
+                        f2.btnAbrirSemEquipamento.PerformClick();
+                        Form m2 = null;
+                        Assert.True(Ui.PumpUntil(() => (m2 = Application.OpenForms.OfType<FormMasterTempFullWith2PagesLCD>().FirstOrDefault(x => x != m)) != null && Ui.Find<Label>(m2, "lblHardware").Text == "MasterTemp Full LCD", 30000));
+                        foreach (var p in new[] { Tuple.Create(m2, "rdbKelvin"), Tuple.Create((Form)m, "rdbCelsius") })
+                        {
+                            Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, p.Item2).PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
+                            Ui.Press(p.Item1, "miEscalaDeTemperaturaMasterTempFull");
+                        }
+                        Assert.Equal(85.0M, Nud(m, "nudATAOleo").Value);
                     });
                 }
                 finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // the scale chosen is saved; the next tests start in °C

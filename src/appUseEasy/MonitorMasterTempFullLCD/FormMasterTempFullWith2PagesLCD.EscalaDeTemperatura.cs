@@ -83,7 +83,7 @@ namespace appUseEasy.MonitorMasterTempFullLCD
         private void miEscalaDeTemperaturaMasterTempFull_Click(object sender, EventArgs e)
         {
             FormTemperatureScale formTemperatureScale = new FormTemperatureScale();
-            formTemperatureScale.IEscalaCFK = Convert.ToInt16(cm.readRegistry("TemperatureScale"));
+            formTemperatureScale.IEscalaCFK = iEscalaCFK;
             formTemperatureScale.ShowDialog();
             if (formTemperatureScale.DialogResult == DialogResult.OK)
             {
