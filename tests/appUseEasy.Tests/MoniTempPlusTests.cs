@@ -149,6 +149,33 @@ namespace appUseEasy.Tests
         }
 
         [Fact]
+        public void AScaleChangeConvertsFromTheScaleTheValuesAreIn()
+        {
+            using (Device.Start("43"))
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        var m = Abre();
+                        // This window goes to °F; one opened without a device is put in K meanwhile; this one goes back to °C from °F.
+                        FormUseEasy f2 = Ui.MainWindow(false);
+                        f2.cmbEquipamento.SelectedItem = 43;
+                        QuandoAbrir(x => x is appUseEasy.RequestSpecification.FormSpecification, s => Ui.Find<Button>(s, "btnOK").PerformClick());
+                        f2.btnAbrirSemEquipamento.PerformClick();
+                        Form m2 = null;
+                        Assert.True(Ui.PumpUntil(() => (m2 = Application.OpenForms.OfType<FormMoniTempPlus_v00_v01_v02>().FirstOrDefault(x => x != m && x.Visible)) != null, 30000));
+                        foreach (var p in new[] { Tuple.Create((Form)m, "rdbFahrenheit"), Tuple.Create(m2, "rdbKelvin"), Tuple.Create((Form)m, "rdbCelsius") })
+                        {
+                            QuandoAbrir(x => x is FormTemperatureScale, s => { Ui.Find<RadioButton>(s, p.Item2).PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
+                            Clica(p.Item1, "miTemperatureScales");
+                        }
+                        Assert.Equal(85.0M, Nud(m, "nudATAS1").Value);
+                    });
+                }
+                finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // the scale chosen is saved; the next tests start in °C
+        }
+
+        [Fact]
         public void Plus2EachValueStandsByItsCaption()
         {
             using (Device.Start("42"))

@@ -435,7 +435,7 @@ namespace appUseEasy.MonitorMoniTempPlus_v00_v01_v02
             // captured first, the controls are switched to the new scale, and then each value is
             // converted.
             FormTemperatureScale window = new FormTemperatureScale();
-            window.IEscalaCFK = Convert.ToInt16(cm.readRegistry("TemperatureScale"));
+            window.IEscalaCFK = iEscalaCFK;
             window.ShowDialog();
             if (window.DialogResult == DialogResult.OK)
             {
