@@ -203,6 +203,18 @@ namespace appUseEasy.Tests
                             var iLido = Ui.Words(sLog, "TX cmd=" + c.Item1 + " ").Where((w, i) => c.Item2 != 12 || i != 15);
                             Assert.Equal(iLido, Ui.Words(sLog, "RX cmd=" + c.Item2 + " "));
                         }
+                        // A window opened without a device is put in °C meanwhile; this one, still in °F, goes to °C too.
+                        FormUseEasy f2 = Ui.MainWindow(false);
+                        f2.cmbEquipamento.SelectedItem = 16;
+                        f2.btnAbrirSemEquipamento.PerformClick();
+                        Form m2 = null;
+                        Assert.True(Ui.PumpUntil(() => (m2 = Application.OpenForms.OfType<FormMasterTempFullLCDET>().FirstOrDefault(x => x != m && x.Visible)) != null, 30000));
+                        foreach (Form x in new[] { m2, m })
+                        {
+                            Ui.WhenShown("FormTemperatureScale", s => { Ui.Find<RadioButton>(s, "rdbCelsius").PerformClick(); Ui.Find<Button>(s, "btnOK").PerformClick(); });
+                            Ui.Press(x, "miTemperatureScales");
+                        }
+                        Assert.Equal(85.0M, Nud(m, "nudATAOleo").Value);
                     });
                 }
                 finally { new ClassModulo().saveRegistry("TemperatureScale", "0"); } // the scale chosen is saved; the next tests start in °C

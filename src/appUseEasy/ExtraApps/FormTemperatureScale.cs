@@ -6,7 +6,7 @@ namespace appUseEasy
 {
     /// <summary>
     /// Escolha da escala de temperatura: 0 = °C, 1 = °F, 2 = K. O chamador passa a escala atual em
-    /// IEscalaCFK (lida do registro "TemperatureScale"); responde OK só quando a escala muda: IEscalaCFK traz
+    /// IEscalaCFK (a escala em que a sua tela mostra os valores); responde OK só quando a escala muda: IEscalaCFK traz
     /// a escolhida e IEscalaCFKAnterior a que foi passada, para o chamador converter os valores. Quem grava o
     /// registro é o chamador. Fica no namespace raiz porque parte dos chamadores não importa
     /// appUseEasy.ExtraApps.

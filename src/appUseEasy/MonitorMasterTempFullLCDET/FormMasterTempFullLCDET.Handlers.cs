@@ -211,7 +211,7 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
         private void miTemperatureScales_Click(object sender, EventArgs e)
         {
-            FormTemperatureScale fTS = new FormTemperatureScale { IEscalaCFK = Convert.ToInt16(cm.readRegistry("TemperatureScale")) };
+            FormTemperatureScale fTS = new FormTemperatureScale { IEscalaCFK = iEscalaCFK };
             if (fTS.ShowDialog() != DialogResult.OK) return;
             // Como o FormMasterTempFullWith2PagesLCD: os valores da tabela de escalas passam da escala
             // anterior para a nova, e a escala é gravada.
