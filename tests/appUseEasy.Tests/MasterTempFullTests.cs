@@ -459,8 +459,7 @@ namespace appUseEasy.Tests
                             int[] iEnviado = Ui.Words(d.Log(), "RX cmd=1 ");
                             if (!bAbas) Assert.Equal(new[] { 1, 1 }, new[] { iEnviado[Array.IndexOf(Envio, 70)], iEnviado[Array.IndexOf(Envio, 71)] });
                             // A window opened without a device is put in K meanwhile; this one, still in °F, goes to °C from °F.
-                            FormUseEasy f2 = new FormUseEasy();
-                            f2.Show();
+                            FormUseEasy f2 = Ui.MainWindow(false);
                             f2.cmbEquipamento.SelectedItem = 12;
                             f2.btnAbrirSemEquipamento.PerformClick();
                             Form m2 = null;
@@ -469,7 +468,7 @@ namespace appUseEasy.Tests
                             {
                                 QuandoAbrir(x => x is FormTemperatureScale, e =>
                                 {
-                                    Ui.Find<RadioButton>(e, p.Item2).Checked = true;
+                                    Ui.Find<RadioButton>(e, p.Item2).PerformClick();
                                     Ui.Find<Button>(e, "btnOK").PerformClick();
                                 });
                                 Clica(p.Item1, "miEscalaDeTemperaturaMasterTempFull");
