@@ -227,6 +227,25 @@ namespace appUseEasy.Tests
                 }, 90);
         }
 
+        /// <summary>English interface, software below 2.00: the report lists the bottom page, command and relay rows too.</summary>
+        [Theory]
+        [InlineData(73, "IPTE - Com comando")]
+        public void IPTE_ComComando_AnEnglishInterfacePrintsTheBottomPage(int iId, string sMonitor)
+        {
+            Ui.Run(() =>
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");
+                Form m = AbreSemEquipamento(iId, sMonitor);
+                C<ComboBox>(m, "cmbTypeCommand").SelectedIndex = 1;
+                C<NumericUpDown>(m, "nudTimeActivation").Value = 7;
+                using (Responde()) Clica(m, "miPRImprimirParametros");
+                var linhas = sRelatorio.Split('\n').Select(l => l.Trim());
+                Assert.Contains("ID=8; Parametro=TCR; Subparametro=TCR; Descricao=Command type; Valor=Pulso", linhas);
+                Assert.Contains("ID=9; Parametro=TAR; Subparametro=TAR; Descricao=Activation time; Valor=7", linhas);
+                Assert.Contains("ID=11; Parametro=LORL; Subparametro=LORL; Descricao=Raise TAP; Valor=Normal", linhas);
+            }, 90);
+        }
+
         /// <summary>Software 2.00 asks for a 3-digit password; the report of that version prints the chosen speed.</summary>
         [Fact]
         public void Interface2_ReceivesOnOpening_SendsAChangedValue_TheDeviceKeepsIt()

@@ -310,8 +310,8 @@ namespace appUseEasy.MonitorIPTE
         /// <returns>Um DataTable com os parâmetros.</returns>
         private DataTable GetParameterization_Ingles1()
         {
-            // Builds the bottom-page listing in English. It produces the same rows as the English
-            // top page: there is no CPAR gating, no command rows and no relay rows.
+            // Builds the bottom-page listing in English: the rows and IDs of the Portuguese bottom
+            // page, 1 to 22 with rows 3 and 9 left out as there, and English descriptions.
             DataTable dataTable = new DataTable();
             dataTable.Columns.Add("ID", typeof(int));
             dataTable.Columns.Add("Parametro", typeof(string));
@@ -321,40 +321,59 @@ namespace appUseEasy.MonitorIPTE
 
             dataTable.Rows.Add(1, "MCPO", "Inicial", "Range initial indication position", nudMCPOInicial.Value.ToString());
             dataTable.Rows.Add(2, "MCPO", "Final", "Range end indication position", nudMCPOFinal.Value.ToString());
-            dataTable.Rows.Add(3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString());
+            if (gpbPSR.Enabled) dataTable.Rows.Add(3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString());
             string MODO = "";
             if (cmbMODO.SelectedIndex == 0) MODO = mTR("Numerico");
             if (cmbMODO.SelectedIndex == 1) MODO = mTR("Alfanumerico");
-            dataTable.Rows.Add(33, "MODO", "MODO", "TAP display mode", MODO);
+            dataTable.Rows.Add(4, "MODO", "MODO", "TAP display mode", MODO);
             string TIPO = "";
-            if (rdbTipoLeituraPInicial.Checked) TIPO = "D0";
-            if (rdbTipoLeituraPResistivo.Checked) TIPO = "D1";
-            dataTable.Rows.Add(6, "TIPO", "TIPO", "Startup type of Potentiometric crown", TIPO);
+            if (rdbTipoLeituraPInicial.Checked) TIPO = "Initial Position";
+            if (rdbTipoLeituraPResistivo.Checked) TIPO = "Resistive Step";
+            dataTable.Rows.Add(5, "TIPO", "TIPO", "Initial reading type", TIPO);
+            string TOC = "";
+            if (cmbSetupRegulationMode.SelectedIndex == 0) TOC = mTR("Local");
+            if (cmbSetupRegulationMode.SelectedIndex == 1) TOC = mTR("ManualRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 2) TOC = mTR("ManualLocalRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 3) TOC = mTR("AutomaticoRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 4) TOC = mTR("AutomaticoLocalRemoto");
+            dataTable.Rows.Add(6, "TOC", "TOC", "Commutator command mode", TOC);
+            dataTable.Rows.Add(7, "TCO", "TCO", "Time for commutator operation", nudCommutionFullTime.Value.ToString() + " second(s)");
+            string TCR = "";
+            if (cmbTypeCommand.SelectedIndex == 0) TCR = mTR("Constante");
+            if (cmbTypeCommand.SelectedIndex == 1) TCR = mTR("Pulso");
+            dataTable.Rows.Add(8, "TCR", "TCR", "Command type", TCR);
+            if (cmbTypeCommand.SelectedIndex == 1) dataTable.Rows.Add(9, "TAR", "TAR", "Activation time", nudTimeActivation.Value.ToString());
+            dataTable.Rows.Add(10, "LORL", "LORL", "Lower TAP", rdbLogicRelayDescer_N.Checked ? mTR("Normal") : mTR("Inversa"));
+            dataTable.Rows.Add(11, "LORL", "LORL", "Raise TAP", rdbLogicRelaySubir_N.Checked ? mTR("Normal") : mTR("Inversa"));
+            dataTable.Rows.Add(12, "LORL", "LORL", "Failure", rdbLogicRelayFalha_N.Checked ? mTR("Normal") : mTR("Inversa"));
+            dataTable.Rows.Add(13, "LORL", "LORL", "Manual", rdbLogicRelayManual_N.Checked ? mTR("Normal") : mTR("Inversa"));
+            dataTable.Rows.Add(14, "LORL", "LORL", "Remote", rdbLogicRelayRemoto_N.Checked ? mTR("Normal") : mTR("Inversa"));
+            dataTable.Rows.Add(15, "LORL", "LORL", "Local", rdbLogicRelayLocal_N.Checked ? mTR("Normal") : mTR("Inversa"));
             string RASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) RASA = mTR("Saida0a1mA");
             if (cmbRASAValorSaida.SelectedIndex == 1) RASA = mTR("Saida0a5mA");
             if (cmbRASAValorSaida.SelectedIndex == 2) RASA = mTR("Saida0a10mA");
             if (cmbRASAValorSaida.SelectedIndex == 3) RASA = mTR("Saida0a20mA");
             if (cmbRASAValorSaida.SelectedIndex == 4) RASA = mTR("Saida4a20mA");
-            dataTable.Rows.Add(34, "RASA", "RASA", "Type analog outputs", RASA);
+            dataTable.Rows.Add(16, "RASA", "RASA", "Type analog outputs", RASA);
             string VCS = "";
             if (cmbVCS.SelectedIndex == 0) VCS = mTR("Automatico");
-            if (cmbVCS.SelectedIndex == 1) VCS = "1200 bps";
-            if (cmbVCS.SelectedIndex == 2) VCS = "2400 bps";
-            if (cmbVCS.SelectedIndex == 3) VCS = "4800 bps";
-            if (cmbVCS.SelectedIndex == 4) VCS = "9600 bps";
-            if (cmbVCS.SelectedIndex == 5) VCS = "19200 bps";
-            if (cmbVCS.SelectedIndex == 6) VCS = "38400 bps";
-            if (cmbVCS.SelectedIndex == 7) VCS = "57600 bps";
-            dataTable.Rows.Add(33, "VCS", "VCS", "Communication speed Serial", VCS);
-            dataTable.Rows.Add(55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
-            dataTable.Rows.Add(90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
+            if (cmbVCS.SelectedIndex == 1) VCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) VCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) VCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) VCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) VCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) VCS = "57600 bps";
+            dataTable.Rows.Add(17, "PrO", "PrO", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS");
+            dataTable.Rows.Add(18, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString());
+            dataTable.Rows.Add(19, "VCS", "VCS", "Communication speed Serial", VCS);
             string PARI = "";
             if (cmbParidade.SelectedIndex == 0) PARI = mTR("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) PARI = mTR("Par");
             if (cmbParidade.SelectedIndex == 2) PARI = mTR("Impar");
-            dataTable.Rows.Add(34, "PARI", "PARI", "Parity in the communication protocol", PARI);
-            dataTable.Rows.Add(91, "PASS", "PASS", "Password reminder", txtPassword.Text);
+            dataTable.Rows.Add(20, "PARI", "PARI", "Parity in the communication protocol", PARI);
+            dataTable.Rows.Add(21, "PTR", "PTR", "Write protection through the RS485", rdbPCAPOn.Checked ? "Enabled" : "Disabled");
+            dataTable.Rows.Add(22, "PASS", "PASS", "Password reminder", txtPassword.Text);
 
             dataTable.TableName = "ParameterizationTable";
 
