@@ -230,6 +230,7 @@ namespace appUseEasy.Tests
         /// <summary>English interface, software below 2.00: the report lists the bottom page, command and relay rows too.</summary>
         [Theory]
         [InlineData(73, "IPTE - Com comando")]
+        [InlineData(72, "IPTE - Interface 2")]
         public void IPTE_ComComando_AnEnglishInterfacePrintsTheBottomPage(int iId, string sMonitor)
         {
             Ui.Run(() =>

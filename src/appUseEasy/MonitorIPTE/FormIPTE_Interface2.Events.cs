@@ -80,7 +80,8 @@ namespace appUseEasy.MonitorIPTE
         }
 
         /// <summary>
-        /// Produces the same rows, values and table name as GetParameterization_Ingles.
+        /// Report table for code-72 devices with firmware below version 2, in English: the rows and
+        /// IDs of GetParameterization_Portugues1, with English descriptions.
         /// </summary>
         private DataTable GetParameterization_Ingles1()
         {
@@ -93,17 +94,39 @@ namespace appUseEasy.MonitorIPTE
 
             Table.Rows.Add(new object[] { 1, "MCPO", "Inicial", "Range initial indication position", nudMCPOInicial.Value.ToString() });
             Table.Rows.Add(new object[] { 2, "MCPO", "Final", "Range end indication position", nudMCPOFinal.Value.ToString() });
-            Table.Rows.Add(new object[] { 3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString() });
+            if (gpbPSR.Enabled) Table.Rows.Add(new object[] { 3, "CPAR", "CPAR", "Resistive step Crown Potentiometric", nudCPAR.Value.ToString() });
 
             string _sMODO = "";
             if (cmbMODO.SelectedIndex == 0) _sMODO = mTR("Numerico");
             if (cmbMODO.SelectedIndex == 1) _sMODO = mTR("Alfanumerico");
-            Table.Rows.Add(new object[] { 33, "MODO", "MODO", "TAP display mode", _sMODO });
+            Table.Rows.Add(new object[] { 4, "MODO", "MODO", "TAP display mode", _sMODO });
 
             string _sTIPO = "";
-            if (rdbTipoLeituraPInicial.Checked) _sTIPO = "D0";
-            if (rdbTipoLeituraPResistivo.Checked) _sTIPO = "D1";
-            Table.Rows.Add(new object[] { 6, "TIPO", "TIPO", "Startup type of Potentiometric crown", _sTIPO });
+            if (rdbTipoLeituraPInicial.Checked) _sTIPO = "Initial Position";
+            if (rdbTipoLeituraPResistivo.Checked) _sTIPO = "Resistive Step";
+            Table.Rows.Add(new object[] { 5, "TIPO", "TIPO", "Initial reading type", _sTIPO });
+
+            string _sTOC = "";
+            if (cmbSetupRegulationMode.SelectedIndex == 0) _sTOC = mTR("Local");
+            if (cmbSetupRegulationMode.SelectedIndex == 1) _sTOC = mTR("ManualRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 2) _sTOC = mTR("ManualLocalRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 3) _sTOC = mTR("AutomaticoRemoto");
+            if (cmbSetupRegulationMode.SelectedIndex == 4) _sTOC = mTR("AutomaticoLocalRemoto");
+            Table.Rows.Add(new object[] { 6, "TOC", "TOC", "Commutator command mode", _sTOC });
+            Table.Rows.Add(new object[] { 7, "TCO", "TCO", "Time for commutator operation", nudCommutionFullTime.Value.ToString() + " second(s)" });
+
+            string _sTCR = "";
+            if (cmbTypeCommand.SelectedIndex == 0) _sTCR = mTR("Constante");
+            if (cmbTypeCommand.SelectedIndex == 1) _sTCR = mTR("Pulso");
+            Table.Rows.Add(new object[] { 8, "TCR", "TCR", "Command type", _sTCR });
+            if (cmbTypeCommand.SelectedIndex == 1) Table.Rows.Add(new object[] { 9, "TAR", "TAR", "Activation time", nudTimeActivation.Value.ToString() });
+
+            Table.Rows.Add(new object[] { 10, "LORL", "LORL", "Lower TAP", rdbLogicRelayDescer_N.Checked ? mTR("Normal") : mTR("Inversa") });
+            Table.Rows.Add(new object[] { 11, "LORL", "LORL", "Raise TAP", rdbLogicRelaySubir_N.Checked ? mTR("Normal") : mTR("Inversa") });
+            Table.Rows.Add(new object[] { 12, "LORL", "LORL", "Failure", rdbLogicRelayFalha_N.Checked ? mTR("Normal") : mTR("Inversa") });
+            Table.Rows.Add(new object[] { 13, "LORL", "LORL", "Manual", rdbLogicRelayManual_N.Checked ? mTR("Normal") : mTR("Inversa") });
+            Table.Rows.Add(new object[] { 14, "LORL", "LORL", "Remote", rdbLogicRelayRemoto_N.Checked ? mTR("Normal") : mTR("Inversa") });
+            Table.Rows.Add(new object[] { 15, "LORL", "LORL", "Local", rdbLogicRelayLocal_N.Checked ? mTR("Normal") : mTR("Inversa") });
 
             string _sRASA = "";
             if (cmbRASAValorSaida.SelectedIndex == 0) _sRASA = mTR("Saida0a1mA");
@@ -111,29 +134,29 @@ namespace appUseEasy.MonitorIPTE
             if (cmbRASAValorSaida.SelectedIndex == 2) _sRASA = mTR("Saida0a10mA");
             if (cmbRASAValorSaida.SelectedIndex == 3) _sRASA = mTR("Saida0a20mA");
             if (cmbRASAValorSaida.SelectedIndex == 4) _sRASA = mTR("Saida4a20mA");
-            Table.Rows.Add(new object[] { 34, "RASA", "RASA", "Type analog outputs", _sRASA });
+            Table.Rows.Add(new object[] { 16, "RASA", "RASA", "Type analog outputs", _sRASA });
 
             string _sVCS = "";
             if (cmbVCS.SelectedIndex == 0) _sVCS = mTR("Automatico");
-            if (cmbVCS.SelectedIndex == 1) _sVCS = "1200 bps";
-            if (cmbVCS.SelectedIndex == 2) _sVCS = "2400 bps";
-            if (cmbVCS.SelectedIndex == 3) _sVCS = "4800 bps";
-            if (cmbVCS.SelectedIndex == 4) _sVCS = "9600 bps";
-            if (cmbVCS.SelectedIndex == 5) _sVCS = "19200 bps";
-            if (cmbVCS.SelectedIndex == 6) _sVCS = "38400 bps";
-            if (cmbVCS.SelectedIndex == 7) _sVCS = "57600 bps";
-            Table.Rows.Add(new object[] { 33, "VCS", "VCS", "Communication speed Serial", _sVCS });
+            if (cmbVCS.SelectedIndex == 1) _sVCS = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) _sVCS = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) _sVCS = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) _sVCS = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) _sVCS = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) _sVCS = "57600 bps";
 
-            Table.Rows.Add(new object[] { 55, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString() });
-            Table.Rows.Add(new object[] { 90, "PROT", "PROT", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
+            Table.Rows.Add(new object[] { 17, "PrO", "PrO", "Communication protocol", rdbProtocoloDNP.Checked ? "DNP3.0" : "MODBUS" });
+            Table.Rows.Add(new object[] { 18, "ERS", "ERS", "Serial Network Address", nudERS.Value.ToString() });
+            Table.Rows.Add(new object[] { 19, "VCS", "VCS", "Communication speed Serial", _sVCS });
 
             string _sPARI = "";
             if (cmbParidade.SelectedIndex == 0) _sPARI = mTR("Nenhuma");
             if (cmbParidade.SelectedIndex == 1) _sPARI = mTR("Par");
             if (cmbParidade.SelectedIndex == 2) _sPARI = mTR("Impar");
-            Table.Rows.Add(new object[] { 34, "PARI", "PARI", "Parity in the communication protocol", _sPARI });
+            Table.Rows.Add(new object[] { 20, "PARI", "PARI", "Parity in the communication protocol", _sPARI });
 
-            Table.Rows.Add(new object[] { 91, "PASS", "PASS", "Password reminder", txtPassword.Text });
+            Table.Rows.Add(new object[] { 21, "PTR", "PTR", "Write protection through the RS485", rdbPCAPOn.Checked ? "Enabled" : "Disabled" });
+            Table.Rows.Add(new object[] { 22, "PASS", "PASS", "Password reminder", txtPassword.Text });
 
             Table.TableName = "ParameterizationTable";
             return Table;
