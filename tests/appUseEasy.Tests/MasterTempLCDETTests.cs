@@ -402,5 +402,33 @@ namespace appUseEasy.Tests
             }
             File.Delete(sArquivo);
         }
+
+        [Theory]
+        [InlineData("15")]
+        [InlineData("17")] // the OLED form opens the same file the same way
+        public void ASavedRegisterMapOpensWithItsAddressInTheRowsList(string sEquipamento)
+        {
+            string sArquivo = Path.Combine(Path.GetTempPath(), "mtet-" + Guid.NewGuid().ToString("N") + ".rnx");
+            using (Device.Start("--options", "0,2,0,0,1", sEquipamento)) // special functions: the map grid takes input
+                Ui.Run(() =>
+                {
+                    Form m = sEquipamento == "15" ? Abre() : null;
+                    if (m == null) Ui.OpenMonitor("MasterTemp Full OLED");
+                    Assert.True(m != null || Ui.PumpUntil(() => (m = Application.OpenForms.OfType<MonitorMasterTempFullOLED.FormMasterTempFullOLED>().FirstOrDefault()) != null && Nud(m, "nudATAS2").Value == 80.0M, 60000));
+                    MNO_MoniTempTests.MostraAPagina(m, new[] { "btnPage06" });
+                    var g = Ui.Find<DataGridView>(m, "dgvRealocation");
+                    MasterTempFullTests.NovoEndereco(g, 1, 7);
+                    Arquivo(sArquivo);
+                    Ui.Press(m, "miFileSaveRec");
+                    Assert.Equal(new[] { "0", "7", "0" }, File.ReadLines(sArquivo).Take(3));
+                    Arquivo(sArquivo);
+                    Ui.Press(m, "miFileOpenRec");
+                    Assert.DoesNotContain(Ui.Messages, s => s.Contains(Msg("Corrompido")));
+                    // The row shows its value through its own list (the value is an id of the list, shown by its text), as .NET does.
+                    var c = (DataGridViewComboBoxCell)g.Rows[1].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")];
+                    Assert.Equal(new object[] { "7" }, ((System.Data.DataTable)c.DataSource).Rows.Cast<System.Data.DataRow>().Where(r => r[c.ValueMember].Equals(c.Value)).Select(r => r[c.DisplayMember]));
+                });
+            File.Delete(sArquivo);
+        }
     }
 }

@@ -649,34 +649,32 @@ namespace appUseEasy.MonitorMasterTempFullLCDET
 
                                     List<int> pSerieInt = new List<int>();
 
-                                    // The combo box for this row lists only the addresses still
-                                    // free after the lines read so far.
+                                    // The combo box for this row lists the addresses still free
+                                    // after the lines read so far, and this row's own address.
                                     for (int vetorShow_chegacao = 1; vetorShow_chegacao <= iLimiteDeEndereco; vetorShow_chegacao++)
                                     {
-                                        if (iVetorShow[vetorShow_chegacao] == 0)
+                                        if (iVetorShow[vetorShow_chegacao] == 0 && iVetorKill[vetorShow_chegacao] != sIndexReadFile)
                                             continue;
                                         else
-                                            pSerieInt.Add(iVetorShow[vetorShow_chegacao]);
+                                            pSerieInt.Add(iVetorShow[vetorShow_chegacao] != 0 ? iVetorShow[vetorShow_chegacao] : iVetorKill[vetorShow_chegacao]);
                                     }
 
                                     DataTable PSerieDataTable = new DataTable();
                                     PSerieDataTable.Columns.Add("id", typeof(int));
                                     PSerieDataTable.Columns.Add("value", typeof(string));
 
-                                    int index2 = 1;
+                                    // Each id is the address itself, as in dgvRealocation_CellBeginEdit.
                                     foreach (int item in pSerieInt)
                                     {
-                                        PSerieDataTable.Rows.Add(index2++, item);
+                                        PSerieDataTable.Rows.Add(item, item);
                                     }
 
                                     DataGridViewComboBoxCell sCBoxCell = (DataGridViewComboBoxCell)dgvRealocation.Rows[x].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")];
                                     sCBoxCell.DataSource = PSerieDataTable;
                                     sCBoxCell.ValueMember = "id";
                                     sCBoxCell.DisplayMember = "value";
-                                    // The combo value is set to the address as text. A mismatch
-                                    // with the "id" value member is reported through the empty
-                                    // DataError handler.
-                                    dgvRealocation.Rows[x].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = sIndexReadFile.ToString();
+                                    // The combo value is the address, which is an "id" of the list.
+                                    dgvRealocation.Rows[x].Cells[ClassLanguages.RetornaMensagem("NovoEnderecoComEspaco")].Value = sIndexReadFile;
 
                                     #endregion
 

@@ -757,34 +757,30 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                                 }   // if(i >- 1 && iValorLeitura != 0)
 
                                 // Rebuilds the drop-down choices from the addresses that are still
-                                // free. A zero in iVetorShow means the address is taken and is
-                                // skipped.
+                                // free, and this row's own address. A zero in iVetorShow means the
+                                // address is taken and is skipped, unless this row took it.
                                 List<int> list = new List<int>();
 
                                 for (int _i = 1; _i <= iLimiteDeEndereco; _i++)
                                 {
-                                    if (iVetorShow[_i] == 0)
+                                    if (iVetorShow[_i] == 0 && iVetorKill[_i] != iValorLeitura)
                                         continue;   // parece zero que ele não vai mostrar na lista
 
                                     // se existir inclui na lista do ComboBox
-                                    list.Add(iVetorShow[_i]);
+                                    list.Add(iVetorShow[_i] != 0 ? iVetorShow[_i] : iVetorKill[_i]);
 
                                 }   // for ( int _i = 1; _i <= iLimiteDeEndereco; _i++ )                      
 
                                 // verifica o vetor list e coloca numa datable para fazer o bind na grid
                                 DataTable _dt = new DataTable();
 
-                                // id is a running position starting at 1, and value is the address
-                                // shown to the user.
+                                // id and value are both the address.
                                 _dt.Columns.Add("id", Type.GetType("System.Int32"));
                                 _dt.Columns.Add("value", Type.GetType("System.String"));
 
-                                // ids restart at 1 for every row that gets a choice list.
-                                int _row = 1;
-
                                 foreach (int _value in list)
                                 {
-                                    _dt.Rows.Add(_row++, _value);
+                                    _dt.Rows.Add(_value, _value);
                                 }
 
                                 /*
@@ -800,7 +796,7 @@ namespace appUseEasy.MonitorMasterTempFullOLED
                                 cell.DisplayMember = "value";
                                
                                 // Seta o valor da combo
-                                dgvRealocation.Rows[row].Cells[mTR("NovoEnderecoComEspaco")].Value = iValorLeitura.ToString();
+                                dgvRealocation.Rows[row].Cells[mTR("NovoEnderecoComEspaco")].Value = iValorLeitura;
                              
                             }
                             else
