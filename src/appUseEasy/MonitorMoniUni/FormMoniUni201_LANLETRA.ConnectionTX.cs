@@ -426,9 +426,9 @@ namespace appUseEasy.MonitorMoniUni
             try
             {
 
-            // Identification only runs when iEquipamento is already 92 or 93. That value comes
-            // from an earlier reply, so at least one earlier reply must have set it.
-            if (iComando == 0 && (iEquipamento == 92 || iEquipamento == 93))
+            // Identification runs on every probed port: a reply of another equipment on an earlier
+            // port has changed iEquipamento, and the check below takes only a 92 or 93.
+            if (iComando == 0)
             {
                 // Up to three attempts are made. An attempt with nothing to read moves straight on
                 // to the next one.

@@ -392,9 +392,9 @@ namespace appUseEasy.MonitorMoniUni
             try
             {
 
-            // Probing runs only when iEquipamento is already 92 or 93. Otherwise the method
-            // returns 0 without sending anything.
-            if (iComando == 0 && (iEquipamento == 92 || iEquipamento == 93))
+            // Probing runs on every port: a reply of another equipment on an earlier port has
+            // changed iEquipamento, and the check below takes only a 92 or 93.
+            if (iComando == 0)
             {
                 // Up to three attempts are made. An attempt with no bytes waiting moves on to the
                 // next one.
