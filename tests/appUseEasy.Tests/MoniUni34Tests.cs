@@ -189,6 +189,25 @@ namespace appUseEasy.Tests
             System.IO.File.Delete(sSaida);
         }
 
+        /// <summary>Offline (model 0121: sensor 2 a PT100), a file whose sensor 2 decimal places are -1 stops the fill;
+        /// the form is then not left loading: sensor 2 set to type 4 takes its Ω scale and 1 decimal place.</summary>
+        [Fact]
+        public void AFileThatStopsTheFillLeavesTheFormWorking()
+        {
+            int[] w = MoniUni.Palavras(0, 2468);
+            w[27] = -1;
+            Ui.Run(() =>
+            {
+                MoniUni.EscolheModelo("0121");
+                Form m = MoniUni.Abre("MoniUni 2 (4)", "FormMoniUni4", 92);
+                Assert.True(Ui.PumpUntil(() => Ui.Messages.Count == 1, 30000));
+                MoniUni.AbreArquivo(m, w);
+                Ui.Find<ComboBox>(m, "cmbTSEN2").SelectedIndex = 4;
+                Assert.Equal("Ω", Ui.Find<Label>(m, "lblFLSMinSEN2").Text);
+                Assert.Equal(1, Ui.Find<ComboBox>(m, "cmbPDECSEN2").SelectedIndex);
+            });
+        }
+
         [Fact]
         public void AWrongPasswordSendsNothing()
         {

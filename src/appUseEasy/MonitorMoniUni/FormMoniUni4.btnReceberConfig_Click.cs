@@ -975,8 +975,8 @@ namespace appUseEasy.MonitorMoniUni
             if (sp.IsOpen)
                 sp.Close();
 
-            // Lowered only on the paths that reach this point. An early return from a PV call
-            // skips this line.
+            // Lowered here on the paths that reach this point. An early return after a PV call
+            // skips this line; PV has then lowered isLoading itself.
             isLoading = false;
             bOnlyOneTime = false;
         }

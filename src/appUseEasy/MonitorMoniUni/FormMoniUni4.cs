@@ -382,9 +382,9 @@ namespace appUseEasy.MonitorMoniUni
             }
 
             if (iTSEN < 0 || iTSEN > 5) //The range of iTSEN - numbers of cases
-                return dValueRetorno;
+                { isLoading = false; return dValueRetorno; }
             if (iPDEC < 0 || iPDEC > 3)  //The range of iPDEC - numbers of cases
-                return dValueRetorno;
+                { isLoading = false; return dValueRetorno; }
 
             string[] sRow = new string[2];
             int c = numeric.Name.Length;
