@@ -182,6 +182,22 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>A 93 of firmware 3.0, whose layout the form does not list: the scan's read fills nothing and says
+        /// NenhumSucesso, not success.</summary>
+        [Theory]
+        [InlineData("MoniUni 2 (LAN)")]
+        [InlineData("MoniUni 2 (v04.00)")]
+        public void AnUnlistedFirmwareIsNoSuccess(string sMonitor)
+        {
+            using (Device.Start("--firmware", "3.0", "--options", "1,1,1,3", "93"))
+                Ui.Run(() =>
+                {
+                    Ui.OpenMonitor(sMonitor);
+                    Assert.True(Ui.PumpUntil(() => { lock (Ui.Messages) return Ui.Messages.Count > 0; }, 120000));
+                    Assert.Equal(new[] { MoniUni.Msg("NenhumSucesso") }, Ui.Messages);
+                });
+        }
+
         [Fact]
         public void LANLETRAReceivesSendsAndReadsBack()
         {

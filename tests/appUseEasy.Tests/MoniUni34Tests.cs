@@ -189,6 +189,23 @@ namespace appUseEasy.Tests
             System.IO.File.Delete(sSaida);
         }
 
+        /// <summary>A device whose firmware layout the form does not read (2.4 for 3 and 4, 3.0 for firmware novo): the
+        /// opening read fills nothing and says NenhumSucesso, not success.</summary>
+        [Theory]
+        [InlineData("MoniUni 2 (3)", "FormMoniUni3", "2.4")]
+        [InlineData("MoniUni 2 (4)", "FormMoniUni4", "2.4")]
+        [InlineData("MoniUni 2 (firmware novo)", "FormMoniUni201", "3.0")]
+        public void AnUnlistedFirmwareIsNoSuccess(string sMonitor, string sForm, string sFirmware)
+        {
+            using (Inicia("--firmware", sFirmware))
+                Ui.Run(() =>
+                {
+                    MoniUni.Abre(sMonitor, sForm);
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Count == 1, 30000));
+                    Assert.Equal(MoniUni.Msg("NenhumSucesso"), Ui.Messages[0]);
+                });
+        }
+
         /// <summary>Offline (model 0121: sensor 2 a PT100), a file whose sensor 2 decimal places are -1 stops the fill;
         /// the form is then not left loading: sensor 2 set to type 4 takes its Ω scale and 1 decimal place.</summary>
         [Fact]

@@ -132,8 +132,10 @@ namespace appUseEasy.MonitorMoniUni
             // Filling starts only if both replies arrived: command 2 sets the first flag and
             // command 4 the second, each only with a non-empty payload. When sender is null
             // nothing is read, so the result rests on the flags and list left by the previous
-            // read.
-            if (!bVerifyPack.Contains(false))
+            // read. A firmware whose layout is not listed below is turned away too, with the warning.
+            if (!bVerifyPack.Contains(false) && ((sVersaoFirmware == "2.0") || (sVersaoFirmware == "2.1") || (sVersaoFirmware == "2.2") || (sVersaoFirmware == "2.3") || (sVersaoFirmware == "2.4") ||
+                    (sVersaoFirmware == "2.00") || (sVersaoFirmware == "2.10") || (sVersaoFirmware == "2.20") || (sVersaoFirmware == "2.30") || (sVersaoFirmware == "2.40") ||
+                    (sVersaoFirmware == "2.01") || (sVersaoFirmware == "2.02") || (sVersaoFirmware == "2.03") || (sVersaoFirmware == "2.04")))
             {
                 // The values are given back as they were read: the hysteresis/differential check
                 // of the user's edits is held (bOnlyOneTime) while they are filled.
@@ -159,8 +161,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 // Only firmware 2.0 through 2.4 goes through the full mapping below (the greeting
                 // gives the version with two digits after the point, "2.00" to "2.40" or "2.01" to
-                // "2.04"). Any other version keeps just the sensor types and decimal choices set
-                // above, plus the channel locking that follows.
+                // "2.04"). Any other version was turned away above.
                 if ((sVersaoFirmware == "2.0") || (sVersaoFirmware == "2.1") || (sVersaoFirmware == "2.2") || (sVersaoFirmware == "2.3") || (sVersaoFirmware == "2.4") ||
                     (sVersaoFirmware == "2.00") || (sVersaoFirmware == "2.10") || (sVersaoFirmware == "2.20") || (sVersaoFirmware == "2.30") || (sVersaoFirmware == "2.40") ||
                     (sVersaoFirmware == "2.01") || (sVersaoFirmware == "2.02") || (sVersaoFirmware == "2.03") || (sVersaoFirmware == "2.04"))

@@ -46,9 +46,12 @@ namespace appUseEasy.MonitorMoniUni
                 }
             }
 
-            // Every packet flag must be true. A single false flag skips the whole fill and the
+            // Every packet flag must be true, and the firmware one whose layout is listed below. A
+            // single false flag or another firmware skips the whole fill and the
             // hardware-level step, and only the warning is shown.
-            if (!bVerifyPack.Contains(false))
+            if (!bVerifyPack.Contains(false) && ((sVersaoFirmware == "2.0") || (sVersaoFirmware == "2.1") || (sVersaoFirmware == "2.2") || (sVersaoFirmware == "2.3") || (sVersaoFirmware == "2.4") ||
+                    (sVersaoFirmware == "2.00") || (sVersaoFirmware == "2.10") || (sVersaoFirmware == "2.20") || (sVersaoFirmware == "2.30") || (sVersaoFirmware == "2.40") ||
+                    (sVersaoFirmware == "2.01") || (sVersaoFirmware == "2.02") || (sVersaoFirmware == "2.03") || (sVersaoFirmware == "2.04")))
             {
                 // The values are given back as they were read: the hysteresis/differential check
                 // of the user's edits is held (bOnlyOneTime) while they are filled.
@@ -76,8 +79,7 @@ namespace appUseEasy.MonitorMoniUni
                 doReturnOriginalParameters();
 
                 // Only the firmware strings listed here fill the value fields and write the
-                // report. Any other version skips straight to the hardware-level enabling and
-                // still shows the success message.
+                // report. Any other version was turned away above.
                 if ((sVersaoFirmware == "2.0") ||       /* Firmware is version 2.0 */
                     (sVersaoFirmware == "2.1") ||       /* Firmware is version 2.1 */
                     (sVersaoFirmware == "2.2") ||       /* Firmware is version 2.2 */

@@ -133,10 +133,11 @@ namespace appUseEasy.MonitorMoniUni
             }
 
 
-            // This runs only when both packet flags are true. If sender is null, the serial read
+            // This runs only when both packet flags are true and the version is one whose values
+            // are applied below. If sender is null, the serial read
             // is skipped, so this test and the indexes below use whatever flags and list the
             // previous call left behind.
-            if (!bVerifyPack.Contains(false))
+            if (!bVerifyPack.Contains(false) && (sVersao == "2.0" || sVersao == "2.1" || sVersao == "2.00" || sVersao == "2.10" || sVersao == null))
             {
                 // The values are given back as they were read: the hysteresis/differential check
                 // of the user's edits is held (bOnlyOneTime) while they are filled.
@@ -159,9 +160,8 @@ namespace appUseEasy.MonitorMoniUni
                 // --------------------------------------------------------------------------------------
                 doReturnOriginalParameters();
 
-                // Values are applied only for version 2.0 or 2.1 (written "2.0" or "2.00") or an unset version. For any
-                // other version, the hardware enabling, the refreshes and the success message
-                // below still run over the existing values.
+                // Values are applied only for version 2.0 or 2.1 (written "2.0" or "2.00") or an unset version; any
+                // other version was turned away above, with the warning.
                 if (sVersao == "2.0" || sVersao == "2.1" || sVersao == "2.00" || sVersao == "2.10" || sVersao == null)
                 {
                     // ----------------------------------------------------- SPA AL1

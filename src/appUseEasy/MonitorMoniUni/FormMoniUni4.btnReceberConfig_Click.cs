@@ -124,7 +124,7 @@ namespace appUseEasy.MonitorMoniUni
                 }
             }
             //Se os dois pacotes de configuração foram verificados com sucesso, os parâmetros serão exibidos na interface
-            if (!bVerifyPack.Contains(false))
+            if (!bVerifyPack.Contains(false) && (sVersao == "2.0" || sVersao == "2.1" || sVersao == "2.00" || sVersao == "2.10" || sVersao == null))
             {
                 // The values are given back as they were read: the hysteresis/differential check
                 // of the user's edits is held (bOnlyOneTime) while they are filled.
@@ -965,8 +965,8 @@ namespace appUseEasy.MonitorMoniUni
             }
             else
             {
-                // Shown when either block is missing, was invalid or was empty. No field is
-                // changed on this path.
+                // Shown when either block is missing, was invalid or was empty, or the firmware is
+                // not one whose layout is read below. No field is changed on this path.
                 string sSemSucesso = ClassLanguages.RetornaMensagem("NenhumSucesso");
                 MessageBox.Show(sSemSucesso, ClassLanguages.RetornaMensagem("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

@@ -11,7 +11,8 @@ namespace appUseEasy.MonitorMoniUni
         /// <summary>
         /// Fills the whole form from listDadosDecimalParaLer. The toolstrip button first receives
         /// the values over the serial link; the menu item uses values already loaded from a file.
-        /// Fields are filled only when every entry of bVerifyPack is true. Otherwise a warning is
+        /// Fields are filled only when every entry of bVerifyPack is true and the firmware is one
+        /// whose layout is listed. Otherwise a warning is
         /// shown and the form is left as it was.
         /// </summary>
         private void btnReceberConfig_Click(object sender, EventArgs e)
@@ -62,8 +63,10 @@ namespace appUseEasy.MonitorMoniUni
 
             #endregion
 
-            // A single false package flag rejects the whole reception.
-            if (!bVerifyPack.Contains(false))
+            // A single false package flag, or a firmware whose layout is not listed, rejects the whole reception.
+            if (!bVerifyPack.Contains(false) && (sVersaoFirmware == "2.0" || sVersaoFirmware == "2.1" || sVersaoFirmware == "2.2" || sVersaoFirmware == "2.3" || sVersaoFirmware == "2.4" ||
+                    sVersaoFirmware == "2.00" || sVersaoFirmware == "2.10" || sVersaoFirmware == "2.20" || sVersaoFirmware == "2.30" || sVersaoFirmware == "2.40" ||
+                    sVersaoFirmware == "2.00" || sVersaoFirmware == "2.01" || sVersaoFirmware == "2.02" || sVersaoFirmware == "2.03" || sVersaoFirmware == "2.04"))
             {
                 // The values are given back as they were read: the hysteresis/differential check
                 // of the user's edits is held (bOnlyOneTime) while they are filled.
@@ -96,8 +99,7 @@ namespace appUseEasy.MonitorMoniUni
                     sVersaoFirmware == "2.00" || sVersaoFirmware == "2.01" || sVersaoFirmware == "2.02" || sVersaoFirmware == "2.03" || sVersaoFirmware == "2.04")
                 {
                     // Everything from here through the PACK region runs only for the firmware
-                    // strings listed above. Any other version skips straight to the hardware
-                    // lockout and still reports success.
+                    // strings listed above; any other version was rejected before, with the warning.
                     int iBCP = 0;
 
                     // The folder and the log file live under the "Path" value read from the
@@ -654,7 +656,7 @@ namespace appUseEasy.MonitorMoniUni
 
                 #region [ LCD USE ]
 
-                // This section runs even for firmware outside the list. Hardware level 0 means
+                // Hardware level 0 means
                 // sensor 1 is absent, so all its controls are disabled and forced Off.
                 if (iNivelHardwareSEN1 == 0)
                 {
