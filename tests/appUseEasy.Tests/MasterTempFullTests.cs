@@ -802,6 +802,28 @@ namespace appUseEasy.Tests
                 });
         }
 
+        /// <summary>An LT log with an empty line and a last line cut short ("1000"): the export skips both and gives the block.</summary>
+        [Fact]
+        public void TheExportSkipsAnEmptyAndAHalfWrittenLineOfAnLTLog()
+        {
+            using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop)))
+            {
+                string sLog = Path.Combine(c.Pasta, "LT" + c.Ano + "1201.MTF");
+                File.WriteAllText(sLog, File.ReadAllText(sLog).Replace("\r\n50|", "\r\n\r\n50|") + "1000");
+                Ui.Run(() =>
+                {
+                    Form e = Exportacao();
+                    Pasta(c.Nome);
+                    Ui.Find<Button>(e, "btnSearch_Source").PerformClick();
+                    Ui.Find<Button>(e, "btnExportation").PerformClick();
+                    Assert.Equal("O procedimento de tratamento dos dados foi um sucesso!", Ui.Messages.Last());
+                    Assert.Equal(new[] { "POSICAO,VALOR_ANTERIOR,VALOR_ATUAL,DATA_GRAVACAO" }.Concat(new[] { 53, 54, 55, 56, 57 }.Select(p =>
+                        p + (p == 53 ? ",-5,2," : ",0,0,") + "01/12/" + DateTime.Now.Year + " 10:00:01")),
+                        File.ReadAllLines(Path.Combine(c.Base, "DataExport", c.Nome, "DataExport_" + c.Ano + "12.csv")));
+                });
+            }
+        }
+
         /// <summary>Takes each card through "Consistência" in the export window, then in the synchronisation window ("+" of the micro SD reports).</summary>
         static void ConsistenciaNasDuasJanelas(Action<Button> consistencia, params Cartao[] cartoes)
         {

@@ -867,16 +867,16 @@ namespace appUseEasy.MonitorMasterTempFull
                                             iCountLT++;
                                             pgbConsistencia.Value = iCountLT;
 
-                                            if (sLine.Substring(5, 1) == "|" && (sLine.IndexOf('|', 0) == -1 || sLine.Length < 3))
+                                            if (sLine.IndexOf(',', 0) == -1 && (sLine.IndexOf('|', 0) == -1 || sLine.Length < 3))
                                                 continue;
 
-                                            if (sLine.Substring(5, 1) == "," && (sLine.IndexOf(',', 0) == -1 || sLine.Length < 3))
+                                            if (sLine.IndexOf('|', 0) == -1 && (sLine.IndexOf(',', 0) == -1 || sLine.Length < 3))
                                                 continue; //nao achou a virgula ou o arquivo preenchido pela metade
 
                                             // Lines starting with POSICAO, the header text written
                                             // into the CSV exports, are skipped before numeric
                                             // parsing.
-                                            if (sLine.Substring(0, 7) == "POSICAO")
+                                            if (sLine.StartsWith("POSICAO"))
                                                 continue;
 
                                             string[] words = sLine.Split(cSeparators);
