@@ -824,6 +824,34 @@ namespace appUseEasy.Tests
             }
         }
 
+        /// <summary>An LE log whose second event is older than its first: the synchronisation writes DataLEG in time order and reports the sort.</summary>
+        [Fact]
+        public void TheSynchronisationSortsTheEventsOfAnLELogOutOfOrder()
+        {
+            using (var c = new Cartao(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "01", "53,995,1002", ','))
+            {
+                string sDia = "01/12/" + DateTime.Now.Year + " 10:00:0";
+                File.WriteAllText(Path.Combine(c.Pasta, "LE" + c.Ano + "1201.MTF"), "71,0,1," + sDia + "5\r\n73,0,3," + sDia + "4\r\n");
+                Ui.Run(() =>
+                {
+                    FormUseEasy f = new FormUseEasy();
+                    f.Show();
+                    Form r = Ui.Tool(f, "Relatórios do micro SD", "FormReportsMicroSD");
+                    QuandoAbrir(x => x.Name == "FormMasterTempFull_Sincronizacao", s =>
+                    {
+                        Pasta(c.Nome);
+                        Ui.Find<Button>(s, "btnSearch_Source").PerformClick();
+                        Ui.Find<Button>(s, "btnSincronizar").PerformClick();
+                        s.Close();
+                    });
+                    Ui.Find<Button>(r, "btnMoreData").PerformClick();
+                    string sAlvo = Path.Combine(c.Base, "GrphData", c.Nome);
+                    Assert.Equal(new[] { "73,0,3," + sDia + "4", "71,0,1," + sDia + "5" }, File.ReadAllLines(Path.Combine(sAlvo, "DataLEG" + c.Ano + ".csv")));
+                    Assert.Contains(Msg("ProcessoDeOrdenacaoParaOsDadosDeAcionamento") + " " + Msg("Sim"), File.ReadAllLines(Directory.GetFiles(sAlvo, "RelatorioDaSincronizacao_*.txt").Single()));
+                });
+            }
+        }
+
         /// <summary>Takes each card through "Consistência" in the export window, then in the synchronisation window ("+" of the micro SD reports).</summary>
         static void ConsistenciaNasDuasJanelas(Action<Button> consistencia, params Cartao[] cartoes)
         {

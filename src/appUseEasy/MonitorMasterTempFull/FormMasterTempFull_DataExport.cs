@@ -1337,7 +1337,7 @@ namespace appUseEasy.MonitorMasterTempFull
 
                                                 //para decidir se eh necessario sorting
                                                 if (ddDataLog < dAscVerify)
-                                                    bDoSortingLT = true;
+                                                    bDoSortingLE = true;
 
                                                 dAscVerify = ddDataLog;
                                             }
@@ -1864,20 +1864,20 @@ namespace appUseEasy.MonitorMasterTempFull
         }
 
         /// <summary>
-        /// This follows the same pattern for dtLogPart.
+        /// This follows the same pattern for dtLog, which the LE loop fills.
         /// </summary>
         void doSortingLE()
         {
-            if (dtLogPart.Rows.Count > 0)
+            if (dtLog.Rows.Count > 0)
             {
                 DataTable dtSortingLE = null;
-                dtLogPart.DefaultView.Sort = "DataHora ASC";
-                dtSortingLE = dtLogPart.DefaultView.ToTable();
+                dtLog.DefaultView.Sort = "DataHora ASC";
+                dtSortingLE = dtLog.DefaultView.ToTable();
 
-                if (dtLogPart.Rows.Count == dtSortingLE.Rows.Count)
+                if (dtLog.Rows.Count == dtSortingLE.Rows.Count)
                 {
-                    dtLogPart.Rows.Clear();
-                    dtLogPart = dtSortingLE;
+                    dtLog.Rows.Clear();
+                    dtLog = dtSortingLE;
                 }
             }
         }

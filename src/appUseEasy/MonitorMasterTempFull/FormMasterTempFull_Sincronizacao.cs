@@ -942,7 +942,7 @@ namespace appUseEasy.MonitorMasterTempFull
                                                 pgbConsistencia.Value = iValLines2;
 
                                                 // Comment: Test data scrolling to see if the line order of the current file has been changed to ascending order (East-West)
-                                                if (DataHora < dAscVerify) bDoSortingLT = true;
+                                                if (DataHora < dAscVerify) bDoSortingLE = true;
                                                 dAscVerify = DataHora;
                                             }
                                         }
@@ -1466,16 +1466,16 @@ namespace appUseEasy.MonitorMasterTempFull
         /// </summary>
         private void doSortingLE()
         {
-            // Works on dtLogPart the same way doSortingLT works on dtLog.
-            if (dtLogPart.Rows.Count > 0)
+            // Works on dtLog, which the LE loop fills, the same way doSortingLT does.
+            if (dtLog.Rows.Count > 0)
             {
                 DataTable dtCloneAM3 = null;
-                dtLogPart.DefaultView.Sort = "DataHora" + " " + "ASC";
-                dtCloneAM3 = dtLogPart.DefaultView.ToTable();
-                if (dtLogPart.Rows.Count == dtCloneAM3.Rows.Count)
+                dtLog.DefaultView.Sort = "DataHora" + " " + "ASC";
+                dtCloneAM3 = dtLog.DefaultView.ToTable();
+                if (dtLog.Rows.Count == dtCloneAM3.Rows.Count)
                 {
-                    dtLogPart.Rows.Clear();
-                    dtLogPart = dtCloneAM3;
+                    dtLog.Rows.Clear();
+                    dtLog = dtCloneAM3;
                 }
             }
         }
