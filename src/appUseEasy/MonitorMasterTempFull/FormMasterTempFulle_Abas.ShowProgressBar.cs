@@ -407,6 +407,8 @@ namespace appUseEasy.MonitorMasterTempFull
                     int iEndereco = Convert.ToInt32(dtLidos.Rows[i]["Endereco"]);
                     int iValorAtual = Convert.ToInt16(dtLidos.Rows[i]["ValorAtual"]);
                     DateTime dtDataHora = Convert.ToDateTime(dtLidos.Rows[i]["DataHora"].ToString());
+                    // The word row is kept in "LogEscolhido" for the cache below, in the layout its readers expect.
+                    ds.Tables["LogEscolhido"].Rows.Add(dtLidos.Rows[i].ItemArray);
 
                     for (int iBits = 0; iBits < dicDecToBin[iEndereco]; iBits++)
                     {
@@ -434,7 +436,7 @@ namespace appUseEasy.MonitorMasterTempFull
                     if (rdbLE.Checked == true)
                     {
                         sSubDir = Path.DirectorySeparatorChar + "DataLEG";
-                        sRetornaTabela = "LogEscolhidoLE";
+                        sRetornaTabela = "LogEscolhido";
                     }
                     // The StreamWriter truncates any existing file for today's suffix.
                     using (StreamWriter sw = new StreamWriter(sFile + sSubDir + sDataHora + ".csv"))
