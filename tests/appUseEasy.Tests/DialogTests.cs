@@ -93,6 +93,24 @@ namespace appUseEasy.Tests
             });
         }
 
+        [Fact]
+        public void Especificacao_EPProtocoloDNP3DaDois()
+        {
+            Ui.Run(() =>
+            {
+                FormUseEasy f = Ui.MainWindow(false);
+                f.cmbEquipamento.SelectedItem = 120;
+                var d = (RequestSpecification.FormSpecification)Ui.Tool(f, "Especificação do pedido", "FormSpecification");
+                Panel p = Ui.Find<Panel>(d, "pnlProductCodeEP");
+                Assert.True(Ui.PumpUntil(() => p.Height > 0 && d.GetChildAtPoint(new Point(500, 200)) == p));
+                Ui.Find<RadioButton>(d, "rdbProductCodeEP_C3").PerformClick();
+                Assert.Equal("2", Ui.Find<Label>(d, "lblProductCodeEP_C").Text);
+                Ui.Find<Button>(d, "btnOK").PerformClick();
+                Assert.True(Ui.PumpUntil(() => !d.Visible));
+                Assert.Equal(2, d.IArrayOpcoes[2]);
+            });
+        }
+
         /// <summary>Opens a MoniTemp Plus 44 without a device, choosing the model in the specification dialog.</summary>
         static Form MoniTempPlus44(string sModelo)
         {

@@ -932,11 +932,16 @@ namespace appUseEasy.RequestSpecification
                         break;
                     //--------------------
                     case "rdbProductCodeEP_C1":
-                        // Only C1 and C4 have cases. C1 writes "0" and C4 writes "1".
                         lblProductCodeEP_C.Text = "0";
                         break;
-                    case "rdbProductCodeEP_C4":
+                    case "rdbProductCodeEP_C2":
                         lblProductCodeEP_C.Text = "1";
+                        break;
+                    case "rdbProductCodeEP_C3":
+                        lblProductCodeEP_C.Text = "2";
+                        break;
+                    case "rdbProductCodeEP_C4":
+                        lblProductCodeEP_C.Text = "3";
                         break;
                     //--------------------
                     case "rdbProductCodeEP_D1":
